@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.Email.Clients;
+using Aspose.WrpGen.Interop;
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Reads NameValuePair items from a host list; only get is bridged.
+	/// </summary>
+	internal unsafe static class PyApiList_E84EBF33
+	{
+		/// <summary>
+		/// Type slot must match the host's registration for NameValuePair lists.
+		/// </summary>
+		private const int mTypePyApiOffset = 12;
+		private const int GetItemOffset = 0;
+		private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** argOut_0);
+		/// <summary>
+		/// Non-zero status yields null.
+		/// </summary>
+		internal static int GetItem(IntPtr listId, int index, out NameValuePair value)
+		{
+			void* valueOut = null;
+			int result = GetItemField.Value(listId, index, &valueOut);
+			if (result == 0)
+				value = (NameValuePair)GenericMarshaler.ToObjInstanceRef(valueOut);
+			else
+				value = null;
+			return result;
+		}
+	}
+}

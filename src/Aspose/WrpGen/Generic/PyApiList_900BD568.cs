@@ -1,0 +1,63 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    using Email;
+    using Email.Clients;
+    using Email.Clients.Activity;
+    using Email.Tools.Logging;
+    using Email.Clients.Imap;
+    using Email.Clients.Smtp;
+
+    using _List_ = Email.Clients.Activity.ExtendedProperty;
+
+    /// <summary>
+    /// Routes item reads for a Python-held list of this element type through a native callback
+    /// table. Only the read slot is bound here, so nothing else can be done to such a list through
+    /// this class.
+    /// </summary>
+    internal static class PyApiList_900BD568
+    {
+        /// <summary>
+        /// Selects this type's row in the host callback table, so each list class must keep its own
+        /// row number.
+        /// </summary>
+        private const Int32 mTypePyApiOffset = 6;
+
+        private const Int32 GetItemOffset = 0;
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate Int32 GetItemDelegate(IntPtr listId, Int32 index, IntPtr* oarg_0);
+
+        /// <summary>
+        /// Resolved on first use and then reused. The true flag makes the first resolution
+        /// thread-safe when several threads race to it.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => {
+            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); }, true);
+
+        /// <summary>Python callback interface to returns list item by index.</summary>
+        /// <remarks>Input parameters: listId and index</remarks>
+        /// <returns>retval &lt; 0 - error; output parameters: value</returns>
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out _List_ value)
+        {
+            IntPtr _value_;
+            Int32 retval = GetItemField.Value(listId, index, &_value_);
+
+            // Only zero counts as success. On any other code the native slot may be unset, so it
+            // must not be read.
+            if (retval == 0)
+            {
+                value = (_List_)GenericMarshaler.ToObjInstance(_value_);
+                return retval;
+            }
+
+            // Clears the out parameter on failure so callers never see a stale object.
+            value = null;
+
+            return retval;
+        }
+    }
+}

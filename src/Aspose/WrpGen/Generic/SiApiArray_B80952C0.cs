@@ -1,0 +1,88 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+using G_t_f12a1c27__c_439f56dd = Aspose.Email.MailMessage;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Builds MailMessage arrays from Python arguments. It copies element by element, so later
+    /// changes to the Python list are not reflected.
+    /// </summary>
+    public static class SiApiArray_B80952C0
+    {
+        internal static G_t_f12a1c27__c_439f56dd[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
+        {
+            // A negative length signals a pending Python error, which is rethrown as a .NET
+            // exception for the given origin.
+            int length = PyApiUcol.SequenceLength.Value(obj);
+            if (length < 0)
+            {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+            var array = new G_t_f12a1c27__c_439f56dd[length];
+            for (int i = 0; i < length; i++)
+            {
+                // Stops at the first element that fails to convert, and the partly filled array is
+                // discarded.
+                if (PyApiSeq_B80952C0.GetItem(obj, i, out G_t_f12a1c27__c_439f56dd value) < 0)
+                {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+                array[i] = value;
+            }
+
+            return array;
+        }
+
+        internal static G_t_f12a1c27__c_439f56dd[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
+        {
+            int length = PyApiUcol.ListLength.Value(obj);
+            if (length < 0)
+            {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+            var array = new G_t_f12a1c27__c_439f56dd[length];
+            for (int i = 0; i < length; i++)
+            {
+                if (PyApiList_B80952C0.GetItem(obj, i, out G_t_f12a1c27__c_439f56dd value) < 0)
+                {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+                array[i] = value;
+            }
+
+            return array;
+        }
+
+        /// <summary>
+        /// Kind 0 is an existing .NET array passed by handle, Kind 2 is a Python list, and Kind 3
+        /// is a generic sequence. Any other kind throws NotSupportedException.
+        /// </summary>
+        internal static unsafe G_t_f12a1c27__c_439f56dd[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            if ((*arg).Kind == 0)
+            {
+                return (G_t_f12a1c27__c_439f56dd[])GenericMarshaler.ToObjInstance((*arg).Value);
+            }
+            else if ((*arg).Kind == 2)
+            {
+                return CreateArrayFromPyList((*arg).Value, origin);
+            }
+            else if ((*arg).Kind == 3)
+            {
+                return CreateArrayFromPySequence((*arg).Value, origin);
+            }
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Not wrapped in try/catch, so failures propagate to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+            return (objInstance is G_t_f12a1c27__c_439f56dd[]) ? (int)PyBool.Truth : (int)PyBool.False;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Exposes enumeration over VCardUrl sequences. arg must be a GCHandle to such a sequence.
+    /// </summary>
+    public static class SiApiEnumerable_3AB8B34F
+    {
+        public unsafe static Int32 GetEnumerator(IntPtr arg, VariantArg* value)
+        {
+            try
+            {
+                *value = GenericMarshaler.FromTwinOrgnInstance(((IEnumerable<global::Aspose.Email.PersonalInfo.VCard.VCardUrl>)GCHandle.FromIntPtr(arg).Target).GetEnumerator());
+            }
+            catch (PyInterruptContextException)
+            {
+                // Returns -1 on interrupt without reporting, because the host already knows about
+                // it.
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+
+            // 0 means value holds the enumerator.
+            return 0;
+        }
+    }
+}

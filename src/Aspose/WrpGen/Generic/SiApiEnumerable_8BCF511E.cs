@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Linq;//resharper required
+using System.Collections.Generic;//generics required
+using System.Collections;
+using Aspose.WrpGen.Interop;
+using Aspose.Email.Clients.Activity;
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_8BCF511E
+    {
+        /// <summary>
+        /// Returns 0 with the enumerator written to value, or -1 on failure; arg must be a GCHandle
+        /// whose target is an IEnumerable&lt;Subscription&gt;.
+        /// </summary>
+        public static unsafe int GetEnumerator(IntPtr arg, VariantArg* value)
+        {
+            try
+            {
+                // A mismatched target throws InvalidCastException, which ends as -1.
+                IEnumerable<Subscription> tmp = (IEnumerable<Subscription>)GCHandle.FromIntPtr(arg).Target;
+                *value = GenericMarshaler.FromTwinOrgnInstance(tmp.GetEnumerator());
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt yields -1 without being reported.
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}

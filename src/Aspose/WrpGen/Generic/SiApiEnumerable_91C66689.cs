@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Linq;//resharper required
+using System.Collections.Generic;//generics required
+using System.Collections;
+using Aspose.WrpGen.Interop;
+using Aspose.Email.Amp;
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_91C66689
+    {
+        /// <summary>
+        /// Returns 0 with the enumerator written to value, or -1 on failure; arg must be a GCHandle
+        /// whose target is an IEnumerable&lt;FormField&gt;.
+        /// </summary>
+        public static unsafe int GetEnumerator(IntPtr arg, VariantArg* value)
+        {
+            try
+            {
+                // A mismatched target throws InvalidCastException, which ends as -1.
+                IEnumerable<FormField> tmp = (IEnumerable<FormField>)GCHandle.FromIntPtr(arg).Target;
+                *value = GenericMarshaler.FromTwinOrgnInstance(tmp.GetEnumerator());
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt yields -1 without being reported.
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}

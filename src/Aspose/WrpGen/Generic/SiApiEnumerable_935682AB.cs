@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Linq;//resharper required
+using System.Collections.Generic;//generics required
+using System.Collections;
+using Aspose.WrpGen.Interop;
+using Aspose.Email.Clients.Google;
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_935682AB
+    {
+        /// <summary>
+        /// Returns 0 with the enumerator written to value, or -1 on failure; arg must be a GCHandle
+        /// whose target is an IEnumerable of the Google Range type.
+        /// </summary>
+        public static unsafe int GetEnumerator(IntPtr arg, VariantArg* value)
+        {
+            try
+            {
+                // Range is fully qualified here to keep it apart from any other Range type in
+                // scope.
+                IEnumerable<Aspose.Email.Clients.Google.Range> tmp = (IEnumerable<Aspose.Email.Clients.Google.Range>)GCHandle.FromIntPtr(arg).Target;
+                *value = GenericMarshaler.FromTwinOrgnInstance(tmp.GetEnumerator());
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt yields -1 without being reported.
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// Returns 1 or 0 with no try block, so conversion exceptions reach the caller rather than
+        /// becoming -1.
+        /// </summary>
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+            var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+            return arg0 is System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.Range> ? 1 : 0;
+        }
+    }
+}

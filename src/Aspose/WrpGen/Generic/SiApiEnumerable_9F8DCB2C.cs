@@ -1,0 +1,27 @@
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Enumeration shim for DateTime sequences. It returns 0 on success and -1 on failure, after
+	/// reporting to the host.
+	/// </summary>
+	public static class SiApiEnumerable_9F8DCB2C
+	{
+		public static unsafe int GetEnumerator(nint arg, global::Aspose.WrpGen.Interop.PyObjectOutArg* value)
+		{
+			try
+			{
+				global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((global::System.Collections.Generic.IEnumerable<global::System.DateTime>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+				return 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception e)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Enumeration and type-test shim for MapiContact sequences.
+	/// </summary>
+	public static class SiApiEnumerable_ACF4F42A
+	{
+		public static unsafe int GetEnumerator(nint arg, global::Aspose.WrpGen.Interop.PyObjectOutArg* value)
+		{
+			try
+			{
+				global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiContact>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+				return 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception e)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// There is no try block, so exceptions escape to the caller. Returns 1 only for a non-null
+		/// IEnumerable of MapiContact.
+		/// </summary>
+		public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* arg_0)
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiContact> ? 1 : 0;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Enumeration shim for PidTagPropertyDescriptor sequences. The handle must target that type,
+	/// or -1 is returned.
+	/// </summary>
+	public static class SiApiEnumerable_C2048F13
+	{
+		public static unsafe int GetEnumerator(nint arg, global::Aspose.WrpGen.Interop.PyObjectOutArg* value)
+		{
+			try
+			{
+				global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.PidTagPropertyDescriptor>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+				return 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception e)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+	}
+}

@@ -1,0 +1,44 @@
+//-------------------------------
+// This file is auto-generated
+//-------------------------------
+
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Exchange = Aspose.WrpGen.Interop.ExchangeHost;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using PyVariant = Aspose.WrpGen.Interop.VariantArg;
+using PyOutArg = Aspose.WrpGen.Interop.PyObjectOutArg;
+using PyInterruptEx = Aspose.WrpGen.Interop.PyInterruptContextException;
+
+namespace Aspose.WrpGen.Generic
+{
+  /// <summary>
+  /// Hands Python an enumerator over IEnumerable&lt;Filter&gt; held by a GCHandle.
+  /// </summary>
+  public static class SiApiEnumerable_E9A2FD43
+  {
+    /// <summary>
+    /// Returns 0 on success and -1 on failure. A target of another type throws
+    /// InvalidCastException, which is reported. An interrupt returns -1 unreported.
+    /// </summary>
+    public static unsafe int GetEnumerator(nint arg, PyOutArg* value)
+    {
+      try
+      {
+        object tempStorage0;
+        tempStorage0 = GCHandle.FromIntPtr(arg).Target;
+        Marshaler.FromImplInstance(((IEnumerable<Aspose.Email.Clients.Google.Filter>)tempStorage0).GetEnumerator(), value);
+        return 0;
+      }
+      catch (PyInterruptEx)
+      {
+        return -1;
+      }
+      catch (System.Exception e)
+      {
+        Exchange.ReportException(e);
+        return -1;
+      }
+    }
+  }
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Pkcs;
+using System.Runtime.InteropServices;
+using Aspose.PyGC.Extensions;
+using Aspose.PyGC;
+
+using Aspose.WrpGen.Interop;
+namespace Aspose.WrpGen.Generic {
+/// <summary>
+/// Enumerator wrappers for Graph OutlookCategory. MoveNext returns 0 with an item, 1 at the end and
+/// 2 on error.
+/// </summary>
+public static class SiApiEnumerator_08C3E4E3{
+
+public unsafe static int MoveNext(nint arg, nint* oarg_0 )
+{
+ try {
+   var org = ((System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory>)GCHandle.FromIntPtr(arg).Target);
+  // Only a true result writes the output; otherwise control falls through to return 1.
+  if( org.MoveNext()) {
+    *oarg_0 = GenericMarshaler.FromObjInstance(org.Current);
+    return 0;
+  }
+ } catch (PyInterruptContextException) {
+  // An interrupt is not reported but still returns the error code 2.
+  return 2;
+ } catch (Exception e) {
+  ExchangeHost.ReportException(e);
+  return 2;
+ }
+ return 1;
+}
+
+
+
+    public unsafe static int btp_CastTo(VariantArg *iarg_0, nint* oarg_1)
+  {
+    try
+    {
+      object boxResult = GenericMarshaler.ToDualGensInstance(iarg_0);
+      // Null input is treated as a successful cast and returns 1.
+      if(boxResult == null)
+      {
+        *oarg_1 = GenericMarshaler.FromObjInstance(boxResult);
+        return 1;
+      }
+      var typedValue0 = boxResult as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory>;
+      if(typedValue0 != null)
+      {
+        *oarg_1 = GenericMarshaler.FromObjInstance(typedValue0);
+        return 1;
+      }
+      return 0;
+    }
+    catch(PyInterruptContextException)
+    {
+      return -1;
+    }
+    catch(Exception ex)
+    {
+      ExchangeHost.ReportException(ex);
+      return -1;
+    }
+  }
+
+  public unsafe static int btp_CastAs(VariantArg* iarg_0, nint* oarg_1)
+  {
+    try
+    {
+      // The not-null conversion decides what happens to null, rather than the success path.
+      var hostValue = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+      var typedValue0 = hostValue as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory>;
+      if(typedValue0 != null)
+      {
+        *oarg_1 = GenericMarshaler.FromObjInstance(typedValue0);
+        return 1;
+      }
+      return 0;
+    }
+    catch(PyInterruptContextException)
+    {
+      return -1;
+    }
+    catch(Exception ex)
+    {
+      ExchangeHost.ReportException(ex);
+      return -1;
+    }
+  }
+
+  public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
+  {
+    // Unprotected; conversion exceptions escape to the caller.
+    var hostValue = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+    return (hostValue is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory>) ? 1 : 0;
+  }
+
+  public unsafe static int btp_TypeOf(nint *oarg_0)
+  {
+    try {
+      *oarg_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory>));
+      // Success is 1; any exception yields 0.
+      return 1;
+    } catch (PyInterruptContextException) {
+      return 0;
+    } catch (Exception ex) {
+      ExchangeHost.ReportException(ex);
+      return 0;
+    }
+  }
+}
+
+}

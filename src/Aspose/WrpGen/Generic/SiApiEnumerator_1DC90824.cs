@@ -1,0 +1,127 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Bridge for IEnumerator&lt;MessageObjectRecipientEntity&gt;, using the shared enumerator
+    /// status codes.
+    /// </summary>
+    public static class SiApiEnumerator_1DC90824
+    {
+        /// <summary>
+        /// Status codes: 0 means an item was written, 1 means the sequence is exhausted, 2 means an
+        /// exception occurred, whether an interrupt or a reported error.
+        /// </summary>
+        public static unsafe int MoveNext(IntPtr arg, IntPtr* oarg_0)
+        {
+            try
+            {
+                // A handle target of a different type throws the cast exception, and the call
+                // returns 2.
+                var thunk = (IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
+                if (thunk.MoveNext())
+                {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(thunk.Current);
+                    return 0;
+                }
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 2;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 2;
+            }
+        }
+
+        /// <summary>
+        /// A null input succeeds with 1 and passes null through. A non-matching value returns 0. An
+        /// exception returns -1.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (obj == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj);
+                    return 1;
+                }
+                if (obj is IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity> result)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(result);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// Null input returns 0 because 'as' fails on null.
+        /// </summary>
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var result = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>;
+                if (result != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(result);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// Exceptions from reading the argument are not caught and reach the caller.
+        /// </summary>
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity> ? 1 : 0;
+        }
+        /// <summary>
+        /// Returns 0 on failure, which differs from the -1 failure code of the cast methods.
+        /// </summary>
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,150 @@
+using System;
+
+
+
+using System.Collections.Generic;
+
+using System.Runtime.InteropServices;
+
+using System.Runtime.CompilerServices;
+
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Host-facing entry points for IEnumerator&lt;MapiMessage&gt;. Each method maps outcomes to
+    /// int codes instead of throwing.
+    /// </summary>
+    public static class SiApiEnumerator_3A5DBE39
+    {
+        /// <summary>
+        /// arg holds a GCHandle to the enumerator. The result is 0 for an item written to *oarg_0,
+        /// 1 when no items remain, and 2 on failure. Keep this separate from the 1/0/-1 scale used
+        /// by the casts.
+        /// </summary>
+        public static unsafe int MoveNext(IntPtr arg, IntPtr* oarg_0)
+        {
+            try
+            {
+                // A mismatched handle target throws here, and the catch below returns 2.
+                System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiMessage> __self__ = (System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiMessage>)GCHandle.FromIntPtr(arg).Target;
+
+                if (__self__.MoveNext())
+                {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(__self__.Current);
+                    return 0 /* Success */;
+                }
+                else
+                {
+                    return 1 /* Stop */;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                // Interrupts return failure without an exception report.
+                return 2 /* Failure */;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 2 /* Failure */;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 with *oarg_1 set on a match, 0 for another type, and -1 when an exception
+        /// occurred.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                object __value__ = GenericMarshaler.ToDualGensInstance(iarg_0);
+
+                // Null passes as a success because it fits any reference type.
+                if (__value__ == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(__value__);
+
+                    return 1 /* Success */;
+                }
+
+                if (__value__ is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiMessage>)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(__value__);
+
+                    return 1 /* Success */;
+                }
+
+                return 0 /* Failure */;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1 /* Failure */;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1 /* Failure */;
+            }
+        }
+
+        /// <summary>
+        /// Same codes as btp_CastTo, but without the null shortcut, since the value comes through
+        /// the not-null conversion.
+        /// </summary>
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var __value__ = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+
+                if (__value__ is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiMessage>)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(__value__);
+
+                    return 1 /* Success */;
+                }
+
+                return 0 /* Failure */;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1 /* Failure */;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1 /* Failure */;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 when the value is this enumerator type and 0 otherwise.
+        /// </summary>
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiMessage> ? 1 /* Success */ : 0 /* Failure */;
+        }
+
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiMessage>));
+
+                return 1 /* Success */;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0 /* Failure */;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0 /* Failure */;
+            }
+        }
+    }
+}

@@ -1,0 +1,134 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Host-facing entry points for enumerators of calendar tasks. Each one reports its outcome as
+    /// an integer code, so exceptions do not cross into the host.
+    /// </summary>
+    public static class SiApiEnumerator_56A46CC9
+    {
+        /// <summary>
+        /// Codes: 0 means an item was written to oarg_0, 1 means the sequence is exhausted, and 2
+        /// means a failure. arg must be a GCHandle whose target is this enumerator type; any other
+        /// target makes the cast throw, which returns 2.
+        /// </summary>
+        public static unsafe int MoveNext(IntPtr arg, IntPtr* oarg_0)
+        {
+            try
+            {
+                System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task> ctarg = (System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task>)GCHandle.FromIntPtr(arg).Target;
+
+                if (ctarg.MoveNext())
+                {
+                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ctarg.Current);
+                    // oarg_0 is written only on this path. On 1 or 2 it is left as the caller set
+                    // it.
+                    return 0;
+                }
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // A host interrupt is signalled only by the code and is not reported a second
+                // time.
+                return 2;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 2;
+            }
+
+            return 1;
+        }
+
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                // Codes: 1 means converted, 0 means not this type, and -1 means failure. A null
+                // input counts as success and is passed back as a null result.
+                object arg = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+
+                if (arg == null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg);
+                    return 1;
+                }
+
+                System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task> ret = arg as System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task>;
+
+                if (ret != null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
+                    return 1;
+                }
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+
+            return 0;
+        }
+
+        public static unsafe int btp_CastAs(Aspose.WrpGen.Interop.VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                // CastAs reaches 1 only through the type test. Null input is not accepted up front
+                // the way CastTo accepts it.
+                System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task> ret = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task>;
+
+                if (ret != null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
+                    return 1;
+                }
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+
+            return 0;
+        }
+
+        public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0)
+        {
+            // Returns 1 only when the argument is this enumerator type, and 0 otherwise.
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task> ? 1 : 0;
+        }
+
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task>));
+                // Returns 1 once the type object is written, and 0 on failure. This method has no
+                // -1 code.
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

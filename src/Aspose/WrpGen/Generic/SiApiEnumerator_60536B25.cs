@@ -1,0 +1,133 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Host-facing entry points for enumerators of phone numbers. Each outcome is turned into an
+    /// integer code instead of an exception reaching the host.
+    /// </summary>
+    public static class SiApiEnumerator_60536B25
+    {
+        /// <summary>
+        /// Codes: 0 means an item was written to oarg_0, 1 means the sequence is exhausted, and 2
+        /// means a failure. arg must be a GCHandle targeting this enumerator type; any other target
+        /// throws on the cast, giving 2.
+        /// </summary>
+        public static unsafe int MoveNext(IntPtr arg, IntPtr* oarg_0)
+        {
+            try
+            {
+                System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber> ctarg = (System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber>)GCHandle.FromIntPtr(arg).Target;
+
+                if (ctarg.MoveNext())
+                {
+                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ctarg.Current);
+                    // oarg_0 is written only here. It is left unchanged when 1 or 2 is returned.
+                    return 0;
+                }
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // A host interrupt is signalled only by the code and is not reported a second
+                // time.
+                return 2;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 2;
+            }
+
+            return 1;
+        }
+
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                // Codes: 1 means converted, 0 means not this type, and -1 means failure. A null
+                // input is accepted and returned as a null result with code 1.
+                object arg = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+
+                if (arg == null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg);
+                    return 1;
+                }
+
+                System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber> ret = arg as System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber>;
+
+                if (ret != null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
+                    return 1;
+                }
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+
+            return 0;
+        }
+
+        public static unsafe int btp_CastAs(Aspose.WrpGen.Interop.VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                // Only the type test leads to 1 here. Null is not accepted up front as it is in
+                // CastTo.
+                System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber> ret = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber>;
+
+                if (ret != null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
+                    return 1;
+                }
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+
+            return 0;
+        }
+
+        public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0)
+        {
+            // Returns 1 only when the argument is this enumerator type, and 0 otherwise.
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber> ? 1 : 0;
+        }
+
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber>));
+                // Returns 1 once the type object is written, and 0 on failure. This method uses no
+                // -1 code.
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

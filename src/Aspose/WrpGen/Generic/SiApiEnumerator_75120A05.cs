@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+#pragma warning disable 0809  // Obsolete member overrides non-obsolete member
+
+namespace Aspose.WrpGen.Generic
+{
+    using Aspose.Email.Clients;
+    using Aspose.Email.Clients.Activity;
+    using Aspose.Email.Clients.Google;
+    using Aspose.Email.Clients.Graph;
+    using Aspose.Email.Mapi;
+    using Aspose.Email.PersonalInfo.VCard;
+    using Aspose.Email.Tools;
+    using Aspose.Email.Tools.Logging;
+
+    /// <summary>
+    /// Implements an ISiApiEnumerator to enumerate items of the
+    /// 'System.Collections.Generic.IEnumerator`1[Aspose.Email.Clients.Graph.TaskListInfo]' interface.
+    /// </summary>
+    public static class SiApiEnumerator_75120A05
+    {
+        /// <summary>
+        /// Advances the TaskListInfo enumerator. Returns 0 with the item written out, 1 at the end
+        /// of the sequence, and 2 on an exception or interrupt.
+        /// </summary>
+        public static unsafe int MoveNext(IntPtr arg, void** argOut_0 /* const PyObjectOutArg* */)
+        {
+            try
+            {
+                // Expects a GCHandle targeting an IEnumerator of TaskListInfo. Any other target
+                // throws on the cast, which gives 2.
+                var self = (IEnumerator<Aspose.Email.Clients.Graph.TaskListInfo>)GCHandle.FromIntPtr(arg).Target;
+                if (self.MoveNext())
+                {
+                    *argOut_0 = GenericMarshaler.FromObjInstance((Aspose.Email.Clients.Graph.TaskListInfo)self.Current).ToPointer();
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException) { return 2; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 2; }
+            // Reached only when MoveNext returned false; the out argument is not written.
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns 1 on success, 0 on a type mismatch, and -1 on error. Null input is accepted as a
+        /// successful cast.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1 /* VariantArg* */)
+        {
+            try
+            {
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
+                // A null reference casts to any reference type, so null is passed back with a
+                // result of 1.
+                if (obj == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+                var impl = obj as IEnumerator<Aspose.Email.Clients.Graph.TaskListInfo>;
+                if (impl != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(impl).ToPointer();
+                    return 1;
+                }
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
+            return 0;
+        }
+
+        /// <summary>
+        /// Uses the not-null conversion, so there is no null success path as in CastTo. A mismatch
+        /// returns 0.
+        /// </summary>
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1 /* VariantArg* */)
+        {
+            try
+            {
+                var obj = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Aspose.Email.Clients.Graph.TaskListInfo>;
+                if (obj != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
+            return 0;
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            // Not wrapped in try/catch, so exceptions are not reported to ExchangeHost.
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Clients.Graph.TaskListInfo> ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Returns 1 on success and 0 on failure, rather than the -1 error code of the cast
+        /// helpers.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0 /* VariantArg* */)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof (IEnumerator<Aspose.Email.Clients.Graph.TaskListInfo>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+        }
+    }
+
+}

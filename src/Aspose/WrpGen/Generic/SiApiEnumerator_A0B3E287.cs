@@ -1,0 +1,70 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Exposes an IEnumerator&lt;MapiElectronicAddress&gt; to the host through MoveNext and through
+	/// cast and type queries.
+	/// </summary>
+	public static class SiApiEnumerator_A0B3E287
+	{
+		/// <summary>
+		/// Returns 0 when argOut_0 holds the next address, 1 at the end, and 2 on error or
+		/// interrupt. The interrupt path returns 2 without reporting an exception.
+		/// </summary>
+		public static unsafe int MoveNext(nint arg, void** argOut_0)
+		{
+			try {
+			System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress> _self_ = (System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>) GCHandle.FromIntPtr(arg).Target;
+			if (_self_.MoveNext()) { *argOut_0 = GenericMarshaler.FromObjInstance(_self_.Current).ToPointer(); return 0; }
+			return 1;
+			}
+		catch (PyInterruptContextException) { return 2; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return 2; }
+		}
+
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+		try {
+		object _self_ = GenericMarshaler.ToVarInstance(arg_0);
+		// A null input succeeds as a cast and comes back as a null instance, so the host should
+		// not read 1 as meaning the value is non-null.
+		if (_self_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(_self_).ToPointer(); return 1; }
+		System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress> result0000 = _self_ as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>; if (result0000 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(result0000).ToPointer(); return 1; }
+		return 0;
+		}
+		catch (PyInterruptContextException) { return -1; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+		}
+
+		public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+		{
+		try {
+		// Unlike CastTo, a null input falls through to 0 here.
+		System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress> _self_ = GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>;
+		if (_self_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(_self_).ToPointer(); return 1; }
+		return 0;
+		}
+		catch (PyInterruptContextException) { return -1; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+		}
+
+		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+		{
+		// No exception handling here; a throw from the marshaler leaves the host unprotected.
+		return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>) ? 1 : 0;
+		}
+
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+		try {
+		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>)).ToPointer(); return 1;
+		}
+		catch (PyInterruptContextException) { return 0; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+		}
+	}
+}

@@ -1,0 +1,71 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Exposes an IEnumerator&lt;MapiCalendar&gt; to the host through MoveNext and through cast and
+	/// type queries.
+	/// </summary>
+	public static class SiApiEnumerator_AECAEDA4
+	{
+		/// <summary>
+		/// Returns 0 when argOut_0 holds the next calendar, 1 at the end, and 2 on failure.
+		/// argOut_0 is left untouched unless 0 is returned.
+		/// </summary>
+		public static unsafe int MoveNext(nint arg, void** argOut_0)
+		{
+			try {
+			System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendar> _self_ = (System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendar>) GCHandle.FromIntPtr(arg).Target;
+			if (_self_.MoveNext()) { *argOut_0 = GenericMarshaler.FromObjInstance(_self_.Current).ToPointer(); return 0; }
+			return 1;
+			}
+		catch (PyInterruptContextException) { return 2; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return 2; }
+		}
+
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+		try {
+		object _self_ = GenericMarshaler.ToVarInstance(arg_0);
+		// A null input succeeds as a cast and is passed back as a null instance.
+		if (_self_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(_self_).ToPointer(); return 1; }
+		System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendar> result0000 = _self_ as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendar>; if (result0000 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(result0000).ToPointer(); return 1; }
+		return 0;
+		}
+		catch (PyInterruptContextException) { return -1; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+		}
+
+		public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+		{
+		try {
+		// Null input gives 0 here rather than the 1 that CastTo returns.
+		System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendar> _self_ = GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendar>;
+		if (_self_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(_self_).ToPointer(); return 1; }
+		return 0;
+		}
+		catch (PyInterruptContextException) { return -1; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+		}
+
+		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+		{
+		return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendar>) ? 1 : 0;
+		}
+
+		/// <summary>
+		/// Returns 1 with the Type object, or 0 if marshaling it fails.
+		/// </summary>
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+		try {
+		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendar>)).ToPointer(); return 1;
+		}
+		catch (PyInterruptContextException) { return 0; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+		}
+	}
+}

@@ -1,0 +1,143 @@
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using T = Aspose.Email.Clients.Smtp.SmtpFailedRecipientException;
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Native entry points over an IEnumerator of SmtpFailedRecipientException that the host holds
+    /// through a GCHandle. The elements are exception objects, but they are only enumerated and
+    /// marshaled, never thrown here.
+    /// </summary>
+    public static class SiApiEnumerator_B2AB56BA
+    {
+        /// <summary>
+        /// Returns True with the marshaled current item in oarg_0, False once the sequence is
+        /// exhausted, and NETCoreException on failure.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int MoveNext(IntPtr arg, IntPtr* oarg_0) 
+        {
+            try
+            {
+                // A handle whose target is any other type makes this cast throw, which ends in
+                // NETCoreException.
+                System.Collections.Generic.IEnumerator<T> instance = (System.Collections.Generic.IEnumerator<T>)GCHandle.FromIntPtr(arg).Target;
+                if (instance.MoveNext())
+                {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(instance.Current);
+                    return (int)(PyResult.True);
+                }
+            }
+            catch(PyInterruptContextException) 
+            { return (int)PyResult.NETCoreException; }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return (int)PyResult.NETCoreException;
+            }
+            // At the end of the sequence oarg_0 is left unwritten.
+            return (int)PyResult.False;
+        }
+
+
+        /// <summary>
+        /// Null converts to ToNone, with a marshaled null written to oarg_1. A non-null value of
+        /// another type gives TypeMismatch and leaves oarg_1 unwritten.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1) 
+        {
+            try
+            {
+                object casted_instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (casted_instance == null) 
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(casted_instance);
+                    return (int)PyCastResult.ToNone;
+                }
+                else
+                {
+                    
+                    System.Collections.Generic.IEnumerator<T> instance0 = casted_instance as System.Collections.Generic.IEnumerator<T>;
+                    if (instance0 != null) 
+                    {
+                        *oarg_1 = GenericMarshaler.FromObjInstance(instance0);
+                        return (int)PyCastResult.Success;
+                    }
+
+                }
+            }
+            catch(PyInterruptContextException) 
+            { return (int)PyCastResult.Exception; }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return (int)PyCastResult.Exception;
+            }
+            return (int)PyCastResult.TypeMismatch;
+        }
+
+
+        /// <summary>
+        /// This method has no ToNone result. Unless the conversion throws, anything other than this
+        /// enumerator type gives TypeMismatch, and that includes null.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1) 
+        {
+            try
+            {
+                System.Collections.Generic.IEnumerator<T> instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<T>;
+                if (instance != null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(instance);
+                    return (int)PyCastResult.Success;
+                }
+            }
+            catch(PyInterruptContextException) 
+            { return (int)PyCastResult.Exception; }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return (int)PyCastResult.Exception;
+            }
+            return (int)PyCastResult.TypeMismatch;
+        }
+
+
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0) {
+            
+            System.Collections.Generic.IEnumerator<T> instance0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<T>;
+            if (instance0 != null)
+                return (int)PyCastResult.Success;
+            return (int)PyCastResult.TypeMismatch;
+        }
+
+        /// <summary>
+        /// Writes the Type of the enumerator itself, not the Type of the element. Failures here
+        /// return TypeMismatch, not Exception.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0) 
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<T>));
+                return (int)PyCastResult.Success;
+            }
+            catch(PyInterruptContextException) 
+            { return (int)PyCastResult.TypeMismatch; }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return (int)PyCastResult.TypeMismatch;
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Exposes an IEnumerator&lt;ImapNamespace&gt; to the host through MoveNext and through cast
+	/// and type queries.
+	/// </summary>
+	public static class SiApiEnumerator_B3517B98
+	{
+		/// <summary>
+		/// Returns 0 when argOut_0 holds the next namespace, 1 when the sequence is done, and 2 on
+		/// failure. An error is reported only for exceptions other than an interrupt.
+		/// </summary>
+		public static unsafe int MoveNext(nint arg, void** argOut_0)
+		{
+			try {
+			System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapNamespace> _self_ = (System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapNamespace>) GCHandle.FromIntPtr(arg).Target;
+			if (_self_.MoveNext()) { *argOut_0 = GenericMarshaler.FromObjInstance(_self_.Current).ToPointer(); return 0; }
+			return 1;
+			}
+		catch (PyInterruptContextException) { return 2; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return 2; }
+		}
+
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+		try {
+		object _self_ = GenericMarshaler.ToVarInstance(arg_0);
+		// A null input succeeds as a cast and is returned as a null instance.
+		if (_self_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(_self_).ToPointer(); return 1; }
+		System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapNamespace> result0000 = _self_ as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapNamespace>; if (result0000 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(result0000).ToPointer(); return 1; }
+		return 0;
+		}
+		catch (PyInterruptContextException) { return -1; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+		}
+
+		public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+		{
+		try {
+		// With null input CastAs returns 0, whereas CastTo returns 1.
+		System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapNamespace> _self_ = GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapNamespace>;
+		if (_self_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(_self_).ToPointer(); return 1; }
+		return 0;
+		}
+		catch (PyInterruptContextException) { return -1; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+		}
+
+		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+		{
+		// Uncaught here, so a marshaler exception bypasses ExchangeHost.ReportException.
+		return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapNamespace>) ? 1 : 0;
+		}
+
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+		try {
+		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapNamespace>)).ToPointer(); return 1;
+		}
+		catch (PyInterruptContextException) { return 0; }
+		catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+		}
+	}
+}

@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
+using static System.Runtime.InteropServices.RuntimeInformation;
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Presents a scripting-runtime list as an IList of string; every member forwards to the
+    /// runtime by PyObjId, and a negative status becomes an exception.
+    /// </summary>
+    internal sealed class WrpCntList_B3A70401 : PyObjectHolder, IList<string>
+    {
+  public new IEnumerator<string> GetEnumerator()
+    {
+      // A zero handle means the runtime could not produce an iterator.
+      IntPtr _pythonResult = PyApiUcol.GetEnumerator.Value(PyObjId);
+      if (_pythonResult == IntPtr.Zero)
+        throw PyExceptionFactory.CallbackInvalidOperation();
+      // The false flag is passed where ToProtoList passes true; the enumerator wraps the fresh
+      // handle returned by the runtime.
+      return GenericMarshaler.ToPyObjHolder<WrpEnumerator_B3A70401>(_pythonResult, false);
+    }
+
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+    {
+      return GetEnumerator();
+    }
+
+    public int Count
+    {
+      get
+      {
+        // Length is asked of the runtime on every read, so it follows changes made on either side.
+        int _pythonResult = PyApiUcol.ListLength.Value(((PyObjectHolder) this).PyObjId);
+        if (_pythonResult < 0)
+          throw PyExceptionFactory.CallbackInvalidOperation();
+        return _pythonResult;
+      }
+    }
+
+    public bool IsReadOnly
+    {
+      get
+      {
+          return false;
+      }
+    }
+
+    public void Add(string value)
+    {
+      // Add reports only failure; any non-negative status counts as success.
+      if (PyApiList_B3A70401.Add(((PyObjectHolder) this).PyObjId, value) < 0)
+        throw PyExceptionFactory.CallbackInvalidOperation();
+    }
+
+    public bool Remove(string value)
+    {
+      // Status 1 means an item was removed, 0 means no match, and a negative value is a runtime
+      // error.
+      int _pythonResult = PyApiList_B3A70401.Remove(((PyObjectHolder) this).PyObjId, value);
+      if (_pythonResult < 0)
+        throw PyExceptionFactory.CallbackInvalidOperation();
+      return _pythonResult == 1;
+    }
+
+    public void Clear()
+    {
+      if (PyApiUcol.Clear.Value(((PyObjectHolder) this).PyObjId) < 0)
+        throw PyExceptionFactory.CallbackInvalidOperation();
+    }
+
+    public bool Contains(string value)
+    {
+      // Same three-way status as Remove: 1 found, 0 not found, negative error.
+      int _pythonResult = PyApiList_B3A70401.Contains(((PyObjectHolder) this).PyObjId, value);
+      if (_pythonResult < 0)
+        throw PyExceptionFactory.CallbackInvalidOperation();
+      return _pythonResult == 1;
+    }
+
+    public string this[int index]
+    {
+      get
+      {
+        string result;
+        // Index bounds are left to the runtime; its error code is mapped to a matching exception
+        // by FromListCallbackPyResult.
+        int _pythonResult = PyApiList_B3A70401.GetItem(((PyObjectHolder) this).PyObjId, index, out result);
+        if (_pythonResult < 0)
+          throw PyExceptionFactory.FromListCallbackPyResult(_pythonResult);
+        return result;
+      }
+      set
+      {
+        int _pythonResult = PyApiList_B3A70401.SetItem(((PyObjectHolder) this).PyObjId, index, value);
+        if (_pythonResult < 0)
+           throw PyExceptionFactory.FromListCallbackPyResult(_pythonResult);
+      }
+    }
+
+    
+
+    public void Insert(int index, string value)
+    {
+      // Index equal to Count is allowed so an item can be appended at the end.
+      if (index < 0 || index > Count)
+        throw new ArgumentOutOfRangeException("Arg_ParamName_Name", "Index must be within the bounds of the List");
+      int _pythonResult = PyApiList_B3A70401.Insert(((PyObjectHolder) this).PyObjId, index, value);
+      if (_pythonResult < 0)
+        throw PyExceptionFactory.FromListCallbackPyResult(_pythonResult);
+    }
+
+    public void RemoveAt(int index)
+    {
+      // Unlike Insert, index equal to Count is rejected because there is no item there to remove.
+      if (index < 0 || index >= Count)
+        throw new ArgumentOutOfRangeException("Arg_ParamName_Name", "Index must be within the bounds of the List");
+      int _pythonResult = PyApiUcol.RemoveAt.Value(((PyObjectHolder) this).PyObjId, index);
+      if (_pythonResult < 0)
+        throw PyExceptionFactory.FromListCallbackPyResult(_pythonResult);
+    }
+
+    public int IndexOf(string value)
+    {
+      // Minus one means not found and is returned as is; only values below minus one are errors.
+      int _pythonResult = PyApiList_B3A70401.IndexOf(((PyObjectHolder) this).PyObjId, value);
+      if (_pythonResult < -1)
+        throw PyExceptionFactory.CallbackInvalidOperation();
+      return _pythonResult;
+    }
+
+    public void CopyTo(string[] array, int index)
+    {
+      if (array == null)
+        throw new ArgumentNullException(nameof (array), "array is null");
+      if (index < 0)
+        throw new ArgumentOutOfRangeException(nameof (index), "index is negative");
+      if (array.Rank > 1)
+        throw new ArgumentException("array is multidimensional");
+      int count = Count;
+      // Example: array length 5, index 3 and Count 3 leaves room for 2, so this throws before
+      // anything is written.
+      if (array.Length - index < count)
+        throw new ArgumentException("The number of elements in the source ICollection is greater than the available space from index to the end of the destination array");
+      for (int i = 0; i < count; ++i)
+        array[index++] = this[i];
+    }
+
+    /// <summary>
+    /// Kind picks how the argument arrives: 0 an existing .NET object, 1 the target of a struct
+    /// wrapper, 2 a list wrapper, 3 the sequence list wrapper; any other kind throws.
+    /// </summary>
+    internal static unsafe IList<string> ToProtoList(VariantArg* arg)
+    {
+      switch (arg->Kind)
+      {
+        case 0:
+          return (IList<string>) GenericMarshaler.ToObjInstance(arg->Value);
+        case 1:
+          return (IList<string>) (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance(arg->Value)).Target;
+        case 2:
+          return (IList<string>) GenericMarshaler.ToPyObjHolder<WrpCntList_B3A70401>(arg->Value, true);
+        case 3:
+          return (IList<string>) GenericMarshaler.ToPyObjHolder<WrpSqCntList_B3A70401>(arg->Value, true);
+        default:
+          throw new NotImplementedException();
+      }
+    }
+  }
+}

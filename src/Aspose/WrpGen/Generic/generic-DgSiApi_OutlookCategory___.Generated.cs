@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Provides enumeration only for an IEnumerable&lt;OutlookCategory&gt;. This class has no
+    /// assignability check.
+    /// </summary>
+    public static class SiApiEnumerable_08C3E4E3
+    {
+        public static unsafe int GetEnumerator(nint arg, VariantArg *value)
+        {
+            try
+            {
+                System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory> enumerator = ((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.OutlookCategory>)GCHandle.FromIntPtr(arg).Target).GetEnumerator();
+                // Returns ObjInst with the enumerator as an object, or -1 if the handle's target
+                // does not cast.
+                value[0] = GenericMarshaler.FromTwinOrgnInstance(enumerator);
+                return (int) VarArgDiscriminator.ObjInst;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+#pragma warning disable 1591
+#pragma warning disable 618
+#pragma warning disable 672
+#define EXPORTABLE_WRAPPER
+
+using System;
+
+using Aspose.Email;
+using Aspose.Email.Live;
+using Aspose.Email.Live.Demos;
+using NGPModelNamespace;
+using Aspose.WrpGen.Interop;
+using Aspose.Email.Exceptions;
+
+using System.IO.Compression;
+using Aspose.Email.FileFormats.Cfb;
+using Aspose.Email.MessageMapping;
+using Aspose.Email.Mapi;
+using Aspose.Email.PrivacyAct;
+using Aspose.PyGC;
+
+
+using Aspose.WrpGen.Interop;
+using System;
+
+namespace GarvaLin
+{
+    namespace WrpNs_Email
+    {
+        namespace WrpNs_Mapi
+        {
+            /// <summary>
+            /// Static wrapper class for <see cref="MapiCalendarMonthlyRecurrencePattern"/> suitable for exporting via native interop.
+            /// </summary>
+            public static class WrpCs_MapiCalendarMonthlyRecurrencePattern
+            {
+                /// <summary>
+                /// Creates a default monthly pattern and returns a handle to it. A zero handle
+                /// means the creation failed or the host interrupted the call.
+                /// </summary>
+                public static IntPtr ctor_000_MapiCalendarMonthlyRecurrencePattern()
+                {
+                    try
+                    {
+                        // The object is created with its parameterless constructor, the same as
+                        // the monthly-nth pattern.
+                        return GenericMarshaler.FromObjInstance(new MapiCalendarMonthlyRecurrencePattern());
+                    }
+                    catch (PyInterruptContextException)
+                    {
+                        return (IntPtr)0L;
+                    }
+                    catch (Exception e)
+                    {
+                        ExchangeHost.ReportException(e);
+                        return (IntPtr)0L;
+                    }
+                }
+            }
+        }
+    }
+}

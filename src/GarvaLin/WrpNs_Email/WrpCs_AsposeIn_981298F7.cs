@@ -1,0 +1,206 @@
+namespace GarvaLin.WrpNs_Email
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Security.Cryptography.X509Certificates;
+    using Aspose;
+    using Aspose.Email;
+    using Aspose.PyGC;
+    using Aspose.WrpGen.Generic;
+    using Aspose.WrpGen.Generic.Com;
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Native entry points for AsposeInvalidDataException. They use the same return-code pattern as
+    /// the other error types.
+    /// </summary>
+    public static class WrpCs_AsposeIn_981298F7
+    {
+        public static nint ctor_000_AsposeInvalidDataException()
+        {
+            try
+            {
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Email.AsposeInvalidDataException());
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt is not reported again.
+                return 0;
+            }
+            catch (Exception e)
+            {
+                // Other exceptions are reported to the host, and the zero handle marks failure.
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe nint ctor_001_AsposeInvalidDataException(PyStringArg* iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Email.AsposeInvalidDataException(GenericMarshaler.ToString(iarg_0)));
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe nint ctor_002_AsposeInvalidDataException(PyStringArg* iarg_0, VariantArg* iarg_1)
+        {
+            try
+            {
+                // The second argument is converted with interrupt origin, so an interrupt ends up
+                // in the first catch.
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Email.AsposeInvalidDataException(GenericMarshaler.ToString(iarg_0), SiApiArray_AB001DF4.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt)));
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static nint get_ErrorDetails(nint self)
+        {
+            try
+            {
+                // The cast to the derived type comes first, so only AsposeInvalidDataException
+                // handles succeed.
+                return VariantMarshaler.FromVariant(((Aspose.Email.AsposeException)((Aspose.Email.AsposeInvalidDataException)GenericMarshaler.ToObjInstance(self))).ErrorDetails, PyExceptionOrigin.PyInterrupt);
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 on a match or on null, 0 on no match, and -1 when an exception was caught.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+        {
+            try
+            {
+                var res = GenericMarshaler.ToDualGensInstance(iarg_0);
+                // A null value is accepted and written as the marshalled null.
+                if (res == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(res);
+                    return 1;
+                }
+
+                if (res is Aspose.Email.AsposeInvalidDataException casREs_000)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 on a match, 0 otherwise, and -1 on failure. There is no null branch.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
+        {
+            try
+            {
+                var res = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (res is Aspose.Email.AsposeInvalidDataException casREs_000)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// This method has no try block, so exceptions from handle resolution propagate to the
+        /// caller.
+        /// </summary>
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            var res = GenericMarshaler.ToNotNullInstance(iarg_0);
+            return res is Aspose.Email.AsposeInvalidDataException ? 1 : 0;
+        }
+
+        /// <summary>
+        /// The cast is unchecked. A mismatch becomes a reported exception with return value 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Email.AsposeInvalidDataException)GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Writes the handle of the type object itself.
+        /// </summary>
+        public static unsafe int btp_TypeOf(nint* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.AsposeInvalidDataException));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,199 @@
+using global::System;
+using global::System.Collections.Generic;
+using Aspose.WrpGen.Interop;
+using gims = Aspose.WrpGen.Interop.GenericMarshaler;
+using GimsDmk = Aspose.WrpGen.Interop.GimsDmk;
+using GimsMemRegion = Aspose.WrpGen.Interop.GimsMemRegion;
+using GimsMemAlloc = Aspose.WrpGen.Interop.GimsMemAlloc;
+#region CS_wrp_usings
+using pwgop = Aspose.WrpGen.Interop;
+#endregion
+
+#region WrpNsEmail
+namespace GarvaLin.WrpNs_Email
+{
+#region WrpNsStorage
+namespace WrpNs_Storage
+{
+    /// <summary>
+    /// Bridge for NewStorageEventArgs. It uses the same error contract: exceptions are reported and
+    /// default or -1 results are returned.
+    /// </summary>
+    public static class WrpCs_NewStora_AB3FFF53
+    {
+        #region CS_wrp_functions
+
+        /// <summary>
+        /// Marshals FileName as a host string. The PyInterrupt origin tells the string conversion
+        /// how to raise its own failures.
+        /// </summary>
+        public static nint get_FileName
+        (
+            nint self // CmlSafeRef
+        )
+        {
+            try
+            {
+                return gims.FromString(((global::Aspose.Email.Storage.NewStorageEventArgs)gims.ToObjInstance(self)).FileName, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // A host interrupt has already been raised there, so it is returned silently as a
+                // zero handle.
+                return default;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return default;
+            }
+            finally
+            {
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 for a match or null, 0 for another type and -1 on an exception; callers must
+        /// check for -1 before treating 0 as a mismatch.
+        /// </summary>
+        public unsafe static int btp_CastTo
+        (
+            global::Aspose.WrpGen.Interop.VariantArg* iarg_0 // CmlSafeRef
+            , nint* oarg_1 // PyCompRef
+        )
+        {
+            try
+            {
+                object? ies1 = gims.ToDualGensInstance(iarg_0);
+                // Null maps to a null handle with success, so a host None converts.
+                if (ies1 is null)
+                {
+                    *oarg_1 = gims.FromObjInstance(ies1); return 1;
+                }
+                global::Aspose.Email.Storage.NewStorageEventArgs? i1 =
+                    ies1 as global::Aspose.Email.Storage.NewStorageEventArgs;
+                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
+            finally
+            {
+            }
+        }
+
+        public unsafe static int btp_CastAs
+        (
+            nint iarg_0 // PyCompRef
+            , nint* oarg_1 // PyCompRef
+        )
+        {
+            try
+            {
+                // Null input is rejected here, unlike CastTo.
+                object? ies1 = gims.ToNotNullInstance(iarg_0);
+                global::Aspose.Email.Storage.NewStorageEventArgs? i1 =
+                    ies1 as global::Aspose.Email.Storage.NewStorageEventArgs;
+                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
+            finally
+            {
+            }
+        }
+
+        public static int btp_IsAssignable
+        (
+            nint iarg_0 // PyCompRef
+        )
+        {
+            // An exception here is not caught and reaches the caller directly.
+            return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.NewStorageEventArgs) ? 1 : default;
+        }
+
+        /// <summary>
+        /// The cast throws on a wrong type; the exception is reported and 0 is returned.
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj
+        (
+            nint iarg_0 // PyCompRef
+            , nint* oarg_1 // PyCompRef
+        )
+        {
+            try
+            {
+                *oarg_1 = gims.FromObjInstance
+                (
+                    (global::Aspose.Email.Storage.NewStorageEventArgs)gims.ToObjInstance(iarg_0)
+                );
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return default;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return default;
+            }
+            finally
+            {
+            }
+        }
+
+        #endregion // CS_wrp_functions
+
+        #region CS_trg_functions
+        #region CS_flc_trg_functions
+        /// <summary>
+        /// Publishes typeof(NewStorageEventArgs) to the host; 0 means an error was already
+        /// reported.
+        /// </summary>
+        public unsafe static int btp_TypeOf // TargetNameDottedDeep
+        (
+            nint* oarg_0 // PyCompRef
+        )
+        {
+            try
+            {
+                *oarg_0 = gims.FromObjInstance(typeof(global::Aspose.Email.Storage.NewStorageEventArgs));
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return default;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return default;
+            }
+            finally
+            {
+            }
+        }
+        #endregion // CS_flc_trg_functions
+        #endregion // CS_trg_functions
+    }
+}
+#endregion // WrpNsStorage
+
+}
+#endregion // WrpNsEmail

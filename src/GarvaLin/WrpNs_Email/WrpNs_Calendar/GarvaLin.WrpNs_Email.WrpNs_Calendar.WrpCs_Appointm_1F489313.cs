@@ -1,0 +1,130 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
+{
+/// <summary>
+/// Conversion and type-check entries for the AppointmentAction enum, which crosses the boundary as
+/// its int value.
+/// </summary>
+public static class WrpCs_Appointm_1F489313
+{
+[DllExport(CallingConvention=CallingConvention.StdCall)]
+public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, int* argOut_1)
+{
+try {
+	var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+	// The pattern test matches only a boxed AppointmentAction; a boxed plain int or a different
+	// enum returns 0 even if the number is the same.
+	if(obj is Aspose.Email.Calendar.AppointmentAction)
+	{
+		var tyo = (Aspose.Email.Calendar.AppointmentAction)obj;
+		*(argOut_1) = (int)tyo;
+		return 1;
+	}
+	return 0;
+}
+catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+	return -1;
+}
+catch (Exception _ex_) {
+	ExchangeHost.ReportException(_ex_);
+	return -1; 
+}
+}
+
+[DllExport(CallingConvention=CallingConvention.StdCall)]
+public unsafe static int btp_CastAs(nint arg_0, int* argOut_1)
+{
+try {
+	var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+	if (obj is Aspose.Email.Calendar.AppointmentAction)
+	{
+		var tyo = (Aspose.Email.Calendar.AppointmentAction)obj;
+		*(argOut_1) = (int)tyo;
+		return 1;
+	}
+	return 0;
+}
+catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+	return -1;
+}
+catch (Exception _ex_) {
+	ExchangeHost.ReportException(_ex_);
+	return -1; 
+}
+}
+
+[DllExport(CallingConvention=CallingConvention.StdCall)]
+public static int btp_IsAssignable(nint arg_0)
+{
+	return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.AppointmentAction ? 1 : 0;
+}
+
+[DllExport(CallingConvention=CallingConvention.StdCall)]
+public unsafe static int btp_ReInterpretObj(nint arg_0, int* argOut_1)
+{
+try {
+	*(argOut_1) = (int)(Aspose.Email.Calendar.AppointmentAction)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+	return 1;
+}
+catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+	return default;
+}
+catch (Exception _ex_) {
+	ExchangeHost.ReportException(_ex_);
+	return default; 
+}
+}
+
+[DllExport(CallingConvention=CallingConvention.StdCall)]
+public unsafe static int btp_AsUniEnum(int arg_self, void** argOut_0)
+{
+try {
+	*(argOut_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)(Aspose.Email.Calendar.AppointmentAction)arg_self).ToPointer();
+	return 1;
+}
+catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+	return default;
+}
+catch (Exception _ex_) {
+	ExchangeHost.ReportException(_ex_);
+	return default; 
+}
+}
+
+[DllExport(CallingConvention=CallingConvention.StdCall)]
+public unsafe static int btp_TypeOf(void** argOut_0)
+{
+try {
+	*(argOut_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Calendar.AppointmentAction)).ToPointer();
+	return 1;
+}
+catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+	return default;
+}
+catch (Exception _ex_) {
+	ExchangeHost.ReportException(_ex_);
+	return default; 
+}
+}
+
+[DllExport(CallingConvention=CallingConvention.StdCall)]
+public unsafe static int btp_GetType(int arg_self, void** argOut_0)
+{
+try {
+	*(argOut_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(Aspose.Email.Calendar.AppointmentAction)arg_self).GetType()).ToPointer();
+	return 1;
+}
+catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+	return default;
+}
+catch (Exception _ex_) {
+	ExchangeHost.ReportException(_ex_);
+	return default; 
+}
+}
+}
+
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
+using Aspose.Email.Calendar;
+using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
+using WrpCs_MSImportance = Aspose.Email.Calendar.MSImportance;
+
+namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
+
+	/// <summary>
+	/// Bridge for the importance enumeration; values cross the boundary as their underlying int.
+	/// </summary>
+	public static class WrpCs_MSImport_ACBF7DDF {
+
+		/// <summary>
+		/// Returns 1 and writes the int when the variant holds this enumeration, 0 when it holds
+		/// something else, and -1 when an exception was raised.
+		/// </summary>
+		public static unsafe int btp_CastTo([In] VariantArg* arg_0, [Out] int* argOut_1) {
+			try {
+				object vio = GenericMarshaler.ToVarInstance(arg_0);
+				if (vio is WrpCs_MSImportance ioT) {
+					*argOut_1 = (int) (ioT);
+					return 1;
+				}
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Same contract as the variant cast, but it starts from a non-null handle.
+		/// </summary>
+		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
+			try {
+				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (vio is WrpCs_MSImportance ioT) {
+					*argOut_1 = (int) (ioT);
+					return 1;
+				}
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Has no try block, so any exception from resolving the handle reaches the caller.
+		/// </summary>
+		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
+			object vio = GenericMarshaler.ToNotNullInstance(arg_0);
+			if (vio is WrpCs_MSImportance) {
+				return 1;
+			}
+			return 0;
+		}
+
+		/// <summary>
+		/// An unchecked cast: a handle to another type fails here and returns 0.
+		/// </summary>
+		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
+			try {
+				var vio = (WrpCs_MSImportance) GenericMarshaler.ToObjInstance(arg_0);
+				*argOut_1 = (int) (vio);
+				return 1;
+			} catch (PyInterruptContextException) {
+				return 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+
+		/// <summary>
+		/// Boxes the int as the enumeration before wrapping it, so the host receives an enum object
+		/// rather than a plain int.
+		/// </summary>
+		public static unsafe int btp_AsUniEnum(int arg_self, [Out] void** argOut_0) {
+			try {
+				object oi = (WrpCs_MSImportance) arg_self;
+				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
+				*argOut_0 = vio;
+				return 1;
+			} catch (PyInterruptContextException) {
+				return 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+
+		public static unsafe int btp_TypeOf([Out] void** argOut_0) {
+			try {
+				Type oi = typeof(WrpCs_MSImportance);
+				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
+				*argOut_0 = vio;
+				return 1;
+			} catch (PyInterruptContextException) {
+				return 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+
+		/// <summary>
+		/// Boxing first makes GetType give the enumeration type and not Int32.
+		/// </summary>
+		public static unsafe int btp_GetType(int arg_self, [Out] void** argOut_0) {
+			try {
+				object oi = (WrpCs_MSImportance) arg_self;
+				Type voit = oi.GetType();
+				void* vio = GenericMarshaler.FromObjInstance(voit).ToPointer();
+				*argOut_0 = vio;
+				return 1;
+			} catch (PyInterruptContextException) {
+				return 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+    }
+}

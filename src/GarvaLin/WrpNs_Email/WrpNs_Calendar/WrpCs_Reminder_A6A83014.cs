@@ -1,0 +1,146 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
+using Aspose.Email.Calendar;
+using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
+using WrpCs_ReminderAttendee = Aspose.Email.Calendar.ReminderAttendee;
+
+namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
+
+	/// <summary>
+	/// Bridge for reminder attendees. Handles returned from here are non-null, and 0 means failure.
+	/// </summary>
+	public static class WrpCs_Reminder_A6A83014 {
+
+		/// <summary>
+		/// Any exception, including a rejected address, is reported to the host and returns a zero
+		/// handle.
+		/// </summary>
+		public static unsafe WrpCs_A3FF07A7E112E18DConst ctor_000_ReminderAttendee([In] PyStringArg* arg_0) {
+			try {
+				WrpCs_ReminderAttendee vio = new WrpCs_ReminderAttendee(GenericMarshaler.ToString(arg_0));
+				return GenericMarshaler.FromNotNullInstance(vio);
+			} catch (PyInterruptContextException) {
+				return (IntPtr) 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return (IntPtr) 0;
+			}
+		}
+
+		/// <summary>
+		/// The interrupt origin passed with the string tells the marshaler how to raise a
+		/// conversion failure.
+		/// </summary>
+		public static WrpCs_A3FF07A7E112E18DConst get_Address(WrpCs_A3FF07A7E112E18DConst arg_self) {
+			try {
+				var cso = (WrpCs_ReminderAttendee) GenericMarshaler.ToObjInstance(arg_self);
+				string vio = cso.Address;
+				return GenericMarshaler.FromString(vio, PyExceptionOrigin.PyInterrupt);
+			} catch (PyInterruptContextException) {
+				return (IntPtr) 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return (IntPtr) 0;
+			}
+		}
+
+		/// <summary>
+		/// The setter has no result; failures are visible only through the reported exception.
+		/// </summary>
+		public static unsafe void set_Address(WrpCs_A3FF07A7E112E18DConst arg_self, [In] PyStringArg* arg_0) {
+			try {
+				var cso = (WrpCs_ReminderAttendee) GenericMarshaler.ToObjInstance(arg_self);
+				string value_ = GenericMarshaler.ToString(arg_0);
+				cso.Address = value_;
+			} catch (PyInterruptContextException) {
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+			}
+		}
+
+		/// <summary>
+		/// Unlike the enumeration bridges, a null variant counts as success: it returns 1 and
+		/// writes the marshaled null.
+		/// </summary>
+		public static unsafe int btp_CastTo([In] VariantArg* arg_0, [Out] void** argOut_1) {
+			try {
+				object vio = GenericMarshaler.ToVarInstance(arg_0);
+				if (vio == null) {
+					*argOut_1 = GenericMarshaler.FromObjInstance(vio).ToPointer();
+					return 1;
+				}
+				if (vio is WrpCs_ReminderAttendee ioT) {
+					*argOut_1 = GenericMarshaler.FromObjInstance(ioT).ToPointer();
+					return 1;
+				}
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
+			try {
+				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (vio is WrpCs_ReminderAttendee ioT) {
+					*argOut_1 = GenericMarshaler.FromObjInstance(ioT).ToPointer();
+					return 1;
+				}
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Has no try block, so exceptions propagate to the caller.
+		/// </summary>
+		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
+			object vio = GenericMarshaler.ToNotNullInstance(arg_0);
+			if (vio is WrpCs_ReminderAttendee) {
+				return 1;
+			}
+			return 0;
+		}
+
+		/// <summary>
+		/// A handle of another type makes the cast throw; that is reported and 0 is returned.
+		/// </summary>
+		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
+			try {
+				var vio = (WrpCs_ReminderAttendee) GenericMarshaler.ToObjInstance(arg_0);
+				void* voit = GenericMarshaler.FromObjInstance(vio).ToPointer();
+				*argOut_1 = voit;
+				return 1;
+			} catch (PyInterruptContextException) {
+				return 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+
+		public static unsafe int btp_TypeOf([Out] void** argOut_0) {
+			try {
+				Type oi = typeof(WrpCs_ReminderAttendee);
+				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
+				*argOut_0 = vio;
+				return 1;
+			} catch (PyInterruptContextException) {
+				return 0;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+    }
+}

@@ -1,0 +1,171 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity;
+
+namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
+{
+    /// <summary>
+    /// Bridge for the EventSource enumeration. Values cross as the underlying int.
+    /// </summary>
+    public static class WrpCs_EventSou_DCD9ACC2
+    {
+        /// <summary>
+        /// Returns 1 when it is an EventSource and was written, 0 for another type, and -1 on an
+        /// error that has already been raised or reported.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
+        {
+            try
+            {
+                var __inst = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (__inst is global::Aspose.Email.Clients.Activity.EventSource)
+                {
+                    var __res = (global::Aspose.Email.Clients.Activity.EventSource)__inst;
+                    *oarg_1 = (int)__res;
+                    return (int)1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // The host interrupt is already pending, so there is nothing more to report.
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// The handle must not be null. The result codes match btp_CastTo.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_CastAs(IntPtr iarg_0, int* oarg_1)
+        {
+            try
+            {
+                var __obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (__obj is global::Aspose.Email.Clients.Activity.EventSource)
+                {
+                    var __instcast = (global::Aspose.Email.Clients.Activity.EventSource)__obj;
+                    *oarg_1 = (int)__instcast;
+                    return (int)1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// This method has no try block, so exceptions from resolving the handle are not caught
+        /// here.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Activity.EventSource
+                ? (int)1
+                : (int)0;
+        }
+
+        /// <summary>
+        /// There is no type check. A failed cast is reported and yields 0, and 1 means success.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)
+        {
+            try
+            {
+                var __inst = (global::Aspose.Email.Clients.Activity.EventSource)GenericMarshaler.ToObjInstance(iarg_0);
+                *oarg_1 = (int)__inst;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Any int is accepted, even one that names no EventSource member.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_AsUniEnum(int self, IntPtr* oarg_0)
+        {
+            try
+            {
+                var __inst = (global::Aspose.Email.Clients.Activity.EventSource)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(__inst);
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Clients.Activity.EventSource));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_GetType(int self, IntPtr* oarg_0)
+        {
+            try
+            {
+                // On a boxed enum, GetType always gives EventSource.
+                var __res = (global::Aspose.Email.Clients.Activity.EventSource)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(__res.GetType());
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,162 @@
+using System;
+using Aspose.WrpGen.Interop;
+namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
+{
+    /// <summary>
+    /// Host-facing helpers for the UserType enumeration; values cross the boundary as their int
+    /// underlying value.
+    /// </summary>
+    public static class WrpCs_UserType_9C38799D
+    {
+        /// <summary>
+        /// Returns 1 and writes the int value on a match, 0 on no match or null, and -1 after an
+        /// exception.
+        /// </summary>
+        public unsafe static int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                var inst = GenericMarshaler.ToVarInstance(arg_0);
+                if ( inst is Aspose.Email.Clients.Activity.UserType obj )
+                {
+                    Aspose.Email.Clients.Activity.UserType val_1 = obj;
+                    *argOut_1 = (int)val_1;
+                    return 1;
+                }
+                return 0;
+            }
+            catch(PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Same result codes as btp_CastTo, but the handle must point to a non-null instance.
+        /// </summary>
+        public unsafe static int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                var inst = GenericMarshaler.ToNotNullInstance(arg_0);
+                if ( inst is Aspose.Email.Clients.Activity.UserType obj )
+                {
+                    Aspose.Email.Clients.Activity.UserType val_1 = obj;
+                    *argOut_1 = (int)val_1;
+                    return 1;
+                }
+                return 0;
+            }
+            catch(PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// No try block here, so marshaler exceptions are not reported to the host.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            var inst = GenericMarshaler.ToNotNullInstance(arg_0);
+            return( inst is Aspose.Email.Clients.Activity.UserType  ) ? (1) : (0);
+        }
+
+        /// <summary>
+        /// Unchecked cast: a wrong type throws, is reported, and 0 comes back with the output left
+        /// unwritten.
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                var val_1 = (Aspose.Email.Clients.Activity.UserType)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)val_1;
+                return 1;
+            }
+            catch(PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Any int is accepted, including values that name no UserType member.
+        /// </summary>
+        public unsafe static int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                var val_1 = (Aspose.Email.Clients.Activity.UserType)arg_self;
+                *argOut_0 = GenericMarshaler.FromObjInstance(val_1).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                Type val_0 = typeof(Aspose.Email.Clients.Activity.UserType);
+                *argOut_0 = GenericMarshaler.FromObjInstance(val_0).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Always yields the UserType type, since the cast fixes the runtime type.
+        /// </summary>
+        public unsafe static int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                var val_1 = (Aspose.Email.Clients.Activity.UserType)arg_self;
+                Type val_ = val_1.GetType();
+                *argOut_0 = GenericMarshaler.FromObjInstance(val_).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return 0;
+            }
+        }
+    }
+}

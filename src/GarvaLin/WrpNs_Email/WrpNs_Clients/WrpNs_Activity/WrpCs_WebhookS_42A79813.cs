@@ -1,0 +1,161 @@
+using System;
+using Aspose.WrpGen.Interop;
+namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
+{
+    /// <summary>
+    /// Host-facing helpers for the WebhookStatus enumeration; values cross the boundary as their
+    /// int underlying value.
+    /// </summary>
+    public static class WrpCs_WebhookS_42A79813
+    {
+        /// <summary>
+        /// Returns 1 with the int value on a match, 0 on no match or null, and -1 after an
+        /// exception.
+        /// </summary>
+        public unsafe static int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                var inst = GenericMarshaler.ToVarInstance(arg_0);
+                if ( inst is Aspose.Email.Clients.Activity.WebhookStatus obj )
+                {
+                    Aspose.Email.Clients.Activity.WebhookStatus val_1 = obj;
+                    *argOut_1 = (int)val_1;
+                    return 1;
+                }
+                return 0;
+            }
+            catch(PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Same result codes as btp_CastTo, but the handle must point to a non-null instance.
+        /// </summary>
+        public unsafe static int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                var inst = GenericMarshaler.ToNotNullInstance(arg_0);
+                if ( inst is Aspose.Email.Clients.Activity.WebhookStatus obj )
+                {
+                    Aspose.Email.Clients.Activity.WebhookStatus val_1 = obj;
+                    *argOut_1 = (int)val_1;
+                    return 1;
+                }
+                return 0;
+            }
+            catch(PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// No try block, so exceptions here reach the caller unreported.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            var inst = GenericMarshaler.ToNotNullInstance(arg_0);
+            return( inst is Aspose.Email.Clients.Activity.WebhookStatus  ) ? (1) : (0);
+        }
+
+        /// <summary>
+        /// Unchecked cast: a mismatched object throws, is reported, and 0 is returned.
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                var val_1 = (Aspose.Email.Clients.Activity.WebhookStatus)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)val_1;
+                return 1;
+            }
+            catch(PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Undeclared int values are boxed as-is without validation.
+        /// </summary>
+        public unsafe static int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                var val_1 = (Aspose.Email.Clients.Activity.WebhookStatus)arg_self;
+                *argOut_0 = GenericMarshaler.FromObjInstance(val_1).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                Type val_0 = typeof(Aspose.Email.Clients.Activity.WebhookStatus);
+                *argOut_0 = GenericMarshaler.FromObjInstance(val_0).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Always yields the WebhookStatus type regardless of the value passed.
+        /// </summary>
+        public unsafe static int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                var val_1 = (Aspose.Email.Clients.Activity.WebhookStatus)arg_self;
+                Type val_ = val_1.GetType();
+                *argOut_0 = GenericMarshaler.FromObjInstance(val_).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException( __ex );
+                return 0;
+            }
+        }
+    }
+}

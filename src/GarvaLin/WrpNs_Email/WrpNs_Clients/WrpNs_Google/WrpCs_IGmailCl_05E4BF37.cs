@@ -1,0 +1,113 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Wrp = Aspose.Email.Clients.Google;
+namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
+{
+    /// <summary>
+    /// Type-check bridge for IGmailClientAsync; it exposes no members, only cast and type helpers.
+    /// </summary>
+    public static class WrpCs_IGmailCl_05E4BF37
+    {
+        /// <summary>
+        /// Returns 1 on a match or for null input, 0 for another type, and -1 after an exception.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                System.Object t;
+                if ((t = GenericMarshaler.ToDualGensInstance(iarg_0)) is null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(t);
+                    return 1;
+                }
+                Wrp::IGmailClientAsync s;
+                if ((s = t as Wrp::IGmailClientAsync) is not null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(s);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// The not-null conversion is used, so a null argument is not reported as a match.
+        /// </summary>
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                Wrp::IGmailClientAsync r;
+                if ((r = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Wrp::IGmailClientAsync) is not null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(r);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// Exceptions here are not caught or reported to the host.
+        /// </summary>
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+            if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Wrp::IGmailClientAsync) return 1;
+            return 0;
+        }
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Wrp::IGmailClientAsync));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return 0;
+            }
+        }
+        /// <summary>
+        /// The returned delegate always throws NotImplementedException when called; only creating
+        /// it can succeed.
+        /// </summary>
+        public static IntPtr btp_GetTpExtraBind()
+        {
+            try
+            {
+                return (GenericMarshaler.FromObjInstance(new System.Func<object>(static () => { throw new System.NotImplementedException(); } )));
+            }
+            catch (PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return IntPtr.Zero;
+            }
+        }
+    }
+}

@@ -1,0 +1,157 @@
+using System;
+using SR = System.Reflection;
+using SC = System.ComponentModel;
+using ST = System.Text;
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
+    /// <summary>
+    /// Wrapper for enumeration Aspose.Email.Clients.Google.NotificationType
+    /// </summary>
+    unsafe public static class WrpCs_Notifica_C87A1E22 {
+        /// <summary>
+        /// Converts a host value to the enum's integer form; returns 1 on a match, 0 when the value
+        /// is some other type, and -1 after an error.
+        /// </summary>
+        public static int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
+        {
+            try {
+                
+                // A null value is not a match, since the type test fails on null and the method
+                // returns 0.
+                object temp_object = GenericMarshaler.ToDualGensInstance(iarg_0);
+                
+                if( temp_object is Aspose.Email.Clients.Google.NotificationType ) {
+                    Aspose.Email.Clients.Google.NotificationType temp = (Aspose.Email.Clients.Google.NotificationType)temp_object;
+                    *oarg_1 = (int)temp;
+                    return 1;
+                }
+            
+                return 0;
+            }
+            catch(PyInterruptContextException e) {
+                return -1;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Same as btp_CastTo, but the input is an object handle that ToNotNullInstance resolves.
+        /// </summary>
+        public static int btp_CastAs(IntPtr iarg_0, int* oarg_1)
+        {
+            try {
+                
+                object temp_object = GenericMarshaler.ToNotNullInstance(iarg_0);
+                Aspose.Email.Clients.Google.NotificationType temp;
+                
+                if( temp_object is Aspose.Email.Clients.Google.NotificationType ) {
+                    temp = (Aspose.Email.Clients.Google.NotificationType)temp_object;
+                    *oarg_1 = (int)temp;
+                    return 1;
+                }
+            
+                return 0;
+            }
+            catch(PyInterruptContextException e) {
+                return -1;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// There is no try block, so exceptions thrown while resolving the handle reach the caller.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0)
+                    is Aspose.Email.Clients.Google.NotificationType)
+                ? 1 : 0;
+        }
+
+        /// <summary>
+        /// The unboxing cast throws when the type is wrong; that error is reported and 0 is
+        /// returned.
+        /// </summary>
+        public static int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
+        {
+            try {
+                *oarg_1 = (int)(Aspose.Email.Clients.Google.NotificationType)GenericMarshaler.ToObjInstance(iarg_0);
+                return 1;
+            }
+            catch(PyInterruptContextException e) {
+                return 0;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Any integer can be boxed, including values that match no named member.
+        /// </summary>
+        public static int btp_AsUniEnum(int self, IntPtr* oarg_0)
+        {
+            try {
+                Aspose.Email.Clients.Google.NotificationType inv_self;
+                
+                inv_self = (Aspose.Email.Clients.Google.NotificationType)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance((object)inv_self);
+            
+                return 1;
+            }
+            catch(PyInterruptContextException e) {
+                return 0;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static int btp_TypeOf(nint* oarg_0)
+        {
+            try {
+                
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.Google.NotificationType));
+            
+                return 1;
+            }
+            catch(PyInterruptContextException e) {
+                return 0;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Gives the same type object as btp_TypeOf.
+        /// </summary>
+        public static int btp_GetType(int self, nint* oarg_0)
+        {
+            try {
+                
+                Aspose.Email.Clients.Google.NotificationType inv_self = (Aspose.Email.Clients.Google.NotificationType)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(inv_self.GetType());
+            
+                return 1;
+            }
+            catch(PyInterruptContextException e) {
+                return 0;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using WrpCg_Aspose.WrpCg_Email.WrpCg_Clients.WrpCg_Imap.WrpCi_IImapResponsibleClient;
+using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap;
+using WrpCg_Aspose.WrpCg_Email.WrpCg_Clients.WrpCg_Imap.WrpCi_IImapSequenceSet;
+namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
+{
+    /// <summary>
+    /// Only a type test is exposed for SequenceSetBaseValue; it matches any object of that type,
+    /// subclasses included.
+    /// </summary>
+    public static class WrpCs_SequenceSetBaseValue
+    {
+        [return: MarshalAs(UnmanagedType.I1)]
+        public static bool btp_IsAssignableTo(IntPtr obj)
+        {
+            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.SequenceSetBaseValue;
+        }
+    }
+}

@@ -1,0 +1,121 @@
+using Aspose.Email.Mapi;
+using Aspose.WrpGen.Interop;
+using System;
+namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
+{
+	/// <summary>
+	/// Interop entry points for MapiTaskAcceptanceState, passed as its Int32 value.
+	/// </summary>
+	public static class WrpCs_MapiTask_73A698F7 {
+		/// <summary>
+		/// Returns 1 with the integer written out, 0 when the argument is not this enum, and -1
+		/// when an exception was caught.
+		/// </summary>
+		public unsafe static Int32 btp_CastTo(VariantArg* iarg_0, Int32* oarg_1) {
+			try {
+				System.Object __cs = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (__cs is MapiTaskAcceptanceState)
+				{
+					MapiTaskAcceptanceState __dualGens = (MapiTaskAcceptanceState)__cs;
+					*oarg_1 = ((Int32)__dualGens);
+					return (1);
+				}
+				return (0);
+			}
+			catch (PyInterruptContextException __pye) {
+				return (-1);
+			}
+			catch (System.Exception __e) {
+				ExchangeHost.ReportException(__e);
+				return (-1);
+			}
+		}
+		public unsafe static Int32 btp_CastAs(System.IntPtr iarg_0, Int32* oarg_1) {
+			try {
+				MapiTaskAcceptanceState __dualGens;
+				System.Object __cs = GenericMarshaler.ToNotNullInstance(iarg_0);
+				if (__cs is MapiTaskAcceptanceState)
+				{
+					__dualGens = (MapiTaskAcceptanceState)__cs;
+					*oarg_1 = ((Int32)__dualGens);
+					return (1);
+				}
+				return (0);
+			}
+			catch (PyInterruptContextException __pye) {
+				return (-1);
+			}
+			catch (System.Exception __e) {
+				ExchangeHost.ReportException(__e);
+				return (-1);
+			}
+		}
+		/// <summary>
+		/// Exceptions are not caught here and go straight to the caller.
+		/// </summary>
+		public static Int32 btp_IsAssignable(System.IntPtr iarg_0) {
+			System.Object __cs = GenericMarshaler.ToNotNullInstance(iarg_0);
+			return ((__cs is MapiTaskAcceptanceState) ? (1) : (0));
+		}
+		/// <summary>
+		/// Casts without checking the type, so a mismatch is reported and returns 0.
+		/// </summary>
+		public unsafe static Int32 btp_ReInterpretObj(System.IntPtr iarg_0, Int32* oarg_1) {
+			try {
+				*oarg_1 = (Int32)(MapiTaskAcceptanceState)GenericMarshaler.ToObjInstance(iarg_0);
+				return (1);
+			}
+			catch (PyInterruptContextException __pye) {
+				return (0);
+			}
+			catch (System.Exception __e) {
+				ExchangeHost.ReportException(__e);
+				return (0);
+			}
+		}
+		/// <summary>
+		/// Out-of-range integers are boxed as they stand, with no check.
+		/// </summary>
+		public unsafe static Int32 btp_AsUniEnum(Int32 self, System.IntPtr* oarg_0) {
+			try {
+				MapiTaskAcceptanceState __self = (MapiTaskAcceptanceState)((MapiTaskAcceptanceState)self);
+				*oarg_0 = GenericMarshaler.FromObjInstance(__self);
+				return (1);
+			}
+			catch (PyInterruptContextException __pye) {
+				return (0);
+			}
+			catch (System.Exception __e) {
+				ExchangeHost.ReportException(__e);
+				return (0);
+			}
+		}
+		public unsafe static Int32 btp_TypeOf(System.IntPtr* oarg_0) {
+			try {
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(MapiTaskAcceptanceState));
+				return (1);
+			}
+			catch (PyInterruptContextException __pye) {
+				return (0);
+			}
+			catch (System.Exception __e) {
+				ExchangeHost.ReportException(__e);
+				return (0);
+			}
+		}
+		public unsafe static Int32 btp_GetType(Int32 self, System.IntPtr* oarg_0) {
+			try {
+				MapiTaskAcceptanceState __self = (MapiTaskAcceptanceState)((MapiTaskAcceptanceState)self);
+				*oarg_0 = GenericMarshaler.FromObjInstance(__self.GetType());
+				return (1);
+			}
+			catch (PyInterruptContextException __pye) {
+				return (0);
+			}
+			catch (System.Exception __e) {
+				ExchangeHost.ReportException(__e);
+				return (0);
+			}
+		}
+	}
+}

@@ -1,0 +1,185 @@
+using System.Runtime.CompilerServices;
+
+namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
+{
+    using System;
+    using Aspose.PyGC;
+    using Aspose.WrpGen.Interop;
+    using Aspose.WrpGen.Interop.Aliases;
+    using Aspose.WrpGen.Interop.ExchangedCollection;
+    using Aspose.WrpGen.Interop.PyLight;
+
+
+    /// <summary>
+    /// Bridge for WebDavContactSaveOptions, with a constructor, the static Default value, and type
+    /// conversions.
+    /// </summary>
+    public static class WrpCs_WebDavCo_DFA34C48
+    {
+        public static IntPtr ctor_000_WebDavContactSaveOptions()
+        {
+            try
+            {
+                global::Aspose.Email.Mapi.WebDavContactSaveOptions obj_0;
+                IntPtr auto_0;
+                obj_0 = new global::Aspose.Email.Mapi.WebDavContactSaveOptions();
+                auto_0 = GenericMarshaler.FromNotNullInstance(obj_0);
+                return auto_0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return (IntPtr) 0;
+            }
+            catch (Exception ex_0)
+            {
+                ExchangeHost.ReportException(ex_0);
+                return (IntPtr) 0;
+            }
+        }
+
+        /// <summary>
+        /// Uses FromObjInstance instead of FromNotNullInstance, so a null Default is passed on as
+        /// it is instead of failing.
+        /// </summary>
+        public static IntPtr getsa_Default()
+        {
+            try
+            {
+                global::Aspose.Email.Mapi.WebDavContactSaveOptions obj_0;
+                IntPtr auto_0;
+                obj_0 = global::Aspose.Email.Mapi.WebDavContactSaveOptions.Default;
+                auto_0 = GenericMarshaler.FromObjInstance(obj_0);
+                return auto_0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return (IntPtr) 0;
+            }
+            catch (Exception ex_0)
+            {
+                ExchangeHost.ReportException(ex_0);
+                return (IntPtr) 0;
+            }
+        }
+
+        /// <summary>
+        /// Null gives 1 with a null handle; a wrong type gives 0; an error gives -1.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                object dual_0;
+                dual_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (dual_0 == null)
+                {
+                    IntPtr auto_0;
+                    auto_0 = GenericMarshaler.FromObjInstance(dual_0);
+                    *oarg_1 = auto_0;
+                    return 1;
+                }
+                global::Aspose.Email.Mapi.WebDavContactSaveOptions obj_0;
+                obj_0 = dual_0 as global::Aspose.Email.Mapi.WebDavContactSaveOptions;
+                if (ReferenceEquals(obj_0, null))
+                {
+                    return 0;
+                }
+                IntPtr auto_1;
+                auto_1 = GenericMarshaler.FromObjInstance(obj_0);
+                *oarg_1 = auto_1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_0)
+            {
+                ExchangeHost.ReportException(ex_0);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                object obj_0;
+                global::Aspose.Email.Mapi.WebDavContactSaveOptions auto_0;
+                obj_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                auto_0 = obj_0 as global::Aspose.Email.Mapi.WebDavContactSaveOptions;
+                if (ReferenceEquals(auto_0, null))
+                {
+                    return 0;
+                }
+                IntPtr auto_1;
+                auto_1 = GenericMarshaler.FromObjInstance(auto_0);
+                *oarg_1 = auto_1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_0)
+            {
+                ExchangeHost.ReportException(ex_0);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.WebDavContactSaveOptions ? 1 : 0;
+        }
+
+        /// <summary>
+        /// A hard cast, so a mismatch is reported and gives 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                object obj_0;
+                global::Aspose.Email.Mapi.WebDavContactSaveOptions auto_0;
+                IntPtr auto_1;
+                obj_0 = GenericMarshaler.ToObjInstance(iarg_0);
+                auto_0 = (global::Aspose.Email.Mapi.WebDavContactSaveOptions)obj_0;
+                auto_1 = GenericMarshaler.FromObjInstance(auto_0);
+                *oarg_1 = auto_1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex_0)
+            {
+                ExchangeHost.ReportException(ex_0);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                Type auto_0;
+                IntPtr auto_1;
+                auto_0 = typeof (global::Aspose.Email.Mapi.WebDavContactSaveOptions);
+                auto_1 = GenericMarshaler.FromObjInstance(auto_0);
+                *oarg_0 = auto_1;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex_0)
+            {
+                ExchangeHost.ReportException(ex_0);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
+{
+}

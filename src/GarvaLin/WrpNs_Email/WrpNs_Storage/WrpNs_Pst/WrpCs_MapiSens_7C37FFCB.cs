@@ -1,0 +1,160 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
+{
+//  Enum Wrappers
+public static class WrpCs_MapiSens_7C37FFCB
+{
+    /// <summary>
+    /// Returns 1 and writes the int when the variant holds a MapiSensitivity, 0 when it holds
+    /// another type, and -1 after an error has been reported to the host.
+    /// </summary>
+    public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+    {
+        try
+        {
+            if (GenericMarshaler.ToVarInstance(arg_0) is global::Aspose.Email.Storage.Pst.MapiSensitivity ret)
+            {
+                // Enums cross to the host only as int values, never as boxed objects.
+                int val_1 = (int)ret;
+                *argOut_1 = val_1;
+                return 1;
+            }
+            else
+            {
+                return 0;
+            }
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
+    }
+
+    /// <summary>
+    /// Same result codes as btp_CastTo, but it starts from an object handle that must not be null.
+    /// </summary>
+    public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
+    {
+        try
+        {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.MapiSensitivity ret)
+            {
+                int val_1 = (int)ret;
+                *argOut_1 = val_1;
+                return 1;
+            }
+            else
+            {
+                return 0;
+            }
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
+    }
+
+    /// <summary>
+    /// No try block here, so a failure to resolve the handle goes straight to the caller.
+    /// </summary>
+    public static int btp_IsAssignable(nint arg_0)
+    {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.MapiSensitivity ? 1 : 0;
+    }
+
+    /// <summary>
+    /// The cast is not checked, so a wrong type throws, is reported, and returns 0.
+    /// </summary>
+    public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
+    {
+        try
+        {
+            *argOut_1 = (int)(global::Aspose.Email.Storage.Pst.MapiSensitivity)GenericMarshaler.ToObjInstance(arg_0);
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return 0;
+        }
+    }
+
+    /// <summary>
+    /// Any int is accepted and boxed, including values that name no MapiSensitivity member.
+    /// </summary>
+    public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+    {
+        try
+        {
+            var self = (global::Aspose.Email.Storage.Pst.MapiSensitivity)arg_self;
+            *argOut_0 = GenericMarshaler.FromObjInstance(self).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return 0;
+        }
+    }
+
+    public static unsafe int btp_TypeOf(void** argOut_0)
+    {
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.Pst.MapiSensitivity)).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return 0;
+        }
+    }
+
+    /// <summary>
+    /// Boxing the int first makes GetType return the MapiSensitivity type.
+    /// </summary>
+    public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+    {
+        try
+        {
+            var self = (global::Aspose.Email.Storage.Pst.MapiSensitivity)arg_self;
+            *argOut_0 = GenericMarshaler.FromObjInstance(self.GetType()).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return 0;
+        }
+    }
+}
+}

@@ -1,0 +1,205 @@
+namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
+{
+    using System;
+    
+    using Aspose.Email.Tools.Verifications; //_AssemblyName_: Aspose.Email
+    using Aspose.WrpGen.Interop;
+    
+    /// <summary>
+    /// 
+    /// Represents policy of validation.
+    /// 
+    /// </summary>
+    public static class WrpCs_Validati_D8C33DBE
+    {
+        /// <summary>
+        /// 
+        /// Casts variant instance into type of this object instance, if any.
+        /// Return 0 otherwise.
+        /// 
+        /// </summary>
+        /// <param name="arg_0"> obj </param>
+        /// <param name="argOut_1"> [Out] any </param>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                // Only a boxed ValidationPolicy matches; a boxed integer is rejected and 0 is
+                // returned.
+                var oNull = GenericMarshaler.ToVarInstance(arg_0);
+                if (oNull is Aspose.Email.Tools.Verifications.ValidationPolicy)
+                {
+                    var v11 = (Aspose.Email.Tools.Verifications.ValidationPolicy)(oNull);
+                    *argOut_1 = (int)v11;
+                    return 1;
+                }
+                
+                return 0
+            ;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// 
+        /// Attempts to cast object into type of this object, if any.
+        /// Returns 0 if cast fails.
+        /// 
+        /// </summary>
+        /// <param name="arg_0"> obj </param>
+        /// <param name="argOut_1"> [Out] any </param>
+        public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                // On a match the policy is written out as its integer; -1 means an error or
+                // interrupt.
+                Aspose.Email.Tools.Verifications.ValidationPolicy v11;
+                var oNull = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (oNull is Aspose.Email.Tools.Verifications.ValidationPolicy)
+                {
+                    v11 = (Aspose.Email.Tools.Verifications.ValidationPolicy)(oNull);
+                    *argOut_1 = (int)v11;
+                    return 1;
+                }
+                
+                return 0
+            ;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// 
+        /// Attempts to cast object into type of this object.
+        /// Returns 0 if cast fails.
+        /// 
+        /// </summary>
+        /// <param name="arg_0"> obj </param>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            // This check is unguarded, so conversion exceptions escape without being reported.
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Verifications.ValidationPolicy
+            ? 1 : 0;
+        }
+        
+        /// <summary>
+        /// 
+        /// Attempts to re-interpret object into type of this object.
+        /// Returns 0 if ex is thrown. (e.g. if types are not compatible)
+        /// 
+        /// </summary>
+        /// <param name="arg_0"> obj </param>
+        /// <param name="argOut_1"> [Out] any </param>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
+        {
+            // Unboxing requires the exact ValidationPolicy type, so anything else throws, is
+            // reported, and returns 0.
+            try
+            {
+                *argOut_1 = ((int)(((Aspose.Email.Tools.Verifications.ValidationPolicy)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)))));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// 
+        /// Gets the option's uniEnum.
+        /// 
+        /// </summary>
+        /// <param name="argOut_0"> [Out] any </param>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            // The integer is boxed as the policy enum without a range check.
+            try
+            {
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)((Aspose.Email.Tools.Verifications.ValidationPolicy)(arg_self))).ToPointer(); return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// 
+        /// Gets type of this object.
+        /// 
+        /// </summary>
+        /// <param name="argOut_0"> [Out] any </param>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(                               typeof(Aspose.Email.Tools.Verifications.ValidationPolicy)).ToPointer(); return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// 
+        /// Gets the option's related Type.
+        /// 
+        /// </summary>
+        /// <param name="argOut_0"> [Out] any </param>
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            // Always yields the ValidationPolicy type for any integer.
+            try
+            {
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((Aspose.Email.Tools.Verifications.ValidationPolicy)(arg_self))).GetType()).ToPointer(); return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}
