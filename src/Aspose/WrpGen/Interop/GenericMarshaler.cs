@@ -8,7 +8,7 @@ namespace Aspose.WrpGen.Interop
     /// Moves values across the bridge: a .NET object crosses as a GCHandle (zero for null), a
     /// string, bytes or a host object as the host's own pointer, a date as its ticks.
     /// </summary>
-    internal static unsafe class GenericMarshaler
+    internal static unsafe partial class GenericMarshaler
     {
         internal enum PySqGetItemResult
         {
