@@ -57,7 +57,7 @@ namespace ExampleHost
             mObjApi[1] = (delegate* unmanaged<IntPtr, void>)&IncRef;
             mObjApi[2] = (delegate* unmanaged<IntPtr>)&GetNone;
             mObjApi[3] = (delegate* unmanaged<IntPtr, IntPtr>)&InternFromString;
-            mStatic = NewTable(1, 4);
+            mStatic = NewTable(3, 8);
             mGeneric = NewTable(GenericRows, GenericSlots);
             mToCsRegl = (void**)NativeMemory.AllocZeroed(256, (nuint)sizeof(void*));
             delegate* unmanaged[Cdecl]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, void**, void***, void***, void**, void> init = &WrpInit.Init;

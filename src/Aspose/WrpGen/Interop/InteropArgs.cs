@@ -64,11 +64,14 @@ namespace Aspose.WrpGen.Interop
     }
 
     /// <summary>
-    /// The rows of the host's static table handed over by SetPyStaticCallbacks.
+    /// The rows of the host's static table handed over by SetPyStaticCallbacks: type functions,
+    /// buffer views (create, size, release) and streams (see WrpStream).
     /// </summary>
     internal enum PyCallbackCategories
     {
         TpFuncs = 0,
+        Buffers = 1,
+        Streams = 2,
     }
 
     /// <summary>
