@@ -300,15 +300,15 @@ internal static class ExchangeHost
     /// With no reporter installed, the error is wrapped and rethrown rather than lost. The type
     /// name and message are handed to the native side as two unraisable-string objects.
     /// </summary>
-    internal static void ReportException(Exception ex)
+    internal static void ReportException(Exception exception)
     {
         if (ex_reporter == null)
         {
-            throw new AggregateException("Proxy call failed", ex);
+            throw new AggregateException("Proxy call failed", exception);
         }
 
-        var exType = WriteStrUnraisable(ex.GetType().Name ?? string.Empty);
-        var exMessage = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(ex));
+        var exType = WriteStrUnraisable(exception.GetType().Name ?? string.Empty);
+        var exMessage = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(exception));
         ex_reporter(exType, exMessage);
     }
 

@@ -17,18 +17,18 @@ namespace Aspose.WrpGen.Interop
             Error = 3,
         }
 
-        internal static IntPtr FromObjInstance<T>(T arg)
+        internal static IntPtr FromObjInstance<T>(T obj)
         {
-            return arg is null ? IntPtr.Zero : GCHandle.ToIntPtr(GCHandle.Alloc(arg));
+            return obj is null ? IntPtr.Zero : GCHandle.ToIntPtr(GCHandle.Alloc(obj));
         }
 
-        internal static IntPtr FromNotNullInstance<T>(T arg)
+        internal static IntPtr FromNotNullInstance<T>(T @new)
         {
-            if (arg is null)
+            if (@new is null)
             {
-                throw new ArgumentNullException(nameof(arg));
+                throw new ArgumentNullException(nameof(@new));
             }
-            return GCHandle.ToIntPtr(GCHandle.Alloc(arg));
+            return GCHandle.ToIntPtr(GCHandle.Alloc(@new));
         }
 
         /// <summary>
@@ -53,9 +53,9 @@ namespace Aspose.WrpGen.Interop
             return new VariantArg { Kind = (int)PyTypeOverlap.IsType, Value = FromObjInstance(arg) };
         }
 
-        internal static object ToObjInstance(IntPtr arg)
+        internal static object ToObjInstance(IntPtr objkey)
         {
-            return arg == IntPtr.Zero ? null : GCHandle.FromIntPtr(arg).Target;
+            return objkey == IntPtr.Zero ? null : GCHandle.FromIntPtr(objkey).Target;
         }
 
         internal static T ToObjInstance<T>(IntPtr arg)
@@ -76,9 +76,9 @@ namespace Aspose.WrpGen.Interop
             return ToObjInstance(arg);
         }
 
-        internal static object ToNotNullInstance(IntPtr arg)
+        internal static object ToNotNullInstance(IntPtr objkey)
         {
-            return ToObjInstance(arg) ?? throw new ArgumentNullException(nameof(arg));
+            return ToObjInstance(objkey) ?? throw new ArgumentNullException(nameof(objkey));
         }
 
         internal static ISiApiStruct ToStcInstance(IntPtr arg)
@@ -109,18 +109,18 @@ namespace Aspose.WrpGen.Interop
         /// A .NET object, or the value inside a struct wrapper. A host object has no .NET side
         /// here, so it is refused.
         /// </summary>
-        internal static object ToDualGensInstance(VariantArg* arg)
+        internal static object ToDualGensInstance(VariantArg* vtyp)
         {
-            if (arg == null)
+            if (vtyp == null)
             {
                 return null;
             }
-            switch (arg->Kind)
+            switch (vtyp->Kind)
             {
                 case (int)PyPendingStates.IsWrappedObjGenesis:
-                    return ToObjInstance(arg->Value);
+                    return ToObjInstance(vtyp->Value);
                 case (int)PyPendingStates.IsWrappedValGenesis:
-                    return ((ISiApiStruct)ToNotNullInstance(arg->Value)).Target;
+                    return ((ISiApiStruct)ToNotNullInstance(vtyp->Value)).Target;
                 default:
                     throw new InvalidCastException("A host object cannot stand where a .NET object is needed");
             }
@@ -171,13 +171,13 @@ namespace Aspose.WrpGen.Interop
             return ProtoObjectMarshaler.ToPyObjHolder<T>(arg, deleteRef);
         }
 
-        internal static string ToString(PyStringArg* arg)
+        internal static string ToString(PyStringArg* pythonstr)
         {
-            if (arg == null || arg->Data == IntPtr.Zero)
+            if (pythonstr == null || pythonstr->Data == IntPtr.Zero)
             {
                 return null;
             }
-            return new string((char*)arg->Data, 0, arg->Length);
+            return new string((char*)pythonstr->Data, 0, pythonstr->Length);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace Aspose.WrpGen.Interop
             return GenericMarshaler.ToDualGensInstance(arg);
         }
 
-        internal static IntPtr FromVariant(object value, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
+        internal static IntPtr FromVariant<T>(T value, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {
             return GenericMarshaler.FromObjInstance(value);
         }

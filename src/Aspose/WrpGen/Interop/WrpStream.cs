@@ -62,17 +62,17 @@ namespace Aspose.WrpGen.Interop
         /// A .NET stream as it is, or a host stream wrapped; a host stream joins the scope, when
         /// one is given, and its reference goes back when the scope or the stream is disposed.
         /// </summary>
-        internal static Stream ToProtoStream(VariantArg* arg, PyObjectHolderScope holderScope = null)
+        internal static Stream ToProtoStream(VariantArg* vtyp, PyObjectHolderScope holderScope = null)
         {
-            if (arg == null)
+            if (vtyp == null)
             {
                 return null;
             }
-            if (arg->Kind == (int)PyPendingStates.IsPending)
+            if (vtyp->Kind == (int)PyPendingStates.IsPending)
             {
-                return new WrpStream(ProtoObjectMarshaler.ToPyObjHolder<Holder>(arg->Value, true, holderScope));
+                return new WrpStream(ProtoObjectMarshaler.ToPyObjHolder<Holder>(vtyp->Value, true, holderScope));
             }
-            return (Stream)GenericMarshaler.ToDualGensInstance(arg);
+            return (Stream)GenericMarshaler.ToDualGensInstance(vtyp);
         }
 
         public override bool CanRead => (mCapabilities & 1) != 0;
