@@ -228,7 +228,7 @@ public static class SiApiCntList_3AB8B34F
         try
         {
             var listObj = ((IList<VCardUrl>)GCHandle.FromIntPtr(listPtr).Target);
-            var srcObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+            var srcObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
             // A list extended by itself is doubled in place; enumerating it while adding would
             // fail or never end, so this path avoids the enumerator. Returns 1 like a normal
             // extend.
@@ -301,7 +301,7 @@ public static class SiApiCntList_3AB8B34F
         try
         {
             var listObj = ((IList<VCardUrl>)GCHandle.FromIntPtr(listPtr).Target);
-            var srcObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+            var srcObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
             // When the source is the list itself the slice covers the whole list, so a negative
             // step reverses it and a positive step rewrites each entry with its own value, leaving
             // it unchanged.

@@ -1,8 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Patches;
-using GInX = GarvaLin.WrpNs_Email.WrpGensIn_75A5185B;
-using ImpWrpGen = Aspose.WrpGen.Interop.WrpCrossDomainGen;
 using GarvaLin.WrpNs_Email.WrpNs_Calendar;
 
 

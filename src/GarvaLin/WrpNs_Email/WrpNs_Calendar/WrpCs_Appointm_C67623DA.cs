@@ -6,7 +6,6 @@ using System.Linq;
 using System.Security;
 using System.Security.Permissions;
 using Aspose.Email;
-using Aspose.Email.Storage;
 using Aspose.WrpGen.Interop;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar

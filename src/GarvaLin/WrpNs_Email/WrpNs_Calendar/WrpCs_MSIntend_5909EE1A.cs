@@ -5,7 +5,7 @@ using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
 using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
-using WrpCs_MSIntendedStatus = Aspose.Email.Calendar.MSIntendedStatus;
+using MSIntendedStatus = Aspose.Email.Calendar.MSIntendedStatus;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		public static unsafe int btp_CastTo([In] VariantArg* arg_0, [Out] int* argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToVarInstance(arg_0);
-				if (vio is WrpCs_MSIntendedStatus ioT) {
+				if (vio is MSIntendedStatus ioT) {
 					*argOut_1 = (int) (ioT);
 					return 1;
 				}
@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (vio is WrpCs_MSIntendedStatus ioT) {
+				if (vio is MSIntendedStatus ioT) {
 					*argOut_1 = (int) (ioT);
 					return 1;
 				}
@@ -59,7 +59,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
 			object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (vio is WrpCs_MSIntendedStatus) {
+			if (vio is MSIntendedStatus) {
 				return 1;
 			}
 			return 0;
@@ -70,7 +70,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
 			try {
-				var vio = (WrpCs_MSIntendedStatus) GenericMarshaler.ToObjInstance(arg_0);
+				var vio = (MSIntendedStatus) GenericMarshaler.ToObjInstance(arg_0);
 				*argOut_1 = (int) (vio);
 				return 1;
 			} catch (PyInterruptContextException) {
@@ -87,7 +87,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_AsUniEnum(int arg_self, [Out] void** argOut_0) {
 			try {
-				object oi = (WrpCs_MSIntendedStatus) arg_self;
+				object oi = (MSIntendedStatus) arg_self;
 				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
 				*argOut_0 = vio;
 				return 1;
@@ -101,7 +101,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
 		public static unsafe int btp_TypeOf([Out] void** argOut_0) {
 			try {
-				Type oi = typeof(WrpCs_MSIntendedStatus);
+				Type oi = typeof(MSIntendedStatus);
 				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
 				*argOut_0 = vio;
 				return 1;
@@ -118,7 +118,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_GetType(int arg_self, [Out] void** argOut_0) {
 			try {
-				object oi = (WrpCs_MSIntendedStatus) arg_self;
+				object oi = (MSIntendedStatus) arg_self;
 				Type voit = oi.GetType();
 				void* vio = GenericMarshaler.FromObjInstance(voit).ToPointer();
 				*argOut_0 = vio;

@@ -5,7 +5,7 @@ using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
 using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
-using WrpCs_ReminderRelated = Aspose.Email.Calendar.ReminderRelated;
+using ReminderRelated = Aspose.Email.Calendar.ReminderRelated;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		public static unsafe int btp_CastTo([In] VariantArg* arg_0, [Out] int* argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToVarInstance(arg_0);
-				if (vio is WrpCs_ReminderRelated ioT) {
+				if (vio is ReminderRelated ioT) {
 					*argOut_1 = (int) (ioT);
 					return 1;
 				}
@@ -40,7 +40,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (vio is WrpCs_ReminderRelated ioT) {
+				if (vio is ReminderRelated ioT) {
 					*argOut_1 = (int) (ioT);
 					return 1;
 				}
@@ -58,7 +58,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
 			object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (vio is WrpCs_ReminderRelated) {
+			if (vio is ReminderRelated) {
 				return 1;
 			}
 			return 0;
@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
 			try {
-				var vio = (WrpCs_ReminderRelated) GenericMarshaler.ToObjInstance(arg_0);
+				var vio = (ReminderRelated) GenericMarshaler.ToObjInstance(arg_0);
 				*argOut_1 = (int) (vio);
 				return 1;
 			} catch (PyInterruptContextException) {
@@ -85,7 +85,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_AsUniEnum(int arg_self, [Out] void** argOut_0) {
 			try {
-				object oi = (WrpCs_ReminderRelated) arg_self;
+				object oi = (ReminderRelated) arg_self;
 				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
 				*argOut_0 = vio;
 				return 1;
@@ -99,7 +99,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
 		public static unsafe int btp_TypeOf([Out] void** argOut_0) {
 			try {
-				Type oi = typeof(WrpCs_ReminderRelated);
+				Type oi = typeof(ReminderRelated);
 				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
 				*argOut_0 = vio;
 				return 1;
@@ -116,7 +116,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_GetType(int arg_self, [Out] void** argOut_0) {
 			try {
-				object oi = (WrpCs_ReminderRelated) arg_self;
+				object oi = (ReminderRelated) arg_self;
 				Type voit = oi.GetType();
 				void* vio = GenericMarshaler.FromObjInstance(voit).ToPointer();
 				*argOut_0 = vio;

@@ -5,7 +5,7 @@ using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
 using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
-using WrpCs_ReminderAttendee = Aspose.Email.Calendar.ReminderAttendee;
+using ReminderAttendee = Aspose.Email.Calendar.ReminderAttendee;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe WrpCs_A3FF07A7E112E18DConst ctor_000_ReminderAttendee([In] PyStringArg* arg_0) {
 			try {
-				WrpCs_ReminderAttendee vio = new WrpCs_ReminderAttendee(GenericMarshaler.ToString(arg_0));
+				ReminderAttendee vio = new ReminderAttendee(GenericMarshaler.ToString(arg_0));
 				return GenericMarshaler.FromNotNullInstance(vio);
 			} catch (PyInterruptContextException) {
 				return (IntPtr) 0;
@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static WrpCs_A3FF07A7E112E18DConst get_Address(WrpCs_A3FF07A7E112E18DConst arg_self) {
 			try {
-				var cso = (WrpCs_ReminderAttendee) GenericMarshaler.ToObjInstance(arg_self);
+				var cso = (ReminderAttendee) GenericMarshaler.ToObjInstance(arg_self);
 				string vio = cso.Address;
 				return GenericMarshaler.FromString(vio, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe void set_Address(WrpCs_A3FF07A7E112E18DConst arg_self, [In] PyStringArg* arg_0) {
 			try {
-				var cso = (WrpCs_ReminderAttendee) GenericMarshaler.ToObjInstance(arg_self);
+				var cso = (ReminderAttendee) GenericMarshaler.ToObjInstance(arg_self);
 				string value_ = GenericMarshaler.ToString(arg_0);
 				cso.Address = value_;
 			} catch (PyInterruptContextException) {
@@ -72,7 +72,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 					*argOut_1 = GenericMarshaler.FromObjInstance(vio).ToPointer();
 					return 1;
 				}
-				if (vio is WrpCs_ReminderAttendee ioT) {
+				if (vio is ReminderAttendee ioT) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(ioT).ToPointer();
 					return 1;
 				}
@@ -88,7 +88,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (vio is WrpCs_ReminderAttendee ioT) {
+				if (vio is ReminderAttendee ioT) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(ioT).ToPointer();
 					return 1;
 				}
@@ -106,7 +106,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
 			object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (vio is WrpCs_ReminderAttendee) {
+			if (vio is ReminderAttendee) {
 				return 1;
 			}
 			return 0;
@@ -117,7 +117,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
 			try {
-				var vio = (WrpCs_ReminderAttendee) GenericMarshaler.ToObjInstance(arg_0);
+				var vio = (ReminderAttendee) GenericMarshaler.ToObjInstance(arg_0);
 				void* voit = GenericMarshaler.FromObjInstance(vio).ToPointer();
 				*argOut_1 = voit;
 				return 1;
@@ -131,7 +131,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
 		public static unsafe int btp_TypeOf([Out] void** argOut_0) {
 			try {
-				Type oi = typeof(WrpCs_ReminderAttendee);
+				Type oi = typeof(ReminderAttendee);
 				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
 				*argOut_0 = vio;
 				return 1;

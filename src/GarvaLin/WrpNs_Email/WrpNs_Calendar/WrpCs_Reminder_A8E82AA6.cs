@@ -5,7 +5,7 @@ using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
 using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
-using WrpCs_ReminderAttendeeCollection = Aspose.Email.Calendar.ReminderAttendeeCollection;
+using ReminderAttendeeCollection = Aspose.Email.Calendar.ReminderAttendeeCollection;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
 		public static WrpCs_A3FF07A7E112E18DConst ctor_000_ReminderAttendeeCollection() {
 			try {
-				var vio = new WrpCs_ReminderAttendeeCollection();
+				var vio = new ReminderAttendeeCollection();
 				return GenericMarshaler.FromNotNullInstance(vio);
 			} catch (PyInterruptContextException) {
 				return (IntPtr) 0;
@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 					*argOut_1 = GenericMarshaler.FromObjInstance(vio).ToPointer();
 					return 1;
 				}
-				if (vio is WrpCs_ReminderAttendeeCollection ioT) {
+				if (vio is ReminderAttendeeCollection ioT) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(ioT).ToPointer();
 					return 1;
 				}
@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (vio is WrpCs_ReminderAttendeeCollection ioT) {
+				if (vio is ReminderAttendeeCollection ioT) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(ioT).ToPointer();
 					return 1;
 				}
@@ -75,7 +75,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
 			object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (vio is WrpCs_ReminderAttendeeCollection) {
+			if (vio is ReminderAttendeeCollection) {
 				return 1;
 			}
 			return 0;
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
 			try {
-				var vio = (WrpCs_ReminderAttendeeCollection) GenericMarshaler.ToObjInstance(arg_0);
+				var vio = (ReminderAttendeeCollection) GenericMarshaler.ToObjInstance(arg_0);
 				void* voit = GenericMarshaler.FromObjInstance(vio).ToPointer();
 				*argOut_1 = voit;
 				return 1;
@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
 		public static unsafe int btp_TypeOf([Out] void** argOut_0) {
 			try {
-				Type oi = typeof(WrpCs_ReminderAttendeeCollection);
+				Type oi = typeof(ReminderAttendeeCollection);
 				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
 				*argOut_0 = vio;
 				return 1;

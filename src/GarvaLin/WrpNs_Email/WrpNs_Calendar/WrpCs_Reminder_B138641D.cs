@@ -5,7 +5,7 @@ using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
 using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
-using WrpCs_ReminderAttachment = Aspose.Email.Calendar.ReminderAttachment;
+using ReminderAttachment = Aspose.Email.Calendar.ReminderAttachment;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe WrpCs_A3FF07A7E112E18DConst ctor_000_ReminderAttachment([In] PyBytesArg* arg_0) {
 			try {
-				WrpCs_ReminderAttachment vio = new WrpCs_ReminderAttachment(GenericMarshaler.ToBytes(arg_0));
+				ReminderAttachment vio = new ReminderAttachment(GenericMarshaler.ToBytes(arg_0));
 				return GenericMarshaler.FromNotNullInstance(vio);
 			} catch (PyInterruptContextException) {
 				return (IntPtr) 0;
@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe WrpCs_A3FF07A7E112E18DConst ctor_001_ReminderAttachment([In] PyStringArg* arg_0) {
 			try {
-				WrpCs_ReminderAttachment vio = new WrpCs_ReminderAttachment(StrCodeWrapper.ToUri(arg_0));
+				ReminderAttachment vio = new ReminderAttachment(StrCodeWrapper.ToUri(arg_0));
 				return GenericMarshaler.FromNotNullInstance(vio);
 			} catch (PyInterruptContextException) {
 				return (IntPtr) 0;
@@ -51,7 +51,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static WrpCs_A3FF07A7E112E18DConst get_BinaryData(WrpCs_A3FF07A7E112E18DConst arg_self) {
 			try {
-				var cso = (WrpCs_ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
+				var cso = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
 				byte[] vio = cso.BinaryData;
 				return GenericMarshaler.FromBytes(vio);
 			} catch (PyInterruptContextException) {
@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe void set_BinaryData(WrpCs_A3FF07A7E112E18DConst arg_self, [In] PyBytesArg* arg_0) {
 			try {
-				var cso = (WrpCs_ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
+				var cso = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
 				byte[] value_ = GenericMarshaler.ToBytes(arg_0);
 				cso.BinaryData = value_;
 			} catch (PyInterruptContextException) {
@@ -83,7 +83,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static WrpCs_A3FF07A7E112E18DConst get_Uri(WrpCs_A3FF07A7E112E18DConst arg_self) {
 			try {
-				var cso = (WrpCs_ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
+				var cso = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
 				Uri vio = cso.Uri;
 				return StrCodeWrapper.FromUri(vio, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe void set_Uri(WrpCs_A3FF07A7E112E18DConst arg_self, [In] PyStringArg* arg_0) {
 			try {
-				var cso = (WrpCs_ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
+				var cso = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
 				Uri value_ = StrCodeWrapper.ToUri(arg_0);
 				cso.Uri = value_;
 			} catch (PyInterruptContextException) {
@@ -119,7 +119,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 					*argOut_1 = GenericMarshaler.FromObjInstance(vio).ToPointer();
 					return 1;
 				}
-				if (vio is WrpCs_ReminderAttachment ioT) {
+				if (vio is ReminderAttachment ioT) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(ioT).ToPointer();
 					return 1;
 				}
@@ -135,7 +135,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (vio is WrpCs_ReminderAttachment ioT) {
+				if (vio is ReminderAttachment ioT) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(ioT).ToPointer();
 					return 1;
 				}
@@ -153,7 +153,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
 			object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (vio is WrpCs_ReminderAttachment) {
+			if (vio is ReminderAttachment) {
 				return 1;
 			}
 			return 0;
@@ -164,7 +164,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
 			try {
-				var vio = (WrpCs_ReminderAttachment) GenericMarshaler.ToObjInstance(arg_0);
+				var vio = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_0);
 				void* voit = GenericMarshaler.FromObjInstance(vio).ToPointer();
 				*argOut_1 = voit;
 				return 1;
@@ -178,7 +178,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
 		public static unsafe int btp_TypeOf([Out] void** argOut_0) {
 			try {
-				Type oi = typeof(WrpCs_ReminderAttachment);
+				Type oi = typeof(ReminderAttachment);
 				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
 				*argOut_0 = vio;
 				return 1;

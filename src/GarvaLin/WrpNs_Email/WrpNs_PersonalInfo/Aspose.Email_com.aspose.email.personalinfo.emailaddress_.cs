@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.General;
 using Aspose.Email.PersonalInfo;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo

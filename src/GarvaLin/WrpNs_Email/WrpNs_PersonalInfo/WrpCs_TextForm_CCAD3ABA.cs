@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using _sys_ = Aspose.WrpGen.Interop.GenericMarshaler;
-using _some_ref_cfg = Aspose.WrpGen.Interop.SomeRefConfiguration;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 {

@@ -1,6 +1,5 @@
 using System;
 using Aspose.Email;
-using Aspose.Email.Exceptions;
 using Aspose.Email.Mapi;
 using Aspose.Email.Clients;
 using Aspose.WrpGen.Interop;

@@ -2,13 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using CloseableDisposable = Aspose.WrpGen.Interop.CloseableDisposable;
-using DictionaryEnum = Aspose.WrpGen.Interop.DictionaryEnum<object, object>;
-using DictionaryEnumMany = Aspose.WrpGen.Interop.DictionaryEnumMany<object, object>;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using KeyValueList = System.Collections.IList;
 using Stream = System.IO.Stream;
-using VirtualStream = Aspose.WrpGen.Interop.VirtualStream;
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 {
     /// <summary>

@@ -3,7 +3,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.IO;
 using System.Runtime.InteropServices.ComTypes;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Principal;
 using System.Text;

@@ -2,7 +2,6 @@ using Aspose.Email.PersonalInfo.VCard;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.InteropServices.ComTypes;
-using System.Runtime.InteropServices.WindowsRuntime;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Principal;
 using System.Timers;

@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.Email.PersonalInfo;
 using Aspose.Email.PersonalInfo.VCard;
 using Aspose.Email.Clients;
-using Aspose.Email.Clients.Pop3;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 {

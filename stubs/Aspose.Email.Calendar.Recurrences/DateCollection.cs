@@ -1,0 +1,11 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System.Collections.Generic;
+using System;
+
+namespace Aspose.Email.Calendar.Recurrences
+{
+    public class DateCollection : List<DateTime>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System.Collections.Generic;
+
+namespace Aspose.Email.Calendar
+{
+    public class AppointmentCollection : List<Appointment>
+    {
+        public AppointmentCollection(IEnumerable<Appointment> items) : base(items) { }
+        public AppointmentCollection() { }
+        public static explicit operator AppointmentCollection(Appointment[] items) => new AppointmentCollection(items);
+    }
+}

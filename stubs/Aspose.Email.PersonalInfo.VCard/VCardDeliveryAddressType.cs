@@ -1,0 +1,16 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.PersonalInfo.VCard
+{
+    public enum VCardDeliveryAddressType
+    {
+        None,
+        POSTAL,
+        PREF,
+        DOM,
+        PARCEL,
+        HOME,
+        WORK,
+        INTL,
+    }
+}

@@ -1,0 +1,23 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.PersonalInfo.VCard
+{
+    public enum VCardEmailType
+    {
+        None,
+        INTERNET,
+        PREF,
+        AOL,
+        ATTMAIL,
+        CIS,
+        EWORLD,
+        IBMMAIL,
+        MCIMAIL,
+        POWERSHARE,
+        PRODIGY,
+        TLX,
+        X400,
+        IM,
+        APPLELINK,
+    }
+}

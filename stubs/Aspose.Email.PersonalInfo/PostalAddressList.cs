@@ -1,0 +1,13 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System.Collections.Generic;
+
+namespace Aspose.Email.PersonalInfo
+{
+    public class PostalAddressList : List<PostalAddress>
+    {
+        public PostalAddress WorkAddress { get; set; }
+        public PostalAddress OtherAddress { get; set; }
+        public PostalAddress HomeAddress { get; set; }
+    }
+}
