@@ -4,7 +4,7 @@ namespace Aspose.Email.Calendar
 {
     public class AppointmentFormattingOptions
     {
-        public static object CreateAsHtml() => default;
+        public static AppointmentFormattingOptions CreateAsHtml() => new AppointmentFormattingOptions();
         public string DescriptionFormat { get; set; }
         public string OrganizerFormat { get; set; }
         public string TimezoneFormat { get; set; }

@@ -2,7 +2,7 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email.Calendar
 {
-    public class AppointmentIcsSaveOptions
+    public class AppointmentIcsSaveOptions : AppointmentSaveOptions
     {
         public AppointmentIcsSaveOptions(AppointmentAction action) { Action = action; }
         public AppointmentAction Action { get; set; }

@@ -4,6 +4,6 @@ namespace Aspose.Email.Calendar
 {
     public class AppointmentSaveOptions
     {
-        public int SaveFormat { get; set; }
+        public AppointmentSaveFormat SaveFormat { get; set; }
     }
 }

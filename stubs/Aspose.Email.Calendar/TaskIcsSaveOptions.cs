@@ -2,7 +2,7 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email.Calendar
 {
-    public class TaskIcsSaveOptions
+    public class TaskIcsSaveOptions : TaskSaveOptions
     {
     }
 }

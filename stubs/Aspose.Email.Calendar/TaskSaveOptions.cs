@@ -4,6 +4,6 @@ namespace Aspose.Email.Calendar
 {
     public class TaskSaveOptions
     {
-        public int SaveFormat { get; set; }
+        public Aspose.Email.Mapi.TaskSaveFormat SaveFormat { get; set; }
     }
 }

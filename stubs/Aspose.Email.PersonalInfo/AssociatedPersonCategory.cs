@@ -7,35 +7,35 @@ namespace Aspose.Email.PersonalInfo
         public AssociatedPersonCategory(string value) { Value = value; }
         public string Value { get; set; }
         public string Description { get; set; }
-        public static AssociatedPersonCategory Spouse { get; set; }
-        public static AssociatedPersonCategory Child { get; set; }
-        public static AssociatedPersonCategory Mother { get; set; }
-        public static AssociatedPersonCategory Father { get; set; }
-        public static AssociatedPersonCategory Parent { get; set; }
-        public static AssociatedPersonCategory Brother { get; set; }
-        public static AssociatedPersonCategory Sister { get; set; }
-        public static AssociatedPersonCategory Friend { get; set; }
-        public static AssociatedPersonCategory Relative { get; set; }
-        public static AssociatedPersonCategory Manager { get; set; }
-        public static AssociatedPersonCategory Assistant { get; set; }
-        public static AssociatedPersonCategory ReferredBy { get; set; }
-        public static AssociatedPersonCategory Partner { get; set; }
-        public static AssociatedPersonCategory DomesticPartner { get; set; }
-        public static AssociatedPersonCategory Custom { get; set; }
-        public static string SpouseValue { get; set; }
-        public static string ChildValue { get; set; }
-        public static string MotherValue { get; set; }
-        public static string FatherValue { get; set; }
-        public static string ParentValue { get; set; }
-        public static string BrotherValue { get; set; }
-        public static string SisterValue { get; set; }
-        public static string FriendValue { get; set; }
-        public static string RelativeValue { get; set; }
-        public static string ManagerValue { get; set; }
-        public static string AssistantValue { get; set; }
-        public static string ReferredByValue { get; set; }
-        public static string PartnerValue { get; set; }
-        public static string DomesticPartnerValue { get; set; }
-        public static string CustomValue { get; set; }
+        public static AssociatedPersonCategory Spouse { get; set; } = new AssociatedPersonCategory("Spouse");
+        public static AssociatedPersonCategory Child { get; set; } = new AssociatedPersonCategory("Child");
+        public static AssociatedPersonCategory Mother { get; set; } = new AssociatedPersonCategory("Mother");
+        public static AssociatedPersonCategory Father { get; set; } = new AssociatedPersonCategory("Father");
+        public static AssociatedPersonCategory Parent { get; set; } = new AssociatedPersonCategory("Parent");
+        public static AssociatedPersonCategory Brother { get; set; } = new AssociatedPersonCategory("Brother");
+        public static AssociatedPersonCategory Sister { get; set; } = new AssociatedPersonCategory("Sister");
+        public static AssociatedPersonCategory Friend { get; set; } = new AssociatedPersonCategory("Friend");
+        public static AssociatedPersonCategory Relative { get; set; } = new AssociatedPersonCategory("Relative");
+        public static AssociatedPersonCategory Manager { get; set; } = new AssociatedPersonCategory("Manager");
+        public static AssociatedPersonCategory Assistant { get; set; } = new AssociatedPersonCategory("Assistant");
+        public static AssociatedPersonCategory ReferredBy { get; set; } = new AssociatedPersonCategory("ReferredBy");
+        public static AssociatedPersonCategory Partner { get; set; } = new AssociatedPersonCategory("Partner");
+        public static AssociatedPersonCategory DomesticPartner { get; set; } = new AssociatedPersonCategory("DomesticPartner");
+        public static AssociatedPersonCategory Custom { get; set; } = new AssociatedPersonCategory("Custom");
+        public static string SpouseValue { get; set; } = "Spouse";
+        public static string ChildValue { get; set; } = "Child";
+        public static string MotherValue { get; set; } = "Mother";
+        public static string FatherValue { get; set; } = "Father";
+        public static string ParentValue { get; set; } = "Parent";
+        public static string BrotherValue { get; set; } = "Brother";
+        public static string SisterValue { get; set; } = "Sister";
+        public static string FriendValue { get; set; } = "Friend";
+        public static string RelativeValue { get; set; } = "Relative";
+        public static string ManagerValue { get; set; } = "Manager";
+        public static string AssistantValue { get; set; } = "Assistant";
+        public static string ReferredByValue { get; set; } = "ReferredBy";
+        public static string PartnerValue { get; set; } = "Partner";
+        public static string DomesticPartnerValue { get; set; } = "DomesticPartner";
+        public static string CustomValue { get; set; } = "Custom";
     }
 }

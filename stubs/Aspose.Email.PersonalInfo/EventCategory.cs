@@ -7,8 +7,8 @@ namespace Aspose.Email.PersonalInfo
         public EventCategory(string value) { Value = value; }
         public string Value { get; set; }
         public string Description { get; set; }
-        public static EventCategory Birthday { get; set; }
-        public static EventCategory Anniversary { get; set; }
-        public static EventCategory Custom { get; set; }
+        public static EventCategory Birthday { get; set; } = new EventCategory("Birthday");
+        public static EventCategory Anniversary { get; set; } = new EventCategory("Anniversary");
+        public static EventCategory Custom { get; set; } = new EventCategory("Custom");
     }
 }

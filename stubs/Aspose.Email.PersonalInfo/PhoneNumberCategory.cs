@@ -7,23 +7,23 @@ namespace Aspose.Email.PersonalInfo
         public PhoneNumberCategory(string value) { Value = value; }
         public string Value { get; set; }
         public string Description { get; set; }
-        public static PhoneNumberCategory Custom { get; set; }
-        public static PhoneNumberCategory Home { get; set; }
-        public static PhoneNumberCategory Work { get; set; }
-        public static PhoneNumberCategory Office { get; set; }
-        public static PhoneNumberCategory Mobile { get; set; }
-        public static PhoneNumberCategory Fax { get; set; }
-        public static PhoneNumberCategory HomeFax { get; set; }
-        public static PhoneNumberCategory WorkFax { get; set; }
-        public static PhoneNumberCategory Pager { get; set; }
-        public static PhoneNumberCategory Car { get; set; }
-        public static PhoneNumberCategory Isdn { get; set; }
-        public static PhoneNumberCategory Telex { get; set; }
-        public static PhoneNumberCategory Callback { get; set; }
-        public static PhoneNumberCategory Radio { get; set; }
-        public static PhoneNumberCategory Company { get; set; }
-        public static PhoneNumberCategory TtyTdd { get; set; }
-        public static PhoneNumberCategory Assistant { get; set; }
-        public static PhoneNumberCategory Primary { get; set; }
+        public static PhoneNumberCategory Custom { get; set; } = new PhoneNumberCategory("Custom");
+        public static PhoneNumberCategory Home { get; set; } = new PhoneNumberCategory("Home");
+        public static PhoneNumberCategory Work { get; set; } = new PhoneNumberCategory("Work");
+        public static PhoneNumberCategory Office { get; set; } = new PhoneNumberCategory("Office");
+        public static PhoneNumberCategory Mobile { get; set; } = new PhoneNumberCategory("Mobile");
+        public static PhoneNumberCategory Fax { get; set; } = new PhoneNumberCategory("Fax");
+        public static PhoneNumberCategory HomeFax { get; set; } = new PhoneNumberCategory("HomeFax");
+        public static PhoneNumberCategory WorkFax { get; set; } = new PhoneNumberCategory("WorkFax");
+        public static PhoneNumberCategory Pager { get; set; } = new PhoneNumberCategory("Pager");
+        public static PhoneNumberCategory Car { get; set; } = new PhoneNumberCategory("Car");
+        public static PhoneNumberCategory Isdn { get; set; } = new PhoneNumberCategory("Isdn");
+        public static PhoneNumberCategory Telex { get; set; } = new PhoneNumberCategory("Telex");
+        public static PhoneNumberCategory Callback { get; set; } = new PhoneNumberCategory("Callback");
+        public static PhoneNumberCategory Radio { get; set; } = new PhoneNumberCategory("Radio");
+        public static PhoneNumberCategory Company { get; set; } = new PhoneNumberCategory("Company");
+        public static PhoneNumberCategory TtyTdd { get; set; } = new PhoneNumberCategory("TtyTdd");
+        public static PhoneNumberCategory Assistant { get; set; } = new PhoneNumberCategory("Assistant");
+        public static PhoneNumberCategory Primary { get; set; } = new PhoneNumberCategory("Primary");
     }
 }

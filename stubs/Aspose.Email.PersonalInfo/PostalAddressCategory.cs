@@ -7,8 +7,8 @@ namespace Aspose.Email.PersonalInfo
         public PostalAddressCategory(string value) { Value = value; }
         public string Value { get; set; }
         public string Description { get; set; }
-        public static PostalAddressCategory Home { get; set; }
-        public static PostalAddressCategory Work { get; set; }
-        public static PostalAddressCategory Custom { get; set; }
+        public static PostalAddressCategory Home { get; set; } = new PostalAddressCategory("Home");
+        public static PostalAddressCategory Work { get; set; } = new PostalAddressCategory("Work");
+        public static PostalAddressCategory Custom { get; set; } = new PostalAddressCategory("Custom");
     }
 }
