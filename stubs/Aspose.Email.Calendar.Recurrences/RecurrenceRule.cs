@@ -12,14 +12,14 @@ namespace Aspose.Email.Calendar.Recurrences
         public EndType EndType { get; set; }
         public int Count { get; set; }
         public DateTime Until { get; set; }
-        public object BySecond { get; set; }
-        public object ByMinute { get; set; }
-        public object ByHour { get; set; }
-        public object ByMonth { get; set; }
-        public object ByDay { get; set; }
-        public object BySetPos { get; set; }
-        public object ByMonthDay { get; set; }
-        public object ByYearDay { get; set; }
-        public object ByWeekNo { get; set; }
+        public ByNumberCollection BySecond { get; set; } = new ByNumberCollection();
+        public ByNumberCollection ByMinute { get; set; } = new ByNumberCollection();
+        public ByNumberCollection ByHour { get; set; } = new ByNumberCollection();
+        public ByNumberCollection ByMonth { get; set; } = new ByNumberCollection();
+        public ByDayCollection ByDay { get; set; } = new ByDayCollection();
+        public ByNumberCollection BySetPos { get; set; } = new ByNumberCollection();
+        public ByNumberCollection ByMonthDay { get; set; } = new ByNumberCollection();
+        public ByNumberCollection ByYearDay { get; set; } = new ByNumberCollection();
+        public ByNumberCollection ByWeekNo { get; set; } = new ByNumberCollection();
     }
 }

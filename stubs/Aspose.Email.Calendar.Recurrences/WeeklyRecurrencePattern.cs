@@ -10,6 +10,6 @@ namespace Aspose.Email.Calendar.Recurrences
         public WeeklyRecurrencePattern(int occurs) { Occurs = occurs; }
         public WeeklyRecurrencePattern(DateTime endDate, int interval) { EndDate = endDate; Interval = interval; }
         public WeeklyRecurrencePattern(int occurs, int interval) { Occurs = occurs; Interval = interval; }
-        public object StartDays { get; set; }
+        public CalendarDay[] StartDays { get; set; }
     }
 }

@@ -12,8 +12,8 @@ namespace Aspose.Email.Calendar
         public void Save(string arg0, Aspose.Email.Mapi.TaskSaveFormat arg1) { }
         public void Save(string arg0, TaskSaveOptions arg1) { }
         public void Save(System.IO.Stream arg0, TaskSaveOptions arg1) { }
-        public static object Load(string arg0) => default;
-        public static object Load(System.IO.Stream arg0) => default;
+        public static Task Load(string fileName) => default;
+        public static Task Load(System.IO.Stream inputStream) => default;
         public object Request() => default;
         public string RelatedTo { get; set; }
         public string Subject { get; set; }
@@ -26,7 +26,7 @@ namespace Aspose.Email.Calendar
         public string Location { get; set; }
         public string UniqueId { get; set; }
         public int SequenceId { get; set; }
-        public Aspose.Email.MailAddressCollection Attendees { get; set; }
+        public Aspose.Email.MailAddressCollection Attendees { get; set; } = new Aspose.Email.MailAddressCollection();
         public Aspose.Email.MailAddress Organizer { get; set; }
         public TIPMethod Method { get; set; }
         public Aspose.Email.AttachmentCollection Attachments { get; set; }

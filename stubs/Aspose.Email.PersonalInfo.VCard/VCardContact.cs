@@ -27,10 +27,10 @@ namespace Aspose.Email.PersonalInfo.VCard
         public void Save(System.IO.Stream arg0, Aspose.Email.Mapi.ContactSaveFormat arg1) { }
         public void Save(System.IO.Stream arg0, Aspose.Email.Mapi.ContactSaveOptions arg1) { }
         public VCardIdentificationInfo IdentificationInfo { get; set; }
-        public VCardDeliveryAddressCollection DeliveryAddresses { get; set; }
-        public VCardLabelCollection Labels { get; set; }
-        public VCardTelephoneNumberCollection TelephoneNumbers { get; set; }
-        public VCardEmailCollection Emails { get; set; }
+        public VCardDeliveryAddressCollection DeliveryAddresses { get; set; } = new VCardDeliveryAddressCollection();
+        public VCardLabelCollection Labels { get; set; } = new VCardLabelCollection();
+        public VCardTelephoneNumberCollection TelephoneNumbers { get; set; } = new VCardTelephoneNumberCollection();
+        public VCardEmailCollection Emails { get; set; } = new VCardEmailCollection();
         public string Mailer { get; set; }
         public string TimeZone { get; set; }
         public VCardGeo Geo { get; set; }

@@ -13,7 +13,7 @@ namespace Aspose.Email.PersonalInfo.VCard
         public VCardSound Sound { get; set; }
         public string Uid { get; set; }
         public string FbUrl { get; set; }
-        public VCardUrlCollection Urls { get; set; }
+        public VCardUrlCollection Urls { get; set; } = new VCardUrlCollection();
         public string Version { get; set; }
     }
 }
