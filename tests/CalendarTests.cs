@@ -183,6 +183,29 @@ namespace Bridge.Tests
         }
 
         [Fact]
+        public unsafe void CastToTakesItsOwnKindAndNullAndRefusesOthersQuietly()
+        {
+            var name = Host.Str("Cottage");
+            var category = WrpCs_PostalAd_D1B7D37A.ctor_000_PostalAddressCategory(&name);
+            var other = WrpCs_Contact_FA34FE0D.ctor_000_Contact();
+            void* cast = null;
+
+            var own = new Aspose.WrpGen.Interop.VariantArg { Kind = 0, Value = category };
+            Assert.Equal(1, WrpCs_PostalAd_D1B7D37A.btp_CastTo(&own, &cast));
+            Assert.Equal("Cottage", Host.TakeString(WrpCs_PostalAd_D1B7D37A.get_Value(new IntPtr(cast))));
+            Free(new IntPtr(cast));
+
+            var none = new Aspose.WrpGen.Interop.VariantArg { Kind = 0, Value = IntPtr.Zero };
+            Assert.Equal(1, WrpCs_PostalAd_D1B7D37A.btp_CastTo(&none, &cast));
+            Assert.True(cast == null);
+
+            var wrong = new Aspose.WrpGen.Interop.VariantArg { Kind = 0, Value = other };
+            Assert.Equal(0, WrpCs_PostalAd_D1B7D37A.btp_CastTo(&wrong, &cast));
+            Assert.Empty(Host.Reported);
+            Free(category, other);
+        }
+
+        [Fact]
         public void WrongHandleKindIsReportedAndGivesTheNeutralValue()
         {
             // A pattern handle where the appointment wants an appointment: the cast fails inside
