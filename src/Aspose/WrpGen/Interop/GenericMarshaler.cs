@@ -22,6 +22,14 @@ namespace Aspose.WrpGen.Interop
             return obj is null ? IntPtr.Zero : GCHandle.ToIntPtr(GCHandle.Alloc(obj));
         }
 
+        /// <summary>
+        /// An untyped object, a bare null among them, as a handle (zero for null).
+        /// </summary>
+        internal static IntPtr FromObjInstance(object obj)
+        {
+            return FromObjInstance<object>(obj);
+        }
+
         internal static IntPtr FromNotNullInstance<T>(T @new)
         {
             if (@new is null)
