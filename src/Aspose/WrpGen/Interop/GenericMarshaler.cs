@@ -248,11 +248,6 @@ namespace Aspose.WrpGen.Interop
             return new DateTime(ticks);
         }
 
-        internal static long FromDateTime(DateTime arg)
-        {
-            return arg.Ticks;
-        }
-
         internal static void FromDateTime(DateTime arg, long* value)
         {
             *value = arg.Ticks;
@@ -261,7 +256,7 @@ namespace Aspose.WrpGen.Interop
         /// <summary>
         /// A date handed out where the host takes an object: a handle to the boxed value.
         /// </summary>
-        internal static IntPtr FromDateTime(DateTime arg, PyExceptionOrigin origin)
+        internal static IntPtr FromDateTime(DateTime arg, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {
             return FromNotNullInstance(arg);
         }

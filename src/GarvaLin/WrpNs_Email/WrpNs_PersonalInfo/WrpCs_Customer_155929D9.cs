@@ -112,7 +112,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromDateTime(
+				return GenericMarshaler.FromDateTime(
 					((CustomerEvent)GenericMarshaler.ToObjInstance(self)).Date);
 			}
 			catch (PyInterruptContextException) { return default; }
