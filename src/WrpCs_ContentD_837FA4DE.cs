@@ -3,9 +3,6 @@ namespace GarvaLin.
     WrpNs_Mime {
   using System.Runtime.CompilerServices;
   using Aspose.WrpGen.Interop;
-  using Aspose.WrpGen.Interop.OpCodeValues;
-  using Aspose.WrpNs_Email.WrpNs_Mime;
-  using Aspose.WrpNs_Email.WrpNs_Tools.WrpNs_MailQuery;
   using System;
 
   /// <summary>

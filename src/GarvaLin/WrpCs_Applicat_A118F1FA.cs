@@ -160,7 +160,7 @@ public static class WrpCs_Applicat_A118F1FA
 			}
 
 		// With "as", a mismatch becomes null and then returns 0 rather than throwing.
-		var castThis_1 = variant_0 as S::Application;
+		var castThis_1 = variant_0 as S.Application;
 			if (castThis_1 is object)
 			{
 				var objRes_1 = w::GenericMarshaler.FromObjInstance(castThis_1);
@@ -194,7 +194,7 @@ public static class WrpCs_Applicat_A118F1FA
 		{
 	var objx_0 = w::GenericMarshaler.ToNotNullInstance(arg_0);
 
-		var castThis_1 = objx_0 as S::Application;
+		var castThis_1 = objx_0 as S.Application;
 			if (castThis_1 is object)
 			{
 				var objRes_1 = w::GenericMarshaler.FromObjInstance(castThis_1);
@@ -225,7 +225,7 @@ public static class WrpCs_Applicat_A118F1FA
 
 	{
 		var variant_1 = w::GenericMarshaler.ToNotNullInstance(arg_0);
-		return variant_1 is S::Application ? 1 : 0;
+		return variant_1 is S.Application ? 1 : 0;
 	}
 
 	/// <summary>
@@ -237,7 +237,7 @@ public static class WrpCs_Applicat_A118F1FA
 		try
 		{
 			var objOut_1 = w::GenericMarshaler.ToObjInstance(arg_0);
-			var objRes_1 = w::GenericMarshaler.FromObjInstance((S::Application)objOut_1);
+			var objRes_1 = w::GenericMarshaler.FromObjInstance((S.Application)objOut_1);
 			*argOut_1 = objRes_1.ToPointer();
 		return 1;
 		}
@@ -262,7 +262,7 @@ public static class WrpCs_Applicat_A118F1FA
 	{
 		try
 		{
-			var objOut_0 = typeof(S::Application);
+			var objOut_0 = typeof(S.Application);
 			var objRes_0 = w::GenericMarshaler.FromObjInstance(objOut_0);
 			*argOut_0 = objRes_0.ToPointer();
 		return 1;

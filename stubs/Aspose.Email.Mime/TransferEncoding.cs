@@ -4,5 +4,13 @@ namespace Aspose.Email.Mime
 {
     public enum TransferEncoding
     {
+        Base64,
+        BinHex,
+        Binary,
+        EightBit,
+        QuotedPrintable,
+        SevenBit,
+        UUEncode,
+        Unknown,
     }
 }

@@ -5,5 +5,22 @@ namespace Aspose.Email
     public class MailAddress
     {
         public MailAddress this[int index] => default;
+        public MailAddress(string a0) { }
+        public MailAddress(string a0, bool a1) { }
+        public MailAddress(string a0, bool a1, bool a2) { }
+        public MailAddress(string a0, bool a1, bool a2, bool a3) { }
+        public string Address { get; set; }
+        public int Count { get; set; }
+        public string DisplayName { get; set; }
+        public string Host { get; set; }
+        public string Id { get; set; }
+        public string OriginalAddressString { get; set; }
+        public ParticipationStatus ParticipationStatus { get; set; }
+        public string User { get; set; }
+        public string X500Address { get; set; }
+        public MailAddress(object a0, string a1) { }
+        public MailAddress(object a0, string a1, System.Text.Encoding a2) { }
+        public MailAddress(object a0, string a1, System.Text.Encoding a2, object a3) { }
+        public MailAddress() { }
     }
 }

@@ -6,5 +6,7 @@ namespace Aspose.Email
 {
     public class MailAddressCollection : List<MailAddress>
     {
+        public object Add() { return default; }
+        public object AddRange() { return default; }
     }
 }

@@ -4,5 +4,8 @@ namespace Aspose.Email
 {
     public enum MailPriority
     {
+        High,
+        Low,
+        Normal,
     }
 }

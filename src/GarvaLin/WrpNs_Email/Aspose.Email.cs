@@ -134,7 +134,7 @@ internal static class PyTpApi_IPreferr_F68A9BCA
 /// Stands in for IAttachment with an object from the scripting host; every member forwards to a
 /// host callback for the object identified by PyObjId.
 /// </summary>
-internal class RwpCs_IAttachm_E5F42484 : Aspose.PyGC.PyObjectHolder, global::Aspose.Email.IAttachment
+internal class RwpCs_IAttachm_E5F42484 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Email.IAttachment
 {
 	/// <summary>
 	/// Saves the attachment through the host by path. The callback must return 1; any other result
@@ -274,7 +274,7 @@ internal class RwpCs_IAttachm_E5F42484 : Aspose.PyGC.PyObjectHolder, global::Asp
 /// Stands in for IMailAddress with a host object. It follows the same getter and setter pattern as
 /// the attachment Name property.
 /// </summary>
-internal class RwpCs_IMailAdd_FB804611 : Aspose.PyGC.PyObjectHolder, global::Aspose.Email.IMailAddress
+internal class RwpCs_IMailAdd_FB804611 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Email.IMailAddress
 {
 	public unsafe string Address
 	{

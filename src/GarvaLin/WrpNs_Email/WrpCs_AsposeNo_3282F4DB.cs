@@ -7,7 +7,6 @@ namespace GarvaLin.WrpNs_Email
     using Aspose.Email;
     using Aspose.PyGC;
     using Aspose.WrpGen.Generic;
-    using Aspose.WrpGen.Generic.Com;
     using Aspose.WrpGen.Interop;
 
     /// <summary>

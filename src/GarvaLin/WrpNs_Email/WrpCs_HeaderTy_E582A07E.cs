@@ -3,7 +3,6 @@ using System;
 using Aspose.WrpGen.Interop;
 
 using Aspose.Email;
-using Aspose.Email.Storage;
 
 using Aspose.Email.Clients;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
 
 using Aspose.Email;
-using Aspose.Email.Storage;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Email.Clients;
 using Aspose.PyGC;

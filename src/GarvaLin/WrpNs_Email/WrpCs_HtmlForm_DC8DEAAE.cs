@@ -3,7 +3,6 @@ using System;
 using Aspose.WrpGen.Interop;
 
 using Aspose.Email;
-using Aspose.Email.Storage;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Email.Clients;
 using Aspose.PyGC;

@@ -3,7 +3,6 @@ using System;
 
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Marshalers;
 using N_Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 
 

@@ -2,9 +2,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Exceptions
 {
     using System;
     using Aspose.Email.Exceptions;
+    using ObjectDisposedException = Aspose.Email.Exceptions.ObjectDisposedException;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.PyGC.Interop;
 
     /// <summary>
     /// Interop entry points for ObjectDisposedException; each returns a handle to the new or read

@@ -2,9 +2,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Exceptions
 {
     using System;
     using Aspose.Email.Exceptions;
+    using OperationCanceledException = Aspose.Email.Exceptions.OperationCanceledException;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.PyGC.Interop;
 
     /// <summary>
     /// Interop entry points for OperationCanceledException; a zero handle means the call failed

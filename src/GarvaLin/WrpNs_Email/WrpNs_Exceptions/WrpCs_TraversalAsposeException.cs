@@ -4,7 +4,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Exceptions
     using Aspose.Email.Exceptions;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.PyGC.Interop;
 
     /// <summary>
     /// Kind accessors for TraversalAsposeException; the kind travels as an object handle, not as an

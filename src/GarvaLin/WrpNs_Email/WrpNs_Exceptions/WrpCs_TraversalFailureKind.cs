@@ -5,7 +5,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Exceptions
     using Aspose.Email.Exceptions;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.PyGC.Interop;
 
     /// <summary>
     /// Accessors on a handle to TraversalFailureKind that return its Item and Type as plain

@@ -1,7 +1,7 @@
 namespace GarvaLin.WrpNs_Email.WrpNs_LowCode;
 
 // Relay proxy for IOutputHandler
-internal class RwpCs_IOutputH_BB03E7BF : Aspose.PyGC.PyObjectHolder, Aspose.Email.LowCode.IOutputHandler
+internal class RwpCs_IOutputH_BB03E7BF : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Email.LowCode.IOutputHandler
 {
     public System.Threading.Tasks.Task AddOutputStream(string parg_0, System.Func<System.IO.Stream, System.Threading.Tasks.Task> parg_1) {
         throw new System.NotImplementedException("The method is not connected to a Python method");

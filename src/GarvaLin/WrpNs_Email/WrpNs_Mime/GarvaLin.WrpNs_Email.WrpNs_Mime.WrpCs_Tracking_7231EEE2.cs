@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.Email.Mime;
-using Aspose.Email.PersonalInfo;
-using Aspose.Email.Mapi;
 
 using Aspose.WrpGen.Interop;
 

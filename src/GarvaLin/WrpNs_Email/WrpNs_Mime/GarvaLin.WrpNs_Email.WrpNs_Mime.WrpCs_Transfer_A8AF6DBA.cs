@@ -1,7 +1,5 @@
 using System;
 using Aspose.Email.Mime;
-using Aspose.Email.PersonalInfo;
-using Aspose.Email.Mapi;
 
 using Aspose.WrpGen.Interop;
 

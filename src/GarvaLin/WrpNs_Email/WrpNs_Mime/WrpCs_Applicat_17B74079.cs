@@ -2,13 +2,8 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
 using Aspose.Email;
-using Aspose.Email.PersonalInfo;
-using Aspose.Email.Mapi;
 using Aspose.Email.Mime;
 using Aspose.Email.Clients;
-using Aspose.Email.Storage.Mbox;
-using Aspose.Email.Clients.Pop3;
-using Aspose.Email.Storage.Pst;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Mime
 {

@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
             {
                 // A conversion failure comes back as the interrupt exception and yields a zero
                 // handle, which the caller must treat as an error.
-                return GenericMarshaler.FromString(Aspose.Email.Mime.Application.Octet, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(Aspose.Email.Mime.MediaTypeNames.Application.Octet, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
         {
             try
             {
-                return GenericMarshaler.FromString(Aspose.Email.Mime.Application.Pdf, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(Aspose.Email.Mime.MediaTypeNames.Application.Pdf, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
         {
             try
             {
-                return GenericMarshaler.FromString(Aspose.Email.Mime.Application.Rtf, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(Aspose.Email.Mime.MediaTypeNames.Application.Rtf, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -73,7 +73,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
         {
             try
             {
-                return GenericMarshaler.FromString(Aspose.Email.Mime.Application.Soap, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(Aspose.Email.Mime.MediaTypeNames.Application.Soap, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -90,7 +90,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
         {
             try
             {
-                return GenericMarshaler.FromString(Aspose.Email.Mime.Application.Zip, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(Aspose.Email.Mime.MediaTypeNames.Application.Zip, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -4,7 +4,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Common.WrpNs_Delegate
     using Aspose.Email.Common.Delegate;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.PyGC.Interop;
 
     /// <summary>
     /// Interop entry points for ItemCallbackArgs, whose Item is an untyped value that crosses as a

@@ -1,0 +1,17 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+
+namespace Aspose.Email.Amp
+{
+    public enum LayoutType
+    {
+        Container,
+        Fill,
+        Fixed,
+        FixedHeight,
+        Flex,
+        Intrinsic,
+        NoDisplay,
+        Responsive,
+    }
+}

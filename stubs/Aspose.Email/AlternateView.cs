@@ -1,0 +1,20 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+
+namespace Aspose.Email
+{
+    public class AlternateView
+    {
+        public AlternateView(string a0) { }
+        public AlternateView(string a0, string a1) { }
+        public static AlternateView CreateAlternateViewFromString(string a0) { return default; }
+        public static AlternateView CreateAlternateViewFromString(string a0, System.Text.Encoding a1) { return default; }
+        public static AlternateView CreateAlternateViewFromString(string a0, System.Text.Encoding a1, string a2) { return default; }
+        public System.Uri? BaseUri { get; set; }
+        public LinkedResourceCollection LinkedResources { get; set; }
+        public AlternateView(System.IO.Stream a0, Aspose.Email.Mime.ContentType a1) { }
+        public static AlternateView CreateAlternateViewFromString(object a0, Aspose.Email.Mime.ContentType a1) { return default; }
+        public static AlternateView CreateAlternateViewFromString(object a0, Aspose.Email.Mime.ContentType a1, Aspose.Email.Mime.TransferEncoding a2) { return default; }
+        public AlternateView(System.IO.Stream a0) { }
+    }
+}

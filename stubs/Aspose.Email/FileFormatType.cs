@@ -1,0 +1,21 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+
+namespace Aspose.Email
+{
+    public enum FileFormatType
+    {
+        Eml,
+        Emlx,
+        Ics,
+        Mbox,
+        Mht,
+        Msg,
+        Oft,
+        Ost,
+        Pst,
+        Tnef,
+        Unknown,
+        Vcf,
+    }
+}

@@ -1,0 +1,75 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+
+namespace Aspose.Email
+{
+    public class MailMessage
+    {
+        public MailMessage() { }
+        public MailMessage(string a0, string a1) { }
+        public MailMessage(string a0, string a1, string a2, string a3) { }
+        public void AddAlternateView(AlternateView a0) { }
+        public void AddAttachment(Attachment a0) { }
+        public MailMessage AttachSignature(System.Security.Cryptography.X509Certificates.X509Certificate2 a0) { return default; }
+        public MailMessage AttachSignature(System.Security.Cryptography.X509Certificates.X509Certificate2 a0, bool a1) { return default; }
+        public object CheckBounced() { return default; }
+        public bool CheckSignature() { return default; }
+        public static bool CheckSignature(string a0) { return default; }
+        public MailMessage Clone() { return default; }
+        public MailMessage CreateReadReceipt(string a0, string a1) { return default; }
+        public MailMessage Decrypt() { return default; }
+        public MailMessage Decrypt(System.Security.Cryptography.X509Certificates.X509Certificate2 a0) { return default; }
+        public MailMessage Encrypt(System.Security.Cryptography.X509Certificates.X509Certificate2 a0) { return default; }
+        public string GetAlternateViewContent(string a0) { return default; }
+        public string GetHtmlBodyText(bool a0) { return default; }
+        public void Import(System.IO.Stream a0) { }
+        public static object Load(string a0) { return default; }
+        public static object Load(string a0, LoadOptions a1) { return default; }
+        public void RecomposeTnefContent() { }
+        public bool RemoveSignature() { return default; }
+        public void Save(string a0) { }
+        public void Save(string a0, SaveOptions a1) { }
+        public void SetHtmlBody(string a0, bool a1) { }
+        public static object ValidateMessage(string a0) { return default; }
+        public AlternateViewCollection AlternateViews { get; set; }
+        public AttachmentCollection Attachments { get; set; }
+        public MailAddressCollection Bcc { get; set; }
+        public string Body { get; set; }
+        public System.Text.Encoding? BodyEncoding { get; set; }
+        public int BodyType { get; set; }
+        public MailAddressCollection CC { get; set; }
+        public System.DateTime Date { get; set; }
+        public DeliveryNotificationOptions DeliveryNotificationOptions { get; set; }
+        public string Epilogue { get; set; }
+        public IMailAddress From { get; set; }
+        public object Headers { get; set; }
+        public string HtmlBody { get; set; }
+        public bool IsBodyHtml { get; set; }
+        public bool IsDraft { get; set; }
+        public bool IsEncrypted { get; set; }
+        public bool IsReadOnly { get; set; }
+        public bool IsSigned { get; set; }
+        public object ItemId { get; set; }
+        public LinkedResourceCollection LinkedResources { get; set; }
+        public string MessageId { get; set; }
+        public bool OriginalIsTnef { get; set; }
+        public string Preamble { get; set; }
+        public System.Text.Encoding? PreferredTextEncoding { get; set; }
+        public MailPriority Priority { get; set; }
+        public MailAddressCollection ReadReceiptTo { get; set; }
+        public MailAddressCollection ReplyToList { get; set; }
+        public MailAddress ReversePath { get; set; }
+        public MailAddress Sender { get; set; }
+        public MailSensitivity Sensitivity { get; set; }
+        public string Subject { get; set; }
+        public System.Text.Encoding? SubjectEncoding { get; set; }
+        public System.TimeSpan TimeZoneOffset { get; set; }
+        public MailAddressCollection To { get; set; }
+        public string XMailer { get; set; }
+        public MailMessage(MailAddress a0, MailAddress a1) { }
+        public static object Load(System.IO.Stream a0) { return default; }
+        public static object ValidateMessage(System.IO.Stream a0) { return default; }
+        public void Save(System.IO.Stream a0) { }
+        public static bool CheckSignature(System.IO.Stream a0) { return default; }
+    }
+}

@@ -1,0 +1,24 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+
+namespace Aspose.Email
+{
+    public enum MhtFormatOptions
+    {
+        DisplayAsOutlook,
+        HideExtraPrintHeader,
+        NoEncodeCharacters,
+        None,
+        RenderCalendarEvent,
+        RenderTaskFields,
+        RenderVCardInfo,
+        SkipByteOrderMarkInBody,
+        WriteCompleteBccEmailAddress,
+        WriteCompleteCcEmailAddress,
+        WriteCompleteEmailAddress,
+        WriteCompleteFromEmailAddress,
+        WriteCompleteToEmailAddress,
+        WriteHeader,
+        WriteOutlineAttachments,
+    }
+}
