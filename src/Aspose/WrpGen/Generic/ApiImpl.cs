@@ -44,11 +44,11 @@ namespace Aspose.WrpGen.Generic
             }
         }
         public bool IsReadOnly => true;
-        public void Add(@global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
+        public void Add(global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
         {
             throw new NotImplementedException("The collection is read-only. The 'Add' method is not imlemented");
         }
-        public bool Remove(@global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
+        public bool Remove(global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
         {
             throw new NotImplementedException("The list is read-only. The 'Remove' method is not imlemented");
         }
@@ -56,7 +56,7 @@ namespace Aspose.WrpGen.Generic
         {
             throw new NotImplementedException("The list is read-only. The 'Clear' method is not imlemented");
         }
-        public bool Contains(@global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
+        public bool Contains(global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
         {
             // The host reports 1 for found, 0 for not found and a negative value for failure, so
             // only 1 maps to true.
@@ -68,7 +68,7 @@ namespace Aspose.WrpGen.Generic
 
             return result == 1;
         }
-        public @global::Aspose.Email.Clients.Imap.ImapMessageInfo this[int index]
+        public global::Aspose.Email.Clients.Imap.ImapMessageInfo this[int index]
         {
             get
             {
@@ -90,7 +90,7 @@ namespace Aspose.WrpGen.Generic
                 throw new NotImplementedException();
             }
         }
-        public void Insert(int index, @global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
+        public void Insert(int index, global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
         {
             throw new NotImplementedException("The list is read-only. The 'Insert' method is not imlemented");
         }
@@ -98,7 +98,7 @@ namespace Aspose.WrpGen.Generic
         {
             throw new NotImplementedException("The list is read-only. The 'RemoveAt' method is not imlemented");
         }
-        public int IndexOf(@global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
+        public int IndexOf(global::Aspose.Email.Clients.Imap.ImapMessageInfo value)
         {
             // Minus one is the normal "not found" answer, so only values below minus one are
             // treated as a host failure.
@@ -109,7 +109,7 @@ namespace Aspose.WrpGen.Generic
             }
             return result;
         }
-        public void CopyTo(@global::Aspose.Email.Clients.Imap.ImapMessageInfo[] array, int index)
+        public void CopyTo(global::Aspose.Email.Clients.Imap.ImapMessageInfo[] array, int index)
         {
             if (array == null)
             {
@@ -171,11 +171,11 @@ namespace Aspose.WrpGen.Generic
             }
         }
         public bool IsReadOnly => true;
-        public void Add(@global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
+        public void Add(global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
         {
             throw new NotImplementedException("The collection is read-only. The 'Add' method is not imlemented");
         }
-        public bool Remove(@global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
+        public bool Remove(global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
         {
             throw new NotImplementedException("The list is read-only. The 'Remove' method is not imlemented");
         }
@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
         {
             throw new NotImplementedException("The list is read-only. The 'Clear' method is not imlemented");
         }
-        public bool Contains(@global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
+        public bool Contains(global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
         {
             var result = PyApiSeq_E83D3B68.Contains(PyObjId, value);
             if (result < 0)
@@ -193,7 +193,7 @@ namespace Aspose.WrpGen.Generic
 
             return result == 1;
         }
-        public @global::Aspose.Email.Clients.Imap.ImapFolderInfo this[int index]
+        public global::Aspose.Email.Clients.Imap.ImapFolderInfo this[int index]
         {
             get
             {
@@ -210,7 +210,7 @@ namespace Aspose.WrpGen.Generic
                 throw new NotImplementedException();
             }
         }
-        public void Insert(int index, @global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
+        public void Insert(int index, global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
         {
             throw new NotImplementedException("The list is read-only. The 'Insert' method is not imlemented");
         }
@@ -218,7 +218,7 @@ namespace Aspose.WrpGen.Generic
         {
             throw new NotImplementedException("The list is read-only. The 'RemoveAt' method is not imlemented");
         }
-        public int IndexOf(@global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
+        public int IndexOf(global::Aspose.Email.Clients.Imap.ImapFolderInfo value)
         {
             var result = PyApiSeq_E83D3B68.IndexOf(PyObjId, value);
             // Minus one means not found; anything lower is a host failure.
@@ -228,7 +228,7 @@ namespace Aspose.WrpGen.Generic
             }
             return result;
         }
-        public void CopyTo(@global::Aspose.Email.Clients.Imap.ImapFolderInfo[] array, int index)
+        public void CopyTo(global::Aspose.Email.Clients.Imap.ImapFolderInfo[] array, int index)
         {
             if (array == null)
             {

@@ -6,6 +6,7 @@ using Aspose.Email.Clients.Graph;
 using Aspose.Email.Mapi;
 using Aspose.Email.PersonalInfo;
 using Aspose.Email.Storage.Pst;
+using FolderInfo = Aspose.Email.Storage.Pst.FolderInfo;
 using Aspose.Email;
 
 namespace Aspose.WrpGen.Generic

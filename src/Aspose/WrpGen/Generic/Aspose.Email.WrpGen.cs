@@ -11,8 +11,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using Plugin = Aspose.WrpGen.Interop.ExchangeHost;
 
-using GetObjectClassInstanceType = System.Func<System.Guid, Aspose.WrpGen.Interop.AssocObjectType, global::System.Type>;
-using GetObjectClassHandleType = System.Func<System.Guid, Aspose.WrpGen.Interop.AssocObjectType, nint>;
 
 using instanceGetter = System.Action<nint, nint, nint>;
 using instanceSetter = System.Func<nint, nint, nint, int>;
@@ -200,7 +198,7 @@ public static class SiApiCntCollection_F1C8D064
             // its Target is the object to concatenate.
             var otherIterableIListsSelf = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantValueKind.Native
                 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                : (object)((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             
             var otherSharpObj = (object)otherIterableIListsSelf;
 
@@ -496,7 +494,7 @@ public static class SiApiCntCollection_F60E919C
             // Non-native values are unwrapped through ISiApiStruct.Target before the type checks.
             var otherIterableIListsSelf = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantValueKind.Native
                 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                : (object)((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             
             var otherSharpObj = (object)otherIterableIListsSelf;
 
@@ -783,7 +781,7 @@ public static class SiApiCntCollection_FFF5FD77
             // directly.
             var otherIterableIListsSelf = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantValueKind.Native
                 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                : (object)((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             
             var otherSharpObj = (object)otherIterableIListsSelf;
 

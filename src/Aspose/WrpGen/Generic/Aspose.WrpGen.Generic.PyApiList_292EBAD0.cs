@@ -40,7 +40,7 @@ namespace Aspose.WrpGen.Generic
 
 			// The view is released only when the callback marks the bytes as allocated; this
 			// happens after the certificate is built, so the bytes are read before release.
-			if (value_0.IsAllocated == ((byte)1))
+			if (value_0.State == ((byte)1))
 			{
 				VariantMarshaler.PyReleasePyBufferView.Value(pv);
 			}

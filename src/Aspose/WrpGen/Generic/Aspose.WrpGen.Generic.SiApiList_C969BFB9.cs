@@ -263,7 +263,7 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries the object itself. Any other kind carries an ISiApiStruct
                 // wrapper, and its Target is the real source.
                 if (srcPtr->Kind == 0) srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
-                else srcObj = ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                else srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (ReferenceEquals(natSelf, srcObj))
                 {
                     // Concatenating the list with itself is handled as repeat-by-two, because
@@ -322,7 +322,7 @@ namespace Aspose.WrpGen.Generic
                 System.Collections.Generic.List<Aspose.Email.PersonalInfo.VCard.VCardContact> natSelf = (System.Collections.Generic.List<Aspose.Email.PersonalInfo.VCard.VCardContact>)ths.Target;
                 object srcObj;
                 if (srcPtr->Kind == 0) srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
-                else srcObj = ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                else srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning a slice from the list itself is decided by the sign of step alone: a
                 // negative step reverses the whole list, anything else leaves it as it is. start
                 // and length are not consulted here.

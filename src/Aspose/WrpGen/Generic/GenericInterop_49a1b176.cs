@@ -224,7 +224,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.PersonalInfo.AssociatedPerson>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // Kind '\0' means Value is the source object itself. Any other Kind means Value is
                 // a struct wrapper, and its Target holds the sequence to append.
-                var src = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var src = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // Appending a list to itself would mean enumerating it while adding to it.
                 // Doubling it through InplaceRepeat gives the same result, for example [a, b]
@@ -302,7 +302,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gchObject = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (IList<Aspose.Email.PersonalInfo.AssociatedPerson>)gchObject.Target;
-                var srcObj = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var srcObj = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // Assigning a list to a slice of itself is handled without enumerating it, because
                 // writing into the list would disturb its own enumerator. A negative step reverses
@@ -701,7 +701,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (IList<System.Int32>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                var src = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var src = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // Self-concatenation doubles the list instead of enumerating it while adding to
                 // it.
@@ -766,7 +766,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gchObject = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (IList<System.Int32>)gchObject.Target;
-                var srcObj = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var srcObj = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // A self slice assignment avoids enumerating the list being written. A negative
                 // step reverses the whole list.

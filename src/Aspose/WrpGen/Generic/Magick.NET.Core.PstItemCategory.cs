@@ -6,6 +6,7 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.InteropServices;
     using Aspose.Email.Storage.Pst;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
 
 
     public static class SiApiList_831CC15A

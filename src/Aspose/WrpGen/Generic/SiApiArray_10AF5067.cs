@@ -174,7 +174,7 @@ namespace Aspose.WrpGen.Generic
                 var lst = (Aspose.Email.Clients.Activity.ExchangeFolder[])hnd.Target;
                 // Any kind other than a managed object is treated as a handle to an ISiApiStruct
                 // wrapper, and the value it wraps is used as the source.
-                var targ = (*srcPtr).Kind != VariantArg.KIND_CLRMGD_OBJECT ?
+                var targ = (*srcPtr).Kind != VariantKind.Object ?
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                 : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is this same array, a forward step leaves contents unchanged and
@@ -409,15 +409,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.Email.Clients.Activity.ExchangeFolder[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantArg.KIND_CLRMGD_OBJECT)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (Aspose.Email.Clients.Activity.ExchangeFolder[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == VariantArg.KIND_PYTHON_LIST)
+            else if ((*arg).Kind == VariantKind.List)
             {
                 return CreateArrayFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == VariantArg.KIND_PYTHON_SEQUENCE)
+            else if ((*arg).Kind == VariantKind.Sequence)
             {
                 return CreateArrayFromPySequence((*arg).Value, origin);
             }

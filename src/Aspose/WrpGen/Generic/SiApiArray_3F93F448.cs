@@ -1,17 +1,12 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Clients.Smtp;
-using Aspose.PyGC.ModuleHelpers;
 using Aspose.PyGC.WrpValueTypes;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.Email.Mapi;
 using Aspose.Email.Tools;
-using Aspose.Email.Controls.ListView;
 using Aspose.Email.Clients;
-using Aspose.Email.Clients.Exchange;
-using Aspose.Email.Clients.Exchange.WebService.Availability;
-using Aspose.Email.Clients.Exchange.WebService.Meeting;
 using Aspose.Email.Tools.Logging;
 using Aspose.Email;
 using Aspose.WrpGen.Generic;

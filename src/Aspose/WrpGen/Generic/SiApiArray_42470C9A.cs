@@ -1,15 +1,10 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Clients.Smtp;
-using Aspose.PyGC.ModuleHelpers;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.Email.Mapi;
 using Aspose.Email.Tools;
-using Aspose.Email.Controls.ListView;
 using Aspose.Email.Clients;
-using Aspose.Email.Clients.Exchange;
-using Aspose.Email.Clients.Exchange.WebService.Availability;
-using Aspose.Email.Clients.Exchange.WebService.Meeting;
 using Aspose.Email.Tools.Logging;
 using Aspose.Email;
 using Aspose.WrpGen.Generic;

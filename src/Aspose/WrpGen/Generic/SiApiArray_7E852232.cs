@@ -199,9 +199,9 @@ namespace Aspose.WrpGen.Generic
                 Aspose.Email.Clients.Activity.ExchangeItem[] dest = (Aspose.Email.Clients.Activity.ExchangeItem[])(listHadnle.Target);
                 // A native source is unwrapped directly; any other kind is expected to wrap an
                 // ISiApiStruct whose Target holds the real collection.
-                object srcObj = (*srcPtr).Kind == PyVariantKind.Native
+                object srcObj = (*srcPtr).Kind == VariantKind.Native
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : (object)((Aspose.PyGC.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
+                    : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 
                 // When the source is the destination array itself, copying element by element
                 // would read already overwritten slots, so this case is handled apart.
@@ -476,17 +476,17 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.Email.Clients.Activity.ExchangeItem[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == PyVariantKind.Native)
+            if ((*arg).Kind == VariantKind.Native)
             {
                 return (Aspose.Email.Clients.Activity.ExchangeItem[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
 
-            if ((*arg).Kind == PyVariantKind.List)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return CreateArrayFromPyList((*arg).Value, origin);
             }
 
-            if ((*arg).Kind == PyVariantKind.Sequence)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return CreateArrayFromPySequence((*arg).Value, origin);
             }

@@ -70,17 +70,17 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.Email.Tools.Logging.LogEntry[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == PyVariantKind.Native)
+            if ((*arg).Kind == VariantKind.Native)
             {
                 return (Aspose.Email.Tools.Logging.LogEntry[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
 
-            if ((*arg).Kind == PyVariantKind.List)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return CreateArrayFromPyList((*arg).Value, origin);
             }
 
-            if ((*arg).Kind == PyVariantKind.Sequence)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return CreateArrayFromPySequence((*arg).Value, origin);
             }

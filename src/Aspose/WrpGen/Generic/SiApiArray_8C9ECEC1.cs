@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 
 using Aspose.Email;
 using Aspose.Email.Calendar.Recurrences;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.Email.Clients.Activity;
 
 namespace Aspose.WrpGen.Generic

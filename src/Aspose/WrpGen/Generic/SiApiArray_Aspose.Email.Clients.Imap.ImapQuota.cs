@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
                 var obj = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 // A non-plain source is a wrapper struct whose Target holds the collection.
-                object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Self-assignment is handled on its own so the loop never reads items it has
                 // already overwritten; a negative step reverses in place.
                 if (obj == src)

@@ -177,7 +177,7 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
                 var obj = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 // A non-plain source is a wrapper struct whose Target holds the real collection.
-                object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning an array into its own slice is handled on its own so the loop never
                 // reads items it has already overwritten; a negative step reverses the whole
                 // array.

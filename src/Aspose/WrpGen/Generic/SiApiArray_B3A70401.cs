@@ -3,8 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Internal;
 using System.Collections.Concurrent;
 
 namespace Aspose.WrpGen.Generic

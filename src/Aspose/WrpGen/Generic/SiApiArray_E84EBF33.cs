@@ -185,7 +185,7 @@ namespace Aspose.WrpGen.Generic
                 object tmp;
                 // A value with a kind other than None is wrapped in an ISiApiStruct, so its inner
                 // Target is the real source object.
-                if (srcPtr->Kind != Aspose.WrpGen.Interop.VariantArg.ModKind.None)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr(srcPtr->Value);
                     tmp = ((ISiApiStruct)handle.Target).Target;
@@ -435,15 +435,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.Email.Clients.NameValuePair[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
         {
-            if(arg->Kind == Aspose.WrpGen.Interop.VariantArg.ModKind.None)
+            if(arg->Kind == VariantKind.Object)
             {
                 return (Aspose.Email.Clients.NameValuePair[])GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == Aspose.WrpGen.Interop.VariantArg.ModKind.List)
+            else if (arg->Kind == VariantKind.List)
             {
                 return (Aspose.Email.Clients.NameValuePair[])CreateArrayFromPyList(arg->Value, origin);
             }
-            else if(arg->Kind == Aspose.WrpGen.Interop.VariantArg.ModKind.Sequence)
+            else if(arg->Kind == VariantKind.Sequence)
             {
                 return (Aspose.Email.Clients.NameValuePair[])CreateArrayFromPySequence(arg->Value, origin);
             }

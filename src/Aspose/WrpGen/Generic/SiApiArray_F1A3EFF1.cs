@@ -167,7 +167,7 @@ namespace Aspose.WrpGen.Generic
                 object tmp;
                 // A value with a kind other than None holds an ISiApiStruct, which must be
                 // unwrapped to reach the real object.
-                if (srcPtr->Kind != Aspose.WrpGen.Interop.VariantArg.ModKind.None)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr(srcPtr->Value);
                     tmp = ((ISiApiStruct)handle.Target).Target;

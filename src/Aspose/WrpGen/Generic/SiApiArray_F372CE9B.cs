@@ -58,15 +58,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe object[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
         {
-            if(arg->Kind == Aspose.WrpGen.Interop.VariantArg.ModKind.None)
+            if(arg->Kind == VariantKind.Object)
             {
                 return (object[])GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == Aspose.WrpGen.Interop.VariantArg.ModKind.List)
+            else if (arg->Kind == VariantKind.List)
             {
                 return (object[])CreateArrayFromPyList(arg->Value, origin);
             }
-            else if(arg->Kind == Aspose.WrpGen.Interop.VariantArg.ModKind.Sequence)
+            else if(arg->Kind == VariantKind.Sequence)
             {
                 return (object[])CreateArrayFromPySequence(arg->Value, origin);
             }

@@ -5,20 +5,10 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 
 
-using Aspose.PyGC.WrpInteropHelpers;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.PersonalInfo;
 using Aspose.Email.Mapi;
-using Aspose.Email.Vcf;
-using Aspose.Email.Clients.Exchange.WebService;
-using Aspose.Email.Security;
-using Aspose.Email.Maintenance;
-using Aspose.Email.BackupRestore;
-using Aspose.Email.Clients.Ntlm;
-using Aspose.Email.Autodiscovery;
-using Aspose.Email.Clients.Office365;
-using Aspose.Email.Clients.Facebook;
 using Aspose.Email.Clients.Activity;
 
 namespace Aspose.WrpGen.Generic

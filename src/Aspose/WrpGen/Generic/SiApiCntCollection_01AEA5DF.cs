@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Aspose.Email;
 using Aspose.Email.PersonalInfo;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen;
 

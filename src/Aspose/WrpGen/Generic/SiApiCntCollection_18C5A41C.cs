@@ -5,7 +5,6 @@ using System.Net.Mime;
 using System.Runtime.InteropServices;
 using Aspose.Email.PersonalInfo;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Providers;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>

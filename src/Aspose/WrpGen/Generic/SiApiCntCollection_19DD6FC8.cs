@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Aspose.Email.Storage.Pst;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Providers;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -4,6 +4,7 @@ namespace Aspose.WrpGen.Generic
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
     using static Aspose.WrpGen.Interop.ExchangeHost;
     

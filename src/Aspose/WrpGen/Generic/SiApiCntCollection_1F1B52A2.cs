@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Aspose.Email.Calendar;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Providers;
 
 namespace Aspose.WrpGen.Generic
 {

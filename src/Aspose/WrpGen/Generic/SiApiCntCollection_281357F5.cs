@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.Email.Clients.Graph;
 using Aspose.WrpGen.Interop;
 

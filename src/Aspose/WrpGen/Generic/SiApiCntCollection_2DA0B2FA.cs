@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Aspose.Email;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Providers;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.Email.Clients.Google;
 using Aspose.WrpGen.Interop;
 

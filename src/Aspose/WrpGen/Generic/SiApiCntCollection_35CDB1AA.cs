@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.Email;
 using Aspose.WrpGen.Interop;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.Email;

@@ -5,10 +5,8 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Security;
 using Aspose.PyGC;
-using Aspose.PyGC.Named;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Args;
 using Aspose.WrpGen.Generic;
 using Aspose.Email.PersonalInfo.VCard;
 

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.Email.Clients.Imap;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic;

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 
 
 namespace Aspose.WrpGen.Generic

@@ -133,9 +133,9 @@ namespace Aspose.WrpGen.Generic
             var list = (System.Collections.Generic.ICollection<Aspose.Email.Mapi.MapiCalendarExceptionInfo>) handle.Target;
                 // A Direct argument is the object itself. Any other kind is a struct wrapper,
                 // whose Target holds the object.
-                object src = (*srcPtr).Kind == VariantArg.ArgKind.Direct
+                object src = (*srcPtr).Kind == ArgKind.Direct
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Appending a list to itself would enumerate it while adding to it. Doubling from
                 // a snapshot gives the same result instead, so 2 items become 4.
                 if (ReferenceEquals(list, src))

@@ -131,9 +131,9 @@ namespace Aspose.WrpGen.Generic
             var list = (System.Collections.Generic.ICollection<Aspose.Email.Calendar.ReminderAttendee>) handle.Target;
                 // A non-Direct argument arrives wrapped in a struct whose Target is the real
                 // source.
-                object src = (*srcPtr).Kind == VariantArg.ArgKind.Direct
+                object src = (*srcPtr).Kind == ArgKind.Direct
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is the list itself, enumerating it while adding would invalidate
                 // the enumerator. Doubling via InplaceRepeat avoids this: 5 items become 10.
                 if (ReferenceEquals(list, src))

@@ -131,9 +131,9 @@ namespace Aspose.WrpGen.Generic
             var list = (System.Collections.Generic.ICollection<Aspose.Email.Storage.Pst.FolderInfo>) handle.Target;
                 // Direct arguments are used as they are. Other kinds are unwrapped through the
                 // struct's Target.
-                object src = (*srcPtr).Kind == VariantArg.ArgKind.Direct
+                object src = (*srcPtr).Kind == ArgKind.Direct
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Appending the list to itself is handled as repeating it twice, since enumerating
                 // it during Add would fail. For example, 3 items become 6.
                 if (ReferenceEquals(list, src))

@@ -129,9 +129,9 @@ namespace Aspose.WrpGen.Generic
            var handle = GCHandle.FromIntPtr(listPtr);
             var list = (System.Collections.Generic.ICollection<Aspose.Email.Mapi.Msg.MessageObjectProperty>) handle.Target;
                 // A non-Direct argument is a struct wrapper whose Target is the collection.
-                object src = (*srcPtr).Kind == VariantArg.ArgKind.Direct
+                object src = (*srcPtr).Kind == ArgKind.Direct
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // A self-append would modify the list while enumerating it. Repeating twice from a
                 // snapshot gives the intended doubling, so 2 items become 4.
                 if (ReferenceEquals(list, src))

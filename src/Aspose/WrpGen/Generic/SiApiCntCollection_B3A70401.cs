@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 
 

@@ -150,7 +150,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<Aspose.Email.Clients.Google.GoogleContactGroup> __target__ = (ICollection<Aspose.Email.Clients.Google.GoogleContactGroup>)handle.Target;
                 // A Handle variant wraps the object directly; otherwise the handle holds an
                 // ISiApiStruct wrapper whose Target is the real source.
-                var src = srcPtr->Kind == VariantArg.VariantKind.Handle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Handle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Appending a collection to itself would enumerate it while it grows, so that case
                 // is handled by doubling from a snapshot.
                 if (__target__ == src) // special case - a.combine(a)

@@ -141,7 +141,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<Aspose.Email.PersonalInfo.CustomerEvent> __target__ = (ICollection<Aspose.Email.PersonalInfo.CustomerEvent>)handle.Target;
                 // Struct-kind variants are unwrapped once more through ISiApiStruct to reach the
                 // underlying object.
-                var src = srcPtr->Kind == VariantArg.VariantKind.Handle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Handle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Self-concatenation goes through the snapshot-based repeat, because enumerating
                 // the target while adding to it would fail.
                 if (__target__ == src) // special case - a.combine(a)

@@ -140,7 +140,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Aspose.Email.Attachment> __target__ = (ICollection<Aspose.Email.Attachment>)handle.Target;
-                var src = srcPtr->Kind == VariantArg.VariantKind.Handle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Handle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a collection onto itself is turned into a repeat of 2, so nothing
                 // is enumerated while it grows.
                 if (__target__ == src) // special case - a.combine(a)

@@ -137,7 +137,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Aspose.Email.PersonalInfo.AssociatedPerson> __target__ = (ICollection<Aspose.Email.PersonalInfo.AssociatedPerson>)handle.Target;
-                var src = srcPtr->Kind == VariantArg.VariantKind.Handle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Handle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Self-append is doubled from a snapshot so the collection is never changed while
                 // being enumerated.
                 if (__target__ == src) // special case - a.combine(a)

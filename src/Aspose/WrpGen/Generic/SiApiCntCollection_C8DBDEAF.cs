@@ -131,9 +131,9 @@ namespace Aspose.WrpGen.Generic
                 // A Kind of None means the variant holds the object itself, and any other Kind
                 // means it is a struct wrapper whose Target is unwrapped. A null value is not
                 // accepted here.
-                object srcInstance = (*srcPtr).Kind == VariantArg.Kinds.None
+                object srcInstance = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // x += x has to be treated as a doubling, because enumerating the list while
                 // adding to it would throw or never end.

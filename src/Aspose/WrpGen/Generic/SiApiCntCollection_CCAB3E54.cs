@@ -125,9 +125,9 @@ namespace Aspose.WrpGen.Generic
                 ICollection<PostalAddress> list = (ICollection<PostalAddress>)gcListHandle.Target;
                 // Values of Kind None are used as they are; every other kind is a struct wrapper
                 // that is unwrapped through Target. Null throws and ends as -1.
-                object srcInstance = (*srcPtr).Kind == VariantArg.Kinds.None
+                object srcInstance = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // Concatenating a list with itself doubles it from a snapshot instead of
                 // enumerating while it changes.

@@ -3,7 +3,6 @@ using Aspose.WrpGen.Interop;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Interop.Typing;
 namespace Aspose.WrpGen.Generic
 {
 /// <summary>

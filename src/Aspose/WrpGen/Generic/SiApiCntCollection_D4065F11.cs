@@ -120,9 +120,9 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gcListHandle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Url> list = (ICollection<Url>)gcListHandle.Target;
                 // A Kind other than None is a struct wrapper, and its Target is the real source.
-                object srcInstance = (*srcPtr).Kind == VariantArg.Kinds.None
+                object srcInstance = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // Self-concatenation is handled as a doubling, since enumerating itself while
                 // adding would fail.

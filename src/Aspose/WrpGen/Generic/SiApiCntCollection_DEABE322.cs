@@ -122,9 +122,9 @@ namespace Aspose.WrpGen.Generic
                 ICollection<Attachment> list = (ICollection<Attachment>)gcListHandle.Target;
                 // Struct-wrapped sources are unwrapped to their Target, and plain objects are used
                 // as they are; null is rejected.
-                object srcInstance = (*srcPtr).Kind == VariantArg.Kinds.None
+                object srcInstance = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // a += a has to double from a snapshot, because enumerating while adding would
                 // break the enumeration.

@@ -5,6 +5,7 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.InteropServices;
     using Aspose.Email.Clients.Graph;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
 
     /// <summary>

@@ -3,6 +3,7 @@ namespace Aspose.WrpGen.Generic {
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
     
     /// <summary>

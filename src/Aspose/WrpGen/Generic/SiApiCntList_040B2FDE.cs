@@ -2,6 +2,7 @@ namespace Aspose.WrpGen.Generic
 {
     using System;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
     using Aspose.Email;
     

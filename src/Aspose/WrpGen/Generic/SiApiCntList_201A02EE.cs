@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.Email.Mapi;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using Aspose.Email;
 

@@ -155,7 +155,7 @@ namespace Aspose.WrpGen.Generic
                 // and its Target is used.
                 var arg_0 = srcPtr->Kind == VarianKind.Native ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-                    ((PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                    ((PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Extending a list with itself goes through InplaceRepeat with 2, which copies the
                 // first Count items once, so the loop never reads items it has just added.
                 if ((object)target == arg_0)
@@ -214,7 +214,7 @@ namespace Aspose.WrpGen.Generic
                 var target = (IList<global::Aspose.Email.Clients.Graph.TaskListInfo>)GCHandle.FromIntPtr(listPtr).Target;
                 var arg_0 = srcPtr->Kind == VarianKind.Native ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-                    ((PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                    ((PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if ((object)target == arg_0)
                 {
                     // A negative step with the list itself as the source is handled by reversing

@@ -253,7 +253,7 @@ namespace Aspose.WrpGen.Generic
                 // holds the real instance.
                 var srcInst = srcPtr->Kind == 0
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
-                    : ((Aspose.PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // Adding a list to itself is done as repetition by 2, so the list is never
                 // enumerated while it grows.
@@ -349,7 +349,7 @@ namespace Aspose.WrpGen.Generic
                 var tgtList = (IList<GoogleContactGroup>) handle.Target;
                 var srcInst = srcPtr->Kind == 0
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
-                    : ((Aspose.PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // When the source is the target itself, a negative step reverses the whole list.
                 // Any other step writes each element back in place.

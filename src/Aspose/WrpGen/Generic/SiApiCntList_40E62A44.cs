@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using btp = Aspose.Email.Clients.Graph;
 using btpsrc = Aspose.Email.Clients.Graph;
 using LIST = System.Collections.Generic.IList<Aspose.Email.Clients.Graph.Notebook>;

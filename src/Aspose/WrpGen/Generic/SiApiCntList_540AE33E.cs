@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using btp = Aspose.Email.Storage.Pst;
 using btpsrc = Aspose.Email.Storage.Pst;
 using LIST = System.Collections.Generic.IList<Aspose.Email.Storage.Pst.MessageInfo>;

@@ -1,4 +1,5 @@
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

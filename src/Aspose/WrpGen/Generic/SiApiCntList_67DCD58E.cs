@@ -7,6 +7,7 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
 
     public static class SiApiCntList_67DCD58E

@@ -5,6 +5,7 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.InteropServices;
     using Aspose.Email.Calendar;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
     
     public static class SiApiCntList_6CE95955

@@ -14,6 +14,7 @@ namespace Aspose.WrpGen.Generic
     using Aspose.Email;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
     using String = System.String;
     using IList_MapiTask = System.Collections.Generic.IList<Aspose.Email.Mapi.MapiTask>;
 

@@ -18,7 +18,7 @@ namespace Aspose.WrpGen.Generic
         /// no exception may escape; each one catches everything and turns it into a return code or
         /// a reported error.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static unsafe int SqGetItem(IntPtr listPtr, int index, void** argOut_0)
         {
             try
@@ -51,7 +51,7 @@ namespace Aspose.WrpGen.Generic
         /// No bounds check is done here; a bad index throws inside the list, gets reported, and
         /// yields IntPtr.Zero, which the caller must treat as failure.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index)
         {
             try
@@ -71,7 +71,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static int SqSetItem(IntPtr listPtr, int index, IntPtr arg_0)
         {
             try
@@ -101,7 +101,7 @@ namespace Aspose.WrpGen.Generic
         /// The unchecked setter has no result, so an out-of-range index only shows up as a reported
         /// exception.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr arg_0)
         {
             try
@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void Insert(IntPtr listPtr, int index, IntPtr arg_0)
         {
             try
@@ -155,7 +155,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static int RemoveAt(IntPtr listPtr, int index)
         {
             try
@@ -184,7 +184,7 @@ namespace Aspose.WrpGen.Generic
         /// Return codes are 1 for an empty list, 2 for an index still out of range after wrapping,
         /// and 3 for an error. With Count 4 and index -1 the item at 3 is popped.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static unsafe int Pop(IntPtr listPtr, int hasIndex, int index, void** argOut_0)
         {
             try
@@ -261,7 +261,7 @@ namespace Aspose.WrpGen.Generic
         /// Returns 1 on success, 0 when the source is neither a sequence nor an enumerator of this
         /// element type, and -1 after an error.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
         {
             IEnumerator<MapiAttachment>? e = null;
@@ -321,7 +321,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void SqInplaceRepeat(IntPtr listPtr, int value)
         {
             try
@@ -357,7 +357,7 @@ namespace Aspose.WrpGen.Generic
         /// Returns 1 on success, 0 when the source is not a sequence of this element type, and -1
         /// on error. The caller supplies slice bounds that are already normalized.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
             IEnumerator<MapiAttachment>? e = null;
@@ -443,7 +443,7 @@ namespace Aspose.WrpGen.Generic
         /// Each RemoveAt shifts the later items left by one, so the caller's step must already
         /// account for that shift.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
@@ -465,7 +465,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void Reverse(IntPtr listPtr)
         {
             try
@@ -490,7 +490,7 @@ namespace Aspose.WrpGen.Generic
         
         private static CntListSortHelper<MapiAttachment> btp_mHiToLoSort = new CntListSortHelper<MapiAttachment>(reverse:true);
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void Sort(IntPtr listPtr, int reverse)
         {
             try
@@ -514,7 +514,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// The hasStart flag is never read, so an omitted start must arrive as 0.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
         {
             try
@@ -577,7 +577,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static int CountOf(IntPtr listPtr, IntPtr arg_0)
         {
             try

@@ -260,7 +260,7 @@ public static class SiApiCntList_977AA594
     {
       var list_0 = (System.Collections.Generic.IList<Aspose.Email.Tools.Logging.IAppender>)GCHandle.FromIntPtr(listPtr).Target;
       var value_1 = (*srcPtr).Kind == 0?GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-        : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+        : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
       // Appending a list to itself while enumerating it would change the list during enumeration,
       // so self-concatenation is done by doubling in place instead.
       if (list_0 == value_1)
@@ -361,7 +361,7 @@ public static class SiApiCntList_977AA594
       var gch     = GCHandle.FromIntPtr(listPtr);
       var list_0  = (System.Collections.Generic.IList<Aspose.Email.Tools.Logging.IAppender>)gch.Target;
       var value_1 = (*srcPtr).Kind == 0?GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-        : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+        : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
       // Assigning a list to a slice of itself is handled without enumerating it, since enumerating
       // while writing could disturb the source. A negative step reverses the list; otherwise each
       // item is written back to its own slot.

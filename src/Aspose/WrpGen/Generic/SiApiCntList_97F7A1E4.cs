@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic
         /// Every entry point here is called through a C function pointer, so no exception may leave
         /// it; each one maps failures to a return code or a reported error.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static unsafe int SqGetItem(IntPtr listPtr, int index, void** argOut_0)
         {
             try
@@ -48,7 +48,7 @@ namespace Aspose.WrpGen.Generic
         /// There is no bounds check, so a bad index is reported as an exception and IntPtr.Zero is
         /// returned.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index)
         {
             try
@@ -68,7 +68,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static int SqSetItem(IntPtr listPtr, int index, IntPtr arg_0)
         {
             try
@@ -94,7 +94,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr arg_0)
         {
             try
@@ -113,7 +113,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void Insert(IntPtr listPtr, int index, IntPtr arg_0)
         {
             try
@@ -147,7 +147,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static int RemoveAt(IntPtr listPtr, int index)
         {
             try
@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
         /// Return codes are 1 for an empty list, 2 for an index still out of range after wrapping,
         /// and 3 for an error. When no index is given, the last item is popped.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static unsafe int Pop(IntPtr listPtr, int hasIndex, int index, void** argOut_0)
         {
             try
@@ -251,7 +251,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Returns 1 on success, 0 for an unsupported source type, and -1 on error.
         /// </summary>
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
         {
             IEnumerator<MapiRecipient>? e = null;
@@ -309,7 +309,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void SqInplaceRepeat(IntPtr listPtr, int value)
         {
             try
@@ -337,7 +337,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
             IEnumerator<MapiRecipient>? e = null;
@@ -418,7 +418,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
@@ -442,7 +442,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void Reverse(IntPtr listPtr)
         {
             try
@@ -464,7 +464,7 @@ namespace Aspose.WrpGen.Generic
         
         private static CntListSortHelper<MapiRecipient> btp_mHiToLoSort = new CntListSortHelper<MapiRecipient>(reverse:true);
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void Sort(IntPtr listPtr, int reverse)
         {
             try
@@ -485,7 +485,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
         {
             try
@@ -544,7 +544,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        [CallConvCdecl, UnmanagedCallersOnly]
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static int CountOf(IntPtr listPtr, IntPtr arg_0)
         {
             try

@@ -8,6 +8,7 @@ using System.Resources;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 #nullable enable
 namespace Aspose.WrpGen.Generic {
 public static class SiApiCntList_9A948D3C {

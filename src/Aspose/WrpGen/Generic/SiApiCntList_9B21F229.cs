@@ -248,7 +248,7 @@ namespace Aspose.WrpGen.Generic {
                                 // whose Target holds the object. Both forms reject null.
                                 Object srcObj = (*srcPtr).Kind == (Int32) Aspose.WrpGen.Interop.VariantArgKind.AsGcHandle
                                         ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                                        : ((Aspose.PyGC.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                                        : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                                 // Extending a list with itself through an enumerator would fail,
                                 // because the list changes while it is being enumerated. A
                                 // self-concat is therefore done as a repeat by 2, which copies by
@@ -330,7 +330,7 @@ namespace Aspose.WrpGen.Generic {
                                 IList<Aspose.Email.Calendar.ReminderAttendee> dstList = (IList<Aspose.Email.Calendar.ReminderAttendee>) handle.Target;
                                 Object srcObj = (*srcPtr).Kind == (Int32) Aspose.WrpGen.Interop.VariantArgKind.AsGcHandle
                                         ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                                        : ((Aspose.PyGC.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                                        : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                                 // When the list is assigned to a slice of itself, the source is
                                 // never enumerated while the list is being written. A negative
                                 // step becomes an in-place reversal. Otherwise every slot is

@@ -228,7 +228,7 @@ namespace Aspose.WrpGen.Generic {
                                 IList<Aspose.Email.Storage.Pst.FolderInfo> dstList = (IList<Aspose.Email.Storage.Pst.FolderInfo>) handle.Target;
                                 Object srcObj = (*srcPtr).Kind == (Int32) Aspose.WrpGen.Interop.VariantArgKind.AsGcHandle
                                         ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                                        : ((Aspose.PyGC.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                                        : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                                 // A self-concat repeats the list by index instead of enumerating
                                 // the list while it is being modified.
                                 if (object.ReferenceEquals(dstList, srcObj)) {
@@ -300,7 +300,7 @@ namespace Aspose.WrpGen.Generic {
                                 IList<Aspose.Email.Storage.Pst.FolderInfo> dstList = (IList<Aspose.Email.Storage.Pst.FolderInfo>) handle.Target;
                                 Object srcObj = (*srcPtr).Kind == (Int32) Aspose.WrpGen.Interop.VariantArgKind.AsGcHandle
                                         ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                                        : ((Aspose.PyGC.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                                        : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                                 // Self-assignment avoids enumerating the target list while writing
                                 // to it. A negative step reverses the list in place.
                                 if (object.ReferenceEquals(dstList, srcObj)) {

@@ -17,18 +17,18 @@ namespace Aspose.WrpGen.Generic
         // Only indices 0..Count-1 are accepted here; negative indices are not wrapped and return
         // IndexError.
         if (index < 0 || index >= list.Count)
-          return ExchangeHost.IndexError;
+          return (int)ResultCode.IndexError;
         *oarg_0 = GenericMarshaler.FromObjInstance(list[index]);
-        return ExchangeHost.Success;
+        return (int)ResultCode.Succeeded;
       }
       catch (PyInterruptContextException)
       {
-        return ExchangeHost.InterruptError;
+        return (int)ResultCode.PyError;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return ExchangeHost.InterruptError;
+        return (int)ResultCode.PyError;
       }
     }
     /// <summary>
@@ -59,18 +59,18 @@ namespace Aspose.WrpGen.Generic
       {
         var list = (IList<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>)GCHandle.FromIntPtr(listPtr).Target;
         if (index < 0 || index >= list.Count)
-          return ExchangeHost.IndexError;
+          return (int)ResultCode.IndexError;
         list[index] = (global::Aspose.Email.Clients.Imap.ImapAttachmentInfo)GenericMarshaler.ToObjInstance(iarg_0);
-        return ExchangeHost.Success;
+        return (int)ResultCode.Succeeded;
       }
       catch (PyInterruptContextException)
       {
-        return ExchangeHost.InterruptError;
+        return (int)ResultCode.PyError;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return ExchangeHost.InterruptError;
+        return (int)ResultCode.PyError;
       }
     }
     /// <summary>
@@ -129,18 +129,18 @@ namespace Aspose.WrpGen.Generic
       {
         var list = (IList<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>)GCHandle.FromIntPtr(listPtr).Target;
         if (index < 0 || index >= list.Count)
-          return ExchangeHost.IndexError;
+          return (int)ResultCode.IndexError;
         list.RemoveAt(index);
-        return ExchangeHost.Success;
+        return (int)ResultCode.Succeeded;
       }
       catch (PyInterruptContextException)
       {
-        return ExchangeHost.InterruptError;
+        return (int)ResultCode.PyError;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return ExchangeHost.InterruptError;
+        return (int)ResultCode.PyError;
       }
     }
     public static unsafe int Pop(IntPtr listPtr, int hasIndex, int index, IntPtr* oarg_0)
@@ -151,7 +151,7 @@ namespace Aspose.WrpGen.Generic
         // An empty list returns a code one above Success rather than IndexError, so the host can
         // tell popping from an empty list apart from a bad index.
         if (list.Count == 0)
-          return ExchangeHost.Success + 1;
+          return (int)ResultCode.Succeeded + 1;
         // Without an explicit index, the last element is popped, the same as index -1.
         if (hasIndex == 0)
         {
@@ -162,22 +162,22 @@ namespace Aspose.WrpGen.Generic
           index += list.Count;
         }
         if (index < 0 || index >= list.Count)
-          return ExchangeHost.IndexError;
+          return (int)ResultCode.IndexError;
         // The item is read before removal, and the output is written only after the removal
         // succeeds.
         global::Aspose.Email.Clients.Imap.ImapAttachmentInfo item = list[index];
         list.RemoveAt(index);
         *oarg_0 = GenericMarshaler.FromObjInstance(item);
-        return ExchangeHost.Success;
+        return (int)ResultCode.Succeeded;
       }
       catch (PyInterruptContextException)
       {
-        return ExchangeHost.InterruptError;
+        return (int)ResultCode.PyError;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return ExchangeHost.InterruptError;
+        return (int)ResultCode.PyError;
       }
     }
     /// <summary>
@@ -213,25 +213,25 @@ namespace Aspose.WrpGen.Generic
         var list = (IList<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>)GCHandle.FromIntPtr(listPtr).Target;
         object remoteSrc = srcPtr->Kind == 0 ?
                 GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-                ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
         // When the source is this same list, enumerating it while appending would modify the list
         // under its own enumerator, so the result is produced by doubling in place instead.
         if (ReferenceEquals(list, remoteSrc))
         {//special case for za+=za;
           InplaceRepeat(list, 2);
-          return ExchangeHost.Success + 1;
+          return (int)ResultCode.Succeeded + 1;
         }
         // The source may be either a sequence or a bare enumerator. Anything else returns Success
         // without adding items, which is distinct from the Success + 1 returned on a completed
         // append.
         srcEn = (remoteSrc as IEnumerable<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>)?.GetEnumerator() ?? (remoteSrc as IEnumerator<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>);
         if (srcEn == null)
-          return ExchangeHost.Success;
+          return (int)ResultCode.Succeeded;
         while (srcEn.MoveNext())
         {
           list.Add(srcEn.Current);
         }
-        return ExchangeHost.Success + 1;
+        return (int)ResultCode.Succeeded + 1;
       }
       catch (PyInterruptContextException)
       {
@@ -282,7 +282,7 @@ namespace Aspose.WrpGen.Generic
         var list = (IList<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>)handle.Target;
         object remoteSrc = srcPtr->Kind == 0 ?
                 GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-                ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
         // Assigning a list to a slice of itself is handled without an enumerator, because writing
         // into the list while enumerating it would change the source mid-read.
         if (ReferenceEquals(list, remoteSrc))
@@ -299,13 +299,13 @@ namespace Aspose.WrpGen.Generic
               list[i] = list[i];
             }
           }
-          return ExchangeHost.Success + 1;
+          return (int)ResultCode.Succeeded + 1;
         }
         // Unlike the concatenation path, a bare enumerator is not accepted as a source here, and
         // any other non-enumerable source returns Success without writing anything.
         srcEn = (remoteSrc as IEnumerable<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>)?.GetEnumerator();
         if (srcEn == null)
-          return ExchangeHost.Success;
+          return (int)ResultCode.Succeeded;
         // The caller supplies an already normalized start, length and step. For example, start 4,
         // step -2 and length 3 writes indices 4, 2 and 0 in that order.
         for (int i = 0, j = start; i < length; ++i)
@@ -322,7 +322,7 @@ namespace Aspose.WrpGen.Generic
         {
           throw new ArgumentException("the length of extended slice not equal to sequence length");
         }
-        return ExchangeHost.Success + 1;
+        return (int)ResultCode.Succeeded + 1;
       }
       catch (PyInterruptContextException)
       {

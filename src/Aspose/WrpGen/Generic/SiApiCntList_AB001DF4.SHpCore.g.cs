@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.PyExceptionOrigin;

@@ -11,6 +11,7 @@ using System.Linq.Expressions;
 using System.Numerics;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 
 namespace Aspose.WrpGen.Generic
 {

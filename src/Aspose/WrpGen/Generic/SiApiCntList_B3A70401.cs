@@ -5,6 +5,7 @@ namespace Aspose.WrpGen.Generic {
   using System.Linq;
   using System.Runtime.InteropServices;
   using Aspose.PyGC;
+  using Aspose.PyGC.WrpValueTypes;
   using Aspose.WrpGen.Interop;
 
   public static class SiApiCntList_B3A70401 {

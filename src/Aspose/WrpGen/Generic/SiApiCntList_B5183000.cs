@@ -195,7 +195,7 @@ namespace Aspose.WrpGen.Generic {
 		) {
 			try {
 				IList<Aspose.Email.Calendar.Recurrences.ByDay> list = (IList<Aspose.Email.Calendar.Recurrences.ByDay>)((GCHandle.FromIntPtr(listPtr)).Target);
-				object src = (*srcPtr).Kind == TypeKind.Reference ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
+				object src = (*srcPtr).Kind == TypeKind.Reference ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 				// Concatenating the list onto itself would enumerate it while adding to it, which
 				// makes the enumerator throw. Doubling through InplaceRepeat gives the same result
 				// without that problem.
@@ -259,7 +259,7 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				GCHandle refTarget = (GCHandle.FromIntPtr(listPtr));
 				IList<Aspose.Email.Calendar.Recurrences.ByDay> list = (IList<Aspose.Email.Calendar.Recurrences.ByDay>)((refTarget).Target);
-				object src = (*srcPtr).Kind == TypeKind.Reference ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
+				object src = (*srcPtr).Kind == TypeKind.Reference ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 				// Assigning a slice of the list from the list itself must not enumerate the list
 				// while writing to it. A negative step is handled as a full reversal, and any
 				// other step leaves every item where it is.

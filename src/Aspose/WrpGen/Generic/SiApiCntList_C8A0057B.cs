@@ -10,6 +10,7 @@ namespace Aspose.WrpGen.Generic
     using Aspose.Email.Mapi;
     using Aspose.Email.Tools;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
     using System.Linq;
     using System.Security.Cryptography.X509Certificates;

@@ -5,6 +5,7 @@ namespace Aspose.WrpGen.Generic
   using System.Runtime.InteropServices;
   using Aspose.Email;
   using Aspose.PyGC;
+  using Aspose.PyGC.WrpValueTypes;
   using Aspose.WrpGen.Interop;
 
   /// <summary>Helper type for <see cref="System.Collections.Generic.IList`1[[Aspose.Email.Attachment, Aspose.Email] ]" /></summary>

@@ -6,6 +6,7 @@ using System.Collections;
 
 using Aspose.Email.PersonalInfo.VCard;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic
 {

@@ -1,5 +1,6 @@
 using Aspose.Email.Mapi;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;

@@ -1,6 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Pkcs;
 using System.Runtime.InteropServices;
-using Aspose.PyGC.Extensions;
 using Aspose.PyGC;
 
 using Aspose.WrpGen.Interop;

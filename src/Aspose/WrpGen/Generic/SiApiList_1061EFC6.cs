@@ -8,6 +8,7 @@ namespace Aspose.WrpGen.Generic
 {
 	using System.Runtime;
 	using Aspose.PyGC;
+	using Aspose.PyGC.WrpValueTypes;
 	using Aspose.WrpGen.Interop;
 
 	public static class SiApiList_1061EFC6

@@ -444,7 +444,7 @@ namespace Aspose.WrpGen.Generic
                 // ISiApiStruct wrapper, and its Target is the sequence that gets appended.
                 object target = ((*srcPtr).Kind == (int)global::Aspose.WrpGen.Interop.VariantArgKind.Variant)
                                 ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                                : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                                : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Appending a list to itself while enumerating it would make the List enumerator
                 // throw InvalidOperationException on the first Add. Doubling in place gives the
                 // same result, for example [a, b] becomes [a, b, a, b].
@@ -542,7 +542,7 @@ namespace Aspose.WrpGen.Generic
                 // directly, and anything else is an ISiApiStruct whose Target is taken.
                 object target =    ((*srcPtr).Kind == (int)global::Aspose.WrpGen.Interop.VariantArgKind.Variant)
                                 ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                                : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                                : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // When the list is assigned to its own slice, a negative step reverses it and any
                 // other step leaves the order unchanged. The source is never enumerated here, so

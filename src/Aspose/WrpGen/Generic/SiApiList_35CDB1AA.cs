@@ -418,7 +418,7 @@ namespace Aspose.WrpGen.Generic
 				List<Aspose.Email.MailMessage> list = (List<Aspose.Email.MailMessage>)pListHandle.Target;
 				object srcObj = (srcPtr->Kind == VariantKind.Object) ?
 					GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-					((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+					((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				// Comparing references catches self-concatenation. Enumerating the list while
 				// adding to it would throw, because List enumerators reject changes made during
 				// enumeration.
@@ -504,7 +504,7 @@ namespace Aspose.WrpGen.Generic
 				List<Aspose.Email.MailMessage> list = (List<Aspose.Email.MailMessage>)pListHandle.Target;
 				object srcObj = (srcPtr->Kind == VariantKind.Object) ?
 					GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-					((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+					((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				// When the list is assigned to its own slice, this branch either reverses the
 				// whole list (negative step) or rewrites each item in place. It never reads from
 				// the list while writing to it.

@@ -5,6 +5,7 @@ using System.Linq;
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 
 
 namespace Aspose.WrpGen.Generic

@@ -8,6 +8,7 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Aspose.PyGC;
+    using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
 
     /// <summary>
@@ -374,7 +375,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Storage.Olm.OlmFolder> lst = (List<Aspose.Email.Storage.Olm.OlmFolder>)(handle.Target);
-                var srcObj = (srcPtr->Kind == VariantArg.ObjKind.BTP ?
+                var srcObj = (srcPtr->Kind == VariantKind.Object ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance(srcPtr->Value))).Target);
                 // Concatenating a list onto itself would enumerate the list while adding to it,
@@ -456,7 +457,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Storage.Olm.OlmFolder> lst = (List<Aspose.Email.Storage.Olm.OlmFolder>)(handle.Target);
-                var srcObj = (srcPtr->Kind == VariantArg.ObjKind.BTP ?
+                var srcObj = (srcPtr->Kind == VariantKind.Object ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance(srcPtr->Value))).Target);
                 // When the slice source is the list itself, a negative step gives the whole list

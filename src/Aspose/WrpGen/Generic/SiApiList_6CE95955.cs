@@ -399,7 +399,7 @@ namespace Aspose.WrpGen.Generic
 				
 		        var inst = ((System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target));
 		        var src = (*srcPtr).Kind == VariantArgKind.Simple ?
-		              GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+		              GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 		        if (object.ReferenceEquals(inst, src))
 		        {
 		            // Appending a list to itself while enumerating it would fail because the list
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
 		        var listHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 		        var inst = ((System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>)(listHdl.Target));
 		        var src = (*srcPtr).Kind == VariantArgKind.Simple ?
-		              GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+		              GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 		        // When the source is the list itself, the slice is taken to cover the whole list,
 		        // so a negative step becomes an in-place reverse and a positive step leaves the
 		        // items as they are.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 
 namespace Aspose.WrpGen.Generic
 {

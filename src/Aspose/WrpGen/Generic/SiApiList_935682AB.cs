@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 namespace Aspose.WrpGen.Generic
 {
 
@@ -301,7 +302,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.Email.Clients.Google.Range>)listGCHandle.Target;
                 // Values of a non-managed kind arrive wrapped in an ISiApiStruct, and its Target
                 // holds the actual source object.
-                var src = srcPtr->Kind == VariantArg.KindEnum.managed ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // Concatenating a list onto itself is treated as doubling it. Enumerating a
                 // List<T> while adding to it would throw once the list changes.
@@ -364,7 +365,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 var listGCHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.Email.Clients.Google.Range>)listGCHandle.Target;
-                var src = srcPtr->Kind == VariantArg.KindEnum.managed ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (list == src) {
                     if (step < 0) {
                         list.Reverse();

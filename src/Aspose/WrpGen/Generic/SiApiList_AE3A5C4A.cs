@@ -7,6 +7,7 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.Email.Clients.Google;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -2,8 +2,8 @@
 #pragma warning disable 649
 using System;
 using System.Security.Cryptography.X509Certificates;
-using Aspose.Email.WrpTypeInfos;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System.Runtime.Versioning;
 using System.Diagnostics.CodeAnalysis;

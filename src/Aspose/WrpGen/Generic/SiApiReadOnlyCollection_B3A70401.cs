@@ -2,7 +2,6 @@
 #pragma warning disable 649
 using System;
 using System.Security.Cryptography.X509Certificates;
-using Aspose.Email.WrpTypeInfos;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using System.Runtime.Versioning;

@@ -293,7 +293,7 @@ namespace Aspose.WrpGen.Generic
                 // A value of any kind other than Object arrives as a struct wrapper, so its Target
                 // is the real source. A null source throws inside the try and is reported as an
                 // error.
-                object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (ReferenceEquals(list, src))
                 {
                     // Adding to the list while enumerating that same list would break the
@@ -385,7 +385,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 IList<global::Aspose.Email.Mapi.UserReaction> list = (IList<global::Aspose.Email.Mapi.UserReaction>)listHandle.Target;
-                object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the slice source is the list itself, it is handled without an enumerator,
                 // because the writes would otherwise change the sequence being read.
                 if (ReferenceEquals(list, src))

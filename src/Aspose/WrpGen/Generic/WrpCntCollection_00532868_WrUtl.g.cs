@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Aspose.Email;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using static System.Runtime.InteropServices.RuntimeInformation;
 namespace Aspose.WrpGen.Generic

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.InteropServices.ComTypes; 
 using System.Globalization;
-using Aspose.PyGC.WrpEventSource;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen;

@@ -1,4 +1,5 @@
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Collections;

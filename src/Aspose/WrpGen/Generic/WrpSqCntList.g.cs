@@ -5,7 +5,7 @@ using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic
 {
-    internal sealed class WrpSqCntList_AB001DF4 : global::Aspose.PyGC.PyObjectHolder, IList<global::System.Object?>
+    internal sealed class WrpSqCntList_AB001DF4 : global::Aspose.WrpGen.Interop.PyObjectHolder, IList<global::System.Object?>
     {
         public IEnumerator<global::System.Object?> GetEnumerator()
         {
@@ -163,7 +163,7 @@ namespace Aspose.WrpGen.Generic
         }
     } // class WrpSqCntList_AB001DF4
 
-    internal sealed class WrpSqCntList_B3A70401 : global::Aspose.PyGC.PyObjectHolder, IList<global::System.String>
+    internal sealed class WrpSqCntList_B3A70401 : global::Aspose.WrpGen.Interop.PyObjectHolder, IList<global::System.String>
     {
         public IEnumerator<global::System.String> GetEnumerator()
         {

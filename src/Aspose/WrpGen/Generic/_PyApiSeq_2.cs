@@ -497,7 +497,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 // The view is released only when the host marks it allocated. This can happen even
                 // on failure, so the check comes after both branches.
-                if (argOut_0.IsAllocated == 1)
+                if (argOut_0.State == 1)
                 {
                     VariantMarshaler.PyReleasePyBufferView.Value(external_ResultView_0_PyPtr);
                 }

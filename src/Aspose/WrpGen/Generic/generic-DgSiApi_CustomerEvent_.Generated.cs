@@ -202,7 +202,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (System.Collections.Generic.IList<Aspose.Email.PersonalInfo.CustomerEvent>)GCHandle.FromIntPtr(listPtr).Target;
-                object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Extending a list with itself would enumerate a collection while it grows.
                 // Doubling through InplaceRepeat gives the same result, as in Python's a += a.
                 if(object.ReferenceEquals(target, src))
@@ -270,7 +270,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = GCHandle.FromIntPtr(listPtr);
                 var target = (System.Collections.Generic.IList<Aspose.Email.PersonalInfo.CustomerEvent>)list.Target;
-                object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning a list to a slice of itself: a negative step is treated as a reversal.
                 // Otherwise each element is written back in place.
                 if(object.ReferenceEquals(target, src))

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 // ReSharper disable InconsistentNaming
