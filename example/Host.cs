@@ -60,6 +60,8 @@ namespace ExampleHost
             mStatic = NewTable(3, 8);
             mGeneric = NewTable(GenericRows, GenericSlots);
             mToCsRegl = (void**)NativeMemory.AllocZeroed(256, (nuint)sizeof(void*));
+            SetCollectionCallbacks();
+            SetStreamCallbacks();
             delegate* unmanaged[Cdecl]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, void**, void***, void***, void**, void> init = &WrpInit.Init;
             init(
                 (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, void>)&Report,
@@ -244,6 +246,219 @@ namespace ExampleHost
         private static IntPtr InternFromString(IntPtr utf8)
         {
             return New(Marshal.PtrToStringUTF8(utf8));
+        }
+
+        // ---- Collections: host lists, sequences and iterators that .NET reads ----
+
+        /// <summary>Row of the generic table that holds the collection functions of any element type.</summary>
+        public const int CollectionRow = 60;
+
+        /// <summary>A host iterator: the items of a host list or sequence and the next position.</summary>
+        public sealed class Iterator
+        {
+            public IList<object> Items;
+            public int Next;
+        }
+
+        /// <summary>A host sequence that is not a list: read by index, no list functions.</summary>
+        public sealed class Sequence
+        {
+            public IList<object> Items;
+        }
+
+        private static IList<object> ItemsOf(object value)
+        {
+            return value switch
+            {
+                IList<object> list => list,
+                Sequence sequence => sequence.Items,
+                Iterator iterator => iterator.Items,
+                _ => null,
+            };
+        }
+
+        private static void SetCollectionCallbacks()
+        {
+            SetGenericCallback(CollectionRow, 0, (delegate* unmanaged<IntPtr, IntPtr>)&GetIterator);
+            SetGenericCallback(CollectionRow, 1, (delegate* unmanaged<IntPtr, int>)&Length);
+            SetGenericCallback(CollectionRow, 2, (delegate* unmanaged<IntPtr, int>)&Length);
+            SetGenericCallback(CollectionRow, 3, (delegate* unmanaged<IntPtr, int>)&Length);
+            SetGenericCallback(CollectionRow, 4, (delegate* unmanaged<IntPtr, int>)&Clear);
+            SetGenericCallback(CollectionRow, 5, (delegate* unmanaged<IntPtr, int, int>)&RemoveAt);
+        }
+
+        /// <summary>A new iterator over a host list or sequence; zero with a pending error otherwise.</summary>
+        [UnmanagedCallersOnly]
+        private static IntPtr GetIterator(IntPtr id)
+        {
+            var items = ItemsOf(Get(id));
+            if (items is null)
+            {
+                PendingError = "TypeError: the object is not iterable";
+                return IntPtr.Zero;
+            }
+            return New(new Iterator { Items = items });
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Length(IntPtr id)
+        {
+            var items = ItemsOf(Get(id));
+            if (items is null)
+            {
+                PendingError = "TypeError: the object has no len()";
+                return -1;
+            }
+            return items.Count;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int Clear(IntPtr id)
+        {
+            ItemsOf(Get(id)).Clear();
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int RemoveAt(IntPtr id, int index)
+        {
+            var items = ItemsOf(Get(id));
+            if (index < 0 || index >= items.Count)
+            {
+                PendingError = "IndexError: list assignment index out of range";
+                return -1;
+            }
+            items.RemoveAt(index);
+            return 0;
+        }
+
+        /// <summary>The item at index, or false with a pending IndexError.</summary>
+        private static bool TryItem(IntPtr id, int index, out object item)
+        {
+            var items = ItemsOf(Get(id));
+            if (index < 0 || index >= items.Count)
+            {
+                PendingError = "IndexError: list index out of range";
+                item = null;
+                return false;
+            }
+            item = items[index];
+            return true;
+        }
+
+        /// <summary>An int item of a host list (a row's GetItem slot); -1 with a pending error.</summary>
+        [UnmanagedCallersOnly]
+        public static int ListGetInt(IntPtr id, int index, int* value)
+        {
+            if (!TryItem(id, index, out var item))
+            {
+                return -1;
+            }
+            *value = (int)item;
+            return 0;
+        }
+
+        /// <summary>An int item of a host sequence; it lends no item reference.</summary>
+        [UnmanagedCallersOnly]
+        public static int SequenceGetInt(IntPtr id, int index, void** itemRef, int* value)
+        {
+            *itemRef = null;
+            if (!TryItem(id, index, out var item))
+            {
+                return -1;
+            }
+            *value = (int)item;
+            return 0;
+        }
+
+        /// <summary>
+        /// An item of a host list that holds .NET handles: the handle stays the host's.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static int ListGetHandle(IntPtr id, int index, IntPtr* value)
+        {
+            if (!TryItem(id, index, out var item))
+            {
+                return -1;
+            }
+            *value = (IntPtr)item;
+            return 0;
+        }
+
+        /// <summary>
+        /// The next int of a host iterator (a row's MoveNext slot): 0 with an item, 1 at the end.
+        /// An item that is not an int is an error (2) with a pending TypeError.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static int IteratorNextInt(IntPtr id, void** itemRef, int* value)
+        {
+            *itemRef = null;
+            var iterator = (Iterator)Get(id);
+            if (iterator.Next >= iterator.Items.Count)
+            {
+                return 1;
+            }
+            if (iterator.Items[iterator.Next++] is not int item)
+            {
+                PendingError = "TypeError: an int is required";
+                return 2;
+            }
+            *value = item;
+            return 0;
+        }
+
+        // ---- Streams: a host stream that .NET reads and writes (row 2 of the static table) ----
+
+        public const int StreamRow = 2;
+
+        private static void SetStreamCallbacks()
+        {
+            SetStaticCallback(StreamRow, 0, (delegate* unmanaged<IntPtr, byte*, int, int>)&StreamRead);
+            SetStaticCallback(StreamRow, 1, (delegate* unmanaged<IntPtr, byte*, int, int>)&StreamWrite);
+            SetStaticCallback(StreamRow, 2, (delegate* unmanaged<IntPtr, long, int, long>)&StreamSeek);
+            SetStaticCallback(StreamRow, 3, (delegate* unmanaged<IntPtr, int>)&StreamFlush);
+            SetStaticCallback(StreamRow, 4, (delegate* unmanaged<IntPtr, int>)&StreamCapabilities);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int StreamRead(IntPtr id, byte* buffer, int count)
+        {
+            return ((System.IO.Stream)Get(id)).Read(new Span<byte>(buffer, count));
+        }
+
+        [UnmanagedCallersOnly]
+        private static int StreamWrite(IntPtr id, byte* buffer, int count)
+        {
+            try
+            {
+                ((System.IO.Stream)Get(id)).Write(new ReadOnlySpan<byte>(buffer, count));
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                PendingError = "OSError: " + ex.Message;
+                return -1;
+            }
+        }
+
+        [UnmanagedCallersOnly]
+        private static long StreamSeek(IntPtr id, long offset, int origin)
+        {
+            return ((System.IO.Stream)Get(id)).Seek(offset, (System.IO.SeekOrigin)origin);
+        }
+
+        [UnmanagedCallersOnly]
+        private static int StreamFlush(IntPtr id)
+        {
+            ((System.IO.Stream)Get(id)).Flush();
+            return 0;
+        }
+
+        [UnmanagedCallersOnly]
+        private static int StreamCapabilities(IntPtr id)
+        {
+            var stream = (System.IO.Stream)Get(id);
+            return (stream.CanRead ? 1 : 0) | (stream.CanWrite ? 2 : 0) | (stream.CanSeek ? 4 : 0);
         }
     }
 }

@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
+using ExampleHost;
+using Xunit;
+
+namespace Bridge.Tests
+{
+    /// <summary>J11-J13: .NET collections handed to the host, host collections and objects taken by .NET.</summary>
+    public unsafe class GenericTests
+    {
+        // Rows of the host's generic table that the int wrappers read (their mTypePyApiOffset).
+        private const int IntListRow = 32;      // PyApiList_1C150A13
+        private const int IntSequenceRow = 55;  // PyApiSeq_1C150A13
+        private const int IntIteratorRow = 31;  // PyApiEnumerator_1C150A13
+
+        public GenericTests()
+        {
+            Host.Init();
+            Host.Reported.Clear();
+            Host.PendingError = null;
+            Host.SetGenericCallback(IntListRow, 0, (delegate* unmanaged<IntPtr, int, int*, int>)&Host.ListGetInt);
+            Host.SetGenericCallback(IntSequenceRow, 0, (delegate* unmanaged<IntPtr, int, void**, int*, int>)&Host.SequenceGetInt);
+            Host.SetGenericCallback(IntIteratorRow, 0, (delegate* unmanaged<IntPtr, void**, int*, int>)&Host.IteratorNextInt);
+        }
+
+        /// <summary>A .NET object as an entry of the library hands it to the host: a handle.</summary>
+        private static IntPtr Handed(object value) => GCHandle.ToIntPtr(GCHandle.Alloc(value));
+
+        private static void Free(IntPtr handle) => GCHandle.FromIntPtr(handle).Free();
+
+        [Fact]
+        public void HostReadsChangesSortsAndIteratesANetList()
+        {
+            var list = Handed(new List<int> { 3, 1, 2 });
+            int item;
+
+            Assert.Equal(3, SiApiCntCollection_1C150A13.SqLength(list));
+            Assert.Equal(0, SiApiCntList_A4A29720.SqGetItem(list, 1, &item));
+            Assert.Equal(1, item);
+            Assert.Equal(1, SiApiCntCollection_1C150A13.SqContains(list, 2));
+            Assert.Equal(2, SiApiCntList_A4A29720.IndexBy(list, 0, 0, 0, 0, 2));
+            SiApiCntList_A4A29720.Insert(list, 0, 7);
+            Assert.Equal(0, SiApiCntList_A4A29720.RemoveAt(list, 1));
+            SiApiCntList_A4A29720.Sort(list, 0);
+            Assert.Equal(new[] { 1, 2, 7 }, Iterate(list));
+            SiApiCntList_A4A29720.Sort(list, 1);
+            Assert.Equal(new[] { 7, 2, 1 }, Iterate(list));
+            Free(list);
+        }
+
+        private static List<int> Iterate(IntPtr list)
+        {
+            PyObjectOutArg enumerator;
+            Assert.Equal(0, SiApiEnumerable_A4A29720.GetEnumerator(list, &enumerator));
+            var items = new List<int>();
+            int item;
+            while (SiApiEnumerator_1C150A13.MoveNext(enumerator.ObjId, &item) == 0)
+            {
+                items.Add(item);
+            }
+            Free(enumerator.ObjId);
+            return items;
+        }
+
+        [Fact]
+        public void HostReadsSortsAndSearchesANetArray()
+        {
+            var array = Handed(new[] { "b", "c", "a" });
+            var a = Host.Str("a");
+            IntPtr item;
+
+            Assert.Equal(3, SiApiArray_B3A70401.SqLength(array));
+            Assert.Equal(1, SiApiArray_B3A70401.SqContains(array, &a));
+            SiApiArray_B3A70401.Sort(array, 1);
+            Assert.Equal(0, SiApiArray_B3A70401.SqGetItem(array, 0, &item));
+            Assert.Equal("c", Host.TakeString(item));
+            Assert.Equal(2, SiApiArray_B3A70401.IndexBy(array, 0, 0, 0, 0, &a));
+            Free(array);
+        }
+
+        [Fact]
+        public void IndexOutOfRangeAnswersItsCodeAndReportsNothing()
+        {
+            var list = Handed(new List<int> { 1 });
+            var array = Handed(new[] { "a" });
+            int item;
+            IntPtr text;
+
+            Assert.Equal(2, SiApiCntList_A4A29720.SqGetItem(list, 1, &item));
+            Assert.Equal(2, SiApiCntList_A4A29720.SqGetItem(list, -1, &item));
+            Assert.Equal(2, SiApiCntList_A4A29720.RemoveAt(list, 5));
+            Assert.Equal(2, SiApiArray_B3A70401.SqGetItem(array, 1, &text));
+            Assert.Empty(Host.Reported);
+            Free(list);
+            Free(array);
+        }
+
+        [Fact]
+        public void NetTakesHostListSequenceAndIterator()
+        {
+            var hostList = Host.New(new List<object> { 4, 5, 6 });
+            var hostSequence = Host.New(new Host.Sequence { Items = new List<object> { 8, 9 } });
+            var asList = new VariantArg { Kind = VariantKind.List, Value = hostList };
+            var asSequence = new VariantArg { Kind = VariantKind.Sequence, Value = hostSequence };
+
+            Assert.Equal(new[] { 4, 5, 6 }, SiApiArray_1C150A13.ToProtoArray(&asList, PyExceptionOrigin.PyCallback));
+            Assert.Equal(new[] { 8, 9 }, SiApiArray_1C150A13.ToProtoArray(&asSequence, PyExceptionOrigin.PyCallback));
+            using (var iterable = GenericMarshaler.ToPyObjHolder<WrpEnumerable_1C150A13>(hostSequence, true))
+            {
+                Assert.Equal(new[] { 8, 9 }, new List<int>(iterable));
+            }
+            Host.Release(hostList);
+            Host.Release(hostSequence);
+        }
+
+        [Fact]
+        public void NetReadsAndWritesAHostStream()
+        {
+            var hostStream = Host.New(new MemoryStream());
+            ((MemoryStream)Host.Get(hostStream)).Write(new byte[] { 1, 2, 3 });
+            ((MemoryStream)Host.Get(hostStream)).Position = 0;
+            var arg = new VariantArg { Kind = (int)PyPendingStates.IsPending, Value = hostStream };
+
+            using (var stream = WrpStream.ToProtoStream(&arg))
+            {
+                var read = new byte[8];
+                Assert.Equal(3, stream.Read(read, 0, read.Length));
+                stream.Write(new byte[] { 4, 5 }, 0, 2);
+                Assert.Equal(5, stream.Length);
+                Assert.Equal(2, Host.RefCount(hostStream));
+            }
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5 }, ((MemoryStream)Host.Get(hostStream)).ToArray());
+            Assert.Equal(1, Host.RefCount(hostStream));
+            Host.Release(hostStream);
+        }
+
+        [Fact]
+        public void HostObjectIsCalledBackAndItsReferenceGoesBackOnDispose()
+        {
+            var hostList = Host.New(new List<object> { 1, 2 });
+            var holder = GenericMarshaler.ToPyObjHolder<WrpEnumerable_1C150A13>(hostList, true);
+            Assert.Equal(2, Host.RefCount(hostList));
+
+            var enumerator = holder.GetEnumerator();
+            Assert.True(enumerator.MoveNext());
+            Assert.Equal(1, enumerator.Current);
+            var hostIterator = ((IPyObjectHolder)enumerator).PyObjId;
+            enumerator.Dispose();
+            Assert.Equal(0, Host.RefCount(hostIterator));
+
+            holder.Dispose();
+            holder.Dispose();
+            Assert.Equal(1, Host.RefCount(hostList));
+            Host.Release(hostList);
+        }
+
+        [Fact]
+        public void HostObjectThatNetDropsGoesBackThroughGcHost()
+        {
+            var hostList = Host.New(new List<object> { 1 });
+            DropHolder(hostList);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(2, Host.RefCount(hostList));
+
+            GcHost.Release();
+
+            Assert.Equal(1, Host.RefCount(hostList));
+            Host.Release(hostList);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void DropHolder(IntPtr hostList)
+        {
+            GenericMarshaler.ToPyObjHolder<WrpEnumerable_1C150A13>(hostList, true);
+        }
+
+        [Fact]
+        public void FailingHostCallbackBecomesTheExceptionOfItsOrigin()
+        {
+            var notAList = Host.New(42);
+
+            var error = Assert.Throws<InvalidOperationException>(() => ToIntArray(notAList, PyExceptionOrigin.PyCallback));
+            Assert.Equal("TypeError: the object has no len()", error.Message);
+            Assert.Null(Host.PendingError);
+
+            Assert.Throws<PyInterruptContextException>(() => ToIntArray(notAList, PyExceptionOrigin.PyInterrupt));
+            Assert.NotNull(Host.PendingError);
+            Host.Release(notAList);
+        }
+
+        private static int[] ToIntArray(IntPtr hostList, PyExceptionOrigin origin)
+        {
+            var arg = new VariantArg { Kind = VariantKind.List, Value = hostList };
+            return SiApiArray_1C150A13.ToProtoArray(&arg, origin);
+        }
+
+        [Fact]
+        public void FailingHostIteratorFailsTheNetEnumerator()
+        {
+            var hostList = Host.New(new List<object> { "x" });
+            using var iterable = GenericMarshaler.ToPyObjHolder<WrpEnumerable_1C150A13>(hostList, true);
+
+            var error = Assert.Throws<InvalidOperationException>(() => iterable.GetEnumerator().MoveNext());
+
+            Assert.Equal("TypeError: an int is required", error.Message);
+            Host.Release(hostList);
+        }
+    }
+}
