@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -211,6 +212,40 @@ namespace Bridge.Tests
 
             Assert.Equal("TypeError: an int is required", error.Message);
             Host.Release(hostList);
+        }
+        /// <summary>A struct wrapper as the bridge's value-type factories make them.</summary>
+        private sealed class StructBox : Aspose.PyGC.WrpValueTypes.ISiApiStruct
+        {
+            public StructBox(object target) => Target = target;
+
+            public object Target { get; }
+
+            public string ToStringOf() => Target.ToString();
+
+            public Type GetTypeOf() => Target.GetType();
+
+            public int GetHashCodeOf() => Target.GetHashCode();
+
+            public bool EqualsOf(object other) => Target.Equals(other);
+        }
+
+        [Fact]
+        public void StructWrapperRoundTripsItsValue()
+        {
+            var value = ImmutableArray.Create(5, 6);
+            SctBindings.Factories[value.GetType()] = v => new StructBox(v);
+            PyCollectionArg handedOut;
+            ProtoObjectMarshaler.FromProtoImplInstance(value, &handedOut);
+            SctBindings.Factories.Remove(value.GetType());
+            Assert.Equal((int)PyTypeOverlap.IsTypeInheritor, handedOut.Kind);
+
+            var list = Handed(new List<int> { 1 });
+            var back = new VariantArg { Kind = (int)PyPendingStates.IsWrappedValGenesis, Value = handedOut.Value.ObjId };
+            Assert.Equal(1, SiApiCntList_A4A29720.SqInplaceConcat(list, &back));
+
+            Assert.Equal(new[] { 1, 5, 6 }, (List<int>)GCHandle.FromIntPtr(list).Target);
+            Free(list);
+            Free(handedOut.Value.ObjId);
         }
     }
 }
