@@ -422,7 +422,7 @@ namespace Aspose.WrpGen.Generic {
                     : btp_mLoToHiSort);
 
 				helper.Sort(
-                    sortable: target);
+                    list: target);
             }
             catch (PyInterruptContextException ex) {
             }

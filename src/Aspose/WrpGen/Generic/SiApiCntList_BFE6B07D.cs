@@ -425,7 +425,7 @@ namespace Aspose.WrpGen.Generic
         /// call.
         /// </summary>
         private static CntListSortHelper<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> btp_mLoToHiSort = new CntListSortHelper<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>();
-        private static CntListSortHelper<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> btp_mHiToLoSort = new CntListSortHelper<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>(hiToLo: true);
+        private static CntListSortHelper<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> btp_mHiToLoSort = new CntListSortHelper<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>(reverse: true);
 
         public static void Sort(IntPtr listPtr, int reverse)
         {
