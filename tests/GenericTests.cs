@@ -19,6 +19,7 @@ namespace Bridge.Tests
         private const int IntListRow = 32;      // PyApiList_1C150A13
         private const int IntSequenceRow = 55;  // PyApiSeq_1C150A13
         private const int IntIteratorRow = 31;  // PyApiEnumerator_1C150A13
+        private const int ImapMessageInfoListRow = 10;  // PyApiList_9DFA7BB7
 
         public GenericTests()
         {
@@ -28,6 +29,7 @@ namespace Bridge.Tests
             Host.SetGenericCallback(IntListRow, 0, (delegate* unmanaged<IntPtr, int, int*, int>)&Host.ListGetInt);
             Host.SetGenericCallback(IntSequenceRow, 0, (delegate* unmanaged<IntPtr, int, void**, int*, int>)&Host.SequenceGetInt);
             Host.SetGenericCallback(IntIteratorRow, 0, (delegate* unmanaged<IntPtr, void**, int*, int>)&Host.IteratorNextInt);
+            Host.SetGenericCallback(ImapMessageInfoListRow, 0, (delegate* unmanaged<IntPtr, int, IntPtr*, int>)&Host.ListGetHandle);
         }
 
         /// <summary>A .NET object as an entry of the library hands it to the host: a handle.</summary>
@@ -118,6 +120,25 @@ namespace Bridge.Tests
             }
             Host.Release(hostList);
             Host.Release(hostSequence);
+        }
+
+        [Fact]
+        public void NetTakesHostListAsAnIListOfLibraryObjects()
+        {
+            var info = new Aspose.Email.Clients.Imap.ImapMessageInfo();
+            var infoHandle = Handed(info);
+            var hostList = Host.New(new List<object> { infoHandle });
+
+            using (var list = GenericMarshaler.ToPyObjHolder<WrpCntList_9DFA7BB7>(hostList, true))
+            {
+                Assert.Equal(1, list.Count);
+                Assert.Same(info, list[0]);
+                var error = Assert.Throws<InvalidOperationException>(() => list[1]);
+                Assert.Equal("IndexError: list index out of range", error.Message);
+            }
+            Assert.Equal(1, Host.RefCount(hostList));
+            Host.Release(hostList);
+            Free(infoHandle);
         }
 
         [Fact]
