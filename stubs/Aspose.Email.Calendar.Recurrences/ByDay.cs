@@ -4,5 +4,7 @@ namespace Aspose.Email.Calendar.Recurrences
 {
     public class ByDay
     {
+        public int NthOccurrence { get; set; }
+        public bool IsAllOccurrences { get; set; }
     }
 }

@@ -4,5 +4,7 @@ namespace Aspose.Email.Calendar
 {
     public class ReminderAttendee
     {
+        public ReminderAttendee(string address) { Address = address; }
+        public string Address { get; set; }
     }
 }

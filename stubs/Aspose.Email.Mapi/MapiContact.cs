@@ -4,5 +4,6 @@ namespace Aspose.Email.Mapi
 {
     public class MapiContact
     {
+        public static explicit operator MapiContact(Aspose.Email.PersonalInfo.Contact contact) => new MapiContact();
     }
 }

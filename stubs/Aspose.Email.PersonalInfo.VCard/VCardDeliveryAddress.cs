@@ -4,5 +4,13 @@ namespace Aspose.Email.PersonalInfo.VCard
 {
     public class VCardDeliveryAddress
     {
+        public string PoBox { get; set; }
+        public string ExtendedAddress { get; set; }
+        public string Street { get; set; }
+        public string Locality { get; set; }
+        public string Region { get; set; }
+        public string PostalCode { get; set; }
+        public string CountryName { get; set; }
+        public VCardDeliveryAddressType AddressType { get; set; }
     }
 }

@@ -4,5 +4,7 @@ namespace Aspose.Email.PersonalInfo.VCard
 {
     public class VCardEmail
     {
+        public string EmailAddress { get; set; }
+        public VCardEmailType EmailType { get; set; }
     }
 }

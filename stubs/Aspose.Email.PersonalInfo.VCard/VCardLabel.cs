@@ -4,5 +4,7 @@ namespace Aspose.Email.PersonalInfo.VCard
 {
     public class VCardLabel
     {
+        public string Address { get; set; }
+        public VCardDeliveryAddressType AddressType { get; set; }
     }
 }

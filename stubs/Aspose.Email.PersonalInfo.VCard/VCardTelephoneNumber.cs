@@ -4,5 +4,7 @@ namespace Aspose.Email.PersonalInfo.VCard
 {
     public class VCardTelephoneNumber
     {
+        public string TelephoneNumber { get; set; }
+        public VCardTelephoneType TelephoneType { get; set; }
     }
 }

@@ -4,5 +4,7 @@ namespace Aspose.Email.PersonalInfo.VCard
 {
     public class VCardUrl
     {
+        public VCardUrlType UrlType { get; set; }
+        public string Url { get; set; }
     }
 }

@@ -4,5 +4,11 @@ namespace Aspose.Email.PersonalInfo
 {
     public class AssociatedPerson
     {
+        public bool Equals(AssociatedPerson arg0, AssociatedPerson arg1) => default;
+        public int GetHashCode(AssociatedPerson arg0) => default;
+        public int CompareTo(AssociatedPerson arg0) => default;
+        public bool Prefered { get; set; }
+        public AssociatedPersonCategory Category { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -4,5 +4,11 @@ namespace Aspose.Email.PersonalInfo
 {
     public class PhoneNumber
     {
+        public bool Equals(PhoneNumber arg0, PhoneNumber arg1) => default;
+        public int GetHashCode(PhoneNumber arg0) => default;
+        public int CompareTo(PhoneNumber arg0) => default;
+        public bool Prefered { get; set; }
+        public PhoneNumberCategory Category { get; set; }
+        public string Number { get; set; }
     }
 }

@@ -4,5 +4,11 @@ namespace Aspose.Email.PersonalInfo
 {
     public class Url
     {
+        public bool Equals(Url arg0, Url arg1) => default;
+        public int GetHashCode(Url arg0) => default;
+        public int CompareTo(Url arg0) => default;
+        public bool Prefered { get; set; }
+        public UrlCategory Category { get; set; }
+        public string Href { get; set; }
     }
 }
