@@ -14,14 +14,6 @@ namespace Aspose.WrpGen.Interop
         }
 
         /// <summary>
-        /// A handle for an object whose type the call does not tell, such as null.
-        /// </summary>
-        internal static IntPtr FromObjInstance(object arg)
-        {
-            return FromObjInstance<object>(arg);
-        }
-
-        /// <summary>
         /// A certificate that the host handed over as its bytes.
         /// </summary>
         internal static X509Certificate2 ToX509Certificate2(ref PyBytesArg arg, PyExceptionOrigin origin)
