@@ -125,7 +125,8 @@ namespace Bridge.Tests
         [Fact]
         public void NetTakesHostListAsAnIListOfLibraryObjects()
         {
-            var info = new Aspose.Email.Clients.Imap.ImapMessageInfo();
+            // An object of the library as one of its calls hands it out, whatever its constructors.
+            var info = (Aspose.Email.Clients.Imap.ImapMessageInfo)RuntimeHelpers.GetUninitializedObject(typeof(Aspose.Email.Clients.Imap.ImapMessageInfo));
             var infoHandle = Handed(info);
             var hostList = Host.New(new List<object> { infoHandle });
 
