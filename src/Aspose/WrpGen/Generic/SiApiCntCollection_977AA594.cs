@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
 using interop_IAppender = GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging.RwpCs_IAppende_9D3EDE47;
 
 namespace Aspose.WrpGen.Generic
