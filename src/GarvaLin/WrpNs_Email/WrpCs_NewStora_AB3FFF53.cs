@@ -2,9 +2,6 @@ using global::System;
 using global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
 using gims = Aspose.WrpGen.Interop.GenericMarshaler;
-using GimsDmk = Aspose.WrpGen.Interop.GimsDmk;
-using GimsMemRegion = Aspose.WrpGen.Interop.GimsMemRegion;
-using GimsMemAlloc = Aspose.WrpGen.Interop.GimsMemAlloc;
 #region CS_wrp_usings
 using pwgop = Aspose.WrpGen.Interop;
 #endregion

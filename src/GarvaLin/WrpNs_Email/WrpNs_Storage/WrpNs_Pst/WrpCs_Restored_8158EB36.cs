@@ -3,10 +3,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
     using _WrpA_Lib = GarvaLin.WrpNs_Email;
     using _WrpA_Lib_Storage = GarvaLin.WrpNs_Email.WrpNs_Storage;
     using _WrpA_Lib_Storage_Pst = GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst;
-    using _WrpA_Lib_Storage_Vcard = GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Vcard;
-    using _WrpA_Lib_Storage_Zip = GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Zip;
-    using WrpNs_System.WrpNs_Collections;
-    using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
     using _Origin = Aspose.WrpGen.Interop.PyExceptionOrigin;
     using _pyobj = System.IntPtr;
 

@@ -1,9 +1,6 @@
 namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 {
     using GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst;
-    using WrpNs_System;
-    using WrpNs_System.WrpNs_Collections;
-    using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
     using _Origin = Aspose.WrpGen.Interop.PyExceptionOrigin;
     using _pyobj = System.IntPtr;
 

@@ -5,7 +5,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
     /// <summary>
     /// Python interop wrapper class for .Net type "Aspose.Email.Tools.Logging.IFormatter".
     /// </summary>
-    internal class RwpCs_IFormatt_C41093C3 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Email.Tools.Logging.IFormatter
+    internal class RwpCs_IFormatt_C41093C3 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Email.Tools.Logging.IFormatter
     {
         /// <summary>
         /// Wrapper method for forwarding call from "Aspose.Email.Tools.Logging.IFormatter" that delegates to "Python class -> method" pair.

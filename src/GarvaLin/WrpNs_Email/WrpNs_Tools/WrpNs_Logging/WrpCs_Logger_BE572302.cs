@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Tools.Logging;
-using Aspose.WrpGen.ProtoTypes;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 {

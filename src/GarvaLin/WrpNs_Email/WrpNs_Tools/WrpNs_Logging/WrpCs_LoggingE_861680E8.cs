@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Tools.Logging;
-using Aspose.WrpGen.ProtoTypes;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 {

@@ -1,0 +1,11 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+
+namespace Aspose.Email.Storage.Mbox
+{
+    public class MboxSaveOptions
+    {
+        public bool LeaveOpen { get; set; }
+        public bool FromShouldBeEscaped { get; set; }
+    }
+}

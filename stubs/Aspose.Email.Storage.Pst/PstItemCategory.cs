@@ -1,0 +1,13 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+
+namespace Aspose.Email.Storage.Pst
+{
+    public class PstItemCategory
+    {
+        public PstItemCategory() { }
+        public PstItemCategory(string name, OutlookCategoryColor color) { Name = name; Color = color; }
+        public string Name { get; set; }
+        public OutlookCategoryColor Color { get; set; }
+    }
+}

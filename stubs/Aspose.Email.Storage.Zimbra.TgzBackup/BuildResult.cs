@@ -1,0 +1,12 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System.Collections.Generic;
+
+namespace Aspose.Email.Storage.Zimbra.TgzBackup
+{
+    public class BuildResult
+    {
+        public int MessagesWritten { get; set; }
+        public List<string> Errors { get; set; } = new List<string>();
+    }
+}

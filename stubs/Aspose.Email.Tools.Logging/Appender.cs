@@ -1,0 +1,14 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+
+namespace Aspose.Email.Tools.Logging
+{
+    public class Appender : IAppender
+    {
+        public void AppendHeader() { }
+        public void Append(LogEntry logEntry) { }
+        public void Close() { }
+        public void Initialize() { }
+        public IFormatter Formatter { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+
+namespace Aspose.Email.Tools.Search
+{
+    public class MailQuery
+    {
+        public MailQuery() { }
+        public MailQuery(string query) { }
+        public MailQuery(string query, string orderBy) { OrderByString = orderBy; }
+        public string OrderByString { get; set; }
+    }
+}

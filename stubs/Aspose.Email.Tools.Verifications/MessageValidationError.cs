@@ -1,0 +1,13 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System;
+
+namespace Aspose.Email.Tools.Verifications
+{
+    public class MessageValidationError
+    {
+        public int ErrorType { get; set; }
+        public string Description { get; set; }
+        public Nullable<int> LineNumber { get; set; }
+    }
+}
