@@ -5,5 +5,6 @@ namespace Aspose.Email
 {
     public class MailAddress
     {
+        public MailAddress this[int index] => default;
     }
 }
