@@ -5,7 +5,9 @@ using Aspose.WrpGen.Interop;
 using ExampleHost;
 using GarvaLin.WrpNs_Email.WrpNs_Storage;
 using GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Mbox;
+using GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Olm;
 using GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst;
+using GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Zimbra;
 using GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging;
 using GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search;
 using GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications;
@@ -80,6 +82,12 @@ namespace Bridge.Tests
             var conversion = WrpCs_MboxToPs_811FA0F2.ctor_000_MboxToPstConversionOptions();
             WrpCs_MboxToPs_811FA0F2.set_RemoveSignature(conversion, true);
             var info = WrpCs_MessageInfo.ctor_000_MessageInfo();
+            var path = Host.Str("mail.olm");
+            var olm = WrpCs_OlmStorage.ctor_000_OlmStorage(&path);
+            PyCollectionArg folders;
+            WrpCs_OlmStorage.get_FolderHierarchy(olm, &folders);
+            var tgzPath = Host.Str("backup.tgz");
+            var tgz = WrpCs_TgzReade_00E6B959.ctor_000_TgzReader(&tgzPath);
 
             Assert.True(WrpCs_MboxLoad_6DF6D4FB.get_LeaveOpen(load));
             Assert.Equal("utf-8", Host.TakeString(WrpCs_MboxLoad_6DF6D4FB.get_PreferredTextEncoding(load)));
@@ -88,8 +96,11 @@ namespace Bridge.Tests
             Assert.Equal(1, WrpCs_Personal_DA5B493A.get_Writable(pstLoad));
             Assert.True(WrpCs_MboxToPs_811FA0F2.get_RemoveSignature(conversion));
             Assert.Equal(IntPtr.Zero, WrpCs_MessageInfo.get_Subject(info));
+            Assert.Empty((List<Aspose.Email.Storage.Olm.OlmFolder>)GCHandle.FromIntPtr(folders.Value.ObjId).Target);
+            Assert.False(WrpCs_TgzReade_00E6B959.call_000_ReadNextMessage(tgz));
+            Assert.Equal(0, WrpCs_TgzReade_00E6B959.call_000_GetTotalItemsCount(tgz));
             Assert.Empty(Host.Reported);
-            foreach (var handle in new[] { load, save, pstLoad, conversion, info })
+            foreach (var handle in new[] { load, save, pstLoad, conversion, info, olm, folders.Value.ObjId, tgz })
             {
                 Free(handle);
             }
