@@ -5,9 +5,9 @@ namespace Aspose.Email.Storage.Pst
 {
     public class MessageInfo
     {
-        public int Importance { get; set; }
+        public MapiImportance Importance { get; set; }
         public string MessageClass { get; set; }
-        public int Sensitivity { get; set; }
+        public MapiSensitivity Sensitivity { get; set; }
         public byte[] EntryId { get; set; }
         public string EntryIdString { get; set; }
         public string Subject { get; set; }

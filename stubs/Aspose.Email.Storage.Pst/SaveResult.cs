@@ -6,7 +6,7 @@ namespace Aspose.Email.Storage.Pst
 {
     public class SaveResult
     {
-        public int Status { get; set; }
+        public SaveStatus Status { get; set; }
         public List<Aspose.Email.Mapi.PropertyDescriptor> MissedProperties { get; set; } = new List<Aspose.Email.Mapi.PropertyDescriptor>();
         public List<SaveResult> Attachments { get; set; } = new List<SaveResult>();
     }

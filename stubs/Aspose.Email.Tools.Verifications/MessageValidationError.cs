@@ -6,7 +6,7 @@ namespace Aspose.Email.Tools.Verifications
 {
     public class MessageValidationError
     {
-        public int ErrorType { get; set; }
+        public MessageValidationErrorType ErrorType { get; set; }
         public string Description { get; set; }
         public Nullable<int> LineNumber { get; set; }
     }
