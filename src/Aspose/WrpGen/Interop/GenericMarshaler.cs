@@ -22,6 +22,14 @@ namespace Aspose.WrpGen.Interop
             return obj is null ? IntPtr.Zero : GCHandle.ToIntPtr(GCHandle.Alloc(obj));
         }
 
+        /// <summary>
+        /// An untyped object, a bare null among them, as a handle (zero for null).
+        /// </summary>
+        internal static IntPtr FromObjInstance(object obj)
+        {
+            return FromObjInstance<object>(obj);
+        }
+
         internal static IntPtr FromNotNullInstance<T>(T @new)
         {
             if (@new is null)
@@ -240,11 +248,6 @@ namespace Aspose.WrpGen.Interop
             return new DateTime(ticks);
         }
 
-        internal static long FromDateTime(DateTime arg)
-        {
-            return arg.Ticks;
-        }
-
         internal static void FromDateTime(DateTime arg, long* value)
         {
             *value = arg.Ticks;
@@ -253,7 +256,7 @@ namespace Aspose.WrpGen.Interop
         /// <summary>
         /// A date handed out where the host takes an object: a handle to the boxed value.
         /// </summary>
-        internal static IntPtr FromDateTime(DateTime arg, PyExceptionOrigin origin)
+        internal static IntPtr FromDateTime(DateTime arg, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {
             return FromNotNullInstance(arg);
         }
