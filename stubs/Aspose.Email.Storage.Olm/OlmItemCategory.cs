@@ -4,5 +4,7 @@ namespace Aspose.Email.Storage.Olm
 {
     public class OlmItemCategory
     {
+        public string Name { get; set; }
+        public string Color { get; set; }
     }
 }

@@ -4,5 +4,9 @@ namespace Aspose.Email.Storage.Pst
 {
     public class PstItemCategory
     {
+        public PstItemCategory() { }
+        public PstItemCategory(string name, OutlookCategoryColor color) { Name = name; Color = color; }
+        public string Name { get; set; }
+        public OutlookCategoryColor Color { get; set; }
     }
 }

@@ -4,5 +4,7 @@ namespace Aspose.Email.Storage.Pst
 {
     public class RestoredItemEntry
     {
+        public Aspose.Email.Mapi.MapiMessage Item { get; set; }
+        public string FolderId { get; set; }
     }
 }

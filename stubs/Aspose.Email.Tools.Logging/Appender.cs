@@ -2,7 +2,12 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email.Tools.Logging
 {
-    public class Appender
+    public class Appender : IAppender
     {
+        public void AppendHeader() { }
+        public void Append(LogEntry logEntry) { }
+        public void Close() { }
+        public void Initialize() { }
+        public IFormatter Formatter { get; set; }
     }
 }

@@ -4,5 +4,8 @@ namespace Aspose.Email.Tools.Logging
 {
     public interface IAppender
     {
+        void Append(LogEntry logEntry);
+        void AppendHeader();
+        IFormatter Formatter { get; set; }
     }
 }

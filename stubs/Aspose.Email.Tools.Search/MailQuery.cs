@@ -4,5 +4,9 @@ namespace Aspose.Email.Tools.Search
 {
     public class MailQuery
     {
+        public MailQuery() { }
+        public MailQuery(string query) { }
+        public MailQuery(string query, string orderBy) { OrderByString = orderBy; }
+        public string OrderByString { get; set; }
     }
 }
