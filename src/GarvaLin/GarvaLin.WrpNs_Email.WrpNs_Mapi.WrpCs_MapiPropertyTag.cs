@@ -1,4 +1,3 @@
-using Globals = Aspose.WrpGen.Interop.Globals;
 namespace GarvaLin
 {
     namespace WrpNs_Email

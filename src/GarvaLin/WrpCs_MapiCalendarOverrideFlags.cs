@@ -6,17 +6,11 @@
 using System;
 
 using Aspose.Email;
-using Aspose.Email.Live;
-using Aspose.Email.Live.Demos;
-using NGPModelNamespace;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Exceptions;
 
 using System.IO.Compression;
-using Aspose.Email.FileFormats.Cfb;
-using Aspose.Email.MessageMapping;
 using Aspose.Email.Mapi;
-using Aspose.Email.PrivacyAct;
 using Aspose.PyGC;
 
 

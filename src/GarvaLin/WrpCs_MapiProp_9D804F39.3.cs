@@ -5,7 +5,6 @@ using Aspose.Email;
 using Aspose.Email.Mapi;
 using Aspose.WrpGen.Interop;
 using System.Runtime;
-using WrpNs_System;
 namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
 
 // -----------------------------------------------------------------

@@ -1,15 +1,8 @@
 using System;
 using Aspose.Email;
 using Aspose.Email.Amp;
-using Aspose.Email.Imap;
 using Aspose.Email.Mapi;
 using Aspose.Email.Mime;
-using Aspose.Email.Pop3;
-using Aspose.Email.Smtp;
-using Aspose.Email.WebhookPayload;
-using MimeType = Aspose.Email.Amp.MimeType;
-using MessageImportance = Aspose.Email.MessageImportance;
-using MessageConverter = Aspose.Email.MessageConverter;
 namespace GarvaLin
 {
     namespace WrpNs_Email

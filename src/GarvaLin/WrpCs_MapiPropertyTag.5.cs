@@ -12,7 +12,7 @@ namespace GarvaLin
             /// back as 0, so the value alone cannot tell a failed read from a tag that really is 0;
             /// the host must also check whether ReportException was called.
             /// </summary>
-            public static class WrpCs_MapiPropertyTag
+            public static partial class WrpCs_MapiPropertyTag
             {
                 /// <summary>
                 /// Host entry point for PR_SVR_GENERATING_QUOTA_MSG. It takes no arguments and

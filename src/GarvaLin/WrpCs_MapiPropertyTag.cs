@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using WrpAttributes = Aspose.WrpGen.Interop.WrpAttributes;
 using System;
 using WrpMain = GarvaLin;
 using Aspose.Email.Mapi;

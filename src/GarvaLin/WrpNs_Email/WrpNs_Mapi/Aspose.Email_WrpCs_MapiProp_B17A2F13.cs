@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// an interrupt skips the report. New accessors should copy that shape, including the catch
     /// order, so the host sees identical behaviour across the whole set.
     /// </summary>
-    public static class WrpCs_MapiProp_B17A2F13
+    public static partial class WrpCs_MapiProp_B17A2F13
     {
         /// <summary>
         /// Returns the PR_ORIGINATOR_CERTIFICATE identifier. The method takes no input and keeps no

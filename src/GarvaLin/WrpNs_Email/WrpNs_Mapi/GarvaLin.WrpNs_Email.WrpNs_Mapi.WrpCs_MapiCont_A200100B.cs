@@ -3,8 +3,6 @@ using System.IO.Compression;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Internal;
-using Aspose.WrpGen.Runtime;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 {

@@ -4,7 +4,6 @@ using Aspose.Email.Mapi;
 using Aspose.Email.Mime;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Email.Tools;
-using Aspose.Email.Clients.Exchange;
 using static Aspose.Email.Mapi.MapiMessage;
 using Aspose.WrpGen.Interop;
 

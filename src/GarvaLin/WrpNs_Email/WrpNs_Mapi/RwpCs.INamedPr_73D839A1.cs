@@ -11,7 +11,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// object held by this instance; each method returns the long the Python side writes into its
     /// result slot.
     /// </summary>
-    internal class RwpCs_INamedPr_73D839A1 : Aspose.PyGC.PyObjectHolder, Aspose.Email.Mapi.INamedPropertyTagProvider
+    internal class RwpCs_INamedPr_73D839A1 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Email.Mapi.INamedPropertyTagProvider
     {
         public unsafe long GenerateNamedPropertyTag(System.Int64 parg_0)
         {

@@ -6,7 +6,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     using System.Runtime.Versioning;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.PyApiAccess;
 
 
     /// <summary>

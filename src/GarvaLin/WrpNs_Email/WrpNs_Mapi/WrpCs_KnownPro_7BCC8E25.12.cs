@@ -1,5 +1,4 @@
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
-    using PythonCli;
     
     
     public static partial class WrpCs_KnownPro_7BCC8E25 {

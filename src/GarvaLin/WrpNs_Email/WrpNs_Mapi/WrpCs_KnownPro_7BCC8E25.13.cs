@@ -1,21 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Interop = Aspose.WrpGen.Interop;
-using WrpInternal_Aspose.WrpInternal_Email;
-using WrpInternal_Aspose.WrpInternal_Email.WrpInternal_Mapi;
 using GarvaLin.WrpNs_Email.WrpNs_Mapi;
-using WrpNs_System.WrpNs_Text;
-using GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Exceptions;
-using WrpNsExceptions = GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Exceptions;
-using WrpNs_System.WrpNs_Drawing;
-using WrpInternal_Aspose.WrpInternal_Email.WrpInternal_Mapi.WrpInternal_Exceptions;
-using WrpNs_System;
 using GarvaLin.WrpNs_Email;
-using WrpInternal_Aspose.WrpInternal_Email.WrpInternal_Mapi.WrpInternal_Enums;
-using WrpNs_System.WrpNs_Globalization;
-using WrpInternal_System.WrpInternal_Text;
-using WrpNs_System.WrpNs_Text.WrpNs_RegularExpressions;
-using WrpNs_System.WrpNs_Collections;
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 {
 #pragma warning disable CS1591

@@ -1,7 +1,6 @@
 using System;
 using Aspose.Email;
 using Aspose.Email.Clients;
-using Aspose.Email.Clients.Exchange;
 using Aspose.Email.Mapi;
 using Aspose.Email.Storage.Pst;
 using Aspose.WrpGen.Interop;

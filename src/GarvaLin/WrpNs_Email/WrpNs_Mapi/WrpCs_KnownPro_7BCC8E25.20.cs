@@ -9,7 +9,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// cases apart by checking the host's error state, because an interrupt leaves nothing reported
     /// while any other failure has already been reported.
     /// </summary>
-    public static class WrpCs_KnownPro_7BCC8E25 {
+    public static partial class WrpCs_KnownPro_7BCC8E25 {
         /// <summary>
         /// Returns the marshalled handle for EmsAbNntpDistributions. The return type is nint so the
         /// value can cross the interop boundary as a pointer-sized integer on both 32-bit and

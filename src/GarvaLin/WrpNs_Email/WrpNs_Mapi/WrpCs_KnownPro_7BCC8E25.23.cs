@@ -11,7 +11,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// here should keep both catches in that order. If PyInterruptContextException derives from
     /// Exception, C# rejects a general catch placed ahead of the more specific one.
     /// </summary>
-    public static class WrpCs_KnownPro_7BCC8E25
+    public static partial class WrpCs_KnownPro_7BCC8E25
     {
         /// <summary>
         /// Entry point for the scripting host. The result is a pointer-sized handle, 8 bytes in a

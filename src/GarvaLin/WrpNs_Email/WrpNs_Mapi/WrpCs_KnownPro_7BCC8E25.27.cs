@@ -8,7 +8,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// Static entry points that expose KnownPropertyList to the host; each catches every exception
     /// so nothing propagates across the native boundary.
     /// </summary>
-    public static class WrpCs_KnownPro_7BCC8E25
+    public static partial class WrpCs_KnownPro_7BCC8E25
     {
         public static nint getsa_Ypos()
         {

@@ -5,7 +5,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 	/// <summary>
 	/// Provides access to known, commonly used properties.
 	/// </summary>
-	public static class WrpCs_KnownPro_7BCC8E25
+	public static partial class WrpCs_KnownPro_7BCC8E25
 	{
 		/// <summary>
 		/// Gets a list of information about hierarchical group (PR_AB_IS_HIERARCHICAL_GROUP). 

@@ -9,7 +9,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 	/// IntPtr.Zero is the only failure signal the host receives, so a caller must treat a zero
 	/// handle as "no value" and never dereference it.
 	/// </summary>
-	public static class WrpCs_KnownPro_7BCC8E25
+	public static partial class WrpCs_KnownPro_7BCC8E25
 	{
 		//  ---- Wrapper methods ----
 		public static System.IntPtr getsa_AttachTag()

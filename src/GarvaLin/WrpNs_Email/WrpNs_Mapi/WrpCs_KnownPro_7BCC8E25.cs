@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     /// 
     /// Represents the list of well-known properties.
     /// </summary>
-    public static class WrpCs_KnownPro_7BCC8E25 {
+    public static partial class WrpCs_KnownPro_7BCC8E25 {
 
         /// <summary>
         /// Searches for a property in the list.

@@ -1,7 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Geom;
-using Aspose.WrpGen.Interop.Internal;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 {

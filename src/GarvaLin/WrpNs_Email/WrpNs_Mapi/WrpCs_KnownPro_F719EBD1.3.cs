@@ -6,7 +6,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 	/// full in each method. A change to that contract has to be copied into every accessor, or the
 	/// host will see different behaviour depending on which property it reads.
 	/// </summary>
-	public static class WrpCs_KnownPro_F719EBD1
+	public static partial class WrpCs_KnownPro_F719EBD1
 	{
 		/// <summary>
 		/// Nothing is cached here. Every call reads the static member again and marshals it again.

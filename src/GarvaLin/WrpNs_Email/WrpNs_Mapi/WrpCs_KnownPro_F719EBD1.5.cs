@@ -8,7 +8,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// own. A new getter needs the same full try/catch shape so the host keeps getting IntPtr.Zero,
     /// never an exception.
     /// </summary>
-    public static class WrpCs_KnownPro_F719EBD1
+    public static partial class WrpCs_KnownPro_F719EBD1
     {
         /// <summary>
         /// Getter for KnownPropertyList.EmsAbForwardingAddress. It takes no arguments and returns

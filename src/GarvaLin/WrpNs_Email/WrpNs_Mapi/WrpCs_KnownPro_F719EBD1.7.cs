@@ -8,7 +8,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// <summary>
     /// Provides a wrapper for interoperation with python environment
     /// </summary>
-    public static class WrpCs_KnownPro_F719EBD1
+    public static partial class WrpCs_KnownPro_F719EBD1
     {
 
         /// <summary>

@@ -1,8 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Mixins;
-using Aspose.WrpGen.Interop.PyConv;
-using Aspose.WrpGen.Interop.Converters;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     // ========================= 00000000_ClassDecls_Begin

@@ -12,7 +12,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// called in any order. A new getter should copy the pattern, including both catch clauses in
     /// the same order.
     /// </summary>
-    public static class WrpCs_KnownPropertyList
+    public static partial class WrpCs_KnownPropertyList
     {
         /// <summary>
         /// Returns the ReplicaServer handle, or IntPtr.Zero if the call is interrupted or a failure

@@ -7,7 +7,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi{
 /// getter returns 0 on failure, so the host must treat 0 as "no object" and check for a reported
 /// error.
 /// </summary>
-public static class WrpCs_KnownPropertyList {
+public static partial class WrpCs_KnownPropertyList {
     //  return Aspose.Email.Mapi.KnownPropertyList.SubmitFlags
     // Method: get_SubmitFlags, Property; Args: 
     public static nint get_SubmitFlags()

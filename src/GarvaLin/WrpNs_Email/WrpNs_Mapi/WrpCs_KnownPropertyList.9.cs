@@ -2,7 +2,7 @@ using System;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 {
-    public static class WrpCs_KnownPropertyList {
+    public static partial class WrpCs_KnownPropertyList {
         public static IntPtr get_Assistant()
         {
             try

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Util;
 using GarvaLin.WrpNs_Email.WrpNs_Mapi;
 
 #pragma warning disable 1591

@@ -4,29 +4,16 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Email;
-using Aspose.Email.Base;
-using Aspose.Email.Imap;
 using Aspose.Email.Clients;
 using Aspose.Email.Clients.Pop3;
 using Aspose.Email.Clients.Smtp;
-using Aspose.Email.Clients.Exchange;
-using Aspose.Email.Clients.Exchange.Soap;
-using Aspose.Email.Clients.Exchange.WebService;
 using Aspose.Email.Common;
-using Aspose.Email.Exchange;
 using Aspose.Email.Mime;
 using Aspose.Email.Mapi;
-using Aspose.Email.Live.Demos.UI.Models;
-using Aspose.Email.Clients.MapiTasks;
-using Aspose.Email.Outlook;
-using Aspose.Email.Outlook.Pst;
 using System.Runtime.CompilerServices;
 using System.Security;
-using Aspose.Email.Clients.Office365;
 using System.Drawing.Imaging;
-using Aspose.Email.Converter;
 using Aspose.PyGC;
-using TimeZone = Aspose.Email.TimeZone;
 #pragma warning disable CS0067
 #pragma warning disable CS1591
 #pragma warning disable CS0109

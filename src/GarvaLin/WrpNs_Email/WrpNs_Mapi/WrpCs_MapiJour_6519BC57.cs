@@ -1,13 +1,6 @@
 using System;
 using Aspose.Email.Mapi;
-using Aspose.Email.Mapi.Calendar;
-using Aspose.Email.Mapi.Cc;
-using Aspose.Email.Mapi.Conversations;
-using Aspose.Email.Mapi.Note;
-using Aspose.Email.Mapi.Tasks;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Collections;
-using Aspose.WrpGen.Interop.Semantics;
 
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi

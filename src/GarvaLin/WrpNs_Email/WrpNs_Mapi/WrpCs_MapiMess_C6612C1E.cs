@@ -3,10 +3,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi;
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen;
-using Aspose.WrpGen.PyMarshaler;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyWrpCompat;
-using WrpPython = Aspose.WrpGen.Interop.PyIntf;
 using DtorHandle = System.IntPtr;
 using SelfType = Aspose.Email.Mapi.MapiMessageReader;
 

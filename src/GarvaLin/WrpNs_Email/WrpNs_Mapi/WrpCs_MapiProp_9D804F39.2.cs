@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Mapping;
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi{
 	/// <summary>Static interop wrapper class for class MapiPropertyTag</summary>
 	public static partial class WrpCs_MapiProp_9D804F39

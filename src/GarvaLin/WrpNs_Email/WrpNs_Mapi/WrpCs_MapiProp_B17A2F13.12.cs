@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// the host and returns 0 on any other exception. New getters should copy this shape exactly,
     /// because the host gets one failure convention across all of them.
     /// </summary>
-    public static class WrpCs_MapiProp_B17A2F13
+    public static partial class WrpCs_MapiProp_B17A2F13
     {
         /// <summary>
         /// Reference shape for every getter in this class. The other getters differ only in the tag

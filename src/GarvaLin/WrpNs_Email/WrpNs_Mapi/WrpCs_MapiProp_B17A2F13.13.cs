@@ -12,7 +12,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 /// method keeps the same contract: return the identifier on success and zero on any failure. No
 /// state is kept between calls, so the methods can be called in any order and any number of times.
 /// </summary>
-public static class WrpCs_MapiProp_B17A2F13
+public static partial class WrpCs_MapiProp_B17A2F13
 {
     /// <summary>
     /// The identifier is widened to long on return. Every getter in this class uses long, so a host

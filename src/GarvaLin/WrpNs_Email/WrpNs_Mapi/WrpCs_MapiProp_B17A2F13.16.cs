@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// ExchangeHost.ReportException, and the getter still returns zero. Nothing is ever rethrown to
     /// the host.
     /// </summary>
-    public static class WrpCs_MapiProp_B17A2F13
+    public static partial class WrpCs_MapiProp_B17A2F13
     {
         /// <summary>
         /// PR_EMS_AB_RANGE_UPPER - 

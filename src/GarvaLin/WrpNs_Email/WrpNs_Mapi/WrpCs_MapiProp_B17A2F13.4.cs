@@ -8,7 +8,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// order. A new getter should copy this shape exactly, both catch clauses included, or it will
     /// behave differently from its siblings when the read fails.
     /// </summary>
-    public static class WrpCs_MapiProp_B17A2F13
+    public static partial class WrpCs_MapiProp_B17A2F13
     {
         /// <summary>
         /// The unsuffixed member is a constant of its own, separate from the _A and _W ones read by

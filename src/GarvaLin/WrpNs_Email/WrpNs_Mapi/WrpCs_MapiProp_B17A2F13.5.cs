@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// whether the read worked, so callers that need to know must check the host's error state as
     /// well.
     /// </summary>
-    public static class WrpCs_MapiProp_B17A2F13
+    public static partial class WrpCs_MapiProp_B17A2F13
     {
         /// <summary>
         /// A getter returns the tag that identifies a property, not the property's value on any

@@ -8,7 +8,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// the exact member name it reads. When adding or renaming a getter, keep the suffix and the
     /// member identical, so that the name alone tells which tag comes back.
     /// </summary>
-    public static class WrpCs_MapiProp_B17A2F13
+    public static partial class WrpCs_MapiProp_B17A2F13
     {
         /// <summary>
         /// This shape is repeated by every getter below. The return statement widens the library

@@ -12,7 +12,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// member, return it as a long, and turn any exception into a zero return. No exception ever
     /// leaves these methods for the host to handle itself.
     /// </summary>
-    public static class WrpCs_MapiPropertyTag
+    public static partial class WrpCs_MapiPropertyTag
     {
         /// <summary>
         /// Takes no arguments, so there is no null, empty or range input to check. The only failure

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using AsCs = Aspose;
-using AsExCs = Aspose.Exceptions;
 using AsDrCs = System.Drawing;
 using AsCoCs = System.Collections;
 using AsNs = Aspose.Email.Mapi;

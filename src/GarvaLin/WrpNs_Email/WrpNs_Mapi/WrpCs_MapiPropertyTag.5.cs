@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 	/// turn any exception into 0. A change to the failure handling has to be made in every copy, or
 	/// properties will start to behave differently from one another.
 	/// </summary>
-	public static class WrpCs_MapiPropertyTag
+	public static partial class WrpCs_MapiPropertyTag
 	{
 
 		#region Static Public properties

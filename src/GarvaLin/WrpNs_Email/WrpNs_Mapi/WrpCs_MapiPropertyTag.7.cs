@@ -6,7 +6,7 @@ using Aspose.WrpGen.Interop;
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 {
 	///<summary>Represents class <c>MapiPropertyTag</c>.</summary>
-	public static class WrpCs_MapiPropertyTag
+	public static partial class WrpCs_MapiPropertyTag
 	{
 		/// <summary>
 		/// Reads one library tag constant for the host. Every getter in this class follows the same

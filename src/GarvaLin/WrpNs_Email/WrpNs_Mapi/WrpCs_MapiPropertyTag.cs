@@ -11,7 +11,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 	/// to tell a real result from a failure. The class holds no state, so calls need no ordering
 	/// and carry no lifetime rules between them.
 	/// </summary>
-	public static class WrpCs_MapiPropertyTag
+	public static partial class WrpCs_MapiPropertyTag
 	{
 		/// <summary>
 		/// Returns the library's name for the tag number in arg_0 as a native string handle made by

@@ -5,9 +5,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     using System;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.Aliases;
-    using Aspose.WrpGen.Interop.ExchangedCollection;
-    using Aspose.WrpGen.Interop.PyLight;
 
 
     /// <summary>

@@ -12,7 +12,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     /// ExchangeHost.ReportException. A new accessor should copy this shape so scripts see one
     /// uniform behaviour.
     /// </summary>
-    public static class WrpCs_MapiProp_B17A2F13 {
+    public static partial class WrpCs_MapiProp_B17A2F13 {
         /// <summary>
         /// Returns the PR_EMS_AB_OFF_LINE_AB_STYLE tag. No exception ever escapes: an interrupt
         /// yields zero silently, any other failure is reported and yields zero.

@@ -6,9 +6,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     using System.Runtime.InteropServices;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.Aliases;
-    using Aspose.WrpGen.Interop.ExchangedCollection;
-    using Aspose.WrpGen.Interop.PyLight;
 
 
     /// <summary>

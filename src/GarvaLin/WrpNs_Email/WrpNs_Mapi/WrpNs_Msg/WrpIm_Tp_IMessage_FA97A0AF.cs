@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Aliases;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
 {

@@ -1,0 +1,14 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System;
+using System.Collections.Generic;
+
+namespace Aspose.Email.Mapi.Msg
+{
+    public class MessageObjectAttachmentEntity
+    {
+        public object Properties { get; set; }
+        public Aspose.Email.Mapi.Msg.MessageObject EmbeddedMessage { get; set; }
+        public Aspose.Email.Mapi.Msg.CustomAttachmentStorage CustomAttachmentStorageData { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System;
+using System.Collections.Generic;
+
+namespace Aspose.Email.Mapi
+{
+    public interface IMapiMessageItem
+    {
+        string MessageClass { get; }
+        Aspose.Email.Mapi.MapiItemType SupportedType { get; }
+        string Body { get; set; }
+        string Subject { get; set; }
+    }
+}

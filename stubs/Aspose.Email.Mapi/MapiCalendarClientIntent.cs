@@ -1,0 +1,24 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System;
+using System.Collections.Generic;
+
+namespace Aspose.Email.Mapi
+{
+    public enum MapiCalendarClientIntent
+    {
+        Manager,
+        Delegate,
+        DeletedWithNoResponse,
+        DeletedExceptionWithNoResponse,
+        RespondedTentative,
+        RespondedAccept,
+        RespondedDecline,
+        ModifiedStartTime,
+        ModifiedEndTime,
+        ModifiedLocation,
+        RespondedExceptionDecline,
+        Canceled,
+        ExceptionCanceled,
+    }
+}

@@ -1,0 +1,13 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System;
+using System.Collections.Generic;
+
+namespace Aspose.Email.Mapi
+{
+    public class MapiCalendarDailyRecurrencePattern : Aspose.Email.Mapi.MapiCalendarRecurrencePattern
+    {
+        public Aspose.Email.Mapi.MapiCalendarDayOfWeek DayOfWeek { get; set; }
+        public uint Period { get; set; }
+    }
+}

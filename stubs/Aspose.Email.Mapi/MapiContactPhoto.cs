@@ -1,0 +1,12 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System;
+using System.Collections.Generic;
+
+namespace Aspose.Email.Mapi
+{
+    public class MapiContactPhoto
+    {
+        public MapiContactPhoto(byte[] arg0, Aspose.Email.Mapi.MapiContactPhotoImageFormat arg1) { }
+    }
+}

@@ -1,0 +1,13 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+using System;
+using System.Collections.Generic;
+
+namespace Aspose.Email.Mapi
+{
+    public class MapiDistributionListSaveOptions
+    {
+        public MapiDistributionListSaveOptions(Aspose.Email.Mapi.ContactSaveFormat arg0) { }
+        public static object Default { get; set; }
+    }
+}
