@@ -7,5 +7,11 @@ namespace Aspose.Email.Calendar.Recurrences
 {
     public enum DayPosition
     {
+        None,
+        First,
+        Second,
+        Third,
+        Fourth,
+        Last,
     }
 }

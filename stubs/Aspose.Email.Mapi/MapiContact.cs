@@ -36,5 +36,6 @@ namespace Aspose.Email.Mapi
         public void SetBodyContent(string arg0, Aspose.Email.Mapi.BodyContentType arg1) { }
         public string ProductId { get; set; }
         public MapiContact() { }
+        public static explicit operator MapiContact(Aspose.Email.PersonalInfo.Contact contact) => new MapiContact();
     }
 }

@@ -7,5 +7,6 @@ namespace Aspose.Email.PersonalInfo.VCard
 {
     public class VCardLoadOptions
     {
+        public System.Text.Encoding PreferredEncoding { get; set; }
     }
 }

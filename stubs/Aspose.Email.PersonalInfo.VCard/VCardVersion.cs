@@ -7,5 +7,7 @@ namespace Aspose.Email.PersonalInfo.VCard
 {
     public enum VCardVersion
     {
+        V21,
+        V30,
     }
 }

@@ -7,5 +7,6 @@ namespace Aspose.Email
 {
     public class MailAddress
     {
+        public MailAddress this[int index] => default;
     }
 }
