@@ -177,7 +177,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 	            // Dates go out as a handle from FromDateTime but come back in as a long through
 	            // ToDateTime. Getter and setter therefore use different representations across the
 	            // boundary.
-	            return GenericMarshaler.FromDateTime(((MapiCalendarEventRecurrence)(GenericMarshaler.ToObjInstance(self))).ClipStart, PyExceptionOrigin.PyInterrupt);
+	            return GenericMarshaler.FromDateTime(((MapiCalendarEventRecurrence)(GenericMarshaler.ToObjInstance(self))).ClipStart);
 	        }
 	        catch(PyInterruptContextException)
 	        {
@@ -210,7 +210,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 	    {
 	        try
 	        {
-	            return GenericMarshaler.FromDateTime(((MapiCalendarEventRecurrence)(GenericMarshaler.ToObjInstance(self))).ClipEnd, PyExceptionOrigin.PyInterrupt);
+	            return GenericMarshaler.FromDateTime(((MapiCalendarEventRecurrence)(GenericMarshaler.ToObjInstance(self))).ClipEnd);
 	        }
 	        catch(PyInterruptContextException)
 	        {

@@ -270,7 +270,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 	        {
 	            // Date has a getter only here. It is presumably built from the separate parts
 	            // above, so change those parts to change it.
-	            return GenericMarshaler.FromDateTime(((MapiCalendarTimeZoneRule)(GenericMarshaler.ToObjInstance(self))).Date, PyExceptionOrigin.PyInterrupt);
+	            return GenericMarshaler.FromDateTime(((MapiCalendarTimeZoneRule)(GenericMarshaler.ToObjInstance(self))).Date);
 	        }
 	        catch(PyInterruptContextException)
 	        {
