@@ -7,412 +7,412 @@ namespace Aspose.Email.Mapi
 {
     public class KnownPropertyList
     {
-        public static object ReceivedByEntryId { get; set; }
-        public static object ReceivedByName { get; set; }
-        public static object ReceivedBySearchKey { get; set; }
-        public static object ReceivedBySmtpAddress { get; set; }
-        public static object ReceivedRepresentingAddressType { get; set; }
-        public static object ReceivedRepresentingEmailAddress { get; set; }
-        public static object ReceivedRepresentingEntryId { get; set; }
-        public static object ReceivedRepresentingName { get; set; }
-        public static object ReceivedRepresentingSearchKey { get; set; }
-        public static object ReceivedRepresentingSmtpAddress { get; set; }
-        public static object RecipientDisplayName { get; set; }
-        public static object RecipientEntryId { get; set; }
-        public static object RecipientFlags { get; set; }
-        public static object RecipientOrder { get; set; }
-        public static object RecipientProposed { get; set; }
-        public static object RecipientProposedEndTime { get; set; }
-        public static object RecipientProposedStartTime { get; set; }
-        public static object RecipientReassignmentProhibited { get; set; }
-        public static object RecipientTrackStatus { get; set; }
-        public static object RecipientTrackStatusTime { get; set; }
-        public static object RecipientType { get; set; }
-        public static object RecordKey { get; set; }
-        public static object ReferredByName { get; set; }
-        public static object RemindersOnlineEntryId { get; set; }
-        public static object RemoteMessageTransferAgent { get; set; }
-        public static object RenderingPosition { get; set; }
-        public static object ReplyRecipientEntries { get; set; }
-        public static object ReplyRecipientNames { get; set; }
-        public static object ReplyRequested { get; set; }
-        public static object ReplyTemplateId { get; set; }
-        public static object ReplyTime { get; set; }
-        public static object ReportDisposition { get; set; }
-        public static object ReportDispositionMode { get; set; }
-        public static object ReportEntryId { get; set; }
-        public static object ReportingMessageTransferAgent { get; set; }
-        public static object ReportName { get; set; }
-        public static object ReportSearchKey { get; set; }
-        public static object ReportTag { get; set; }
-        public static object ReportText { get; set; }
-        public static object ReportTime { get; set; }
-        public static object ResolveMethod { get; set; }
-        public static object ResponseRequested { get; set; }
-        public static object Responsibility { get; set; }
-        public static object RetentionDate { get; set; }
-        public static object RetentionFlags { get; set; }
-        public static object RetentionPeriod { get; set; }
-        public static object Rights { get; set; }
-        public static object RoamingDatatypes { get; set; }
-        public static object RoamingDictionary { get; set; }
-        public static object RoamingXmlStream { get; set; }
-        public static object Rowid { get; set; }
-        public static object RowType { get; set; }
-        public static object RtfCompressed { get; set; }
-        public static object RtfInSync { get; set; }
-        public static object RuleActionNumber { get; set; }
-        public static object RuleActions { get; set; }
-        public static object RuleActionType { get; set; }
-        public static object RuleCondition { get; set; }
-        public static object RuleError { get; set; }
-        public static object RuleFolderEntryId { get; set; }
-        public static object RuleId { get; set; }
-        public static object RuleIds { get; set; }
-        public static object RuleLevel { get; set; }
-        public static object RuleMessageLevel { get; set; }
-        public static object RuleMessageName { get; set; }
-        public static object RuleMessageProvider { get; set; }
-        public static object RuleMessageProviderData { get; set; }
-        public static object RuleMessageSequence { get; set; }
-        public static object RuleMessageState { get; set; }
-        public static object RuleMessageUserFlags { get; set; }
-        public static object SynchronizeFlags { get; set; }
-        public static object SysConfigFolderEntryid { get; set; }
-        public static object TestLineSpeed { get; set; }
-        public static object TraceInfo { get; set; }
-        public static object TransferEnabled { get; set; }
-        public static object UserName { get; set; }
-        public static object X400EnvelopeType { get; set; }
-        public static object AbDefaultDir { get; set; }
-        public static object AbDefaultPab { get; set; }
-        public static object AbProviderId { get; set; }
-        public static object AbProviders { get; set; }
-        public static object AbSearchPath { get; set; }
-        public static object AbSearchPathUpdate { get; set; }
-        public static object AlternateRecipient { get; set; }
-        public static object AssocContentCount { get; set; }
-        public static object AttachmentX400Parameters { get; set; }
-        public static object AuthorizingUsers { get; set; }
-        public static object BodyCrc { get; set; }
-        public static object CommonViewsEntryid { get; set; }
-        public static object ContactAddrtypes { get; set; }
-        public static object ContactDefaultAddressIndex { get; set; }
-        public static object ContactEmailAddresses { get; set; }
-        public static object ContactEntryids { get; set; }
-        public static object ContactVersion { get; set; }
-        public static object ContainerModifyVersion { get; set; }
-        public static object ContentConfidentialityAlgorithmId { get; set; }
-        public static object ContentCorrelator { get; set; }
-        public static object ContentIdentifier { get; set; }
-        public static object ContentIntegrityCheck { get; set; }
-        public static object ContentLength { get; set; }
-        public static object ContentReturnRequested { get; set; }
-        public static object ContentsSortOrder { get; set; }
-        public static object ControlFlags { get; set; }
-        public static object ControlId { get; set; }
-        public static object ControlStructure { get; set; }
-        public static object ControlType { get; set; }
-        public static object ConversationKey { get; set; }
-        public static object ConversionEits { get; set; }
-        public static object ConversionProhibited { get; set; }
-        public static object ConversionWithLossProhibited { get; set; }
-        public static object ConvertedEits { get; set; }
-        public static object Correlate { get; set; }
-        public static object CorrelateMtsid { get; set; }
-        public static object CreateTemplates { get; set; }
-        public static object CreationVersion { get; set; }
-        public static object ExCurrentVersion { get; set; }
-        public static object DefCreateDl { get; set; }
-        public static object DefCreateMailuser { get; set; }
-        public static object DefaultProfile { get; set; }
-        public static object DefaultStore { get; set; }
-        public static object DefaultViewEntryid { get; set; }
-        public static object Delegation { get; set; }
-        public static object DeliveryPoint { get; set; }
-        public static object Deltax { get; set; }
-        public static object Deltay { get; set; }
-        public static object DetailsTable { get; set; }
-        public static object DiscVal { get; set; }
-        public static object DiscardReason { get; set; }
-        public static object DiscloseRecipients { get; set; }
-        public static object DisclosureOfRecipients { get; set; }
-        public static object DiscreteValues { get; set; }
-        public static object DlExpansionHistory { get; set; }
-        public static object DlExpansionProhibited { get; set; }
-        public static object ExplicitConversion { get; set; }
-        public static object FilteringHooks { get; set; }
-        public static object FinderEntryid { get; set; }
-        public static object FormCategory { get; set; }
-        public static object FormCategorySub { get; set; }
-        public static object FormClsid { get; set; }
-        public static object FormContactName { get; set; }
-        public static object FormDesignerGuid { get; set; }
-        public static object TaskLastDelegate { get; set; }
-        public static object TaskLastUpdate { get; set; }
-        public static object TaskLastUser { get; set; }
-        public static object TaskMode { get; set; }
-        public static object TaskMultipleRecipients { get; set; }
-        public static object TaskNoCompute { get; set; }
-        public static object TaskOrdinal { get; set; }
-        public static object TaskOwner { get; set; }
-        public static object TaskOwnership { get; set; }
-        public static object TaskRecurrence { get; set; }
-        public static object TaskResetReminder { get; set; }
-        public static object TaskRole { get; set; }
-        public static object TaskStartDate { get; set; }
-        public static object TaskState { get; set; }
-        public static object TaskStatus { get; set; }
-        public static object TaskStatusOnComplete { get; set; }
-        public static object TaskUpdates { get; set; }
-        public static object TaskVersion { get; set; }
-        public static object TeamTask { get; set; }
-        public static object TimeZone { get; set; }
-        public static object TimeZoneDescription { get; set; }
-        public static object TimeZoneStruct { get; set; }
-        public static object ToAttendeesString { get; set; }
-        public static object ToDoOrdinalDate { get; set; }
-        public static object ToDoSubOrdinal { get; set; }
-        public static object ToDoTitle { get; set; }
-        public static object UseTnef { get; set; }
-        public static object ValidFlagStringProof { get; set; }
-        public static object VerbResponse { get; set; }
-        public static object VerbStream { get; set; }
-        public static object WeddingAnniversaryLocal { get; set; }
-        public static object WeekInterval { get; set; }
-        public static object Where { get; set; }
-        public static object WorkAddress { get; set; }
-        public static object WorkAddressCity { get; set; }
-        public static object WorkAddressCountry { get; set; }
-        public static object WorkAddressCountryCode { get; set; }
-        public static object WorkAddressPostalCode { get; set; }
-        public static object WorkAddressPostOfficeBox { get; set; }
-        public static object WorkAddressState { get; set; }
-        public static object WorkAddressStreet { get; set; }
-        public static object YearInterval { get; set; }
-        public static object YomiCompanyName { get; set; }
-        public static object YomiFirstName { get; set; }
-        public static object YomiLastName { get; set; }
-        public static object AcceptLanguage { get; set; }
-        public static object ApplicationName { get; set; }
-        public static object AttachmentMacContentType { get; set; }
-        public static object AttachmentMacInfo { get; set; }
-        public static object AudioNotes { get; set; }
-        public static object Author { get; set; }
-        public static object AutomaticSpeechRecognitionData { get; set; }
-        public static object ByteCount { get; set; }
-        public static object CalendarAttendeeRole { get; set; }
-        public static object CalendarBusystatus { get; set; }
-        public static object CalendarContact { get; set; }
-        public static object CalendarContactUrl { get; set; }
-        public static object CalendarCreated { get; set; }
-        public static object CalendarDescriptionUrl { get; set; }
-        public static object CalendarDuration { get; set; }
-        public static object CalendarExceptionDate { get; set; }
-        public static object CalendarExceptionRule { get; set; }
-        public static object CalendarGeoLatitude { get; set; }
-        public static object CalendarGeoLongitude { get; set; }
-        public static object CalendarInstanceType { get; set; }
-        public static object CalendarIsOrganizer { get; set; }
-        public static object CalendarLastModified { get; set; }
-        public static object CalendarLocationUrl { get; set; }
-        public static object CalendarMeetingStatus { get; set; }
-        public static object CalendarMethod { get; set; }
-        public static object CalendarProductId { get; set; }
-        public static object EmsAbRasPhonebookEntryName { get; set; }
-        public static object EmsAbRasRemoteSrvrName { get; set; }
-        public static object EmsAbReferralList { get; set; }
-        public static object EmsAbRegisteredAddress { get; set; }
-        public static object EmsAbRemoteBridgeHead { get; set; }
-        public static object EmsAbRemoteBridgeHeadAddress { get; set; }
-        public static object EmsAbLdapSearchCfg { get; set; }
-        public static object EmsAbLineWrap { get; set; }
-        public static object EmsAbLinkId { get; set; }
-        public static object EmsAbRemoteOutBhServer { get; set; }
-        public static object EmsAbListPublicFolders { get; set; }
-        public static object EmsAbRemoteOutBhServerO { get; set; }
-        public static object EmsAbLocalBridgeHead { get; set; }
-        public static object EmsAbLocalBridgeHeadAddress { get; set; }
-        public static object EmsAbLocalInitialTurn { get; set; }
-        public static object EmsAbLocalScope { get; set; }
-        public static object EmsAbRemoteSite { get; set; }
-        public static object EmsAbRemoteSiteO { get; set; }
-        public static object EmsAbLocalScopeO { get; set; }
-        public static object EmsAbLogFilename { get; set; }
-        public static object EmsAbLogRolloverInterval { get; set; }
-        public static object EmsAbMailDrop { get; set; }
-        public static object EmsAbMaintainAutoreplyHistory { get; set; }
-        public static object EmsAbMapiDisplayType { get; set; }
-        public static object EmsAbReplicatedObjectVersion { get; set; }
-        public static object EmsAbReplicationMailMsgSize { get; set; }
-        public static object EmsAbMapiId { get; set; }
-        public static object EmsAbMaximumObjectId { get; set; }
-        public static object EmsAbMdbBackoffInterval { get; set; }
-        public static object EmsAbReplicationSensitivity { get; set; }
-        public static object EmsAbMdbMsgTimeOutPeriod { get; set; }
-        public static object EmsAbMdbOverQuotaLimit { get; set; }
-        public static object EmsAbMdbStorageQuota { get; set; }
-        public static object EmsAbMdbUnreadLimit { get; set; }
-        public static object EmsAbMdbUseDefaults { get; set; }
-        public static object EmsAbMessageTrackingEnabled { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedByEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedByEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedByName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedByName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedBySearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedBySearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedBySmtpAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedBySmtpAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedRepresentingAddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedRepresentingAddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedRepresentingEmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedRepresentingEmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedRepresentingEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedRepresentingEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedRepresentingName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedRepresentingName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedRepresentingSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedRepresentingSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceivedRepresentingSmtpAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceivedRepresentingSmtpAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientOrder { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientOrder" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientProposed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientProposed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientProposedEndTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientProposedEndTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientProposedStartTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientProposedStartTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientReassignmentProhibited { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientReassignmentProhibited" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientTrackStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientTrackStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientTrackStatusTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientTrackStatusTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecordKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecordKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReferredByName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReferredByName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RemindersOnlineEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RemindersOnlineEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RemoteMessageTransferAgent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RemoteMessageTransferAgent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RenderingPosition { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RenderingPosition" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplyRecipientEntries { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplyRecipientEntries" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplyRecipientNames { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplyRecipientNames" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplyRequested { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplyRequested" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplyTemplateId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplyTemplateId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplyTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplyTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportDisposition { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportDisposition" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportDispositionMode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportDispositionMode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportingMessageTransferAgent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportingMessageTransferAgent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportTag { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportTag" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportText { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportText" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ResolveMethod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ResolveMethod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ResponseRequested { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ResponseRequested" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Responsibility { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Responsibility" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RetentionDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RetentionDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RetentionFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RetentionFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RetentionPeriod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RetentionPeriod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Rights { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Rights" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RoamingDatatypes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RoamingDatatypes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RoamingDictionary { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RoamingDictionary" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RoamingXmlStream { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RoamingXmlStream" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Rowid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Rowid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RowType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RowType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RtfCompressed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RtfCompressed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RtfInSync { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RtfInSync" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleActionNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleActionNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleActions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleActions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleActionType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleActionType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleCondition { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleCondition" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleError { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleError" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleFolderEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleFolderEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleIds { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleIds" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleLevel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleLevel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleMessageLevel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleMessageLevel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleMessageName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleMessageName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleMessageProvider { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleMessageProvider" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleMessageProviderData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleMessageProviderData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleMessageSequence { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleMessageSequence" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleMessageState { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleMessageState" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleMessageUserFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleMessageUserFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SynchronizeFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SynchronizeFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SysConfigFolderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SysConfigFolderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TestLineSpeed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TestLineSpeed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TraceInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TraceInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TransferEnabled { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TransferEnabled" };
+        public static Aspose.Email.Mapi.PropertyDescriptor UserName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "UserName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor X400EnvelopeType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "X400EnvelopeType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AbDefaultDir { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AbDefaultDir" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AbDefaultPab { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AbDefaultPab" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AbProviderId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AbProviderId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AbProviders { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AbProviders" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AbSearchPath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AbSearchPath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AbSearchPathUpdate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AbSearchPathUpdate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AlternateRecipient { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AlternateRecipient" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AssocContentCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AssocContentCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentX400Parameters { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentX400Parameters" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AuthorizingUsers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AuthorizingUsers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BodyCrc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BodyCrc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CommonViewsEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CommonViewsEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactAddrtypes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactAddrtypes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactDefaultAddressIndex { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactDefaultAddressIndex" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactEmailAddresses { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactEmailAddresses" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactEntryids { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactEntryids" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContainerModifyVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContainerModifyVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentConfidentialityAlgorithmId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentConfidentialityAlgorithmId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentCorrelator { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentCorrelator" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentIdentifier { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentIdentifier" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentIntegrityCheck { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentIntegrityCheck" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentLength { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentLength" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentReturnRequested { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentReturnRequested" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentsSortOrder { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentsSortOrder" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ControlFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ControlFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ControlId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ControlId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ControlStructure { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ControlStructure" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ControlType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ControlType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversionEits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversionEits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversionProhibited { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversionProhibited" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversionWithLossProhibited { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversionWithLossProhibited" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConvertedEits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConvertedEits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Correlate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Correlate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CorrelateMtsid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CorrelateMtsid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CreateTemplates { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CreateTemplates" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CreationVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CreationVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExCurrentVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExCurrentVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DefCreateDl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DefCreateDl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DefCreateMailuser { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DefCreateMailuser" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DefaultProfile { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DefaultProfile" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DefaultStore { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DefaultStore" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DefaultViewEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DefaultViewEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Delegation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Delegation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeliveryPoint { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeliveryPoint" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Deltax { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Deltax" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Deltay { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Deltay" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DetailsTable { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DetailsTable" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DiscVal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DiscVal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DiscardReason { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DiscardReason" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DiscloseRecipients { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DiscloseRecipients" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisclosureOfRecipients { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisclosureOfRecipients" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DiscreteValues { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DiscreteValues" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DlExpansionHistory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DlExpansionHistory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DlExpansionProhibited { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DlExpansionProhibited" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExplicitConversion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExplicitConversion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FilteringHooks { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FilteringHooks" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FinderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FinderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormCategory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormCategory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormCategorySub { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormCategorySub" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormClsid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormClsid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormContactName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormContactName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormDesignerGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormDesignerGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskLastDelegate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskLastDelegate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskLastUpdate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskLastUpdate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskLastUser { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskLastUser" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskMode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskMode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskMultipleRecipients { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskMultipleRecipients" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskNoCompute { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskNoCompute" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskOrdinal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskOrdinal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskOwner { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskOwner" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskOwnership { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskOwnership" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskRecurrence { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskRecurrence" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskResetReminder { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskResetReminder" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskRole { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskRole" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskStartDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskStartDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskState { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskState" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskStatusOnComplete { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskStatusOnComplete" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskUpdates { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskUpdates" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TeamTask { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TeamTask" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TimeZone { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TimeZone" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TimeZoneDescription { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TimeZoneDescription" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TimeZoneStruct { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TimeZoneStruct" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ToAttendeesString { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ToAttendeesString" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ToDoOrdinalDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ToDoOrdinalDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ToDoSubOrdinal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ToDoSubOrdinal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ToDoTitle { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ToDoTitle" };
+        public static Aspose.Email.Mapi.PropertyDescriptor UseTnef { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "UseTnef" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ValidFlagStringProof { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ValidFlagStringProof" };
+        public static Aspose.Email.Mapi.PropertyDescriptor VerbResponse { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "VerbResponse" };
+        public static Aspose.Email.Mapi.PropertyDescriptor VerbStream { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "VerbStream" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WeddingAnniversaryLocal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WeddingAnniversaryLocal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WeekInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WeekInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Where { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Where" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WorkAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WorkAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WorkAddressCity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WorkAddressCity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WorkAddressCountry { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WorkAddressCountry" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WorkAddressCountryCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WorkAddressCountryCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WorkAddressPostalCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WorkAddressPostalCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WorkAddressPostOfficeBox { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WorkAddressPostOfficeBox" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WorkAddressState { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WorkAddressState" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WorkAddressStreet { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WorkAddressStreet" };
+        public static Aspose.Email.Mapi.PropertyDescriptor YearInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "YearInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor YomiCompanyName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "YomiCompanyName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor YomiFirstName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "YomiFirstName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor YomiLastName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "YomiLastName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AcceptLanguage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AcceptLanguage" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ApplicationName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ApplicationName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentMacContentType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentMacContentType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentMacInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentMacInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AudioNotes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AudioNotes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Author { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Author" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AutomaticSpeechRecognitionData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AutomaticSpeechRecognitionData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ByteCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ByteCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarAttendeeRole { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarAttendeeRole" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarBusystatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarBusystatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarContact { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarContact" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarContactUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarContactUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarCreated { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarCreated" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarDescriptionUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarDescriptionUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarDuration { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarDuration" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarExceptionDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarExceptionDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarExceptionRule { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarExceptionRule" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarGeoLatitude { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarGeoLatitude" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarGeoLongitude { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarGeoLongitude" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarInstanceType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarInstanceType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarIsOrganizer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarIsOrganizer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarLastModified { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarLastModified" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarLocationUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarLocationUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarMeetingStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarMeetingStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarMethod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarMethod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarProductId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarProductId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRasPhonebookEntryName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRasPhonebookEntryName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRasRemoteSrvrName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRasRemoteSrvrName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbReferralList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbReferralList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRegisteredAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRegisteredAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRemoteBridgeHead { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRemoteBridgeHead" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRemoteBridgeHeadAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRemoteBridgeHeadAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLdapSearchCfg { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLdapSearchCfg" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLineWrap { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLineWrap" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLinkId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLinkId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRemoteOutBhServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRemoteOutBhServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbListPublicFolders { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbListPublicFolders" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRemoteOutBhServerO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRemoteOutBhServerO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLocalBridgeHead { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLocalBridgeHead" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLocalBridgeHeadAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLocalBridgeHeadAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLocalInitialTurn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLocalInitialTurn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLocalScope { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLocalScope" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRemoteSite { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRemoteSite" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRemoteSiteO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRemoteSiteO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLocalScopeO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLocalScopeO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLogFilename { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLogFilename" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLogRolloverInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLogRolloverInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMailDrop { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMailDrop" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMaintainAutoreplyHistory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMaintainAutoreplyHistory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMapiDisplayType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMapiDisplayType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbReplicatedObjectVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbReplicatedObjectVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbReplicationMailMsgSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbReplicationMailMsgSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMapiId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMapiId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMaximumObjectId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMaximumObjectId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMdbBackoffInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMdbBackoffInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbReplicationSensitivity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbReplicationSensitivity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMdbMsgTimeOutPeriod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMdbMsgTimeOutPeriod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMdbOverQuotaLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMdbOverQuotaLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMdbStorageQuota { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMdbStorageQuota" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMdbUnreadLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMdbUnreadLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMdbUseDefaults { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMdbUseDefaults" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMessageTrackingEnabled { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMessageTrackingEnabled" };
         public static Aspose.Email.Mapi.KnownPropertyList ReadReceiptRequested { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ReadReceiptSearchKey { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ReadReceiptSmtpAddress { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ReceiptTime { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ReceivedByAddressType { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ReceivedByEmailAddress { get; set; }
-        public static object EmsAbReplicationStagger { get; set; }
-        public static object EmsAbReportToOriginator { get; set; }
-        public static object EmsAbReportToOwner { get; set; }
-        public static object EmsAbReqSeq { get; set; }
-        public static object EmsAbRequireSsl { get; set; }
-        public static object EmsAbResponsibleLocalDxa { get; set; }
-        public static object EmsAbResponsibleLocalDxaO { get; set; }
-        public static object EmsAbMimeTypes { get; set; }
-        public static object EmsAbModerated { get; set; }
-        public static object EmsAbModerator { get; set; }
-        public static object EmsAbReturnExactMsgSize { get; set; }
-        public static object EmsAbRidServer { get; set; }
-        public static object EmsAbMonitorClock { get; set; }
-        public static object EmsAbMonitorServers { get; set; }
-        public static object EmsAbRidServerO { get; set; }
-        public static object EmsAbMonitorServices { get; set; }
-        public static object EmsAbRoleOccupant { get; set; }
-        public static object EmsAbMonitoredConfigurations { get; set; }
-        public static object EmsAbMonitoredConfigurationsO { get; set; }
-        public static object EmsAbMonitoredServers { get; set; }
-        public static object EmsAbMonitoredServersO { get; set; }
-        public static object EmsAbMonitoredServices { get; set; }
-        public static object EmsAbMonitoringAlertDelay { get; set; }
-        public static object EmsAbMonitoringAlertUnits { get; set; }
-        public static object EmsAbMonitoringAvailabilityStyle { get; set; }
-        public static object EmsAbMonitoringAvailabilityWindow { get; set; }
-        public static object EmsAbRoleOccupantO { get; set; }
-        public static object EmsAbMonitoringCachedViaMail { get; set; }
-        public static object EmsAbRootNewsgroupsFolderId { get; set; }
-        public static object EmsAbMonitoringCachedViaMailO { get; set; }
-        public static object EmsAbMonitoringCachedViaRpc { get; set; }
-        public static object EmsAbMonitoringCachedViaRpcO { get; set; }
-        public static object EmsAbMonitoringEscalationProcedure { get; set; }
-        public static object EmsAbMonitoringHotsitePollInterval { get; set; }
-        public static object EmsAbMonitoringHotsitePollUnits { get; set; }
-        public static object EmsAbMonitoringMailUpdateInterval { get; set; }
-        public static object EmsAbMonitoringMailUpdateUnits { get; set; }
-        public static object EmsAbRoutingList { get; set; }
-        public static object EmsAbMonitoringNormalPollInterval { get; set; }
-        public static object EmsAbRtsCheckpointSize { get; set; }
-        public static object EmsAbMonitoringNormalPollUnits { get; set; }
-        public static object EmsAbRtsRecoveryTimeout { get; set; }
-        public static object EmsAbMonitoringRecipients { get; set; }
-        public static object EmsAbMonitoringRecipientsNdr { get; set; }
-        public static object EmsAbRtsWindowSize { get; set; }
-        public static object EmsAbMonitoringRecipientsNdrO { get; set; }
-        public static object EmsAbRunsOn { get; set; }
-        public static object EmsAbMonitoringRecipientsO { get; set; }
-        public static object EmsAbMonitoringRpcUpdateInterval { get; set; }
-        public static object EmsAbMonitoringRpcUpdateUnits { get; set; }
-        public static object EmsAbMonitoringWarningDelay { get; set; }
-        public static object EmsAbMonitoringWarningUnits { get; set; }
-        public static object EmsAbRunsOnO { get; set; }
-        public static object EmsAbMtaLocalCred { get; set; }
-        public static object EmsAbSSelector { get; set; }
-        public static object NonDeliveryReportReasonCode { get; set; }
-        public static object EmsAbMtaLocalDesig { get; set; }
-        public static object EmsAbNAddress { get; set; }
-        public static object NonDeliveryReportStatusCode { get; set; }
-        public static object EmsAbNAddressType { get; set; }
-        public static object NonReceiptNotificationRequested { get; set; }
-        public static object EmsAbNewsfeedType { get; set; }
-        public static object NormalizedSubject { get; set; }
-        public static object ObjectType { get; set; }
-        public static object EmsAbNewsgroup { get; set; }
-        public static object OfficeLocation { get; set; }
-        public static object EmsAbNewsgroupList { get; set; }
-        public static object OfflineAddressBookContainerGuid { get; set; }
-        public static object EmsAbNntpCharacterSet { get; set; }
-        public static object EmsAbSSelectorInbound { get; set; }
-        public static object EmsAbNntpContentFormat { get; set; }
-        public static object OfflineAddressBookDistinguishedName { get; set; }
-        public static object EmsAbSchemaFlags { get; set; }
-        public static object OfflineAddressBookMessageClass { get; set; }
-        public static object OfflineAddressBookName { get; set; }
-        public static object EmsAbSchemaVersion { get; set; }
-        public static object OfflineAddressBookSequence { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbReplicationStagger { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbReplicationStagger" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbReportToOriginator { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbReportToOriginator" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbReportToOwner { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbReportToOwner" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbReqSeq { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbReqSeq" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRequireSsl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRequireSsl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbResponsibleLocalDxa { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbResponsibleLocalDxa" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbResponsibleLocalDxaO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbResponsibleLocalDxaO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMimeTypes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMimeTypes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbModerated { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbModerated" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbModerator { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbModerator" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbReturnExactMsgSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbReturnExactMsgSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRidServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRidServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitorClock { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitorClock" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitorServers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitorServers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRidServerO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRidServerO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitorServices { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitorServices" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRoleOccupant { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRoleOccupant" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoredConfigurations { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoredConfigurations" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoredConfigurationsO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoredConfigurationsO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoredServers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoredServers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoredServersO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoredServersO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoredServices { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoredServices" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringAlertDelay { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringAlertDelay" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringAlertUnits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringAlertUnits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringAvailabilityStyle { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringAvailabilityStyle" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringAvailabilityWindow { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringAvailabilityWindow" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRoleOccupantO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRoleOccupantO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringCachedViaMail { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringCachedViaMail" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRootNewsgroupsFolderId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRootNewsgroupsFolderId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringCachedViaMailO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringCachedViaMailO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringCachedViaRpc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringCachedViaRpc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringCachedViaRpcO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringCachedViaRpcO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringEscalationProcedure { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringEscalationProcedure" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringHotsitePollInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringHotsitePollInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringHotsitePollUnits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringHotsitePollUnits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringMailUpdateInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringMailUpdateInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringMailUpdateUnits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringMailUpdateUnits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRoutingList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRoutingList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringNormalPollInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringNormalPollInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRtsCheckpointSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRtsCheckpointSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringNormalPollUnits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringNormalPollUnits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRtsRecoveryTimeout { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRtsRecoveryTimeout" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringRecipients { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringRecipients" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringRecipientsNdr { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringRecipientsNdr" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRtsWindowSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRtsWindowSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringRecipientsNdrO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringRecipientsNdrO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRunsOn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRunsOn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringRecipientsO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringRecipientsO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringRpcUpdateInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringRpcUpdateInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringRpcUpdateUnits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringRpcUpdateUnits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringWarningDelay { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringWarningDelay" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMonitoringWarningUnits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMonitoringWarningUnits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRunsOnO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRunsOnO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMtaLocalCred { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMtaLocalCred" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSSelector { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSSelector" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonDeliveryReportReasonCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonDeliveryReportReasonCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbMtaLocalDesig { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbMtaLocalDesig" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonDeliveryReportStatusCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonDeliveryReportStatusCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNAddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNAddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonReceiptNotificationRequested { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonReceiptNotificationRequested" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNewsfeedType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNewsfeedType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NormalizedSubject { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NormalizedSubject" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ObjectType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ObjectType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNewsgroup { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNewsgroup" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OfficeLocation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OfficeLocation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNewsgroupList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNewsgroupList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OfflineAddressBookContainerGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OfflineAddressBookContainerGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNntpCharacterSet { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNntpCharacterSet" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSSelectorInbound { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSSelectorInbound" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNntpContentFormat { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNntpContentFormat" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OfflineAddressBookDistinguishedName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OfflineAddressBookDistinguishedName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSchemaFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSchemaFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OfflineAddressBookMessageClass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OfflineAddressBookMessageClass" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OfflineAddressBookName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OfflineAddressBookName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSchemaVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSchemaVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OfflineAddressBookSequence { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OfflineAddressBookSequence" };
         public static Aspose.Email.Mapi.KnownPropertyList OfflineAddressBookTruncatedProperties { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OrdinalMost { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OrganizationalIdNumber { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalAuthorEntryId { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalAuthorName { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalDeliveryTime { get; set; }
-        public static object EmsAbSearchFlags { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSearchFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSearchFlags" };
         public static Aspose.Email.Mapi.KnownPropertyList OriginalDisplayBcc { get; set; }
-        public static object EmsAbSearchGuide { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSearchGuide { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSearchGuide" };
         public static Aspose.Email.Mapi.KnownPropertyList OriginalDisplayCc { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalDisplayTo { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalEntryId { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalMessageClass { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalMessageId { get; set; }
-        public static object EmsAbSecurityPolicy { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSecurityPolicy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSecurityPolicy" };
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSenderAddressType { get; set; }
-        public static object EmsAbSecurityProtocol { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSecurityProtocol { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSecurityProtocol" };
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSenderEmailAddress { get; set; }
-        public static object EmsAbSeeAlso { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSeeAlso { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSeeAlso" };
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSenderEntryId { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSenderName { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSenderSearchKey { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSensitivity { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSentRepresentingAddressType { get; set; }
-        public static object EmsAbSeeAlsoO { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSeeAlsoO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSeeAlsoO" };
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSentRepresentingEmailAddress { get; set; }
-        public static object EmsAbSendEmailMessage { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSendEmailMessage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSendEmailMessage" };
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSentRepresentingEntryId { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSentRepresentingName { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSentRepresentingSearchKey { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSubject { get; set; }
-        public static object EmsAbSendTnef { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSendTnef { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSendTnef" };
         public static Aspose.Email.Mapi.KnownPropertyList OriginalSubmitTime { get; set; }
-        public static object EmsAbSerialNumber { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSerialNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSerialNumber" };
         public static Aspose.Email.Mapi.KnownPropertyList OriginatorDeliveryReportRequested { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OriginatorNonDeliveryReportRequested { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OscSyncEnabled { get; set; }
-        public static object EmsAbServer { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbServer" };
         public static Aspose.Email.Mapi.KnownPropertyList OtherAddressCity { get; set; }
-        public static object EmsAbServiceActionFirst { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbServiceActionFirst { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbServiceActionFirst" };
         public static Aspose.Email.Mapi.KnownPropertyList OtherAddressCountry { get; set; }
-        public static object EmsAbServiceActionOther { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbServiceActionOther { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbServiceActionOther" };
         public static Aspose.Email.Mapi.KnownPropertyList OtherAddressPostalCode { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OtherAddressPostOfficeBox { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OtherAddressStateOrProvince { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OtherAddressStreet { get; set; }
-        public static object EmsAbServiceActionSecond { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbServiceActionSecond { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbServiceActionSecond" };
         public static Aspose.Email.Mapi.KnownPropertyList OtherTelephoneNumber { get; set; }
-        public static object EmsAbServiceRestartDelay { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbServiceRestartDelay { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbServiceRestartDelay" };
         public static Aspose.Email.Mapi.KnownPropertyList OutOfOfficeState { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList OwnerAppointmentId { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList PagerTelephoneNumber { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ParentEntryId { get; set; }
-        public static object EmsAbServiceRestartMessage { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbServiceRestartMessage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbServiceRestartMessage" };
         public static Aspose.Email.Mapi.KnownPropertyList ParentFolderId { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ParentKey { get; set; }
-        public static object EmsAbSessionDisconnectTimer { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSessionDisconnectTimer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSessionDisconnectTimer" };
         public static Aspose.Email.Mapi.KnownPropertyList ParentSourceKey { get; set; }
-        public static object EmsAbSiteAffinity { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSiteAffinity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSiteAffinity" };
         public static Aspose.Email.Mapi.KnownPropertyList PersonalHomePage { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList PolicyTag { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList PostalAddress { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList PostalCode { get; set; }
-        public static object EmsAbSiteFolderGuid { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSiteFolderGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSiteFolderGuid" };
         public static Aspose.Email.Mapi.KnownPropertyList PostOfficeBox { get; set; }
-        public static object EmsAbSiteFolderServer { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSiteFolderServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSiteFolderServer" };
         public static Aspose.Email.Mapi.KnownPropertyList PredecessorChangeList { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList PrimaryFaxNumber { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList PrimarySendAccount { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList PrimaryTelephoneNumber { get; set; }
-        public static object EmsAbSiteFolderServerO { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSiteFolderServerO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSiteFolderServerO" };
         public static Aspose.Email.Mapi.KnownPropertyList Priority { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList Processed { get; set; }
-        public static object EmsAbSiteProxySpace { get; set; }
-        public static object EmsAbSmimeAlgListNa { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSiteProxySpace { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSiteProxySpace" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSmimeAlgListNa { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSmimeAlgListNa" };
         public static Aspose.Email.Mapi.KnownPropertyList Profession { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ProhibitReceiveQuota { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ProhibitSendQuota { get; set; }
@@ -423,981 +423,981 @@ namespace Aspose.Email.Mapi
         public static Aspose.Email.Mapi.KnownPropertyList ReadReceiptEmailAddress { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ReadReceiptEntryId { get; set; }
         public static Aspose.Email.Mapi.KnownPropertyList ReadReceiptName { get; set; }
-        public static object MoveToStoreEntryid { get; set; }
-        public static object MsgBodyId { get; set; }
-        public static object MtsSubjectId { get; set; }
-        public static object NewSubsGetAutoAdd { get; set; }
-        public static object NewsfeedInfo { get; set; }
-        public static object NewsgroupComponent { get; set; }
-        public static object EmsAbSmimeAlgListOther { get; set; }
-        public static object NewsgroupRootFolderEntryid { get; set; }
-        public static object EmsAbSmimeAlgSelectedNa { get; set; }
-        public static object EmsAbSmimeAlgSelectedOther { get; set; }
-        public static object EmsAbSpaceLastComputed { get; set; }
-        public static object EmsAbStreetAddress { get; set; }
-        public static object EmsAbSubRefs { get; set; }
-        public static object NntpArticleFolderEntryid { get; set; }
-        public static object EmsAbSubRefsO { get; set; }
-        public static object EmsAbSubSite { get; set; }
-        public static object EmsAbSubmissionContLength { get; set; }
-        public static object NntpControlFolderEntryid { get; set; }
-        public static object NonIpmSubtreeEntryid { get; set; }
-        public static object NormalMessageSize { get; set; }
-        public static object NormalMessageSizeExtended { get; set; }
-        public static object SharingInstanceGuid { get; set; }
-        public static object NormalMsgWAttachCount { get; set; }
-        public static object SharingLastAutoSyncTime { get; set; }
-        public static object NtUserName { get; set; }
-        public static object SharingLastSyncTime { get; set; }
-        public static object OfflineAddrbookEntryid { get; set; }
-        public static object OfflineFlags { get; set; }
-        public static object AddressBookHierarchicalIsHierarchicalGroup { get; set; }
-        public static object OfflineMessageEntryid { get; set; }
-        public static object AddressBookHierarchicalParentDepartment { get; set; }
-        public static object OldestDeletedOn { get; set; }
-        public static object SharingLocalComment { get; set; }
-        public static object OriginatorAddr { get; set; }
-        public static object SharingLocalLastModificationTime { get; set; }
-        public static object OriginatorAddrtype { get; set; }
-        public static object SharingLocalName { get; set; }
-        public static object OriginatorEntryid { get; set; }
-        public static object AddressBookHierarchicalRootDepartment { get; set; }
-        public static object OriginatorName { get; set; }
-        public static object AddressBookHierarchicalShowInDepartments { get; set; }
-        public static object OstEncryption { get; set; }
-        public static object AddressBookHomeMessageDatabase { get; set; }
-        public static object OutboundNewsfeedDn { get; set; }
-        public static object SharingLocalPath { get; set; }
-        public static object OverallAgeLimit { get; set; }
-        public static object SharingLocalStoreUid { get; set; }
-        public static object OverallMsgAgeLimit { get; set; }
-        public static object SharingLocalType { get; set; }
-        public static object OwaUrl { get; set; }
-        public static object AddressBookIsMaster { get; set; }
-        public static object AddressBookIsMemberOfDistributionList { get; set; }
-        public static object OwnerCount { get; set; }
-        public static object AddressBookManageDistributionList { get; set; }
-        public static object P1Content { get; set; }
-        public static object SharingLocalUid { get; set; }
-        public static object SharingOriginalMessageEntryId { get; set; }
-        public static object SharingParentBindingEntryId { get; set; }
-        public static object AddressBookManager { get; set; }
-        public static object P1ContentType { get; set; }
-        public static object SharingParticipants { get; set; }
-        public static object AddressBookManagerDistinguishedName { get; set; }
-        public static object PreventMsgCreate { get; set; }
-        public static object SharingPermissions { get; set; }
-        public static object AddressBookMember { get; set; }
-        public static object Preview { get; set; }
-        public static object AddressBookMessageId { get; set; }
-        public static object PreviewUnread { get; set; }
-        public static object SharingProviderExtension { get; set; }
-        public static object ProfileAbFilesPath { get; set; }
-        public static object AddressBookModerationEnabled { get; set; }
-        public static object SharingProviderGuid { get; set; }
-        public static object AddressBookNetworkAddress { get; set; }
-        public static object ProfileAddrInfo { get; set; }
-        public static object AddressBookObjectDistinguishedName { get; set; }
-        public static object SharingProviderName { get; set; }
-        public static object ProfileAllpubComment { get; set; }
-        public static object SharingProviderUrl { get; set; }
-        public static object SharingRangeEnd { get; set; }
-        public static object SharingRangeStart { get; set; }
-        public static object AddressBookObjectGuid { get; set; }
-        public static object AddressBookOrganizationalUnitRootDistinguishedName { get; set; }
-        public static object AddressBookOwner { get; set; }
-        public static object ProfileAllpubDisplayName { get; set; }
-        public static object SharingReciprocation { get; set; }
-        public static object ProfileBindingOrder { get; set; }
-        public static object SharingRemoteByteSize { get; set; }
-        public static object ProfileConfigFlags { get; set; }
-        public static object SharingRemoteComment { get; set; }
-        public static object AddressBookOwnerBackLink { get; set; }
-        public static object AddressBookParentEntryId { get; set; }
-        public static object AddressBookPhoneticCompanyName { get; set; }
-        public static object ProfileConnectFlags { get; set; }
-        public static object SharingRemoteCrc { get; set; }
-        public static object ProfileFavfldComment { get; set; }
-        public static object SharingRemoteLastModificationTime { get; set; }
-        public static object ProfileFavfldDisplayName { get; set; }
-        public static object SharingRemoteMessageCount { get; set; }
-        public static object AddressBookPhoneticDepartmentName { get; set; }
-        public static object AddressBookPhoneticDisplayName { get; set; }
-        public static object AddressBookPhoneticGivenName { get; set; }
-        public static object AddressBookPhoneticSurname { get; set; }
-        public static object SharingRemoteName { get; set; }
-        public static object ProfileHomeServer { get; set; }
-        public static object SharingRemotePass { get; set; }
-        public static object ProfileHomeServerAddrs { get; set; }
-        public static object SharingRemotePath { get; set; }
-        public static object ProfileHomeServerDn { get; set; }
-        public static object AddressBookProxyAddresses { get; set; }
-        public static object AddressBookPublicDelegates { get; set; }
-        public static object AddressBookReports { get; set; }
-        public static object ProfileMailbox { get; set; }
-        public static object SharingRemoteStoreUid { get; set; }
-        public static object ProfileMaxRestrict { get; set; }
-        public static object SharingRemoteType { get; set; }
-        public static object ProfileMoab { get; set; }
-        public static object SharingRemoteUid { get; set; }
-        public static object AddressBookRoomCapacity { get; set; }
-        public static object AddressBookRoomContainers { get; set; }
-        public static object AddressBookRoomDescription { get; set; }
-        public static object ProfileMoabGuid { get; set; }
-        public static object SharingRemoteUser { get; set; }
-        public static object ProfileMoabSeq { get; set; }
-        public static object SharingRemoteVersion { get; set; }
-        public static object ProfileOfflineInfo { get; set; }
-        public static object SharingResponseTime { get; set; }
-        public static object AddressBookSenderHintTranslations { get; set; }
-        public static object AddressBookSeniorityIndex { get; set; }
-        public static object AddressBookTargetAddress { get; set; }
-        public static object SharingResponseType { get; set; }
-        public static object ProfileOfflineStorePath { get; set; }
-        public static object ProfileOpenFlags { get; set; }
-        public static object SharingRoamLog { get; set; }
-        public static object ProfileOptionsData { get; set; }
-        public static object SharingStart { get; set; }
-        public static object AddressBookUnauthorizedSenders { get; set; }
-        public static object AddressBookX509Certificate { get; set; }
-        public static object AddressType { get; set; }
-        public static object ProfileSecureMailbox { get; set; }
-        public static object SharingStatus { get; set; }
-        public static object ProfileServer { get; set; }
-        public static object SharingStop { get; set; }
-        public static object ProfileServerDn { get; set; }
-        public static object SharingSyncFlags { get; set; }
-        public static object AlternateRecipientAllowed { get; set; }
-        public static object Anr { get; set; }
-        public static object ArchiveDate { get; set; }
-        public static object ArchivePeriod { get; set; }
-        public static object ProfileTransportFlags { get; set; }
-        public static object SharingSyncInterval { get; set; }
-        public static object ProfileType { get; set; }
-        public static object SharingTimeToLive { get; set; }
-        public static object ProfileUiState { get; set; }
-        public static object SharingTimeToLiveAuto { get; set; }
-        public static object ArchiveTag { get; set; }
-        public static object Assistant { get; set; }
-        public static object AssistantTelephoneNumber { get; set; }
-        public static object ProfileUnresolvedName { get; set; }
-        public static object SharingWorkingHoursDays { get; set; }
-        public static object ProfileUnresolvedServer { get; set; }
-        public static object SharingWorkingHoursEnd { get; set; }
-        public static object ProfileUser { get; set; }
-        public static object SharingWorkingHoursStart { get; set; }
-        public static object Associated { get; set; }
-        public static object AttachAdditionalInformation { get; set; }
-        public static object ProfileVersion { get; set; }
-        public static object SharingWorkingHoursTimeZone { get; set; }
-        public static object PstEncryption { get; set; }
-        public static object SideEffects { get; set; }
-        public static object AttachContentBase { get; set; }
-        public static object AttachContentId { get; set; }
-        public static object AttachContentLocation { get; set; }
-        public static object PstPath { get; set; }
-        public static object AttachDataBinary { get; set; }
-        public static object PstPwSzOld { get; set; }
-        public static object PstRememberPw { get; set; }
-        public static object PublicFolderEntryid { get; set; }
-        public static object SingleBodyICal { get; set; }
-        public static object AttachDataObject { get; set; }
-        public static object SmartNoAttach { get; set; }
-        public static object AttachEncoding { get; set; }
-        public static object AttachExtension { get; set; }
-        public static object SpamOriginalFolder { get; set; }
-        public static object StartRecurrenceDate { get; set; }
-        public static object StartRecurrenceTime { get; set; }
-        public static object TaskAcceptanceState { get; set; }
-        public static object AttachFilename { get; set; }
-        public static object AttachFlags { get; set; }
-        public static object PublishInAddressBook { get; set; }
-        public static object AttachLongFilename { get; set; }
-        public static object RecipientNumber { get; set; }
-        public static object TaskAccepted { get; set; }
-        public static object RecipientOnAssocMsgCount { get; set; }
-        public static object RecipientOnNormalMsgCount { get; set; }
-        public static object TaskActualEffort { get; set; }
-        public static object ReplicaList { get; set; }
-        public static object TaskAssigner { get; set; }
-        public static object AttachLongPathname { get; set; }
-        public static object AttachmentContactPhoto { get; set; }
-        public static object AttachmentFlags { get; set; }
-        public static object AttachmentHidden { get; set; }
-        public static object TaskAssigners { get; set; }
-        public static object TaskComplete { get; set; }
-        public static object TaskCustomFlags { get; set; }
-        public static object AttachmentLinkId { get; set; }
-        public static object AttachMethod { get; set; }
-        public static object AttachMimeTag { get; set; }
-        public static object TaskDateCompleted { get; set; }
-        public static object TaskDeadOccurrence { get; set; }
-        public static object TaskDueDate { get; set; }
-        public static object AttachNumber { get; set; }
-        public static object AttachPathname { get; set; }
-        public static object AttachPayloadClass { get; set; }
-        public static object AttachPayloadProviderGuidString { get; set; }
-        public static object TaskEstimatedEffort { get; set; }
-        public static object TaskFCreator { get; set; }
-        public static object TaskFFixOffline { get; set; }
-        public static object AttachRendering { get; set; }
-        public static object AttachSize { get; set; }
-        public static object StoreState { get; set; }
-        public static object TaskFRecurring { get; set; }
-        public static object TaskGlobalId { get; set; }
-        public static object TaskHistory { get; set; }
-        public static object StoreSupportMask { get; set; }
-        public static object StreetAddress { get; set; }
-        public static object Subfolders { get; set; }
-        public static object EmsAbDxaExchangeOptions { get; set; }
-        public static object EmsAbDxaExportNow { get; set; }
-        public static object AttachTag { get; set; }
-        public static object EmsAbDxaFlags { get; set; }
-        public static object AttachTransportName { get; set; }
-        public static object EmsAbDxaImpSeq { get; set; }
-        public static object TagSubject { get; set; }
-        public static object AttributeHidden { get; set; }
-        public static object SubjectPrefix { get; set; }
-        public static object AttributeReadOnly { get; set; }
-        public static object SupplementaryInfo { get; set; }
-        public static object AutoForwardComment { get; set; }
-        public static object AutoForwarded { get; set; }
-        public static object AutoResponseSuppress { get; set; }
-        public static object Birthday { get; set; }
-        public static object Surname { get; set; }
-        public static object EmsAbDxaImpSeqTime { get; set; }
-        public static object BlockStatus { get; set; }
-        public static object SwappedToDoData { get; set; }
-        public static object Body { get; set; }
-        public static object EmsAbDxaImpSeqUsn { get; set; }
-        public static object SwappedToDoStore { get; set; }
-        public static object BodyContentId { get; set; }
-        public static object BodyContentLocation { get; set; }
-        public static object BodyHtml { get; set; }
-        public static object EmsAbDxaImportNow { get; set; }
-        public static object Business2TelephoneNumber { get; set; }
-        public static object TargetEntryId { get; set; }
-        public static object EmsAbDxaInTemplateMap { get; set; }
-        public static object Business2TelephoneNumbers { get; set; }
-        public static object TelecommunicationsDeviceForDeafTelephoneNumber { get; set; }
-        public static object EmsAbDxaLocalAdmin { get; set; }
-        public static object BusinessFaxNumber { get; set; }
-        public static object TelexNumber { get; set; }
-        public static object BusinessHomePage { get; set; }
-        public static object BusinessTelephoneNumber { get; set; }
-        public static object CallbackTelephoneNumber { get; set; }
-        public static object EmsAbDxaLocalAdminO { get; set; }
-        public static object CallId { get; set; }
-        public static object TemplateData { get; set; }
-        public static object EmsAbDxaLoggingLevel { get; set; }
-        public static object CarTelephoneNumber { get; set; }
-        public static object Templateid { get; set; }
-        public static object EmsAbDxaNativeAddressType { get; set; }
-        public static object TextAttachmentCharset { get; set; }
-        public static object CdoRecurrenceid { get; set; }
-        public static object ThumbnailPhoto { get; set; }
-        public static object ChangeKey { get; set; }
-        public static object TagTitle { get; set; }
-        public static object ChangeNumber { get; set; }
-        public static object TnefCorrelationKey { get; set; }
-        public static object ChildrensNames { get; set; }
-        public static object EmsAbDxaOutTemplateMap { get; set; }
-        public static object ToDoItemFlags { get; set; }
-        public static object ClientActions { get; set; }
-        public static object TransmittableDisplayName { get; set; }
-        public static object EmsAbDxaPassword { get; set; }
-        public static object ClientSubmitTime { get; set; }
-        public static object TransportMessageHeaders { get; set; }
-        public static object EmsAbDxaPrevExchangeOptions { get; set; }
-        public static object CodePageId { get; set; }
-        public static object TrustSender { get; set; }
-        public static object Comment { get; set; }
-        public static object UserCertificate { get; set; }
-        public static object CompanyMainTelephoneNumber { get; set; }
-        public static object UserEntryId { get; set; }
-        public static object CompanyName { get; set; }
-        public static object UserX509Certificate { get; set; }
-        public static object EmsAbDxaPrevExportNativeOnly { get; set; }
-        public static object ComputerNetworkName { get; set; }
-        public static object ViewDescriptorBinary { get; set; }
-        public static object EmsAbDxaPrevInExchangeSensitivity { get; set; }
-        public static object ConflictEntryId { get; set; }
-        public static object ViewDescriptorName { get; set; }
-        public static object EmsAbDxaPrevRemoteEntries { get; set; }
-        public static object ContainerClass { get; set; }
-        public static object ViewDescriptorStrings { get; set; }
-        public static object ContainerContents { get; set; }
-        public static object ViewDescriptorVersion { get; set; }
-        public static object ContainerFlags { get; set; }
-        public static object VoiceMessageAttachmentOrder { get; set; }
-        public static object ContainerHierarchy { get; set; }
-        public static object VoiceMessageDuration { get; set; }
-        public static object ContentCount { get; set; }
-        public static object EmsAbDxaPrevRemoteEntriesO { get; set; }
-        public static object VoiceMessageSenderName { get; set; }
-        public static object ContentFilterSpamConfidenceLevel { get; set; }
-        public static object EmsAbDxaPrevReplicationSensitivity { get; set; }
-        public static object WeddingAnniversary { get; set; }
-        public static object ContentUnreadCount { get; set; }
-        public static object EmsAbDxaPrevTemplateOptions { get; set; }
-        public static object WlinkAddressBookEID { get; set; }
-        public static object WlinkAddressBookStoreEID { get; set; }
-        public static object ConversationId { get; set; }
-        public static object WlinkCalendarColor { get; set; }
-        public static object ConversationIndex { get; set; }
-        public static object WlinkClientID { get; set; }
-        public static object ConversationIndexTracking { get; set; }
-        public static object WlinkEntryId { get; set; }
-        public static object EmsAbDxaPrevTypes { get; set; }
-        public static object ConversationTopic { get; set; }
-        public static object WlinkFlags { get; set; }
-        public static object EmsAbDxaRecipientCp { get; set; }
-        public static object Country { get; set; }
-        public static object WlinkFolderType { get; set; }
-        public static object CreationTime { get; set; }
-        public static object EmsAbDxaRemoteClient { get; set; }
-        public static object WlinkGroupClsid { get; set; }
-        public static object CreatorEntryId { get; set; }
-        public static object WlinkGroupHeaderID { get; set; }
-        public static object CreatorName { get; set; }
-        public static object WlinkGroupName { get; set; }
-        public static object CustomerId { get; set; }
-        public static object WlinkOrdinal { get; set; }
-        public static object EmsAbDxaRemoteClientO { get; set; }
-        public static object AddressBookAuthorizedSenders { get; set; }
-        public static object WlinkRecordKey { get; set; }
-        public static object EmsAbDxaReqSeq { get; set; }
-        public static object AddressBookContainerId { get; set; }
-        public static object WlinkROGroupType { get; set; }
-        public static object EmsAbDxaReqSeqTime { get; set; }
-        public static object AddressBookDeliveryContentLength { get; set; }
-        public static object WlinkSaveStamp { get; set; }
-        public static object AddressBookDisplayNamePrintable { get; set; }
-        public static object WlinkSection { get; set; }
-        public static object WlinkStoreEntryId { get; set; }
-        public static object AddressBookDisplayTypeExtended { get; set; }
-        public static object WlinkType { get; set; }
-        public static object AddressBookDistributionListExternalMemberCount { get; set; }
-        public static object Abstract { get; set; }
-        public static object EmsAbDxaReqSeqUsn { get; set; }
-        public static object AddressBookDistributionListMemberCount { get; set; }
-        public static object ActiveUserEntryid { get; set; }
-        public static object EmsAbDxaReqname { get; set; }
-        public static object AddressBookDistributionListMemberSubmitAccepted { get; set; }
-        public static object AddrbookForLocalSiteEntryid { get; set; }
-        public static object EmsAbDxaSvrSeq { get; set; }
-        public static object AddressBookDistributionListMemberSubmitRejected { get; set; }
-        public static object AddressBookDisplayName { get; set; }
-        public static object AddressBookDistributionListRejectMessagesFromDLMembers { get; set; }
-        public static object ArrivalTime { get; set; }
-        public static object AddressBookEntryId { get; set; }
-        public static object AssocMessageSize { get; set; }
-        public static object AddressBookExtensionAttribute1 { get; set; }
-        public static object AssocMessageSizeExtended { get; set; }
-        public static object EmsAbDxaSvrSeqTime { get; set; }
-        public static object AddressBookExtensionAttribute10 { get; set; }
-        public static object AssocMsgWAttachCount { get; set; }
-        public static object EmsAbDxaSvrSeqUsn { get; set; }
-        public static object AddressBookExtensionAttribute11 { get; set; }
-        public static object AttachOnAssocMsgCount { get; set; }
-        public static object EmsAbDxaTask { get; set; }
-        public static object AddressBookExtensionAttribute12 { get; set; }
-        public static object AttachOnNormalMsgCount { get; set; }
-        public static object AddressBookExtensionAttribute13 { get; set; }
-        public static object AutoAddNewSubs { get; set; }
-        public static object AddressBookExtensionAttribute14 { get; set; }
-        public static object BilateralInfo { get; set; }
-        public static object AddressBookExtensionAttribute15 { get; set; }
-        public static object CachedColumnCount { get; set; }
-        public static object EmsAbDxaTemplateOptions { get; set; }
-        public static object CategCount { get; set; }
-        public static object AddressBookExtensionAttribute2 { get; set; }
-        public static object EmsAbDxaTemplateTimestamp { get; set; }
-        public static object ChangeAdvisor { get; set; }
-        public static object AddressBookExtensionAttribute3 { get; set; }
-        public static object ChangeNotificationGuid { get; set; }
-        public static object EmsAbDxaTypes { get; set; }
-        public static object AddressBookExtensionAttribute4 { get; set; }
-        public static object Collector { get; set; }
-        public static object AddressBookExtensionAttribute5 { get; set; }
-        public static object ContactCount { get; set; }
-        public static object AddressBookExtensionAttribute6 { get; set; }
-        public static object ContentSearchKey { get; set; }
-        public static object AddressBookExtensionAttribute7 { get; set; }
-        public static object PhysicalForwardingProhibited { get; set; }
-        public static object EmsAbDxaUnconfContainerList { get; set; }
-        public static object AddressBookExtensionAttribute8 { get; set; }
-        public static object PhysicalRenditionAttributes { get; set; }
-        public static object EmsAbDxaUnconfContainerListO { get; set; }
-        public static object AddressBookExtensionAttribute9 { get; set; }
-        public static object PostFolderEntries { get; set; }
-        public static object AddressBookFolderPathname { get; set; }
-        public static object PostFolderNames { get; set; }
-        public static object AddressBookHierarchicalChildDepartments { get; set; }
-        public static object PostReplyDenied { get; set; }
-        public static object AddressBookHierarchicalDepartmentMembers { get; set; }
-        public static object PostReplyFolderEntries { get; set; }
-        public static object EmsAbEmployeeNumber { get; set; }
-        public static object PostReplyFolderNames { get; set; }
-        public static object EmsAbEmployeeType { get; set; }
-        public static object Preprocess { get; set; }
-        public static object EmsAbEnableCompatibility { get; set; }
-        public static object PrimaryCapability { get; set; }
-        public static object ProfileName { get; set; }
-        public static object ProofOfDelivery { get; set; }
-        public static object ProofOfDeliveryRequested { get; set; }
-        public static object EmsAbEnabled { get; set; }
-        public static object ProofOfSubmission { get; set; }
-        public static object EmsAbEnabledAuthorizationPackages { get; set; }
-        public static object ProofOfSubmissionRequested { get; set; }
-        public static object EmsAbEnabledProtocolCfg { get; set; }
-        public static object ProviderDisplay { get; set; }
-        public static object ProviderDllName { get; set; }
-        public static object ProviderOrdinal { get; set; }
-        public static object ProviderSubmitTime { get; set; }
-        public static object EmsAbEnabledProtocols { get; set; }
-        public static object ProviderUid { get; set; }
-        public static object EmsAbEncapsulationMethod { get; set; }
-        public static object ReceiveFolderSettings { get; set; }
-        public static object EmsAbEncrypt { get; set; }
-        public static object RecipientCertificate { get; set; }
-        public static object RecipientNumberForAdvice { get; set; }
-        public static object RecipientStatus { get; set; }
-        public static object RedirectionHistory { get; set; }
-        public static object EmsAbEncryptAlgListNa { get; set; }
-        public static object RegisteredMailType { get; set; }
-        public static object EmsAbEncryptAlgListOther { get; set; }
-        public static object RelatedIpms { get; set; }
-        public static object EmsAbEncryptAlgSelectedNa { get; set; }
-        public static object RemoteProgress { get; set; }
-        public static object RemoteProgressText { get; set; }
-        public static object RemoteValidateOk { get; set; }
-        public static object EmsAbEncryptAlgSelectedOther { get; set; }
-        public static object ReportingDlName { get; set; }
-        public static object ReportingMtaCertificate { get; set; }
-        public static object EmsAbExpandDlsLocally { get; set; }
-        public static object RequestedDeliveryMethod { get; set; }
-        public static object EmsAbExpirationTime { get; set; }
-        public static object ResourceFlags { get; set; }
-        public static object ResourceMethods { get; set; }
-        public static object ResourcePath { get; set; }
-        public static object EmsAbExportContainers { get; set; }
-        public static object ResourceType { get; set; }
-        public static object ReturnedIpm { get; set; }
-        public static object EmsAbExportContainersO { get; set; }
-        public static object RtfSyncBodyCount { get; set; }
-        public static object EmsAbExportCustomRecipients { get; set; }
-        public static object RtfSyncBodyCrc { get; set; }
-        public static object RtfSyncBodyTag { get; set; }
-        public static object RtfSyncPrefixCount { get; set; }
-        public static object RtfSyncTrailingCount { get; set; }
-        public static object EmsAbExtendedCharsAllowed { get; set; }
-        public static object Search { get; set; }
-        public static object EmsAbExtensionData { get; set; }
-        public static object ExSecurity { get; set; }
-        public static object EmsAbExtensionName { get; set; }
-        public static object SentmailEntryid { get; set; }
-        public static object ServiceDeleteFiles { get; set; }
-        public static object EmsAbExtensionNameInherited { get; set; }
-        public static object ServiceDllName { get; set; }
-        public static object EmsAbFacsimileTelephoneNumber { get; set; }
-        public static object ServiceEntryName { get; set; }
-        public static object EmsAbFileVersion { get; set; }
-        public static object ServiceExtraUids { get; set; }
-        public static object EmsAbFilterLocalAddresses { get; set; }
-        public static object Fax3AddressType { get; set; }
-        public static object ServiceName { get; set; }
-        public static object EmsAbFoldersContainer { get; set; }
-        public static object Fax3EmailAddress { get; set; }
-        public static object ServiceSupportFiles { get; set; }
-        public static object Fax3OriginalDisplayName { get; set; }
-        public static object Fax3OriginalEntryId { get; set; }
-        public static object ServiceUid { get; set; }
-        public static object FExceptionalAttendees { get; set; }
-        public static object Services { get; set; }
-        public static object FExceptionalBody { get; set; }
-        public static object SpoolerStatus { get; set; }
-        public static object FileUnder { get; set; }
-        public static object Status { get; set; }
-        public static object FileUnderId { get; set; }
-        public static object StatusCode { get; set; }
-        public static object FileUnderList { get; set; }
-        public static object StatusString { get; set; }
-        public static object EmsAbFoldersContainerO { get; set; }
-        public static object FInvited { get; set; }
-        public static object StoreProviders { get; set; }
-        public static object EmsAbFormData { get; set; }
-        public static object FlagRequest { get; set; }
-        public static object StoreRecordKey { get; set; }
-        public static object FlagString { get; set; }
-        public static object SubjectIpm { get; set; }
-        public static object ForwardInstance { get; set; }
-        public static object SubmitFlags { get; set; }
-        public static object ForwardNotificationRecipients { get; set; }
-        public static object Supersedes { get; set; }
-        public static object FOthersAppointment { get; set; }
-        public static object EmsAbForwardingAddress { get; set; }
-        public static object TransportKey { get; set; }
-        public static object FreeBusyLocation { get; set; }
-        public static object EmsAbGarbageCollPeriod { get; set; }
-        public static object GlobalObjectId { get; set; }
-        public static object TransportProviders { get; set; }
-        public static object HasPicture { get; set; }
-        public static object TransportStatus { get; set; }
-        public static object EmsAbGatewayLocalCred { get; set; }
-        public static object HomeAddress { get; set; }
-        public static object TypeOfMtsUser { get; set; }
-        public static object HomeAddressCountryCode { get; set; }
-        public static object ValidFolderMask { get; set; }
-        public static object Html { get; set; }
-        public static object ViewsEntryid { get; set; }
-        public static object ICalendarDayOfWeekMask { get; set; }
-        public static object X400ContentType { get; set; }
-        public static object EmsAbGatewayLocalDesig { get; set; }
-        public static object InboundICalStream { get; set; }
-        public static object X400DeferredDeliveryCancel { get; set; }
-        public static object InfoPathFormName { get; set; }
-        public static object EmsAbGatewayProxy { get; set; }
-        public static object Xpos { get; set; }
-        public static object InstantMessagingAddress { get; set; }
-        public static object IntendedBusyStatus { get; set; }
-        public static object InternetAccountName { get; set; }
-        public static object InternetAccountStamp { get; set; }
-        public static object EmsAbGatewayRoutingTree { get; set; }
-        public static object IsContactLinked { get; set; }
-        public static object IsException { get; set; }
-        public static object EmsAbGenerationQualifier { get; set; }
-        public static object IsRecurring { get; set; }
-        public static object EmsAbGroupByAttr1 { get; set; }
-        public static object IsSilent { get; set; }
-        public static object LinkedTaskItems { get; set; }
-        public static object Location { get; set; }
-        public static object LogDocumentPosted { get; set; }
-        public static object LogDocumentPrinted { get; set; }
-        public static object EmsAbGroupByAttr2 { get; set; }
-        public static object LogDocumentRouted { get; set; }
-        public static object EmsAbGroupByAttr3 { get; set; }
-        public static object LogDocumentSaved { get; set; }
-        public static object LogDuration { get; set; }
-        public static object LogEnd { get; set; }
-        public static object LogFlags { get; set; }
-        public static object EmsAbGroupByAttr4 { get; set; }
-        public static object LogStart { get; set; }
-        public static object LogType { get; set; }
-        public static object EmsAbGroupByAttrValueDn { get; set; }
-        public static object LogTypeDesc { get; set; }
-        public static object EmsAbGroupByAttrValueDnO { get; set; }
-        public static object MeetingType { get; set; }
-        public static object EmsAbGroupByAttrValueStr { get; set; }
-        public static object MeetingWorkspaceUrl { get; set; }
-        public static object MonthInterval { get; set; }
-        public static object EmsAbGwartLastModified { get; set; }
-        public static object MonthOfYear { get; set; }
-        public static object EmsAbHasFullReplicaNcs { get; set; }
-        public static object EmsAbHasFullReplicaNcsO { get; set; }
-        public static object EmsAbHasMasterNcs { get; set; }
-        public static object MonthOfYearMask { get; set; }
-        public static object EmsAbHasMasterNcsO { get; set; }
-        public static object NetShowUrl { get; set; }
-        public static object EmsAbHelpData16 { get; set; }
-        public static object NoEndDateFlag { get; set; }
-        public static object EmsAbHelpData32 { get; set; }
-        public static object NonSendableBcc { get; set; }
-        public static object EmsAbHelpFileName { get; set; }
-        public static object NonSendableCc { get; set; }
-        public static object NonSendableTo { get; set; }
-        public static object EmsAbHeuristics { get; set; }
-        public static object NonSendBccTrackStatus { get; set; }
-        public static object EmsAbHideDlMembership { get; set; }
-        public static object EmsAbHideFromAddressBook { get; set; }
-        public static object EmsAbHierarchyPath { get; set; }
-        public static object EmsAbHomeMdbBl { get; set; }
-        public static object EmsAbHomeMdbBlO { get; set; }
-        public static object EmsAbHomeMta { get; set; }
-        public static object NonSendCcTrackStatus { get; set; }
-        public static object EmsAbHomeMtaO { get; set; }
-        public static object NonSendToTrackStatus { get; set; }
-        public static object EmsAbHomePublicServer { get; set; }
-        public static object NoteColor { get; set; }
-        public static object EmsAbHomePublicServerO { get; set; }
-        public static object NoteHeight { get; set; }
-        public static object EmsAbHouseIdentifier { get; set; }
-        public static object EmsAbHttpPubAbAttributes { get; set; }
-        public static object EmsAbHttpPubGal { get; set; }
-        public static object EmsAbHttpPubGalLimit { get; set; }
-        public static object EmsAbHttpPubPf { get; set; }
-        public static object EmsAbHttpServers { get; set; }
-        public static object NoteWidth { get; set; }
-        public static object EmsAbImportContainer { get; set; }
-        public static object NoteX { get; set; }
-        public static object EmsAbImportContainerO { get; set; }
-        public static object NoteY { get; set; }
-        public static object Occurrences { get; set; }
-        public static object EmsAbImportSensitivity { get; set; }
-        public static object OldLocation { get; set; }
-        public static object EmsAbImportedFrom { get; set; }
-        public static object OldRecurrenceType { get; set; }
-        public static object EmsAbInboundAcceptAll { get; set; }
-        public static object OldWhenEndWhole { get; set; }
-        public static object EmsAbInboundDn { get; set; }
-        public static object EmsAbInboundDnO { get; set; }
-        public static object EmsAbInboundHost { get; set; }
-        public static object OldWhenStartWhole { get; set; }
-        public static object EmsAbInboundNewsfeed { get; set; }
-        public static object OnlinePassword { get; set; }
-        public static object EmsAbInboundNewsfeedType { get; set; }
-        public static object OptionalAttendees { get; set; }
-        public static object EmsAbInboundSites { get; set; }
-        public static object EmsAbInboundSitesO { get; set; }
-        public static object EmsAbIncomingMsgSizeLimit { get; set; }
-        public static object EmsAbIncomingPassword { get; set; }
-        public static object OrganizerAlias { get; set; }
-        public static object EmsAbInsadmin { get; set; }
-        public static object OriginalStoreEntryId { get; set; }
-        public static object OtherAddress { get; set; }
-        public static object EmsAbInsadminO { get; set; }
-        public static object OtherAddressCountryCode { get; set; }
-        public static object EmsAbInstanceType { get; set; }
-        public static object EmsAbInternationalIsdnNumber { get; set; }
-        public static object EmsAbInvocationId { get; set; }
-        public static object EmsAbIsDeleted { get; set; }
-        public static object OwnerCriticalChange { get; set; }
-        public static object OwnerName { get; set; }
-        public static object EmsAbIsSingleValued { get; set; }
-        public static object PendingStateForSiteMailboxDocument { get; set; }
-        public static object EmsAbKccStatus { get; set; }
-        public static object EmsAbKmServer { get; set; }
-        public static object EmsAbKmServerO { get; set; }
-        public static object EmsAbKnowledgeInformation { get; set; }
-        public static object EmsAbLabeleduri { get; set; }
-        public static object EmsAbLanguage { get; set; }
-        public static object EmsAbLanguageIso639 { get; set; }
-        public static object EmsAbLdapDisplayName { get; set; }
-        public static object ContentsSynchronizer { get; set; }
-        public static object DeletedAssocMessageSizeExtended { get; set; }
-        public static object DeletedAssocMsgCount { get; set; }
-        public static object DeletedFolderCount { get; set; }
-        public static object DeletedMessageSizeExtended { get; set; }
-        public static object DeletedMsgCount { get; set; }
-        public static object DeletedNormalMessageSizeExtended { get; set; }
-        public static object DesignInProgress { get; set; }
-        public static object DisableFullFidelity { get; set; }
-        public static object DisableWinsock { get; set; }
-        public static object DlReportFlags { get; set; }
-        public static object EformsForLocaleEntryid { get; set; }
-        public static object EformsLocaleId { get; set; }
-        public static object EformsRegistryEntryid { get; set; }
-        public static object EmsAbAccessCategory { get; set; }
-        public static object EmsAbActivationSchedule { get; set; }
-        public static object EmsAbActivationStyle { get; set; }
-        public static object EmsAbAddressEntryDisplayTable { get; set; }
-        public static object EmsAbAddressEntryDisplayTableMsdos { get; set; }
-        public static object EmsAbAddressSyntax { get; set; }
-        public static object EmsAbAddressType { get; set; }
-        public static object EmsAbAdmd { get; set; }
-        public static object EmsAbAdminDescription { get; set; }
-        public static object EmsAbAdminDisplayName { get; set; }
-        public static object EmsAbAdminExtensionDll { get; set; }
-        public static object EmsAbAliasedObjectName { get; set; }
-        public static object EmsAbAliasedObjectNameO { get; set; }
-        public static object EmsAbAltRecipient { get; set; }
-        public static object EmsAbAltRecipientBl { get; set; }
-        public static object EmsAbAltRecipientBlO { get; set; }
-        public static object EmsAbAltRecipientO { get; set; }
-        public static object EmsAbAncestorId { get; set; }
-        public static object FormDesignerName { get; set; }
-        public static object EmsAbAnonymousAccess { get; set; }
-        public static object FormHidden { get; set; }
-        public static object FormHostMap { get; set; }
-        public static object EmsAbAnonymousAccount { get; set; }
-        public static object FormMessageBehavior { get; set; }
-        public static object EmsAbAssocNtAccount { get; set; }
-        public static object FormVersion { get; set; }
-        public static object EmsAbAssocProtocolCfgNntp { get; set; }
-        public static object HeaderFolderEntryid { get; set; }
-        public static object EmsAbAssocProtocolCfgNntpO { get; set; }
-        public static object EmsAbAssocRemoteDxa { get; set; }
-        public static object Icon { get; set; }
-        public static object IdentityDisplay { get; set; }
-        public static object EmsAbAssocRemoteDxaO { get; set; }
-        public static object IdentityEntryid { get; set; }
-        public static object EmsAbAssociationLifetime { get; set; }
-        public static object IdentitySearchKey { get; set; }
-        public static object EmsAbAttributeCertificate { get; set; }
-        public static object ImplicitConversionProhibited { get; set; }
-        public static object EmsAbAuthOrigBl { get; set; }
-        public static object IncompleteCopy { get; set; }
-        public static object EmsAbAuthOrigBlO { get; set; }
-        public static object InternetApproved { get; set; }
-        public static object EmsAbAuthenticationToUse { get; set; }
-        public static object InternetArticleNumber { get; set; }
-        public static object EmsAbAuthorityRevocationList { get; set; }
-        public static object InternetControl { get; set; }
-        public static object EmsAbAuthorizedDomain { get; set; }
-        public static object InternetDistribution { get; set; }
-        public static object EmsAbAuthorizedPassword { get; set; }
-        public static object InternetFollowupTo { get; set; }
-        public static object EmsAbAuthorizedPasswordConfirm { get; set; }
-        public static object InternetLines { get; set; }
-        public static object EmsAbAuthorizedUser { get; set; }
-        public static object InternetNewsgroups { get; set; }
-        public static object EmsAbAutoreply { get; set; }
-        public static object InternetNntpPath { get; set; }
-        public static object EmsAbAutoreplyMessage { get; set; }
-        public static object InternetOrganization { get; set; }
-        public static object EmsAbAutoreplySubject { get; set; }
-        public static object InternetPrecedence { get; set; }
-        public static object EmsAbAvailableAuthorizationPackages { get; set; }
-        public static object IpmId { get; set; }
-        public static object EmsAbAvailableDistributions { get; set; }
-        public static object EmsAbBridgeheadServers { get; set; }
-        public static object IpmOutboxEntryid { get; set; }
-        public static object EmsAbBridgeheadServersO { get; set; }
-        public static object IpmOutboxSearchKey { get; set; }
-        public static object IpmReturnRequested { get; set; }
-        public static object EmsAbBusinessCategory { get; set; }
-        public static object EmsAbBusinessRoles { get; set; }
-        public static object IpmSentmailEntryid { get; set; }
-        public static object IpmSentmailSearchKey { get; set; }
-        public static object EmsAbCaCertificate { get; set; }
-        public static object IpmSubtreeEntryid { get; set; }
-        public static object EmsAbCanCreatePf { get; set; }
-        public static object IpmSubtreeSearchKey { get; set; }
-        public static object EmsAbCanCreatePfBl { get; set; }
-        public static object IpmWastebasketEntryid { get; set; }
-        public static object EmsAbCanCreatePfBlO { get; set; }
-        public static object IpmWastebasketSearchKey { get; set; }
-        public static object EmsAbCanCreatePfDl { get; set; }
-        public static object Languages { get; set; }
-        public static object EmsAbCanCreatePfDlBl { get; set; }
-        public static object LatestDeliveryTime { get; set; }
-        public static object EmsAbCanCreatePfDlBlO { get; set; }
-        public static object MailPermission { get; set; }
-        public static object EmsAbCanCreatePfDlO { get; set; }
-        public static object MdbProvider { get; set; }
-        public static object EmsAbCanCreatePfO { get; set; }
-        public static object MessageDeliveryId { get; set; }
-        public static object RuleName { get; set; }
-        public static object EmsAbSupportSmimeSignatures { get; set; }
-        public static object MessageDownloadTime { get; set; }
-        public static object EmsAbSupportedAlgorithms { get; set; }
-        public static object RuleProvider { get; set; }
-        public static object MessageSecurityLabel { get; set; }
-        public static object EmsAbSupportedApplicationContext { get; set; }
-        public static object RuleProviderData { get; set; }
-        public static object MessageToken { get; set; }
-        public static object EmsAbSupportingStack { get; set; }
-        public static object MiniIcon { get; set; }
-        public static object EmsAbSupportingStackBl { get; set; }
-        public static object ModifyVersion { get; set; }
-        public static object EmsAbSupportingStackBlO { get; set; }
-        public static object EmsAbSupportingStackO { get; set; }
-        public static object NewsgroupName { get; set; }
-        public static object EmsAbTSelector { get; set; }
-        public static object NntpXref { get; set; }
-        public static object EmsAbTSelectorInbound { get; set; }
-        public static object NonReceiptReason { get; set; }
-        public static object EmsAbTargetMtas { get; set; }
-        public static object ObsoletedIpms { get; set; }
-        public static object EmsAbTelephoneNumber { get; set; }
-        public static object OriginCheck { get; set; }
-        public static object EmsAbTelephonePersonalPager { get; set; }
-        public static object OriginalAuthorAddrtype { get; set; }
-        public static object RuleSequence { get; set; }
-        public static object EmsAbTeletexTerminalIdentifier { get; set; }
-        public static object OriginalAuthorEmailAddress { get; set; }
-        public static object RuleState { get; set; }
-        public static object EmsAbTempAssocThreshold { get; set; }
-        public static object OriginalAuthorSearchKey { get; set; }
-        public static object EmsAbTombstoneLifetime { get; set; }
-        public static object OriginalDisplayName { get; set; }
-        public static object EmsAbTrackingLogPathName { get; set; }
-        public static object OriginalEits { get; set; }
-        public static object EmsAbTransRetryMins { get; set; }
-        public static object OriginalSearchKey { get; set; }
-        public static object EmsAbTransTimeoutMins { get; set; }
-        public static object OriginallyIntendedRecipAddrtype { get; set; }
-        public static object EmsAbTransferRetryInterval { get; set; }
-        public static object OriginallyIntendedRecipEmailAddress { get; set; }
-        public static object EmsAbTransferTimeoutNonUrgent { get; set; }
-        public static object EmsAbTransferTimeoutNormal { get; set; }
-        public static object RuleUserFlags { get; set; }
-        public static object EmsAbTransferTimeoutUrgent { get; set; }
-        public static object RwRulesStream { get; set; }
-        public static object EmsAbTranslationTableUsed { get; set; }
-        public static object EmsAbTransportExpeditedData { get; set; }
-        public static object ScheduleInfoAppointmentTombstone { get; set; }
-        public static object EmsAbTrustLevel { get; set; }
-        public static object EmsAbTurnRequestThreshold { get; set; }
-        public static object EmsAbTwoWayAlternateFacility { get; set; }
-        public static object EmsAbType { get; set; }
-        public static object EmsAbUnauthOrigBl { get; set; }
-        public static object EmsAbUnauthOrigBlO { get; set; }
-        public static object EmsAbUseServerValues { get; set; }
-        public static object EmsAbUseSiteValues { get; set; }
-        public static object ScheduleInfoAutoAcceptAppointments { get; set; }
-        public static object EmsAbUsenetSiteName { get; set; }
-        public static object ScheduleInfoDelegateEntryIds { get; set; }
-        public static object EmsAbUserPassword { get; set; }
-        public static object EmsAbUsnChanged { get; set; }
-        public static object EmsAbUsnCreated { get; set; }
-        public static object EmsAbUsnDsaLastObjRemoved { get; set; }
-        public static object EmsAbUsnIntersite { get; set; }
-        public static object EmsAbUsnLastObjRem { get; set; }
-        public static object EmsAbUsnSource { get; set; }
-        public static object EmsAbViewContainer1 { get; set; }
-        public static object EmsAbViewContainer2 { get; set; }
-        public static object ScheduleInfoDelegateNames { get; set; }
-        public static object EmsAbViewContainer3 { get; set; }
-        public static object ScheduleInfoDelegateNamesW { get; set; }
-        public static object EmsAbViewDefinition { get; set; }
-        public static object ScheduleInfoDelegatorWantsCopy { get; set; }
-        public static object EmsAbViewFlags { get; set; }
-        public static object EmsAbViewSite { get; set; }
-        public static object EmsAbVoiceMailFlags { get; set; }
-        public static object EmsAbVoiceMailGreetings { get; set; }
-        public static object EmsAbVoiceMailPassword { get; set; }
-        public static object EmsAbVoiceMailRecordedName { get; set; }
-        public static object EmsAbVoiceMailRecordingLength { get; set; }
-        public static object EmsAbVoiceMailSpeed { get; set; }
-        public static object EmsAbVoiceMailSystemGuid { get; set; }
-        public static object ScheduleInfoDelegatorWantsInfo { get; set; }
-        public static object EmsAbVoiceMailUserId { get; set; }
-        public static object ScheduleInfoDisallowOverlappingAppts { get; set; }
-        public static object EmsAbVoiceMailVolume { get; set; }
-        public static object EmsAbWwwHomePage { get; set; }
-        public static object EmsAbX121Address { get; set; }
-        public static object EmsAbX25CallUserDataIncoming { get; set; }
-        public static object EmsAbX25CallUserDataOutgoing { get; set; }
-        public static object EmsAbX25FacilitiesDataIncoming { get; set; }
-        public static object EmsAbX25FacilitiesDataOutgoing { get; set; }
-        public static object EmsAbX25LeasedLinePort { get; set; }
-        public static object EmsAbX25LeasedOrSwitched { get; set; }
-        public static object ScheduleInfoDisallowRecurringAppts { get; set; }
-        public static object EmsAbX25RemoteMtaPhone { get; set; }
-        public static object ScheduleInfoDontMailDelegates { get; set; }
-        public static object EmsAbX400AttachmentType { get; set; }
-        public static object EmsAbX400SelectorSyntax { get; set; }
-        public static object EmsAbNntpDistributions { get; set; }
-        public static object ScheduleInfoFreeBusy { get; set; }
-        public static object EmsAbNntpDistributionsFlag { get; set; }
-        public static object EmsAbNntpNewsfeeds { get; set; }
-        public static object EmsAbNntpNewsfeedsO { get; set; }
-        public static object EmsAbNtMachineName { get; set; }
-        public static object EmsAbX500AccessControlList { get; set; }
-        public static object EmsAbNtSecurityDescriptor { get; set; }
-        public static object EmsAbNumOfOpenRetries { get; set; }
-        public static object EmsAbNumOfTransferRetries { get; set; }
-        public static object ScheduleInfoFreeBusyAway { get; set; }
-        public static object EmsAbObjViewContainers { get; set; }
-        public static object EmsAbObjViewContainersO { get; set; }
-        public static object ScheduleInfoFreeBusyBusy { get; set; }
-        public static object EmsAbObjectClassCategory { get; set; }
-        public static object ScheduleInfoFreeBusyMerged { get; set; }
-        public static object EmsAbObjectOid { get; set; }
-        public static object EmsAbObjectVersion { get; set; }
-        public static object EmsAbOffLineAbContainers { get; set; }
-        public static object EmsAbOffLineAbContainersO { get; set; }
-        public static object EmsAbOffLineAbSchedule { get; set; }
-        public static object EmsAbOffLineAbServer { get; set; }
-        public static object EmsAbOffLineAbServerO { get; set; }
-        public static object EmsAbOffLineAbStyle { get; set; }
-        public static object ScheduleInfoFreeBusyTentative { get; set; }
-        public static object EmsAbOidType { get; set; }
-        public static object ScheduleInfoMonthsAway { get; set; }
-        public static object EmsAbOmObjectClass { get; set; }
-        public static object EmsAbOmSyntax { get; set; }
-        public static object EmsAbOofReplyToOriginator { get; set; }
-        public static object EmsAbOpenRetryInterval { get; set; }
-        public static object EmsAbOrganizationName { get; set; }
-        public static object EmsAbOrganizationalUnitName { get; set; }
-        public static object EmsAbOriginalDisplayTable { get; set; }
-        public static object EmsAbOriginalDisplayTableMsdos { get; set; }
-        public static object ScheduleInfoMonthsBusy { get; set; }
-        public static object EmsAbOtherRecips { get; set; }
-        public static object ScheduleInfoMonthsMerged { get; set; }
-        public static object EmsAbOutboundHost { get; set; }
-        public static object EmsAbOutboundHostType { get; set; }
-        public static object ScheduleInfoMonthsTentative { get; set; }
-        public static object EmsAbOutboundNewsfeed { get; set; }
-        public static object EmsAbOutboundSites { get; set; }
-        public static object EmsAbOutboundSitesO { get; set; }
-        public static object EmsAbOutgoingMsgSizeLimit { get; set; }
-        public static object EmsAbOverrideNntpContentFormat { get; set; }
-        public static object ScheduleInfoResourceType { get; set; }
-        public static object EmsAbOwaServer { get; set; }
-        public static object EmsAbPSelector { get; set; }
-        public static object SchedulePlusFreeBusyEntryId { get; set; }
-        public static object EmsAbPSelectorInbound { get; set; }
-        public static object ScriptData { get; set; }
-        public static object EmsAbPerMsgDialogDisplayTable { get; set; }
-        public static object EmsAbPerRecipDialogDisplayTable { get; set; }
-        public static object SearchFolderDefinition { get; set; }
-        public static object EmsAbPeriodRepSyncTimes { get; set; }
-        public static object SearchFolderEfpFlags { get; set; }
-        public static object EmsAbPeriodReplStagger { get; set; }
-        public static object SearchFolderExpiration { get; set; }
-        public static object SearchFolderId { get; set; }
-        public static object SearchFolderLastUsed { get; set; }
-        public static object SearchFolderRecreateInfo { get; set; }
-        public static object EmsAbPersonalTitle { get; set; }
-        public static object EmsAbPfContacts { get; set; }
-        public static object EmsAbPfContactsO { get; set; }
-        public static object EmsAbPopCharacterSet { get; set; }
-        public static object SearchFolderStorageType { get; set; }
-        public static object SearchFolderTag { get; set; }
-        public static object SearchFolderTemplateId { get; set; }
-        public static object SearchKey { get; set; }
-        public static object SecurityDescriptorAsXml { get; set; }
-        public static object EmsAbPopContentFormat { get; set; }
-        public static object Selectable { get; set; }
-        public static object EmsAbPortNumber { get; set; }
-        public static object SenderAddressType { get; set; }
-        public static object EmsAbPostalAddress { get; set; }
-        public static object SenderEmailAddress { get; set; }
-        public static object EmsAbPreferredDeliveryMethod { get; set; }
-        public static object EmsAbPreserveInternetContent { get; set; }
-        public static object SenderEntryId { get; set; }
-        public static object EmsAbPrmd { get; set; }
-        public static object SenderIdStatus { get; set; }
-        public static object SenderName { get; set; }
-        public static object EmsAbPromoExpiration { get; set; }
-        public static object EmsAbProtocolSettings { get; set; }
-        public static object SenderSearchKey { get; set; }
-        public static object EmsAbProxyGenerationEnabled { get; set; }
-        public static object SenderSmtpAddress { get; set; }
-        public static object SenderTelephoneNumber { get; set; }
-        public static object SendInternetEncoding { get; set; }
-        public static object SendRichInfo { get; set; }
-        public static object Sensitivity { get; set; }
-        public static object SentMailSvrEID { get; set; }
-        public static object EmsAbProxyGeneratorDll { get; set; }
-        public static object SentRepresentingAddressType { get; set; }
-        public static object EmsAbPublicDelegatesBl { get; set; }
-        public static object EmsAbPublicDelegatesBlO { get; set; }
-        public static object SentRepresentingEmailAddress { get; set; }
-        public static object SentRepresentingEntryId { get; set; }
-        public static object SentRepresentingFlags { get; set; }
-        public static object SentRepresentingName { get; set; }
-        public static object EmsAbQuotaNotificationSchedule { get; set; }
-        public static object EmsAbQuotaNotificationStyle { get; set; }
-        public static object SentRepresentingSearchKey { get; set; }
-        public static object EmsAbRangeLower { get; set; }
-        public static object SentRepresentingSmtpAddress { get; set; }
-        public static object EmsAbRangeUpper { get; set; }
-        public static object SmtpAddress { get; set; }
-        public static object SortLocaleId { get; set; }
-        public static object SourceKey { get; set; }
-        public static object EmsAbRasAccount { get; set; }
-        public static object SpokenName { get; set; }
-        public static object EmsAbRasCallbackNumber { get; set; }
-        public static object SpouseName { get; set; }
-        public static object EmsAbRasPassword { get; set; }
-        public static object StartDate { get; set; }
-        public static object StartDateEtc { get; set; }
-        public static object StateOrProvince { get; set; }
-        public static object EmsAbRasPhoneNumber { get; set; }
-        public static object StoreEntryId { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor MoveToStoreEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MoveToStoreEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MsgBodyId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MsgBodyId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MtsSubjectId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MtsSubjectId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NewSubsGetAutoAdd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NewSubsGetAutoAdd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NewsfeedInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NewsfeedInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NewsgroupComponent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NewsgroupComponent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSmimeAlgListOther { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSmimeAlgListOther" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NewsgroupRootFolderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NewsgroupRootFolderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSmimeAlgSelectedNa { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSmimeAlgSelectedNa" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSmimeAlgSelectedOther { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSmimeAlgSelectedOther" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSpaceLastComputed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSpaceLastComputed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbStreetAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbStreetAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSubRefs { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSubRefs" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NntpArticleFolderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NntpArticleFolderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSubRefsO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSubRefsO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSubSite { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSubSite" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSubmissionContLength { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSubmissionContLength" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NntpControlFolderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NntpControlFolderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonIpmSubtreeEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonIpmSubtreeEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NormalMessageSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NormalMessageSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NormalMessageSizeExtended { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NormalMessageSizeExtended" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingInstanceGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingInstanceGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NormalMsgWAttachCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NormalMsgWAttachCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingLastAutoSyncTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingLastAutoSyncTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NtUserName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NtUserName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingLastSyncTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingLastSyncTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OfflineAddrbookEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OfflineAddrbookEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OfflineFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OfflineFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookHierarchicalIsHierarchicalGroup { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookHierarchicalIsHierarchicalGroup" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OfflineMessageEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OfflineMessageEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookHierarchicalParentDepartment { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookHierarchicalParentDepartment" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OldestDeletedOn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OldestDeletedOn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingLocalComment { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingLocalComment" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginatorAddr { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginatorAddr" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingLocalLastModificationTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingLocalLastModificationTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginatorAddrtype { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginatorAddrtype" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingLocalName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingLocalName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginatorEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginatorEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookHierarchicalRootDepartment { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookHierarchicalRootDepartment" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginatorName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginatorName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookHierarchicalShowInDepartments { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookHierarchicalShowInDepartments" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OstEncryption { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OstEncryption" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookHomeMessageDatabase { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookHomeMessageDatabase" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OutboundNewsfeedDn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OutboundNewsfeedDn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingLocalPath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingLocalPath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OverallAgeLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OverallAgeLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingLocalStoreUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingLocalStoreUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OverallMsgAgeLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OverallMsgAgeLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingLocalType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingLocalType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OwaUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OwaUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookIsMaster { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookIsMaster" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookIsMemberOfDistributionList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookIsMemberOfDistributionList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OwnerCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OwnerCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookManageDistributionList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookManageDistributionList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor P1Content { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "P1Content" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingLocalUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingLocalUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingOriginalMessageEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingOriginalMessageEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingParentBindingEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingParentBindingEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookManager { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookManager" };
+        public static Aspose.Email.Mapi.PropertyDescriptor P1ContentType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "P1ContentType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingParticipants { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingParticipants" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookManagerDistinguishedName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookManagerDistinguishedName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PreventMsgCreate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PreventMsgCreate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingPermissions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingPermissions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookMember { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookMember" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Preview { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Preview" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookMessageId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookMessageId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PreviewUnread { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PreviewUnread" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingProviderExtension { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingProviderExtension" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileAbFilesPath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileAbFilesPath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookModerationEnabled { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookModerationEnabled" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingProviderGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingProviderGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookNetworkAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookNetworkAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileAddrInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileAddrInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookObjectDistinguishedName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookObjectDistinguishedName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingProviderName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingProviderName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileAllpubComment { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileAllpubComment" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingProviderUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingProviderUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRangeEnd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRangeEnd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRangeStart { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRangeStart" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookObjectGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookObjectGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookOrganizationalUnitRootDistinguishedName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookOrganizationalUnitRootDistinguishedName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookOwner { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookOwner" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileAllpubDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileAllpubDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingReciprocation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingReciprocation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileBindingOrder { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileBindingOrder" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteByteSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteByteSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileConfigFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileConfigFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteComment { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteComment" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookOwnerBackLink { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookOwnerBackLink" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookParentEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookParentEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookPhoneticCompanyName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookPhoneticCompanyName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileConnectFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileConnectFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteCrc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteCrc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileFavfldComment { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileFavfldComment" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteLastModificationTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteLastModificationTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileFavfldDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileFavfldDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteMessageCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteMessageCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookPhoneticDepartmentName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookPhoneticDepartmentName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookPhoneticDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookPhoneticDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookPhoneticGivenName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookPhoneticGivenName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookPhoneticSurname { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookPhoneticSurname" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileHomeServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileHomeServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemotePass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemotePass" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileHomeServerAddrs { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileHomeServerAddrs" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemotePath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemotePath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileHomeServerDn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileHomeServerDn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookProxyAddresses { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookProxyAddresses" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookPublicDelegates { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookPublicDelegates" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookReports { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookReports" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileMailbox { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileMailbox" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteStoreUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteStoreUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileMaxRestrict { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileMaxRestrict" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileMoab { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileMoab" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookRoomCapacity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookRoomCapacity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookRoomContainers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookRoomContainers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookRoomDescription { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookRoomDescription" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileMoabGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileMoabGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteUser { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteUser" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileMoabSeq { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileMoabSeq" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRemoteVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRemoteVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileOfflineInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileOfflineInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingResponseTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingResponseTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookSenderHintTranslations { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookSenderHintTranslations" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookSeniorityIndex { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookSeniorityIndex" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookTargetAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookTargetAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingResponseType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingResponseType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileOfflineStorePath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileOfflineStorePath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileOpenFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileOpenFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingRoamLog { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingRoamLog" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileOptionsData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileOptionsData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingStart { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingStart" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookUnauthorizedSenders { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookUnauthorizedSenders" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookX509Certificate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookX509Certificate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileSecureMailbox { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileSecureMailbox" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingStop { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingStop" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileServerDn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileServerDn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingSyncFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingSyncFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AlternateRecipientAllowed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AlternateRecipientAllowed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Anr { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Anr" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ArchiveDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ArchiveDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ArchivePeriod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ArchivePeriod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileTransportFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileTransportFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingSyncInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingSyncInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingTimeToLive { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingTimeToLive" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileUiState { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileUiState" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingTimeToLiveAuto { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingTimeToLiveAuto" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ArchiveTag { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ArchiveTag" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Assistant { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Assistant" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AssistantTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AssistantTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileUnresolvedName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileUnresolvedName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingWorkingHoursDays { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingWorkingHoursDays" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileUnresolvedServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileUnresolvedServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingWorkingHoursEnd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingWorkingHoursEnd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileUser { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileUser" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingWorkingHoursStart { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingWorkingHoursStart" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Associated { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Associated" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachAdditionalInformation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachAdditionalInformation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingWorkingHoursTimeZone { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingWorkingHoursTimeZone" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PstEncryption { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PstEncryption" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SideEffects { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SideEffects" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachContentBase { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachContentBase" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachContentId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachContentId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachContentLocation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachContentLocation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PstPath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PstPath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachDataBinary { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachDataBinary" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PstPwSzOld { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PstPwSzOld" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PstRememberPw { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PstRememberPw" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PublicFolderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PublicFolderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SingleBodyICal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SingleBodyICal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachDataObject { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachDataObject" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SmartNoAttach { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SmartNoAttach" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachEncoding { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachEncoding" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachExtension { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachExtension" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SpamOriginalFolder { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SpamOriginalFolder" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StartRecurrenceDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StartRecurrenceDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StartRecurrenceTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StartRecurrenceTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskAcceptanceState { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskAcceptanceState" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachFilename { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachFilename" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PublishInAddressBook { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PublishInAddressBook" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachLongFilename { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachLongFilename" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskAccepted { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskAccepted" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientOnAssocMsgCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientOnAssocMsgCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientOnNormalMsgCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientOnNormalMsgCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskActualEffort { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskActualEffort" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplicaList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplicaList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskAssigner { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskAssigner" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachLongPathname { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachLongPathname" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentContactPhoto { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentContactPhoto" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentHidden { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentHidden" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskAssigners { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskAssigners" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskComplete { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskComplete" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskCustomFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskCustomFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentLinkId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentLinkId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachMethod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachMethod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachMimeTag { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachMimeTag" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskDateCompleted { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskDateCompleted" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskDeadOccurrence { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskDeadOccurrence" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskDueDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskDueDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachPathname { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachPathname" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachPayloadClass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachPayloadClass" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachPayloadProviderGuidString { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachPayloadProviderGuidString" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskEstimatedEffort { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskEstimatedEffort" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskFCreator { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskFCreator" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskFFixOffline { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskFFixOffline" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachRendering { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachRendering" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StoreState { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StoreState" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskFRecurring { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskFRecurring" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskGlobalId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskGlobalId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TaskHistory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TaskHistory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StoreSupportMask { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StoreSupportMask" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StreetAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StreetAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Subfolders { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Subfolders" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaExchangeOptions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaExchangeOptions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaExportNow { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaExportNow" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachTag { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachTag" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachTransportName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachTransportName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaImpSeq { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaImpSeq" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TagSubject { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TagSubject" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttributeHidden { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttributeHidden" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SubjectPrefix { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SubjectPrefix" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttributeReadOnly { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttributeReadOnly" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SupplementaryInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SupplementaryInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AutoForwardComment { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AutoForwardComment" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AutoForwarded { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AutoForwarded" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AutoResponseSuppress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AutoResponseSuppress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Birthday { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Birthday" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Surname { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Surname" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaImpSeqTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaImpSeqTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BlockStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BlockStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SwappedToDoData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SwappedToDoData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Body { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Body" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaImpSeqUsn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaImpSeqUsn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SwappedToDoStore { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SwappedToDoStore" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BodyContentId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BodyContentId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BodyContentLocation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BodyContentLocation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BodyHtml { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BodyHtml" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaImportNow { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaImportNow" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Business2TelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Business2TelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TargetEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TargetEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaInTemplateMap { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaInTemplateMap" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Business2TelephoneNumbers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Business2TelephoneNumbers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TelecommunicationsDeviceForDeafTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TelecommunicationsDeviceForDeafTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaLocalAdmin { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaLocalAdmin" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BusinessFaxNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BusinessFaxNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TelexNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TelexNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BusinessHomePage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BusinessHomePage" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BusinessTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BusinessTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CallbackTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CallbackTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaLocalAdminO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaLocalAdminO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CallId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CallId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TemplateData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TemplateData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaLoggingLevel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaLoggingLevel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CarTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CarTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Templateid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Templateid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaNativeAddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaNativeAddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TextAttachmentCharset { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TextAttachmentCharset" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CdoRecurrenceid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CdoRecurrenceid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ThumbnailPhoto { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ThumbnailPhoto" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ChangeKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ChangeKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TagTitle { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TagTitle" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ChangeNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ChangeNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TnefCorrelationKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TnefCorrelationKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ChildrensNames { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ChildrensNames" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaOutTemplateMap { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaOutTemplateMap" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ToDoItemFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ToDoItemFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ClientActions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ClientActions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TransmittableDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TransmittableDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaPassword { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaPassword" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ClientSubmitTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ClientSubmitTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TransportMessageHeaders { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TransportMessageHeaders" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaPrevExchangeOptions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaPrevExchangeOptions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CodePageId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CodePageId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TrustSender { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TrustSender" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Comment { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Comment" };
+        public static Aspose.Email.Mapi.PropertyDescriptor UserCertificate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "UserCertificate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CompanyMainTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CompanyMainTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor UserEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "UserEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CompanyName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CompanyName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor UserX509Certificate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "UserX509Certificate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaPrevExportNativeOnly { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaPrevExportNativeOnly" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ComputerNetworkName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ComputerNetworkName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ViewDescriptorBinary { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ViewDescriptorBinary" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaPrevInExchangeSensitivity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaPrevInExchangeSensitivity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConflictEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConflictEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ViewDescriptorName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ViewDescriptorName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaPrevRemoteEntries { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaPrevRemoteEntries" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContainerClass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContainerClass" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ViewDescriptorStrings { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ViewDescriptorStrings" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContainerContents { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContainerContents" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ViewDescriptorVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ViewDescriptorVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContainerFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContainerFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor VoiceMessageAttachmentOrder { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "VoiceMessageAttachmentOrder" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContainerHierarchy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContainerHierarchy" };
+        public static Aspose.Email.Mapi.PropertyDescriptor VoiceMessageDuration { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "VoiceMessageDuration" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaPrevRemoteEntriesO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaPrevRemoteEntriesO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor VoiceMessageSenderName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "VoiceMessageSenderName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentFilterSpamConfidenceLevel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentFilterSpamConfidenceLevel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaPrevReplicationSensitivity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaPrevReplicationSensitivity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WeddingAnniversary { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WeddingAnniversary" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentUnreadCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentUnreadCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaPrevTemplateOptions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaPrevTemplateOptions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkAddressBookEID { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkAddressBookEID" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkAddressBookStoreEID { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkAddressBookStoreEID" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkCalendarColor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkCalendarColor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationIndex { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationIndex" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkClientID { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkClientID" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationIndexTracking { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationIndexTracking" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaPrevTypes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaPrevTypes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationTopic { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationTopic" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaRecipientCp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaRecipientCp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Country { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Country" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkFolderType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkFolderType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CreationTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CreationTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaRemoteClient { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaRemoteClient" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkGroupClsid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkGroupClsid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CreatorEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CreatorEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkGroupHeaderID { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkGroupHeaderID" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CreatorName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CreatorName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkGroupName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkGroupName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CustomerId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CustomerId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkOrdinal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkOrdinal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaRemoteClientO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaRemoteClientO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookAuthorizedSenders { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookAuthorizedSenders" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkRecordKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkRecordKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaReqSeq { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaReqSeq" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookContainerId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookContainerId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkROGroupType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkROGroupType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaReqSeqTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaReqSeqTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookDeliveryContentLength { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookDeliveryContentLength" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkSaveStamp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkSaveStamp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookDisplayNamePrintable { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookDisplayNamePrintable" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkSection { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkSection" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkStoreEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkStoreEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookDisplayTypeExtended { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookDisplayTypeExtended" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WlinkType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WlinkType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookDistributionListExternalMemberCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookDistributionListExternalMemberCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Abstract { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Abstract" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaReqSeqUsn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaReqSeqUsn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookDistributionListMemberCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookDistributionListMemberCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ActiveUserEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ActiveUserEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaReqname { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaReqname" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookDistributionListMemberSubmitAccepted { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookDistributionListMemberSubmitAccepted" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddrbookForLocalSiteEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddrbookForLocalSiteEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaSvrSeq { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaSvrSeq" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookDistributionListMemberSubmitRejected { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookDistributionListMemberSubmitRejected" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookDistributionListRejectMessagesFromDLMembers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookDistributionListRejectMessagesFromDLMembers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ArrivalTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ArrivalTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AssocMessageSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AssocMessageSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute1 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute1" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AssocMessageSizeExtended { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AssocMessageSizeExtended" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaSvrSeqTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaSvrSeqTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute10 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute10" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AssocMsgWAttachCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AssocMsgWAttachCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaSvrSeqUsn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaSvrSeqUsn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute11 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute11" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachOnAssocMsgCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachOnAssocMsgCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaTask { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaTask" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute12 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute12" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachOnNormalMsgCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachOnNormalMsgCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute13 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute13" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AutoAddNewSubs { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AutoAddNewSubs" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute14 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute14" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BilateralInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BilateralInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute15 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute15" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CachedColumnCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CachedColumnCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaTemplateOptions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaTemplateOptions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CategCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CategCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute2 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute2" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaTemplateTimestamp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaTemplateTimestamp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ChangeAdvisor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ChangeAdvisor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute3 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute3" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ChangeNotificationGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ChangeNotificationGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaTypes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaTypes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute4 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute4" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Collector { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Collector" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute5 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute5" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute6 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute6" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute7 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute7" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PhysicalForwardingProhibited { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalForwardingProhibited" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaUnconfContainerList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaUnconfContainerList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute8 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute8" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PhysicalRenditionAttributes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalRenditionAttributes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaUnconfContainerListO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaUnconfContainerListO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookExtensionAttribute9 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookExtensionAttribute9" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostFolderEntries { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostFolderEntries" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookFolderPathname { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookFolderPathname" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostFolderNames { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostFolderNames" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookHierarchicalChildDepartments { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookHierarchicalChildDepartments" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostReplyDenied { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostReplyDenied" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookHierarchicalDepartmentMembers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookHierarchicalDepartmentMembers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostReplyFolderEntries { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostReplyFolderEntries" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEmployeeNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEmployeeNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostReplyFolderNames { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostReplyFolderNames" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEmployeeType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEmployeeType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Preprocess { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Preprocess" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEnableCompatibility { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEnableCompatibility" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PrimaryCapability { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PrimaryCapability" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProfileName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProfileName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProofOfDelivery { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProofOfDelivery" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProofOfDeliveryRequested { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProofOfDeliveryRequested" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEnabled { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEnabled" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProofOfSubmission { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProofOfSubmission" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEnabledAuthorizationPackages { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEnabledAuthorizationPackages" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProofOfSubmissionRequested { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProofOfSubmissionRequested" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEnabledProtocolCfg { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEnabledProtocolCfg" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProviderDisplay { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProviderDisplay" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProviderDllName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProviderDllName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProviderOrdinal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProviderOrdinal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProviderSubmitTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProviderSubmitTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEnabledProtocols { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEnabledProtocols" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ProviderUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ProviderUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEncapsulationMethod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEncapsulationMethod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReceiveFolderSettings { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReceiveFolderSettings" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEncrypt { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEncrypt" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientCertificate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientCertificate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientNumberForAdvice { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientNumberForAdvice" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecipientStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecipientStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RedirectionHistory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RedirectionHistory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEncryptAlgListNa { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEncryptAlgListNa" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RegisteredMailType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RegisteredMailType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEncryptAlgListOther { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEncryptAlgListOther" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RelatedIpms { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RelatedIpms" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEncryptAlgSelectedNa { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEncryptAlgSelectedNa" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RemoteProgress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RemoteProgress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RemoteProgressText { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RemoteProgressText" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RemoteValidateOk { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RemoteValidateOk" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbEncryptAlgSelectedOther { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbEncryptAlgSelectedOther" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportingDlName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportingDlName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportingMtaCertificate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportingMtaCertificate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbExpandDlsLocally { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbExpandDlsLocally" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RequestedDeliveryMethod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RequestedDeliveryMethod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbExpirationTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbExpirationTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ResourceFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ResourceFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ResourceMethods { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ResourceMethods" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ResourcePath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ResourcePath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbExportContainers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbExportContainers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ResourceType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ResourceType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReturnedIpm { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReturnedIpm" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbExportContainersO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbExportContainersO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RtfSyncBodyCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RtfSyncBodyCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbExportCustomRecipients { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbExportCustomRecipients" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RtfSyncBodyCrc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RtfSyncBodyCrc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RtfSyncBodyTag { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RtfSyncBodyTag" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RtfSyncPrefixCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RtfSyncPrefixCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RtfSyncTrailingCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RtfSyncTrailingCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbExtendedCharsAllowed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbExtendedCharsAllowed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Search { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Search" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbExtensionData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbExtensionData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExSecurity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExSecurity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbExtensionName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbExtensionName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SentmailEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SentmailEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ServiceDeleteFiles { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ServiceDeleteFiles" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbExtensionNameInherited { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbExtensionNameInherited" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ServiceDllName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ServiceDllName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbFacsimileTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbFacsimileTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ServiceEntryName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ServiceEntryName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbFileVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbFileVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ServiceExtraUids { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ServiceExtraUids" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbFilterLocalAddresses { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbFilterLocalAddresses" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax3AddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax3AddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ServiceName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ServiceName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbFoldersContainer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbFoldersContainer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax3EmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax3EmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ServiceSupportFiles { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ServiceSupportFiles" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax3OriginalDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax3OriginalDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax3OriginalEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax3OriginalEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ServiceUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ServiceUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FExceptionalAttendees { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FExceptionalAttendees" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Services { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Services" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FExceptionalBody { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FExceptionalBody" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SpoolerStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SpoolerStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FileUnder { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FileUnder" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Status { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Status" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FileUnderId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FileUnderId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StatusCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StatusCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FileUnderList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FileUnderList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StatusString { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StatusString" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbFoldersContainerO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbFoldersContainerO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FInvited { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FInvited" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StoreProviders { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StoreProviders" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbFormData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbFormData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FlagRequest { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FlagRequest" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StoreRecordKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StoreRecordKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FlagString { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FlagString" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SubjectIpm { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SubjectIpm" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ForwardInstance { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ForwardInstance" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SubmitFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SubmitFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ForwardNotificationRecipients { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ForwardNotificationRecipients" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Supersedes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Supersedes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FOthersAppointment { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FOthersAppointment" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbForwardingAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbForwardingAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TransportKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TransportKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FreeBusyLocation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FreeBusyLocation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGarbageCollPeriod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGarbageCollPeriod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor GlobalObjectId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "GlobalObjectId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TransportProviders { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TransportProviders" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HasPicture { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HasPicture" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TransportStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TransportStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGatewayLocalCred { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGatewayLocalCred" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TypeOfMtsUser { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TypeOfMtsUser" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeAddressCountryCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeAddressCountryCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ValidFolderMask { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ValidFolderMask" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Html { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Html" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ViewsEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ViewsEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ICalendarDayOfWeekMask { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ICalendarDayOfWeekMask" };
+        public static Aspose.Email.Mapi.PropertyDescriptor X400ContentType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "X400ContentType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGatewayLocalDesig { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGatewayLocalDesig" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InboundICalStream { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InboundICalStream" };
+        public static Aspose.Email.Mapi.PropertyDescriptor X400DeferredDeliveryCancel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "X400DeferredDeliveryCancel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InfoPathFormName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InfoPathFormName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGatewayProxy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGatewayProxy" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Xpos { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Xpos" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InstantMessagingAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InstantMessagingAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IntendedBusyStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IntendedBusyStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetAccountName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetAccountName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetAccountStamp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetAccountStamp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGatewayRoutingTree { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGatewayRoutingTree" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IsContactLinked { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IsContactLinked" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IsException { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IsException" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGenerationQualifier { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGenerationQualifier" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IsRecurring { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IsRecurring" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGroupByAttr1 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGroupByAttr1" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IsSilent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IsSilent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LinkedTaskItems { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LinkedTaskItems" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Location { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Location" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogDocumentPosted { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogDocumentPosted" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogDocumentPrinted { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogDocumentPrinted" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGroupByAttr2 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGroupByAttr2" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogDocumentRouted { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogDocumentRouted" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGroupByAttr3 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGroupByAttr3" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogDocumentSaved { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogDocumentSaved" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogDuration { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogDuration" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogEnd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogEnd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGroupByAttr4 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGroupByAttr4" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogStart { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogStart" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGroupByAttrValueDn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGroupByAttrValueDn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LogTypeDesc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LogTypeDesc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGroupByAttrValueDnO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGroupByAttrValueDnO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MeetingType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MeetingType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGroupByAttrValueStr { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGroupByAttrValueStr" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MeetingWorkspaceUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MeetingWorkspaceUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MonthInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MonthInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbGwartLastModified { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbGwartLastModified" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MonthOfYear { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MonthOfYear" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHasFullReplicaNcs { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHasFullReplicaNcs" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHasFullReplicaNcsO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHasFullReplicaNcsO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHasMasterNcs { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHasMasterNcs" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MonthOfYearMask { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MonthOfYearMask" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHasMasterNcsO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHasMasterNcsO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NetShowUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NetShowUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHelpData16 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHelpData16" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NoEndDateFlag { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NoEndDateFlag" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHelpData32 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHelpData32" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonSendableBcc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonSendableBcc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHelpFileName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHelpFileName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonSendableCc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonSendableCc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonSendableTo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonSendableTo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHeuristics { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHeuristics" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonSendBccTrackStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonSendBccTrackStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHideDlMembership { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHideDlMembership" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHideFromAddressBook { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHideFromAddressBook" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHierarchyPath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHierarchyPath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHomeMdbBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHomeMdbBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHomeMdbBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHomeMdbBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHomeMta { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHomeMta" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonSendCcTrackStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonSendCcTrackStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHomeMtaO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHomeMtaO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonSendToTrackStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonSendToTrackStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHomePublicServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHomePublicServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NoteColor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NoteColor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHomePublicServerO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHomePublicServerO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NoteHeight { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NoteHeight" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHouseIdentifier { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHouseIdentifier" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHttpPubAbAttributes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHttpPubAbAttributes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHttpPubGal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHttpPubGal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHttpPubGalLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHttpPubGalLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHttpPubPf { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHttpPubPf" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbHttpServers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbHttpServers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NoteWidth { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NoteWidth" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbImportContainer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbImportContainer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NoteX { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NoteX" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbImportContainerO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbImportContainerO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NoteY { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NoteY" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Occurrences { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Occurrences" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbImportSensitivity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbImportSensitivity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OldLocation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OldLocation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbImportedFrom { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbImportedFrom" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OldRecurrenceType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OldRecurrenceType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInboundAcceptAll { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInboundAcceptAll" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OldWhenEndWhole { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OldWhenEndWhole" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInboundDn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInboundDn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInboundDnO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInboundDnO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInboundHost { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInboundHost" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OldWhenStartWhole { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OldWhenStartWhole" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInboundNewsfeed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInboundNewsfeed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OnlinePassword { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OnlinePassword" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInboundNewsfeedType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInboundNewsfeedType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OptionalAttendees { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OptionalAttendees" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInboundSites { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInboundSites" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInboundSitesO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInboundSitesO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbIncomingMsgSizeLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbIncomingMsgSizeLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbIncomingPassword { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbIncomingPassword" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OrganizerAlias { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OrganizerAlias" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInsadmin { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInsadmin" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginalStoreEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginalStoreEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OtherAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OtherAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInsadminO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInsadminO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OtherAddressCountryCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OtherAddressCountryCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInstanceType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInstanceType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInternationalIsdnNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInternationalIsdnNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbInvocationId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbInvocationId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbIsDeleted { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbIsDeleted" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OwnerCriticalChange { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OwnerCriticalChange" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OwnerName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OwnerName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbIsSingleValued { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbIsSingleValued" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PendingStateForSiteMailboxDocument { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PendingStateForSiteMailboxDocument" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbKccStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbKccStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbKmServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbKmServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbKmServerO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbKmServerO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbKnowledgeInformation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbKnowledgeInformation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLabeleduri { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLabeleduri" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLanguage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLanguage" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLanguageIso639 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLanguageIso639" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbLdapDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbLdapDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentsSynchronizer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentsSynchronizer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeletedAssocMessageSizeExtended { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeletedAssocMessageSizeExtended" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeletedAssocMsgCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeletedAssocMsgCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeletedFolderCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeletedFolderCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeletedMessageSizeExtended { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeletedMessageSizeExtended" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeletedMsgCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeletedMsgCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeletedNormalMessageSizeExtended { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeletedNormalMessageSizeExtended" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DesignInProgress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DesignInProgress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisableFullFidelity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisableFullFidelity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisableWinsock { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisableWinsock" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DlReportFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DlReportFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EformsForLocaleEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EformsForLocaleEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EformsLocaleId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EformsLocaleId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EformsRegistryEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EformsRegistryEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAccessCategory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAccessCategory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbActivationSchedule { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbActivationSchedule" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbActivationStyle { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbActivationStyle" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAddressEntryDisplayTable { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAddressEntryDisplayTable" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAddressEntryDisplayTableMsdos { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAddressEntryDisplayTableMsdos" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAddressSyntax { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAddressSyntax" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAdmd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAdmd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAdminDescription { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAdminDescription" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAdminDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAdminDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAdminExtensionDll { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAdminExtensionDll" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAliasedObjectName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAliasedObjectName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAliasedObjectNameO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAliasedObjectNameO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAltRecipient { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAltRecipient" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAltRecipientBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAltRecipientBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAltRecipientBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAltRecipientBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAltRecipientO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAltRecipientO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAncestorId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAncestorId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormDesignerName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormDesignerName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAnonymousAccess { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAnonymousAccess" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormHidden { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormHidden" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormHostMap { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormHostMap" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAnonymousAccount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAnonymousAccount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormMessageBehavior { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormMessageBehavior" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAssocNtAccount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAssocNtAccount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FormVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FormVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAssocProtocolCfgNntp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAssocProtocolCfgNntp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HeaderFolderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HeaderFolderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAssocProtocolCfgNntpO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAssocProtocolCfgNntpO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAssocRemoteDxa { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAssocRemoteDxa" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Icon { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Icon" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IdentityDisplay { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IdentityDisplay" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAssocRemoteDxaO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAssocRemoteDxaO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IdentityEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IdentityEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAssociationLifetime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAssociationLifetime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IdentitySearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IdentitySearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAttributeCertificate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAttributeCertificate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ImplicitConversionProhibited { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ImplicitConversionProhibited" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAuthOrigBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAuthOrigBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IncompleteCopy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IncompleteCopy" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAuthOrigBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAuthOrigBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetApproved { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetApproved" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAuthenticationToUse { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAuthenticationToUse" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetArticleNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetArticleNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAuthorityRevocationList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAuthorityRevocationList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetControl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetControl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAuthorizedDomain { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAuthorizedDomain" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetDistribution { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetDistribution" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAuthorizedPassword { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAuthorizedPassword" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetFollowupTo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetFollowupTo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAuthorizedPasswordConfirm { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAuthorizedPasswordConfirm" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetLines { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetLines" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAuthorizedUser { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAuthorizedUser" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetNewsgroups { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetNewsgroups" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAutoreply { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAutoreply" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetNntpPath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetNntpPath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAutoreplyMessage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAutoreplyMessage" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetOrganization { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetOrganization" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAutoreplySubject { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAutoreplySubject" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetPrecedence { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetPrecedence" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAvailableAuthorizationPackages { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAvailableAuthorizationPackages" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbAvailableDistributions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbAvailableDistributions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbBridgeheadServers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbBridgeheadServers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmOutboxEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmOutboxEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbBridgeheadServersO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbBridgeheadServersO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmOutboxSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmOutboxSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmReturnRequested { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmReturnRequested" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbBusinessCategory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbBusinessCategory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbBusinessRoles { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbBusinessRoles" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmSentmailEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmSentmailEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmSentmailSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmSentmailSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCaCertificate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCaCertificate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmSubtreeEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmSubtreeEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanCreatePf { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanCreatePf" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmSubtreeSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmSubtreeSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanCreatePfBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanCreatePfBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmWastebasketEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmWastebasketEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanCreatePfBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanCreatePfBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmWastebasketSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmWastebasketSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanCreatePfDl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanCreatePfDl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Languages { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Languages" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanCreatePfDlBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanCreatePfDlBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LatestDeliveryTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LatestDeliveryTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanCreatePfDlBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanCreatePfDlBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MailPermission { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MailPermission" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanCreatePfDlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanCreatePfDlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MdbProvider { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MdbProvider" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanCreatePfO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanCreatePfO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageDeliveryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageDeliveryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSupportSmimeSignatures { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSupportSmimeSignatures" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageDownloadTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageDownloadTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSupportedAlgorithms { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSupportedAlgorithms" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleProvider { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleProvider" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageSecurityLabel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageSecurityLabel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSupportedApplicationContext { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSupportedApplicationContext" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleProviderData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleProviderData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageToken { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageToken" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSupportingStack { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSupportingStack" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MiniIcon { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MiniIcon" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSupportingStackBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSupportingStackBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ModifyVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ModifyVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSupportingStackBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSupportingStackBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbSupportingStackO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbSupportingStackO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NewsgroupName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NewsgroupName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTSelector { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTSelector" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NntpXref { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NntpXref" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTSelectorInbound { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTSelectorInbound" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonReceiptReason { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonReceiptReason" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTargetMtas { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTargetMtas" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ObsoletedIpms { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ObsoletedIpms" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginCheck { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginCheck" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTelephonePersonalPager { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTelephonePersonalPager" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginalAuthorAddrtype { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginalAuthorAddrtype" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleSequence { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleSequence" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTeletexTerminalIdentifier { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTeletexTerminalIdentifier" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginalAuthorEmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginalAuthorEmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleState { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleState" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTempAssocThreshold { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTempAssocThreshold" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginalAuthorSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginalAuthorSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTombstoneLifetime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTombstoneLifetime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginalDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginalDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTrackingLogPathName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTrackingLogPathName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginalEits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginalEits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTransRetryMins { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTransRetryMins" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginalSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginalSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTransTimeoutMins { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTransTimeoutMins" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginallyIntendedRecipAddrtype { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginallyIntendedRecipAddrtype" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTransferRetryInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTransferRetryInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginallyIntendedRecipEmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginallyIntendedRecipEmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTransferTimeoutNonUrgent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTransferTimeoutNonUrgent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTransferTimeoutNormal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTransferTimeoutNormal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleUserFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleUserFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTransferTimeoutUrgent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTransferTimeoutUrgent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RwRulesStream { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RwRulesStream" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTranslationTableUsed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTranslationTableUsed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTransportExpeditedData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTransportExpeditedData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoAppointmentTombstone { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoAppointmentTombstone" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTrustLevel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTrustLevel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTurnRequestThreshold { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTurnRequestThreshold" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbTwoWayAlternateFacility { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbTwoWayAlternateFacility" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUnauthOrigBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUnauthOrigBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUnauthOrigBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUnauthOrigBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUseServerValues { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUseServerValues" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUseSiteValues { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUseSiteValues" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoAutoAcceptAppointments { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoAutoAcceptAppointments" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUsenetSiteName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUsenetSiteName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoDelegateEntryIds { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoDelegateEntryIds" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUserPassword { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUserPassword" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUsnChanged { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUsnChanged" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUsnCreated { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUsnCreated" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUsnDsaLastObjRemoved { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUsnDsaLastObjRemoved" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUsnIntersite { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUsnIntersite" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUsnLastObjRem { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUsnLastObjRem" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbUsnSource { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbUsnSource" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbViewContainer1 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbViewContainer1" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbViewContainer2 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbViewContainer2" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoDelegateNames { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoDelegateNames" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbViewContainer3 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbViewContainer3" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoDelegateNamesW { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoDelegateNamesW" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbViewDefinition { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbViewDefinition" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoDelegatorWantsCopy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoDelegatorWantsCopy" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbViewFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbViewFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbViewSite { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbViewSite" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbVoiceMailFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbVoiceMailFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbVoiceMailGreetings { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbVoiceMailGreetings" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbVoiceMailPassword { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbVoiceMailPassword" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbVoiceMailRecordedName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbVoiceMailRecordedName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbVoiceMailRecordingLength { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbVoiceMailRecordingLength" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbVoiceMailSpeed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbVoiceMailSpeed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbVoiceMailSystemGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbVoiceMailSystemGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoDelegatorWantsInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoDelegatorWantsInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbVoiceMailUserId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbVoiceMailUserId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoDisallowOverlappingAppts { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoDisallowOverlappingAppts" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbVoiceMailVolume { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbVoiceMailVolume" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbWwwHomePage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbWwwHomePage" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX121Address { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX121Address" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX25CallUserDataIncoming { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX25CallUserDataIncoming" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX25CallUserDataOutgoing { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX25CallUserDataOutgoing" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX25FacilitiesDataIncoming { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX25FacilitiesDataIncoming" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX25FacilitiesDataOutgoing { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX25FacilitiesDataOutgoing" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX25LeasedLinePort { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX25LeasedLinePort" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX25LeasedOrSwitched { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX25LeasedOrSwitched" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoDisallowRecurringAppts { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoDisallowRecurringAppts" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX25RemoteMtaPhone { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX25RemoteMtaPhone" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoDontMailDelegates { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoDontMailDelegates" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX400AttachmentType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX400AttachmentType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX400SelectorSyntax { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX400SelectorSyntax" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNntpDistributions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNntpDistributions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoFreeBusy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoFreeBusy" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNntpDistributionsFlag { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNntpDistributionsFlag" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNntpNewsfeeds { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNntpNewsfeeds" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNntpNewsfeedsO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNntpNewsfeedsO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNtMachineName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNtMachineName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX500AccessControlList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX500AccessControlList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNtSecurityDescriptor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNtSecurityDescriptor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNumOfOpenRetries { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNumOfOpenRetries" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbNumOfTransferRetries { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbNumOfTransferRetries" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoFreeBusyAway { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoFreeBusyAway" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbObjViewContainers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbObjViewContainers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbObjViewContainersO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbObjViewContainersO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoFreeBusyBusy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoFreeBusyBusy" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbObjectClassCategory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbObjectClassCategory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoFreeBusyMerged { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoFreeBusyMerged" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbObjectOid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbObjectOid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbObjectVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbObjectVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOffLineAbContainers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOffLineAbContainers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOffLineAbContainersO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOffLineAbContainersO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOffLineAbSchedule { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOffLineAbSchedule" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOffLineAbServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOffLineAbServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOffLineAbServerO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOffLineAbServerO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOffLineAbStyle { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOffLineAbStyle" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoFreeBusyTentative { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoFreeBusyTentative" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOidType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOidType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoMonthsAway { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoMonthsAway" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOmObjectClass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOmObjectClass" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOmSyntax { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOmSyntax" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOofReplyToOriginator { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOofReplyToOriginator" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOpenRetryInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOpenRetryInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOrganizationName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOrganizationName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOrganizationalUnitName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOrganizationalUnitName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOriginalDisplayTable { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOriginalDisplayTable" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOriginalDisplayTableMsdos { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOriginalDisplayTableMsdos" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoMonthsBusy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoMonthsBusy" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOtherRecips { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOtherRecips" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoMonthsMerged { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoMonthsMerged" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOutboundHost { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOutboundHost" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOutboundHostType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOutboundHostType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoMonthsTentative { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoMonthsTentative" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOutboundNewsfeed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOutboundNewsfeed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOutboundSites { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOutboundSites" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOutboundSitesO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOutboundSitesO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOutgoingMsgSizeLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOutgoingMsgSizeLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOverrideNntpContentFormat { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOverrideNntpContentFormat" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleInfoResourceType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleInfoResourceType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbOwaServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbOwaServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPSelector { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPSelector" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SchedulePlusFreeBusyEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SchedulePlusFreeBusyEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPSelectorInbound { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPSelectorInbound" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScriptData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScriptData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPerMsgDialogDisplayTable { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPerMsgDialogDisplayTable" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPerRecipDialogDisplayTable { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPerRecipDialogDisplayTable" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchFolderDefinition { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchFolderDefinition" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPeriodRepSyncTimes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPeriodRepSyncTimes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchFolderEfpFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchFolderEfpFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPeriodReplStagger { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPeriodReplStagger" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchFolderExpiration { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchFolderExpiration" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchFolderId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchFolderId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchFolderLastUsed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchFolderLastUsed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchFolderRecreateInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchFolderRecreateInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPersonalTitle { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPersonalTitle" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPfContacts { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPfContacts" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPfContactsO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPfContactsO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPopCharacterSet { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPopCharacterSet" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchFolderStorageType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchFolderStorageType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchFolderTag { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchFolderTag" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchFolderTemplateId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchFolderTemplateId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SecurityDescriptorAsXml { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SecurityDescriptorAsXml" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPopContentFormat { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPopContentFormat" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Selectable { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Selectable" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPortNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPortNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SenderAddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SenderAddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPostalAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPostalAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SenderEmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SenderEmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPreferredDeliveryMethod { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPreferredDeliveryMethod" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPreserveInternetContent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPreserveInternetContent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SenderEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SenderEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPrmd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPrmd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SenderIdStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SenderIdStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SenderName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SenderName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPromoExpiration { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPromoExpiration" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbProtocolSettings { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbProtocolSettings" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SenderSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SenderSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbProxyGenerationEnabled { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbProxyGenerationEnabled" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SenderSmtpAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SenderSmtpAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SenderTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SenderTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SendInternetEncoding { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SendInternetEncoding" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SendRichInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SendRichInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Sensitivity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Sensitivity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SentMailSvrEID { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SentMailSvrEID" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbProxyGeneratorDll { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbProxyGeneratorDll" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SentRepresentingAddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SentRepresentingAddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPublicDelegatesBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPublicDelegatesBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbPublicDelegatesBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbPublicDelegatesBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SentRepresentingEmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SentRepresentingEmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SentRepresentingEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SentRepresentingEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SentRepresentingFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SentRepresentingFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SentRepresentingName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SentRepresentingName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbQuotaNotificationSchedule { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbQuotaNotificationSchedule" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbQuotaNotificationStyle { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbQuotaNotificationStyle" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SentRepresentingSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SentRepresentingSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRangeLower { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRangeLower" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SentRepresentingSmtpAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SentRepresentingSmtpAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRangeUpper { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRangeUpper" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SmtpAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SmtpAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SortLocaleId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SortLocaleId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SourceKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SourceKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRasAccount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRasAccount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SpokenName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SpokenName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRasCallbackNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRasCallbackNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SpouseName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SpouseName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRasPassword { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRasPassword" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StartDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StartDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StartDateEtc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StartDateEtc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StateOrProvince { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StateOrProvince" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbRasPhoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbRasPhoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StoreEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StoreEntryId" };
         public object Find(string arg0) { return default; }
         public object Find(int arg0, Aspose.Email.Mapi.PropertyDataType arg1) { return default; }
         public object Find(int arg0) { return default; }
@@ -1408,601 +1408,601 @@ namespace Aspose.Email.Mapi
         public object Find(long arg0, System.Guid arg1) { return default; }
         public static object GetValues() { return default; }
         public object FindOrGetCurrent(Aspose.Email.Mapi.PropertyDescriptor arg0) { return default; }
-        public static object Values { get; set; }
-        public static object Mileage { get; set; }
-        public static object ObjectUri { get; set; }
-        public static object GDataContactVersion { get; set; }
-        public static object GDataPhotoVersion { get; set; }
-        public static object AttachmentOriginalUrl { get; set; }
-        public static object AttachmentProviderEndpointUrl { get; set; }
-        public static object AttachmentProviderType { get; set; }
-        public static object AttachmentPermissionType { get; set; }
-        public static object AttachmentThumbnailUrl { get; set; }
-        public static object AttachmentPreviewUrl { get; set; }
-        public static object AttachmentOriginalPermissionType { get; set; }
-        public static object AttachmentIsFolder { get; set; }
-        public static object AddressBookProviderArrayType { get; set; }
-        public static object AddressBookProviderEmailList { get; set; }
-        public static object AddressCountryCode { get; set; }
-        public static object AgingDontAgeMe { get; set; }
-        public static object AllAttendeesString { get; set; }
-        public static object AllowExternalCheck { get; set; }
-        public static object AnniversaryEventEntryId { get; set; }
-        public static object AppointmentAuxiliaryFlags { get; set; }
-        public static object AppointmentColor { get; set; }
-        public static object AppointmentCounterProposal { get; set; }
-        public static object AppointmentDuration { get; set; }
-        public static object AppointmentEndDate { get; set; }
-        public static object AppointmentEndTime { get; set; }
-        public static object AppointmentEndWhole { get; set; }
-        public static object AppointmentLastSequence { get; set; }
-        public static object AppointmentMessageClass { get; set; }
-        public static object AppointmentNotAllowPropose { get; set; }
-        public static object AppointmentProposalNumber { get; set; }
-        public static object AppointmentProposedDuration { get; set; }
-        public static object AppointmentProposedEndWhole { get; set; }
-        public static object AppointmentProposedStartWhole { get; set; }
-        public static object AppointmentRecur { get; set; }
-        public static object AppointmentReplyName { get; set; }
-        public static object AppointmentReplyTime { get; set; }
-        public static object AppointmentSequence { get; set; }
-        public static object AppointmentSequenceTime { get; set; }
-        public static object AppointmentStartDate { get; set; }
-        public static object AppointmentStartTime { get; set; }
-        public static object AppointmentStartWhole { get; set; }
-        public static object AppointmentStateFlags { get; set; }
-        public static object AppointmentSubType { get; set; }
-        public static object AppointmentTimeZoneDefinitionEndDisplay { get; set; }
-        public static object AppointmentTimeZoneDefinitionRecur { get; set; }
-        public static object AppointmentTimeZoneDefinitionStartDisplay { get; set; }
-        public static object AppointmentUnsendableRecipients { get; set; }
-        public static object AppointmentUpdateTime { get; set; }
-        public static object AttendeeCriticalChange { get; set; }
-        public static object AutoFillLocation { get; set; }
-        public static object EmsAbCanNotCreatePf { get; set; }
-        public static object EmsAbCanNotCreatePfBl { get; set; }
-        public static object EmsAbCanNotCreatePfBlO { get; set; }
-        public static object EmsAbCanNotCreatePfDl { get; set; }
-        public static object EmsAbCanNotCreatePfDlBl { get; set; }
-        public static object EmsAbCanNotCreatePfDlBlO { get; set; }
-        public static object IpmAppointmentEntryId { get; set; }
-        public static object IpmContactEntryId { get; set; }
-        public static object IpmDraftsEntryId { get; set; }
-        public static object EmsAbCanNotCreatePfDlO { get; set; }
-        public static object EmsAbCanNotCreatePfO { get; set; }
-        public static object IpmJournalEntryId { get; set; }
-        public static object EmsAbCanPreserveDns { get; set; }
-        public static object IpmNoteEntryId { get; set; }
-        public static object EmsAbCertificateChainV3 { get; set; }
-        public static object EmsAbCertificateRevocationList { get; set; }
-        public static object IpmTaskEntryId { get; set; }
-        public static object EmsAbCertificateRevocationListV1 { get; set; }
-        public static object EmsAbCertificateRevocationListV3 { get; set; }
-        public static object EmsAbCharacterSet { get; set; }
-        public static object EmsAbCharacterSetList { get; set; }
-        public static object EmsAbChildRdns { get; set; }
-        public static object EmsAbClientAccessEnabled { get; set; }
-        public static object EmsAbClockAlertOffset { get; set; }
-        public static object IsdnNumber { get; set; }
-        public static object EmsAbClockAlertRepair { get; set; }
-        public static object EmsAbClockWarningOffset { get; set; }
-        public static object JunkAddRecipientsToSafeSendersList { get; set; }
-        public static object EmsAbClockWarningRepair { get; set; }
-        public static object JunkIncludeContacts { get; set; }
-        public static object EmsAbCompromisedKeyList { get; set; }
-        public static object JunkPermanentlyDelete { get; set; }
-        public static object EmsAbComputerName { get; set; }
-        public static object JunkPhishingEnableLinks { get; set; }
-        public static object EmsAbConnectedDomains { get; set; }
-        public static object JunkThreshold { get; set; }
-        public static object EmsAbConnectionListFilter { get; set; }
-        public static object Keyword { get; set; }
-        public static object EmsAbConnectionListFilterType { get; set; }
-        public static object Language { get; set; }
-        public static object EmsAbConnectionType { get; set; }
-        public static object LastModificationTime { get; set; }
-        public static object EmsAbContainerInfo { get; set; }
-        public static object LastModifierEntryId { get; set; }
-        public static object EmsAbContentType { get; set; }
-        public static object LastModifierName { get; set; }
-        public static object EmsAbControlMsgFolderId { get; set; }
-        public static object LastVerbExecuted { get; set; }
-        public static object EmsAbControlMsgRules { get; set; }
-        public static object EmsAbCost { get; set; }
-        public static object LastVerbExecutionTime { get; set; }
-        public static object EmsAbCountryName { get; set; }
-        public static object ListHelp { get; set; }
-        public static object EmsAbCrossCertificateCrl { get; set; }
-        public static object ListSubscribe { get; set; }
-        public static object ListUnsubscribe { get; set; }
-        public static object LocalCommitTime { get; set; }
-        public static object EmsAbCrossCertificatePair { get; set; }
-        public static object LocalCommitTimeMax { get; set; }
-        public static object EmsAbDefaultMessageFormat { get; set; }
-        public static object LocaleId { get; set; }
-        public static object EmsAbDelegateUser { get; set; }
-        public static object Locality { get; set; }
-        public static object EmsAbDelivEits { get; set; }
-        public static object EmsAbDelivExtContTypes { get; set; }
-        public static object EmsAbDeliverAndRedirect { get; set; }
-        public static object EmsAbDeliveryMechanism { get; set; }
-        public static object TagLocation { get; set; }
-        public static object MailboxOwnerEntryId { get; set; }
-        public static object MailboxOwnerName { get; set; }
-        public static object EmsAbDeltaRevocationList { get; set; }
-        public static object ManagerName { get; set; }
-        public static object EmsAbDescription { get; set; }
-        public static object MappingSignature { get; set; }
-        public static object EmsAbDestinationIndicator { get; set; }
-        public static object MaximumSubmitMessageSize { get; set; }
-        public static object EmsAbDiagnosticRegKey { get; set; }
-        public static object EmsAbDisableDeferredCommit { get; set; }
-        public static object MemberId { get; set; }
-        public static object EmsAbDisabledGatewayProxy { get; set; }
-        public static object MemberName { get; set; }
-        public static object EmsAbDisplayNameOverride { get; set; }
-        public static object MemberRights { get; set; }
-        public static object EmsAbDisplayNameSuffix { get; set; }
-        public static object EmsAbDlMemRejectPermsBl { get; set; }
-        public static object MessageAttachments { get; set; }
-        public static object EmsAbDlMemRejectPermsBlO { get; set; }
-        public static object EmsAbDlMemberRule { get; set; }
-        public static object MessageCcMe { get; set; }
-        public static object EmsAbDmdName { get; set; }
-        public static object MessageClass { get; set; }
-        public static object EmsAbDoOabVersion { get; set; }
-        public static object MessageCodepage { get; set; }
-        public static object MessageDeliveryTime { get; set; }
-        public static object MessageEditorFormat { get; set; }
-        public static object EmsAbDomainDefAltRecip { get; set; }
-        public static object EmsAbDomainDefAltRecipO { get; set; }
-        public static object EmsAbDomainName { get; set; }
-        public static object MessageFlags { get; set; }
-        public static object MessageHandlingSystemCommonName { get; set; }
-        public static object MessageLocaleId { get; set; }
-        public static object MessageRecipientMe { get; set; }
-        public static object EmsAbDsaSignature { get; set; }
-        public static object EmsAbDxaAdminCopy { get; set; }
-        public static object EmsAbDxaAdminForward { get; set; }
-        public static object MessageRecipients { get; set; }
-        public static object MessageSize { get; set; }
-        public static object MessageSizeExtended { get; set; }
-        public static object EmsAbDxaAdminUpdate { get; set; }
-        public static object EmsAbDxaAppendReqcn { get; set; }
-        public static object EmsAbDxaConfContainerList { get; set; }
-        public static object EmsAbDxaConfContainerListO { get; set; }
-        public static object MessageStatus { get; set; }
-        public static object MessageSubmissionId { get; set; }
-        public static object EmsAbDxaConfReqTime { get; set; }
-        public static object MessageToMe { get; set; }
-        public static object EmsAbDxaConfSeq { get; set; }
-        public static object Mid { get; set; }
-        public static object EmsAbDxaConfSeqUsn { get; set; }
-        public static object MiddleName { get; set; }
-        public static object MimeSkeleton { get; set; }
-        public static object MobileTelephoneNumber { get; set; }
-        public static object NativeBody { get; set; }
-        public static object Ypos { get; set; }
-        public static object NextSendAcct { get; set; }
-        public static object Nickname { get; set; }
-        public static object NonDeliveryReportDiagCode { get; set; }
-        public static object EmsAbX500Nc { get; set; }
-        public static object EmsAbX500Rdn { get; set; }
-        public static object EmsAbXmitTimeoutNonUrgent { get; set; }
-        public static object EmsAbXmitTimeoutNormal { get; set; }
-        public static object EmsAbXmitTimeoutUrgent { get; set; }
-        public static object EventsRootFolderEntryid { get; set; }
-        public static object ExcessStorageUsed { get; set; }
-        public static object ExtendedAclData { get; set; }
-        public static object FastTransfer { get; set; }
-        public static object FavoritesDefaultName { get; set; }
-        public static object FolderChildCount { get; set; }
-        public static object FolderDesignFlags { get; set; }
-        public static object FolderPathname { get; set; }
-        public static object ForeignId { get; set; }
-        public static object ForeignReportId { get; set; }
-        public static object ForeignSubjectId { get; set; }
-        public static object FreeBusyForLocalSiteEntryid { get; set; }
-        public static object GwAdminOperations { get; set; }
-        public static object GwMtsinEntryid { get; set; }
-        public static object GwMtsoutEntryid { get; set; }
-        public static object HasModeratorRules { get; set; }
-        public static object HierarchyServer { get; set; }
-        public static object HierarchySynchronizer { get; set; }
-        public static object ImapInternalDate { get; set; }
-        public static object InTransit { get; set; }
-        public static object InboundNewsfeedDn { get; set; }
-        public static object InternetCharset { get; set; }
-        public static object InternetNewsgroupName { get; set; }
-        public static object IpmDafEntryid { get; set; }
-        public static object IpmFavoritesEntryid { get; set; }
-        public static object IpmPublicFoldersEntryid { get; set; }
-        public static object IsNewsgroup { get; set; }
-        public static object IsNewsgroupAnchor { get; set; }
-        public static object LastAccessTime { get; set; }
-        public static object LastFullBackup { get; set; }
-        public static object LastLogoffTime { get; set; }
-        public static object LastLogonTime { get; set; }
-        public static object LongtermEntryidFromTable { get; set; }
-        public static object MessageProcessed { get; set; }
-        public static object MessageSiteName { get; set; }
-        public static object MoveToFolderEntryid { get; set; }
-        public static object ReplicaServer { get; set; }
-        public static object ReplicaVersion { get; set; }
-        public static object ReplicationAlwaysInterval { get; set; }
-        public static object ReplicationMessagePriority { get; set; }
-        public static object ReplicationMsgSize { get; set; }
-        public static object ReplicationSchedule { get; set; }
-        public static object ReplicationStyle { get; set; }
-        public static object ReplyRecipientSmtpProxies { get; set; }
-        public static object ReportDestinationEntryid { get; set; }
-        public static object ReportDestinationName { get; set; }
-        public static object RestrictionCount { get; set; }
-        public static object RetentionAgeLimit { get; set; }
-        public static object RuleTriggerHistory { get; set; }
-        public static object RulesData { get; set; }
-        public static object RulesTable { get; set; }
-        public static object ScheduleFolderEntryid { get; set; }
-        public static object SecureInSite { get; set; }
-        public static object SecureOrigination { get; set; }
-        public static object StorageLimitInformation { get; set; }
-        public static object StorageQuotaLimit { get; set; }
-        public static object StoreOffline { get; set; }
-        public static object StoreSlowlink { get; set; }
-        public static object SubjectTraceInfo { get; set; }
-        public static object SvrGeneratingQuotaMsg { get; set; }
-        public static object AutoLog { get; set; }
-        public static object AutoProcessState { get; set; }
-        public static object AutoStartCheck { get; set; }
-        public static object Billing { get; set; }
-        public static object BirthdayEventEntryId { get; set; }
-        public static object BirthdayLocal { get; set; }
-        public static object BusinessCardCardPicture { get; set; }
-        public static object BusinessCardDisplayDefinition { get; set; }
-        public static object BusyStatus { get; set; }
-        public static object CalendarType { get; set; }
-        public static object Categories { get; set; }
-        public static object CcAttendeesString { get; set; }
-        public static object ChangeHighlight { get; set; }
-        public static object Classification { get; set; }
-        public static object ClassificationDescription { get; set; }
-        public static object ClassificationGuid { get; set; }
-        public static object ClassificationKeep { get; set; }
-        public static object Classified { get; set; }
-        public static object CleanGlobalObjectId { get; set; }
-        public static object ClientIntent { get; set; }
-        public static object ClipEnd { get; set; }
-        public static object ClipStart { get; set; }
-        public static object CollaborateDoc { get; set; }
-        public static object CommonEnd { get; set; }
-        public static object CommonStart { get; set; }
-        public static object Companies { get; set; }
-        public static object ConferencingCheck { get; set; }
-        public static object ConferencingType { get; set; }
-        public static object ContactCharacterSet { get; set; }
-        public static object ContactItemData { get; set; }
-        public static object ContactLinkedGlobalAddressListEntryId { get; set; }
-        public static object ContactLinkEntry { get; set; }
-        public static object ContactLinkGlobalAddressListLinkId { get; set; }
-        public static object ContactLinkGlobalAddressListLinkState { get; set; }
-        public static object ContactLinkLinkRejectHistory { get; set; }
-        public static object ContactLinkName { get; set; }
-        public static object ContactLinkSearchKey { get; set; }
-        public static object ContactLinkSMTPAddressCache { get; set; }
-        public static object Contacts { get; set; }
-        public static object ContactUserField1 { get; set; }
-        public static object ContactUserField2 { get; set; }
-        public static object ContactUserField3 { get; set; }
-        public static object ExchDataSchemaCollectionReference { get; set; }
-        public static object ExtractedAddresses { get; set; }
-        public static object ExtractedContacts { get; set; }
-        public static object ExtractedEmails { get; set; }
-        public static object ContactUserField4 { get; set; }
-        public static object ConversationActionLastAppliedTime { get; set; }
-        public static object ConversationActionMaxDeliveryTime { get; set; }
-        public static object ExtractedMeetings { get; set; }
-        public static object ExtractedPhones { get; set; }
-        public static object ExtractedTasks { get; set; }
-        public static object ExtractedUrls { get; set; }
-        public static object ConversationActionMoveFolderEid { get; set; }
-        public static object ConversationActionMoveStoreEid { get; set; }
-        public static object ConversationActionVersion { get; set; }
-        public static object ConversationProcessed { get; set; }
-        public static object From { get; set; }
-        public static object HeadingPairs { get; set; }
-        public static object HiddenCount { get; set; }
-        public static object CurrentVersion { get; set; }
-        public static object CurrentVersionName { get; set; }
-        public static object DayInterval { get; set; }
-        public static object DayOfMonth { get; set; }
-        public static object HttpmailCalendar { get; set; }
-        public static object HttpmailHtmlDescription { get; set; }
-        public static object HttpmailSendMessage { get; set; }
-        public static object ICalendarRecurrenceDate { get; set; }
-        public static object DelegateMail { get; set; }
-        public static object Department { get; set; }
-        public static object Directory { get; set; }
-        public static object DistributionListChecksum { get; set; }
-        public static object ICalendarRecurrenceRule { get; set; }
-        public static object InternetSubject { get; set; }
-        public static object Keywords { get; set; }
-        public static object LastAuthor { get; set; }
-        public static object DistributionListMembers { get; set; }
-        public static object DistributionListName { get; set; }
-        public static object DistributionListOneOffMembers { get; set; }
-        public static object DistributionListStream { get; set; }
-        public static object LastPrinted { get; set; }
-        public static object LastSaveDateTime { get; set; }
-        public static object LineCount { get; set; }
-        public static object Email1AddressType { get; set; }
-        public static object Email1DisplayName { get; set; }
-        public static object Email1EmailAddress { get; set; }
-        public static object LinksDirty { get; set; }
-        public static object LocationUrl { get; set; }
-        public static object Manager { get; set; }
-        public static object Email1OriginalDisplayName { get; set; }
-        public static object Email1OriginalEntryId { get; set; }
-        public static object Email2AddressType { get; set; }
-        public static object Email2DisplayName { get; set; }
-        public static object MultimediaClipCount { get; set; }
-        public static object NoteCount { get; set; }
-        public static object OMSAccountGuid { get; set; }
-        public static object Email2EmailAddress { get; set; }
-        public static object Email2OriginalDisplayName { get; set; }
-        public static object OMSMobileModel { get; set; }
-        public static object OMSScheduleTime { get; set; }
-        public static object OMSServiceType { get; set; }
-        public static object OMSSourceType { get; set; }
-        public static object PageCount { get; set; }
-        public static object ParagraphCount { get; set; }
-        public static object PhishingStamp { get; set; }
-        public static object PresentationFormat { get; set; }
-        public static object QuarantineOriginalSender { get; set; }
-        public static object RevisionNumber { get; set; }
-        public static object RightsManagementLicense { get; set; }
-        public static object Scale { get; set; }
-        public static object Security { get; set; }
-        public static object SlideCount { get; set; }
-        public static object Subject { get; set; }
-        public static object Template { get; set; }
-        public static object Thumbnail { get; set; }
-        public static object Title { get; set; }
-        public static object WordCount { get; set; }
-        public static object XCallId { get; set; }
-        public static object XFaxNumberOfPages { get; set; }
-        public static object XRequireProtectedPlayOnPhone { get; set; }
-        public static object XSenderTelephoneNumber { get; set; }
-        public static object XSharingBrowseUrl { get; set; }
-        public static object XSharingCapabilities { get; set; }
-        public static object XSharingConfigUrl { get; set; }
-        public static object XSharingExendedCaps { get; set; }
-        public static object XSharingFlavor { get; set; }
-        public static object XSharingInstanceGuid { get; set; }
-        public static object XSharingLocalType { get; set; }
-        public static object XSharingProviderGuid { get; set; }
-        public static object XSharingProviderName { get; set; }
-        public static object XSharingProviderUrl { get; set; }
-        public static object XSharingRemoteName { get; set; }
-        public static object XSharingRemotePath { get; set; }
-        public static object XSharingRemoteStoreUid { get; set; }
-        public static object XSharingRemoteType { get; set; }
-        public static object XSharingRemoteUid { get; set; }
-        public static object XVoiceMessageAttachmentOrder { get; set; }
-        public static object XVoiceMessageDuration { get; set; }
-        public static object XVoiceMessageSenderName { get; set; }
-        public static object Access { get; set; }
-        public static object AccessControlListData { get; set; }
-        public static object AccessLevel { get; set; }
-        public static object Account { get; set; }
-        public static object AdditionalRenEntryIds { get; set; }
-        public static object AdditionalRenEntryIdsEx { get; set; }
-        public static object CalendarRecurrenceIdRange { get; set; }
-        public static object CalendarReminderOffset { get; set; }
-        public static object CalendarResources { get; set; }
-        public static object CalendarRsvp { get; set; }
-        public static object CalendarSequence { get; set; }
-        public static object CalendarTimeZone { get; set; }
-        public static object CalendarTimeZoneId { get; set; }
-        public static object CalendarTransparent { get; set; }
-        public static object CalendarUid { get; set; }
-        public static object CalendarVersion { get; set; }
-        public static object Category { get; set; }
-        public static object CharacterCount { get; set; }
-        public static object Comments { get; set; }
-        public static object Company { get; set; }
-        public static object ContentBase { get; set; }
-        public static object ContentClass { get; set; }
-        public static object ContentType { get; set; }
-        public static object CreateDateTimeReadOnly { get; set; }
-        public static object CrossReference { get; set; }
-        public static object DavId { get; set; }
-        public static object DavIsCollection { get; set; }
-        public static object DavIsStructuredDocument { get; set; }
-        public static object DavParentName { get; set; }
-        public static object DavUid { get; set; }
-        public static object DocumentParts { get; set; }
-        public static object EditTime { get; set; }
-        public static object ExchangeIntendedBusyStatus { get; set; }
-        public static object ExchangeJunkEmailMoveStamp { get; set; }
-        public static object ExchangeModifyExceptionStructure { get; set; }
-        public static object ExchangeNoModifyExceptions { get; set; }
-        public static object ExchangePatternEnd { get; set; }
-        public static object ExchangePatternStart { get; set; }
-        public static object ExchangeReminderInterval { get; set; }
-        public static object ExchDatabaseSchema { get; set; }
-        public static object ExchDataExpectedContentClass { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor Values { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Values" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Mileage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Mileage" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ObjectUri { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ObjectUri" };
+        public static Aspose.Email.Mapi.PropertyDescriptor GDataContactVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "GDataContactVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor GDataPhotoVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "GDataPhotoVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentOriginalUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentOriginalUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentProviderEndpointUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentProviderEndpointUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentProviderType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentProviderType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentPermissionType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentPermissionType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentThumbnailUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentThumbnailUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentPreviewUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentPreviewUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentOriginalPermissionType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentOriginalPermissionType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttachmentIsFolder { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttachmentIsFolder" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookProviderArrayType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookProviderArrayType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressBookProviderEmailList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressBookProviderEmailList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AddressCountryCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AddressCountryCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AgingDontAgeMe { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AgingDontAgeMe" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AllAttendeesString { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AllAttendeesString" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AllowExternalCheck { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AllowExternalCheck" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AnniversaryEventEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AnniversaryEventEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentAuxiliaryFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentAuxiliaryFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentColor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentColor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentCounterProposal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentCounterProposal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentDuration { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentDuration" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentEndDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentEndDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentEndTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentEndTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentEndWhole { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentEndWhole" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentLastSequence { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentLastSequence" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentMessageClass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentMessageClass" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentNotAllowPropose { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentNotAllowPropose" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentProposalNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentProposalNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentProposedDuration { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentProposedDuration" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentProposedEndWhole { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentProposedEndWhole" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentProposedStartWhole { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentProposedStartWhole" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentRecur { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentRecur" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentReplyName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentReplyName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentReplyTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentReplyTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentSequence { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentSequence" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentSequenceTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentSequenceTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentStartDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentStartDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentStartTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentStartTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentStartWhole { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentStartWhole" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentStateFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentStateFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentSubType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentSubType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentTimeZoneDefinitionEndDisplay { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentTimeZoneDefinitionEndDisplay" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentTimeZoneDefinitionRecur { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentTimeZoneDefinitionRecur" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentTimeZoneDefinitionStartDisplay { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentTimeZoneDefinitionStartDisplay" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentUnsendableRecipients { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentUnsendableRecipients" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AppointmentUpdateTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AppointmentUpdateTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AttendeeCriticalChange { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AttendeeCriticalChange" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AutoFillLocation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AutoFillLocation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanNotCreatePf { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanNotCreatePf" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanNotCreatePfBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanNotCreatePfBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanNotCreatePfBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanNotCreatePfBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanNotCreatePfDl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanNotCreatePfDl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanNotCreatePfDlBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanNotCreatePfDlBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanNotCreatePfDlBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanNotCreatePfDlBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmAppointmentEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmAppointmentEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmContactEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmContactEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmDraftsEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmDraftsEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanNotCreatePfDlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanNotCreatePfDlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanNotCreatePfO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanNotCreatePfO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmJournalEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmJournalEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCanPreserveDns { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCanPreserveDns" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmNoteEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmNoteEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCertificateChainV3 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCertificateChainV3" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCertificateRevocationList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCertificateRevocationList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmTaskEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmTaskEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCertificateRevocationListV1 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCertificateRevocationListV1" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCertificateRevocationListV3 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCertificateRevocationListV3" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCharacterSet { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCharacterSet" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCharacterSetList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCharacterSetList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbChildRdns { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbChildRdns" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbClientAccessEnabled { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbClientAccessEnabled" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbClockAlertOffset { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbClockAlertOffset" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IsdnNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IsdnNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbClockAlertRepair { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbClockAlertRepair" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbClockWarningOffset { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbClockWarningOffset" };
+        public static Aspose.Email.Mapi.PropertyDescriptor JunkAddRecipientsToSafeSendersList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "JunkAddRecipientsToSafeSendersList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbClockWarningRepair { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbClockWarningRepair" };
+        public static Aspose.Email.Mapi.PropertyDescriptor JunkIncludeContacts { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "JunkIncludeContacts" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCompromisedKeyList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCompromisedKeyList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor JunkPermanentlyDelete { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "JunkPermanentlyDelete" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbComputerName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbComputerName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor JunkPhishingEnableLinks { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "JunkPhishingEnableLinks" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbConnectedDomains { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbConnectedDomains" };
+        public static Aspose.Email.Mapi.PropertyDescriptor JunkThreshold { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "JunkThreshold" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbConnectionListFilter { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbConnectionListFilter" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Keyword { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Keyword" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbConnectionListFilterType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbConnectionListFilterType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Language { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Language" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbConnectionType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbConnectionType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastModificationTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastModificationTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbContainerInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbContainerInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastModifierEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastModifierEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbContentType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbContentType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastModifierName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastModifierName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbControlMsgFolderId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbControlMsgFolderId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastVerbExecuted { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastVerbExecuted" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbControlMsgRules { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbControlMsgRules" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCost { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCost" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastVerbExecutionTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastVerbExecutionTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCountryName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCountryName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ListHelp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ListHelp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCrossCertificateCrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCrossCertificateCrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ListSubscribe { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ListSubscribe" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ListUnsubscribe { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ListUnsubscribe" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LocalCommitTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LocalCommitTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbCrossCertificatePair { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbCrossCertificatePair" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LocalCommitTimeMax { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LocalCommitTimeMax" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDefaultMessageFormat { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDefaultMessageFormat" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LocaleId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LocaleId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDelegateUser { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDelegateUser" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Locality { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Locality" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDelivEits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDelivEits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDelivExtContTypes { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDelivExtContTypes" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDeliverAndRedirect { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDeliverAndRedirect" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDeliveryMechanism { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDeliveryMechanism" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TagLocation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TagLocation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MailboxOwnerEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MailboxOwnerEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MailboxOwnerName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MailboxOwnerName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDeltaRevocationList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDeltaRevocationList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ManagerName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ManagerName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDescription { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDescription" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MappingSignature { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MappingSignature" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDestinationIndicator { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDestinationIndicator" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MaximumSubmitMessageSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MaximumSubmitMessageSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDiagnosticRegKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDiagnosticRegKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDisableDeferredCommit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDisableDeferredCommit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MemberId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MemberId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDisabledGatewayProxy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDisabledGatewayProxy" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MemberName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MemberName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDisplayNameOverride { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDisplayNameOverride" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MemberRights { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MemberRights" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDisplayNameSuffix { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDisplayNameSuffix" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDlMemRejectPermsBl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDlMemRejectPermsBl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageAttachments { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageAttachments" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDlMemRejectPermsBlO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDlMemRejectPermsBlO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDlMemberRule { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDlMemberRule" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageCcMe { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageCcMe" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDmdName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDmdName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageClass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageClass" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDoOabVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDoOabVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageCodepage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageCodepage" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageDeliveryTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageDeliveryTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageEditorFormat { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageEditorFormat" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDomainDefAltRecip { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDomainDefAltRecip" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDomainDefAltRecipO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDomainDefAltRecipO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDomainName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDomainName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageHandlingSystemCommonName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageHandlingSystemCommonName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageLocaleId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageLocaleId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageRecipientMe { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageRecipientMe" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDsaSignature { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDsaSignature" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaAdminCopy { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaAdminCopy" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaAdminForward { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaAdminForward" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageRecipients { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageRecipients" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageSizeExtended { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageSizeExtended" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaAdminUpdate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaAdminUpdate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaAppendReqcn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaAppendReqcn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaConfContainerList { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaConfContainerList" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaConfContainerListO { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaConfContainerListO" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageSubmissionId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageSubmissionId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaConfReqTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaConfReqTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageToMe { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageToMe" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaConfSeq { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaConfSeq" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Mid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Mid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbDxaConfSeqUsn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbDxaConfSeqUsn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MiddleName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MiddleName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MimeSkeleton { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MimeSkeleton" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MobileTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MobileTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NativeBody { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NativeBody" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Ypos { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Ypos" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NextSendAcct { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NextSendAcct" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Nickname { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Nickname" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NonDeliveryReportDiagCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NonDeliveryReportDiagCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX500Nc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX500Nc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbX500Rdn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbX500Rdn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbXmitTimeoutNonUrgent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbXmitTimeoutNonUrgent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbXmitTimeoutNormal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbXmitTimeoutNormal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmsAbXmitTimeoutUrgent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmsAbXmitTimeoutUrgent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EventsRootFolderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EventsRootFolderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExcessStorageUsed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExcessStorageUsed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtendedAclData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtendedAclData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FastTransfer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FastTransfer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FavoritesDefaultName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FavoritesDefaultName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FolderChildCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FolderChildCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FolderDesignFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FolderDesignFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FolderPathname { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FolderPathname" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ForeignId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ForeignId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ForeignReportId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ForeignReportId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ForeignSubjectId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ForeignSubjectId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FreeBusyForLocalSiteEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FreeBusyForLocalSiteEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor GwAdminOperations { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "GwAdminOperations" };
+        public static Aspose.Email.Mapi.PropertyDescriptor GwMtsinEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "GwMtsinEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor GwMtsoutEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "GwMtsoutEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HasModeratorRules { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HasModeratorRules" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HierarchyServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HierarchyServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HierarchySynchronizer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HierarchySynchronizer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ImapInternalDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ImapInternalDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InTransit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InTransit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InboundNewsfeedDn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InboundNewsfeedDn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetCharset { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetCharset" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetNewsgroupName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetNewsgroupName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmDafEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmDafEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmFavoritesEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmFavoritesEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IpmPublicFoldersEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IpmPublicFoldersEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IsNewsgroup { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IsNewsgroup" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IsNewsgroupAnchor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IsNewsgroupAnchor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastAccessTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastAccessTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastFullBackup { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastFullBackup" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastLogoffTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastLogoffTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastLogonTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastLogonTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LongtermEntryidFromTable { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LongtermEntryidFromTable" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageProcessed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageProcessed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MessageSiteName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MessageSiteName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MoveToFolderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MoveToFolderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplicaServer { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplicaServer" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplicaVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplicaVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplicationAlwaysInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplicationAlwaysInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplicationMessagePriority { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplicationMessagePriority" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplicationMsgSize { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplicationMsgSize" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplicationSchedule { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplicationSchedule" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplicationStyle { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplicationStyle" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReplyRecipientSmtpProxies { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReplyRecipientSmtpProxies" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportDestinationEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportDestinationEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReportDestinationName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReportDestinationName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RestrictionCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RestrictionCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RetentionAgeLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RetentionAgeLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RuleTriggerHistory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RuleTriggerHistory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RulesData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RulesData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RulesTable { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RulesTable" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ScheduleFolderEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ScheduleFolderEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SecureInSite { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SecureInSite" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SecureOrigination { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SecureOrigination" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StorageLimitInformation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StorageLimitInformation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StorageQuotaLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StorageQuotaLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StoreOffline { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StoreOffline" };
+        public static Aspose.Email.Mapi.PropertyDescriptor StoreSlowlink { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "StoreSlowlink" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SubjectTraceInfo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SubjectTraceInfo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SvrGeneratingQuotaMsg { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SvrGeneratingQuotaMsg" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AutoLog { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AutoLog" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AutoProcessState { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AutoProcessState" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AutoStartCheck { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AutoStartCheck" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Billing { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Billing" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BirthdayEventEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BirthdayEventEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BirthdayLocal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BirthdayLocal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BusinessCardCardPicture { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BusinessCardCardPicture" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BusinessCardDisplayDefinition { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BusinessCardDisplayDefinition" };
+        public static Aspose.Email.Mapi.PropertyDescriptor BusyStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "BusyStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Categories { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Categories" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CcAttendeesString { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CcAttendeesString" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ChangeHighlight { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ChangeHighlight" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Classification { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Classification" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ClassificationDescription { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ClassificationDescription" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ClassificationGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ClassificationGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ClassificationKeep { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ClassificationKeep" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Classified { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Classified" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CleanGlobalObjectId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CleanGlobalObjectId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ClientIntent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ClientIntent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ClipEnd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ClipEnd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ClipStart { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ClipStart" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CollaborateDoc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CollaborateDoc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CommonEnd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CommonEnd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CommonStart { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CommonStart" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Companies { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Companies" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConferencingCheck { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConferencingCheck" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConferencingType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConferencingType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactCharacterSet { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactCharacterSet" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactItemData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactItemData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactLinkedGlobalAddressListEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactLinkedGlobalAddressListEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactLinkEntry { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactLinkEntry" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactLinkGlobalAddressListLinkId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactLinkGlobalAddressListLinkId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactLinkGlobalAddressListLinkState { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactLinkGlobalAddressListLinkState" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactLinkLinkRejectHistory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactLinkLinkRejectHistory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactLinkName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactLinkName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactLinkSearchKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactLinkSearchKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactLinkSMTPAddressCache { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactLinkSMTPAddressCache" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Contacts { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Contacts" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactUserField1 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactUserField1" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactUserField2 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactUserField2" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactUserField3 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactUserField3" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchDataSchemaCollectionReference { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchDataSchemaCollectionReference" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtractedAddresses { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtractedAddresses" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtractedContacts { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtractedContacts" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtractedEmails { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtractedEmails" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContactUserField4 { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContactUserField4" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationActionLastAppliedTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationActionLastAppliedTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationActionMaxDeliveryTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationActionMaxDeliveryTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtractedMeetings { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtractedMeetings" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtractedPhones { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtractedPhones" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtractedTasks { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtractedTasks" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtractedUrls { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtractedUrls" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationActionMoveFolderEid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationActionMoveFolderEid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationActionMoveStoreEid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationActionMoveStoreEid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationActionVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationActionVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ConversationProcessed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ConversationProcessed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor From { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "From" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HeadingPairs { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HeadingPairs" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HiddenCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HiddenCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CurrentVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CurrentVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CurrentVersionName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CurrentVersionName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DayInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DayInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DayOfMonth { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DayOfMonth" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HttpmailCalendar { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HttpmailCalendar" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HttpmailHtmlDescription { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HttpmailHtmlDescription" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HttpmailSendMessage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HttpmailSendMessage" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ICalendarRecurrenceDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ICalendarRecurrenceDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DelegateMail { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DelegateMail" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Department { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Department" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Directory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Directory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DistributionListChecksum { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DistributionListChecksum" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ICalendarRecurrenceRule { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ICalendarRecurrenceRule" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetSubject { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetSubject" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Keywords { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Keywords" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastAuthor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastAuthor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DistributionListMembers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DistributionListMembers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DistributionListName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DistributionListName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DistributionListOneOffMembers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DistributionListOneOffMembers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DistributionListStream { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DistributionListStream" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastPrinted { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastPrinted" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LastSaveDateTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LastSaveDateTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LineCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LineCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email1AddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email1AddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email1DisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email1DisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email1EmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email1EmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LinksDirty { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LinksDirty" };
+        public static Aspose.Email.Mapi.PropertyDescriptor LocationUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "LocationUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Manager { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Manager" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email1OriginalDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email1OriginalDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email1OriginalEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email1OriginalEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email2AddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email2AddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email2DisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email2DisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor MultimediaClipCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "MultimediaClipCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor NoteCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "NoteCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OMSAccountGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OMSAccountGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email2EmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email2EmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email2OriginalDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email2OriginalDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OMSMobileModel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OMSMobileModel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OMSScheduleTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OMSScheduleTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OMSServiceType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OMSServiceType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OMSSourceType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OMSSourceType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PageCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PageCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ParagraphCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ParagraphCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PhishingStamp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhishingStamp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PresentationFormat { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PresentationFormat" };
+        public static Aspose.Email.Mapi.PropertyDescriptor QuarantineOriginalSender { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "QuarantineOriginalSender" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RevisionNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RevisionNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RightsManagementLicense { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RightsManagementLicense" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Scale { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Scale" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Security { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Security" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SlideCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SlideCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Subject { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Subject" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Template { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Template" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Thumbnail { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Thumbnail" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Title { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Title" };
+        public static Aspose.Email.Mapi.PropertyDescriptor WordCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "WordCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XCallId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XCallId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XFaxNumberOfPages { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XFaxNumberOfPages" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XRequireProtectedPlayOnPhone { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XRequireProtectedPlayOnPhone" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSenderTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSenderTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingBrowseUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingBrowseUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingCapabilities { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingCapabilities" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingConfigUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingConfigUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingExendedCaps { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingExendedCaps" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingFlavor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingFlavor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingInstanceGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingInstanceGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingLocalType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingLocalType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingProviderGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingProviderGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingProviderName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingProviderName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingProviderUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingProviderUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingRemoteName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingRemoteName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingRemotePath { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingRemotePath" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingRemoteStoreUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingRemoteStoreUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingRemoteType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingRemoteType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XSharingRemoteUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XSharingRemoteUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XVoiceMessageAttachmentOrder { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XVoiceMessageAttachmentOrder" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XVoiceMessageDuration { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XVoiceMessageDuration" };
+        public static Aspose.Email.Mapi.PropertyDescriptor XVoiceMessageSenderName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "XVoiceMessageSenderName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Access { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Access" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AccessControlListData { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AccessControlListData" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AccessLevel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AccessLevel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Account { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Account" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AdditionalRenEntryIds { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AdditionalRenEntryIds" };
+        public static Aspose.Email.Mapi.PropertyDescriptor AdditionalRenEntryIdsEx { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "AdditionalRenEntryIdsEx" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarRecurrenceIdRange { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarRecurrenceIdRange" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarReminderOffset { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarReminderOffset" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarResources { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarResources" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarRsvp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarRsvp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarSequence { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarSequence" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarTimeZone { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarTimeZone" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarTimeZoneId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarTimeZoneId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarTransparent { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarTransparent" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CalendarVersion { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CalendarVersion" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Category { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Category" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CharacterCount { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CharacterCount" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Comments { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Comments" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Company { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Company" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentBase { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentBase" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentClass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentClass" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ContentType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ContentType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CreateDateTimeReadOnly { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CreateDateTimeReadOnly" };
+        public static Aspose.Email.Mapi.PropertyDescriptor CrossReference { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "CrossReference" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DavId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DavId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DavIsCollection { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DavIsCollection" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DavIsStructuredDocument { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DavIsStructuredDocument" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DavParentName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DavParentName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DavUid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DavUid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DocumentParts { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DocumentParts" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EditTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EditTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchangeIntendedBusyStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchangeIntendedBusyStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchangeJunkEmailMoveStamp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchangeJunkEmailMoveStamp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchangeModifyExceptionStructure { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchangeModifyExceptionStructure" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchangeNoModifyExceptions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchangeNoModifyExceptions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchangePatternEnd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchangePatternEnd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchangePatternStart { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchangePatternStart" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchangeReminderInterval { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchangeReminderInterval" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchDatabaseSchema { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchDatabaseSchema" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchDataExpectedContentClass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchDataExpectedContentClass" };
         public int IndexOf(string arg0) { return default; }
-        public static object TagHtml { get; set; }
-        public static object ICalendarEndTime { get; set; }
-        public static object ICalendarReminderNextTime { get; set; }
-        public static object ICalendarStartTime { get; set; }
-        public static object IconIndex { get; set; }
-        public static object Importance { get; set; }
-        public static object InConflict { get; set; }
-        public static object InitialDetailsPane { get; set; }
-        public static object Initials { get; set; }
-        public static object InReplyToId { get; set; }
-        public static object InstanceKey { get; set; }
-        public static object InstanceNum { get; set; }
-        public static object InstID { get; set; }
-        public static object InternetCodepage { get; set; }
-        public static object InternetMailOverrideFormat { get; set; }
-        public static object InternetMessageId { get; set; }
-        public static object InternetReferences { get; set; }
-        public static object DamBackPatched { get; set; }
-        public static object DamOriginalEntryId { get; set; }
-        public static object DefaultPostMessageClass { get; set; }
-        public static object DeferredActionMessageOriginalEntryId { get; set; }
-        public static object DeferredDeliveryTime { get; set; }
-        public static object DeferredSendNumber { get; set; }
-        public static object DeferredSendTime { get; set; }
-        public static object DeferredSendUnits { get; set; }
-        public static object DelegatedByRule { get; set; }
-        public static object DelegateFlags { get; set; }
-        public static object DeleteAfterSubmit { get; set; }
-        public static object DeletedCountTotal { get; set; }
-        public static object DeletedOn { get; set; }
-        public static object DeliverTime { get; set; }
-        public static object DepartmentName { get; set; }
-        public static object Depth { get; set; }
-        public static object DisplayBcc { get; set; }
-        public static object DisplayCc { get; set; }
-        public static object DisplayName { get; set; }
-        public static object DisplayNamePrefix { get; set; }
-        public static object DisplayTo { get; set; }
-        public static object DisplayType { get; set; }
-        public static object DisplayTypeEx { get; set; }
-        public static object EmailAddress { get; set; }
-        public static object EndDate { get; set; }
-        public static object EntryId { get; set; }
-        public static object ExceptionEndTime { get; set; }
-        public static object TagExceptionReplaceTime { get; set; }
-        public static object ExceptionStartTime { get; set; }
-        public static object ExchangeNTSecurityDescriptor { get; set; }
-        public static object ExpiryNumber { get; set; }
-        public static object ExpiryTime { get; set; }
-        public static object ExpiryUnits { get; set; }
-        public static object ExtendedFolderFlags { get; set; }
-        public static object ExtendedRuleMessageActions { get; set; }
-        public static object ExtendedRuleMessageCondition { get; set; }
-        public static object ExtendedRuleSizeLimit { get; set; }
-        public static object FaxNumberOfPages { get; set; }
-        public static object FlagCompleteTime { get; set; }
-        public static object FlagStatus { get; set; }
-        public static object FlatUrlName { get; set; }
-        public static object FolderAssociatedContents { get; set; }
-        public static object FolderId { get; set; }
-        public static object FolderFlags { get; set; }
-        public static object FolderType { get; set; }
-        public static object FollowupIcon { get; set; }
-        public static object FreeBusyCountMonths { get; set; }
-        public static object FreeBusyEntryIds { get; set; }
-        public static object FreeBusyMessageEmailAddress { get; set; }
-        public static object FreeBusyPublishEnd { get; set; }
-        public static object FreeBusyPublishStart { get; set; }
-        public static object FreeBusyRangeTimestamp { get; set; }
-        public static object FtpSite { get; set; }
-        public static object GatewayNeedsToRefresh { get; set; }
-        public static object Gender { get; set; }
-        public static object Generation { get; set; }
-        public static object GivenName { get; set; }
-        public static object GovernmentIdNumber { get; set; }
-        public static object HasAttachments { get; set; }
-        public static object HasDeferredActionMessages { get; set; }
-        public static object HasNamedProperties { get; set; }
-        public static object HasRules { get; set; }
-        public static object HierarchyChangeNumber { get; set; }
-        public static object HierRev { get; set; }
-        public static object Hobbies { get; set; }
-        public static object Home2TelephoneNumber { get; set; }
-        public static object Home2TelephoneNumbers { get; set; }
-        public static object HomeAddressCity { get; set; }
-        public static object HomeAddressCountry { get; set; }
-        public static object HomeAddressPostalCode { get; set; }
-        public static object HomeAddressPostOfficeBox { get; set; }
-        public static object HomeAddressStateOrProvince { get; set; }
-        public static object HomeAddressStreet { get; set; }
-        public static object HomeFaxNumber { get; set; }
-        public static object HomeTelephoneNumber { get; set; }
-        public static object Email2OriginalEntryId { get; set; }
-        public static object Email3AddressType { get; set; }
-        public static object Email3DisplayName { get; set; }
-        public static object Email3EmailAddress { get; set; }
-        public static object Email3OriginalDisplayName { get; set; }
-        public static object Email3OriginalEntryId { get; set; }
-        public static object EndRecurrenceDate { get; set; }
-        public static object EndRecurrenceTime { get; set; }
-        public static object ExceptionReplaceTime { get; set; }
-        public static object Fax1AddressType { get; set; }
-        public static object Fax1EmailAddress { get; set; }
-        public static object Fax1OriginalDisplayName { get; set; }
-        public static object Fax1OriginalEntryId { get; set; }
-        public static object Fax2AddressType { get; set; }
-        public static object Fax2EmailAddress { get; set; }
-        public static object Fax2OriginalDisplayName { get; set; }
-        public static object Fax2OriginalEntryId { get; set; }
-        public static object PercentComplete { get; set; }
-        public static object PostalAddressId { get; set; }
-        public static object PostRssChannel { get; set; }
-        public static object PostRssChannelLink { get; set; }
-        public static object PostRssItemGuid { get; set; }
-        public static object PostRssItemHash { get; set; }
-        public static object PostRssItemLink { get; set; }
-        public static object PostRssItemXml { get; set; }
-        public static object PostRssSubscription { get; set; }
-        public static object Private { get; set; }
-        public static object PromptSendUpdate { get; set; }
-        public static object RecurrenceDuration { get; set; }
-        public static object RecurrencePattern { get; set; }
-        public static object RecurrenceType { get; set; }
-        public static object Recurring { get; set; }
-        public static object ReferenceEntryId { get; set; }
-        public static object ReminderDelta { get; set; }
-        public static object ReminderFileParameter { get; set; }
-        public static object ReminderOverride { get; set; }
-        public static object ReminderPlaySound { get; set; }
-        public static object ReminderSet { get; set; }
-        public static object ReminderSignalTime { get; set; }
-        public static object ReminderTime { get; set; }
-        public static object ReminderTimeDate { get; set; }
-        public static object ReminderTimeTime { get; set; }
-        public static object ReminderType { get; set; }
-        public static object RemoteStatus { get; set; }
-        public static object RequiredAttendees { get; set; }
-        public static object ResourceAttendees { get; set; }
-        public static object ResponseStatus { get; set; }
-        public static object ServerProcessed { get; set; }
-        public static object ServerProcessingActions { get; set; }
-        public static object SharingAnonymity { get; set; }
-        public static object SharingBindingEntryId { get; set; }
-        public static object SharingBrowseUrl { get; set; }
-        public static object SharingCapabilities { get; set; }
-        public static object SharingConfigurationUrl { get; set; }
-        public static object SharingDataRangeEnd { get; set; }
-        public static object SharingDataRangeStart { get; set; }
-        public static object SharingDetail { get; set; }
-        public static object OriginallyIntendedRecipEntryid { get; set; }
-        public static object SharingExtensionXml { get; set; }
-        public static object OriginallyIntendedRecipientName { get; set; }
-        public static object OriginatingMtaCertificate { get; set; }
-        public static object SharingFilter { get; set; }
-        public static object OriginatorAndDlExpansionHistory { get; set; }
-        public static object SharingFlags { get; set; }
-        public static object SharingFlavor { get; set; }
-        public static object OriginatorCertificate { get; set; }
-        public static object OriginatorRequestedAlternateRecipient { get; set; }
-        public static object SharingFolderEntryId { get; set; }
-        public static object SharingIndexEntryId { get; set; }
-        public static object OriginatorReturnAddress { get; set; }
-        public static object SharingInitiatorEntryId { get; set; }
-        public static object OwnStoreEntryid { get; set; }
-        public static object SharingInitiatorName { get; set; }
-        public static object ParentDisplay { get; set; }
-        public static object SharingInitiatorSmtp { get; set; }
-        public static object PhysicalDeliveryBureauFaxDelivery { get; set; }
-        public static object PhysicalDeliveryMode { get; set; }
-        public static object PhysicalDeliveryReportRequest { get; set; }
-        public static object PhysicalForwardingAddress { get; set; }
-        public static object PhysicalForwardingAddressRequested { get; set; }
+        public static Aspose.Email.Mapi.PropertyDescriptor TagHtml { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TagHtml" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ICalendarEndTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ICalendarEndTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ICalendarReminderNextTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ICalendarReminderNextTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ICalendarStartTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ICalendarStartTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor IconIndex { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "IconIndex" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Importance { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Importance" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InConflict { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InConflict" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InitialDetailsPane { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InitialDetailsPane" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Initials { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Initials" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InReplyToId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InReplyToId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InstanceKey { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InstanceKey" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InstanceNum { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InstanceNum" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InstID { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InstID" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetCodepage { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetCodepage" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetMailOverrideFormat { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetMailOverrideFormat" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetMessageId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetMessageId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor InternetReferences { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "InternetReferences" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DamBackPatched { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DamBackPatched" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DamOriginalEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DamOriginalEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DefaultPostMessageClass { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DefaultPostMessageClass" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeferredActionMessageOriginalEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeferredActionMessageOriginalEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeferredDeliveryTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeferredDeliveryTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeferredSendNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeferredSendNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeferredSendTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeferredSendTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeferredSendUnits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeferredSendUnits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DelegatedByRule { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DelegatedByRule" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DelegateFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DelegateFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeleteAfterSubmit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeleteAfterSubmit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeletedCountTotal { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeletedCountTotal" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeletedOn { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeletedOn" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DeliverTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DeliverTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DepartmentName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DepartmentName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Depth { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Depth" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisplayBcc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisplayBcc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisplayCc { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisplayCc" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisplayNamePrefix { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisplayNamePrefix" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisplayTo { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisplayTo" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisplayType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisplayType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor DisplayTypeEx { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "DisplayTypeEx" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EndDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EndDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExceptionEndTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExceptionEndTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor TagExceptionReplaceTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "TagExceptionReplaceTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExceptionStartTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExceptionStartTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExchangeNTSecurityDescriptor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExchangeNTSecurityDescriptor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExpiryNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExpiryNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExpiryTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExpiryTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExpiryUnits { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExpiryUnits" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtendedFolderFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtendedFolderFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtendedRuleMessageActions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtendedRuleMessageActions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtendedRuleMessageCondition { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtendedRuleMessageCondition" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExtendedRuleSizeLimit { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExtendedRuleSizeLimit" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FaxNumberOfPages { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FaxNumberOfPages" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FlagCompleteTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FlagCompleteTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FlagStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FlagStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FlatUrlName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FlatUrlName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FolderAssociatedContents { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FolderAssociatedContents" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FolderId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FolderId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FolderFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FolderFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FolderType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FolderType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FollowupIcon { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FollowupIcon" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FreeBusyCountMonths { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FreeBusyCountMonths" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FreeBusyEntryIds { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FreeBusyEntryIds" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FreeBusyMessageEmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FreeBusyMessageEmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FreeBusyPublishEnd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FreeBusyPublishEnd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FreeBusyPublishStart { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FreeBusyPublishStart" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FreeBusyRangeTimestamp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FreeBusyRangeTimestamp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor FtpSite { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "FtpSite" };
+        public static Aspose.Email.Mapi.PropertyDescriptor GatewayNeedsToRefresh { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "GatewayNeedsToRefresh" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Gender { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Gender" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Generation { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Generation" };
+        public static Aspose.Email.Mapi.PropertyDescriptor GivenName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "GivenName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor GovernmentIdNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "GovernmentIdNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HasAttachments { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HasAttachments" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HasDeferredActionMessages { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HasDeferredActionMessages" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HasNamedProperties { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HasNamedProperties" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HasRules { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HasRules" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HierarchyChangeNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HierarchyChangeNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HierRev { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HierRev" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Hobbies { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Hobbies" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Home2TelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Home2TelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Home2TelephoneNumbers { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Home2TelephoneNumbers" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeAddressCity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeAddressCity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeAddressCountry { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeAddressCountry" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeAddressPostalCode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeAddressPostalCode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeAddressPostOfficeBox { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeAddressPostOfficeBox" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeAddressStateOrProvince { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeAddressStateOrProvince" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeAddressStreet { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeAddressStreet" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeFaxNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeFaxNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor HomeTelephoneNumber { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "HomeTelephoneNumber" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email2OriginalEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email2OriginalEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email3AddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email3AddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email3DisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email3DisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email3EmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email3EmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email3OriginalDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email3OriginalDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Email3OriginalEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Email3OriginalEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EndRecurrenceDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EndRecurrenceDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor EndRecurrenceTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "EndRecurrenceTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ExceptionReplaceTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ExceptionReplaceTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax1AddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax1AddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax1EmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax1EmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax1OriginalDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax1OriginalDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax1OriginalEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax1OriginalEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax2AddressType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax2AddressType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax2EmailAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax2EmailAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax2OriginalDisplayName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax2OriginalDisplayName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Fax2OriginalEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Fax2OriginalEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PercentComplete { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PercentComplete" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostalAddressId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostalAddressId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostRssChannel { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostRssChannel" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostRssChannelLink { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostRssChannelLink" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostRssItemGuid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostRssItemGuid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostRssItemHash { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostRssItemHash" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostRssItemLink { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostRssItemLink" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostRssItemXml { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostRssItemXml" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PostRssSubscription { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PostRssSubscription" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Private { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Private" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PromptSendUpdate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PromptSendUpdate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecurrenceDuration { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecurrenceDuration" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecurrencePattern { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecurrencePattern" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RecurrenceType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RecurrenceType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor Recurring { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "Recurring" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReferenceEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReferenceEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderDelta { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderDelta" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderFileParameter { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderFileParameter" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderOverride { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderOverride" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderPlaySound { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderPlaySound" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderSet { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderSet" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderSignalTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderSignalTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderTimeDate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderTimeDate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderTimeTime { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderTimeTime" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ReminderType { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ReminderType" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RemoteStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RemoteStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor RequiredAttendees { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "RequiredAttendees" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ResourceAttendees { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ResourceAttendees" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ResponseStatus { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ResponseStatus" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ServerProcessed { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ServerProcessed" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ServerProcessingActions { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ServerProcessingActions" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingAnonymity { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingAnonymity" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingBindingEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingBindingEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingBrowseUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingBrowseUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingCapabilities { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingCapabilities" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingConfigurationUrl { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingConfigurationUrl" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingDataRangeEnd { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingDataRangeEnd" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingDataRangeStart { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingDataRangeStart" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingDetail { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingDetail" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginallyIntendedRecipEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginallyIntendedRecipEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingExtensionXml { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingExtensionXml" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginallyIntendedRecipientName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginallyIntendedRecipientName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginatingMtaCertificate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginatingMtaCertificate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingFilter { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingFilter" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginatorAndDlExpansionHistory { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginatorAndDlExpansionHistory" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingFlags { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingFlags" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingFlavor { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingFlavor" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginatorCertificate { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginatorCertificate" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginatorRequestedAlternateRecipient { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginatorRequestedAlternateRecipient" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingFolderEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingFolderEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingIndexEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingIndexEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OriginatorReturnAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OriginatorReturnAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingInitiatorEntryId { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingInitiatorEntryId" };
+        public static Aspose.Email.Mapi.PropertyDescriptor OwnStoreEntryid { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "OwnStoreEntryid" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingInitiatorName { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingInitiatorName" };
+        public static Aspose.Email.Mapi.PropertyDescriptor ParentDisplay { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "ParentDisplay" };
+        public static Aspose.Email.Mapi.PropertyDescriptor SharingInitiatorSmtp { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "SharingInitiatorSmtp" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PhysicalDeliveryBureauFaxDelivery { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalDeliveryBureauFaxDelivery" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PhysicalDeliveryMode { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalDeliveryMode" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PhysicalDeliveryReportRequest { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalDeliveryReportRequest" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PhysicalForwardingAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalForwardingAddress" };
+        public static Aspose.Email.Mapi.PropertyDescriptor PhysicalForwardingAddressRequested { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalForwardingAddressRequested" };
     }
 }

@@ -7,7 +7,7 @@ namespace Aspose.Email.Mapi
 {
     public class MapiContact : Aspose.Email.Mapi.MapiMessageItemBase
     {
-        public MapiContact(string arg0, string arg1) { }
+        public MapiContact(string arg0, string arg1) { Subject = arg0; }
         public MapiContact(string arg0, string arg1, string arg2) { }
         public MapiContact(string arg0, string arg1, string arg2, string arg3) { }
         public static object FromVCard(string arg0) { return default; }

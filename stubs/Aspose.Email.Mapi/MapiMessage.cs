@@ -7,9 +7,9 @@ namespace Aspose.Email.Mapi
 {
     public class MapiMessage : Aspose.Email.Mapi.MapiMessageItemBase
     {
-        public MapiMessage(Aspose.Email.Mapi.OutlookMessageFormat arg0) { }
-        public MapiMessage(string arg0, string arg1, string arg2, string arg3, Aspose.Email.Mapi.OutlookMessageFormat arg4) { }
-        public MapiMessage(string arg0, string arg1, string arg2, string arg3) { }
+        public MapiMessage(Aspose.Email.Mapi.OutlookMessageFormat arg0) { MessageFormat = arg0; }
+        public MapiMessage(string arg0, string arg1, string arg2, string arg3, Aspose.Email.Mapi.OutlookMessageFormat arg4) : this(arg0, arg1, arg2, arg3) { MessageFormat = arg4; }
+        public MapiMessage(string arg0, string arg1, string arg2, string arg3) { SenderEmailAddress = arg0; DisplayTo = arg1; Recipients.Add(arg1, arg1, default); Subject = arg2; Body = arg3; }
         public object Decrypt() { return default; }
         public static object Load(string arg0) { return default; }
         public static object Load(System.IO.Stream arg0) { return default; }
@@ -38,7 +38,7 @@ namespace Aspose.Email.Mapi
         public static object FromProperties(Aspose.Email.Mapi.MapiPropertyCollection arg0) { return default; }
         public static object RemoveAttachments(string arg0) { return default; }
         public static void DestroyAttachments(string arg0) { }
-        public void SetStringPropertyValue(long arg0, string arg1) { }
+        public void SetStringPropertyValue(long arg0, string arg1) { Properties[arg0] = new Aspose.Email.Mapi.MapiProperty(arg0, System.Text.Encoding.Unicode.GetBytes(arg1)); }
         public object GetCustomProperties() { return default; }
         public object ToMapiMessageItem() { return default; }
         public object ToMailMessage(Aspose.Email.Mapi.MailConversionOptions arg0) { return default; }
@@ -69,7 +69,7 @@ namespace Aspose.Email.Mapi
         public Aspose.Email.Mime.HeaderCollection Headers { get; set; }
         public long Flags { get; set; }
         public bool ReadReceiptRequested { get; set; }
-        public int MessageFormat { get; set; }
+        public Aspose.Email.Mapi.OutlookMessageFormat MessageFormat { get; set; }
         public bool IsTemplate { get; set; }
         public MapiMessage() { }
         public object Decrypt(System.Security.Cryptography.X509Certificates.X509Certificate2 arg0) { return default; }

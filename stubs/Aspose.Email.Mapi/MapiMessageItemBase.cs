@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Aspose.Email.Mapi
 {
-    public class MapiMessageItemBase : Aspose.Email.Mapi.MapiPropertyContainer
+    public class MapiMessageItemBase : Aspose.Email.Mapi.MapiPropertyContainer, Aspose.Email.Mapi.IMapiMessageItem
     {
         public void SetBodyContent(string arg0, Aspose.Email.Mapi.BodyContentType arg1) { }
         public void SetBodyContent(string arg0, Aspose.Email.Mapi.BodyContentType arg1, bool arg2) { }
@@ -16,7 +16,7 @@ namespace Aspose.Email.Mapi
         public System.Collections.Specialized.StringCollection Attachments { get; set; }
         public System.IO.Stream PropertyStream { get; set; }
         public System.Collections.Generic.List<Aspose.Email.Mapi.MapiNamedProperty> NamedProperties { get; set; }
-        public Aspose.Email.Mapi.MapiRecipientCollection Recipients { get; set; }
+        public Aspose.Email.Mapi.MapiRecipientCollection Recipients { get; set; } = new Aspose.Email.Mapi.MapiRecipientCollection();
         public string[] SubStorages { get; set; }
         public System.Collections.Generic.Dictionary<Aspose.Email.Mapi.MapiNamedProperty, int> NamedPropertyMapping { get; set; }
         public string SubjectPrefix { get; set; }
@@ -29,7 +29,7 @@ namespace Aspose.Email.Mapi
         public string Billing { get; set; }
         public Aspose.Email.Storage.Pst.MapiSensitivity Sensitivity { get; set; }
         public string MessageClass { get; set; }
-        public Aspose.Email.Mapi.MapiMessageType SupportedType { get; set; }
+        public Aspose.Email.Mapi.MapiItemType SupportedType { get; set; }
         public string Body { get; set; }
         public string Subject { get; set; }
         public void SetProperty(Aspose.Email.Mapi.PropertyDescriptor arg0, object arg1) { }

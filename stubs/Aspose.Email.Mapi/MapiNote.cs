@@ -7,7 +7,7 @@ namespace Aspose.Email.Mapi
 {
     public class MapiNote : Aspose.Email.Mapi.MapiMessageItemBase
     {
-        public MapiNote(string arg0, string arg1) { }
+        public MapiNote(string arg0, string arg1) { Subject = arg0; Body = arg1; }
         public void Save(System.IO.Stream arg0, Aspose.Email.Mapi.NoteSaveFormat arg1) { }
         public void Save(string arg0, Aspose.Email.Mapi.NoteSaveFormat arg1) { }
         public System.DateTime CreationDate { get; set; }

@@ -37,7 +37,7 @@ namespace Aspose.Email.Mapi
         public bool IsSigned { get; set; }
         public bool IsNamed { get; set; }
         public object Descriptor { get; set; }
-        public string GetString() { return default; }
+        public string GetString() { return Data == null ? null : System.Text.Encoding.Unicode.GetString(Data); }
         public string GetString(int arg0) { return default; }
         public MapiProperty(long arg0) { Tag = arg0; }
     }

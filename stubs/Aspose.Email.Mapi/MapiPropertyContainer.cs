@@ -14,7 +14,7 @@ namespace Aspose.Email.Mapi
         public bool TryGetPropertyString(long arg0, ref string arg1, int arg2) { return default; }
         public bool TryGetPropertyString(long arg0, ref string arg1) { return default; }
         public string GetPropertyString(long arg0, int arg1) { return default; }
-        public string GetPropertyString(long arg0) { return default; }
+        public string GetPropertyString(long arg0) { return Properties.TryGetValue(arg0, out var property) ? property.GetString() : null; }
         public Aspose.Email.Mapi.PropertyValue GetProperty(Aspose.Email.Mapi.PropertyDescriptor arg0) { return default; }
         public byte[] TryGetPropertyData(long arg0) { return default; }
         public byte[] GetPropertyBytes(long arg0) { return default; }

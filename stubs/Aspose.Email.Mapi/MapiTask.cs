@@ -7,7 +7,7 @@ namespace Aspose.Email.Mapi
 {
     public class MapiTask : Aspose.Email.Mapi.MapiMessageItemBase
     {
-        public MapiTask(string arg0, string arg1, System.DateTime arg2, System.DateTime arg3) { }
+        public MapiTask(string arg0, string arg1, System.DateTime arg2, System.DateTime arg3) { Subject = arg0; Body = arg1; StartDate = arg2; DueDate = arg3; }
         public void Save(System.IO.Stream arg0, Aspose.Email.Mapi.TaskSaveFormat arg1) { }
         public void Save(string arg0, Aspose.Email.Mapi.TaskSaveFormat arg1) { }
         public static object FromVTodo(string arg0) { return default; }
