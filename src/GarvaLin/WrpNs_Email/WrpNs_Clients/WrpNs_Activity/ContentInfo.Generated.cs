@@ -1,7 +1,6 @@
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 {
     using Aspose.WrpGen.Interop;
-    using Aspose.Cpp.Marshaling;
     using System;
     using System.Linq;
     using System.Runtime.CompilerServices;

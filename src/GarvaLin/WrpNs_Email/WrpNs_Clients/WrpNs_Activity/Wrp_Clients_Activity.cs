@@ -2,7 +2,6 @@ using System;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 {
-    using global::Aspose.WrpGen.Interop.WrpFn_GC;
     using global::Aspose.Email.Clients.Activity;
 
     /// <summary>

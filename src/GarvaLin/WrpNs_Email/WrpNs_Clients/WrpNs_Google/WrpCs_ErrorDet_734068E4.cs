@@ -3,7 +3,6 @@ using Aspose.Email.Clients;
 using Aspose.Email.Clients.Google;
 using Aspose.Email;
 using Aspose.Email.Calendar;
-using Aspose.Email.Storage.Pst;
 using Aspose.WrpGen.Interop;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google

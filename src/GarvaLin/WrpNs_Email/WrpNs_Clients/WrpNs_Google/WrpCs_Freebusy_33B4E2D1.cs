@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.General.Wide;
 using System.Runtime.CompilerServices;
 using Aspose.PyGC;
 

@@ -9,7 +9,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
     using System.Collections.Concurrent;
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
-    using Aspose.WrpGen.NonPublic;
 
     public static class WrpCs_BaseRest_E5797EF1
     {

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using WrpCg_Aspose.WrpCg_Email.WrpCg_Clients.WrpCg_Imap.WrpCi_IImapResponsibleClient;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap;
-using WrpCg_Aspose.WrpCg_Email.WrpCg_Clients.WrpCg_Imap.WrpCi_IImapSequenceSet;
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 {
     /// <summary>

@@ -7,11 +7,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using Aspose.WrpGen.Generic;
-    using __WrpEx_Aspose.WrpEx_Email.WrpEx_Clients.WrpEx_Pop3;
-    using __WrpEn_Aspo4F2E4DC6;
-    using __WrpEn_Aspd0f6c15e;
-    using __WrpEn_Aspd0f4c5f3;
-    using __WrpEn_Aspc251e077;
 
 
 #pragma warning disable CS1591

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Runtime;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp;
 using Aspose.Email.Clients;
 using Aspose.Email.Clients.Smtp;

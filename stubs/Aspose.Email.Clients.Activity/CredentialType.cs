@@ -1,0 +1,18 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.Clients.Activity
+{
+    public enum CredentialType
+    {
+        Other,
+        Password,
+        MobilePhone,
+        SecretQuestion,
+        SecurePin,
+        SecurePinReset,
+        EasyID,
+        PasswordIndexCredentialType,
+        Device,
+        ForeignRealmIndex,
+    }
+}

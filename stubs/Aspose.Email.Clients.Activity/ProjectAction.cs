@@ -1,0 +1,28 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.Clients.Activity
+{
+    public enum ProjectAction
+    {
+        Accepted,
+        Accessed,
+        Activated,
+        Cancelled,
+        CheckedIn,
+        CheckedOut,
+        Copied,
+        Created,
+        Deactivated,
+        Deleted,
+        Exported,
+        ForceCheckedIn,
+        Modified,
+        Published,
+        Redacted,
+        Rejected,
+        Restarted,
+        Saved,
+        Sent,
+        Submitted,
+    }
+}

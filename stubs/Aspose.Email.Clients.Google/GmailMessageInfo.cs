@@ -1,0 +1,11 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.Clients.Google
+{
+    public class GmailMessageInfo
+    {
+        public GmailMessageInfo(string arg0, string arg1) { }
+        public string Id { get; set; }
+        public string ThreadId { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.Clients.Graph
+{
+    public class IdentitySet
+    {
+        public object Application { get; set; }
+        public object Device { get; set; }
+        public object User { get; set; }
+    }
+}
