@@ -4,5 +4,9 @@ namespace Aspose.Email.Clients.Activity
 {
     public class Webhook
     {
+        public Aspose.Email.Clients.Activity.WebhookStatus Status { get; set; }
+        public string Address { get; set; }
+        public string AuthId { get; set; }
+        public System.Nullable<System.DateTime> Expiration { get; set; }
     }
 }

@@ -5,5 +5,6 @@ namespace Aspose.Email.Clients.DeliveryService.SendGrid
     public class SendGridClientOptions
     {
         public bool SandBoxMode { get; set; }
+        public Aspose.Email.Clients.DeliveryService.SendGrid.SendGridRegion Region { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace Aspose.Email.Clients.Google
         public object Hidden { get; set; }
         public object Selected { get; set; }
         public int AccessRole { get; set; }
-        public bool Primary { get; set; }
+        public object Primary { get; set; }
         public ExtendedCalendar() { }
     }
 }

@@ -4,9 +4,11 @@ namespace Aspose.Email.Clients.Graph
 {
     public class KnownFolders
     {
-        public static string ContactFolders { get; set; }
-        public static string MailFolders { get; set; }
         public static string TodoTasks { get; set; }
+        public static string ContactFolders { get; set; }
+        public static string Calendars { get; set; }
+        public static string Contacts { get; set; }
+        public static string MailFolders { get; set; }
         public static string Archive { get; set; }
         public static string Clutter { get; set; }
         public static string Conflicts { get; set; }
@@ -19,12 +21,10 @@ namespace Aspose.Email.Clients.Graph
         public static string MsgFolderRoot { get; set; }
         public static string Outbox { get; set; }
         public static string RecoverableItemsDeletions { get; set; }
-        public static string Calendars { get; set; }
         public static string Scheduled { get; set; }
         public static string SearchFolders { get; set; }
         public static string SentItems { get; set; }
         public static string ServerFailures { get; set; }
         public static string SyncIssues { get; set; }
-        public static string Contacts { get; set; }
     }
 }

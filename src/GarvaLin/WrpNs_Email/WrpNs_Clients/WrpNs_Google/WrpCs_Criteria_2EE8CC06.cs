@@ -3,17 +3,8 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 {
-using WrpPy_AbstractObj = global::Aspose.PyGC.WrpGen.WrpPy_AbstractObj;
-using WrpPy_AbstractSeq = global::Aspose.PyGC.WrpGen.WrpPy_AbstractSeq;
-using WrpPy_AbstractMapping = global::Aspose.PyGC.WrpGen.WrpPy_AbstractMapping;
-using BaseHostedRef = global::Aspose.WrpGen.Interop.BaseHostedRef;
-using BaseSafeHandle = global::Aspose.WrpGen.Interop.BaseSafeHandle;
-using BaseHostedCallback = global::Aspose.WrpGen.Interop.BaseHostedCallback;
-using PyDictEntry = global::Aspose.WrpGen.Interop.PyDictEntry;
-using RedirectOutHandlerProc = global::Aspose.WrpGen.Interop.RedirectOutHandlerProc;
 using GenericMarshaler = global::Aspose.WrpGen.Interop.GenericMarshaler;
 using PyStringArg = global::Aspose.WrpGen.Interop.PyStringArg;
-using PyObjArg = global::Aspose.WrpGen.Interop.PyObjArg;
 using VariantArg = global::Aspose.WrpGen.Interop.VariantArg;
 using ExchangeHost = global::Aspose.WrpGen.Interop.ExchangeHost;
 using PyExceptionOrigin = global::Aspose.WrpGen.Interop.PyExceptionOrigin;

@@ -1,0 +1,10 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.Clients.Activity
+{
+    public class Notification
+    {
+        public System.DateTime Sent { get; set; }
+        public Aspose.Email.Clients.Activity.NotificationStatus Status { get; set; }
+    }
+}

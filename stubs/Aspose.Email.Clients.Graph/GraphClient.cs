@@ -1,0 +1,20 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.Clients.Graph
+{
+    public class GraphClient
+    {
+        public static object GetClient(Aspose.Email.Clients.IMultipleServicesTokenProvider arg0, string arg1) { return default; }
+        public static object GetClient(Aspose.Email.Clients.ITokenProvider arg0, string arg1) { return default; }
+        public int Timeout { get; set; }
+        public object MultipleServicesTokenProvider { get; set; }
+        public object TokenProvider { get; set; }
+        public string TenantId { get; set; }
+        public string ResourceId { get; set; }
+        public Aspose.Email.Clients.Graph.ResourceType Resource { get; set; }
+        public string EndPoint { get; set; }
+        public static object GetClientAsync(Aspose.Email.Clients.IMultipleServicesTokenProvider arg0, string arg1) { return default; }
+        public static object GetClientAsync(Aspose.Email.Clients.ITokenProvider arg0, string arg1) { return default; }
+        public object RetryPolicy { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.Clients.Imap
+{
+    public class BackupSettings
+    {
+        public BackupSettings(Aspose.Email.Storage.Pst.BackupOptions arg0) { }
+        public BackupSettings(bool arg0, bool arg1, int arg2, int arg3) { }
+        public bool ExecuteRecursively { get; set; }
+        public bool RestoreConnection { get; set; }
+        public int NumberOfAttemptsToRrepeat { get; set; }
+        public int TimeoutBetweenAttempts { get; set; }
+        public static object Default { get; set; }
+        public BackupSettings() { }
+    }
+}
