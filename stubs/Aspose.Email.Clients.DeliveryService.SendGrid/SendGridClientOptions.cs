@@ -2,7 +2,7 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email.Clients.DeliveryService.SendGrid
 {
-    public class SendGridClientOptions
+    public class SendGridClientOptions : Aspose.Email.Clients.DeliveryService.DeliveryServiceOptions
     {
         public bool SandBoxMode { get; set; }
         public Aspose.Email.Clients.DeliveryService.SendGrid.SendGridRegion Region { get; set; }

@@ -12,10 +12,10 @@ namespace Aspose.Email.Clients.Google
         public string ColorId { get; set; }
         public string BackgroundColor { get; set; }
         public string ForegroundColor { get; set; }
-        public object Hidden { get; set; }
-        public object Selected { get; set; }
+        public bool Hidden { get; set; }
+        public bool Selected { get; set; }
         public int AccessRole { get; set; }
-        public object Primary { get; set; }
+        public bool Primary { get; set; }
         public ExtendedCalendar() { }
     }
 }

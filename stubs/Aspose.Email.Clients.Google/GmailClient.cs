@@ -4,11 +4,11 @@ namespace Aspose.Email.Clients.Google
 {
     public class GmailClient
     {
-        public static object GetInstance(string arg0, string arg1) { return default; }
-        public static object GetInstance(string arg0, string arg1, string arg2, string arg3) { return default; }
-        public void RefreshToken() { }
+        public static Aspose.Email.Clients.Google.GmailClient GetInstance(string accessToken, string defaultEmail) { return new Aspose.Email.Clients.Google.GmailClient { AccessToken = accessToken, DefaultEmail = defaultEmail }; }
+        public static Aspose.Email.Clients.Google.GmailClient GetInstance(string clientId, string clientSecret, string refreshToken, string defaultEmail) { return new Aspose.Email.Clients.Google.GmailClient { DefaultEmail = defaultEmail }; }
         public string DefaultEmail { get; set; }
         public string AccessToken { get; set; }
+        public void RefreshToken() { }
         public int Timeout { get; set; }
         public static int DefaultTimeout { get; set; }
         public static object GetInstanceAsync(string arg0, string arg1) { return default; }

@@ -4,11 +4,11 @@ namespace Aspose.Email.Clients.Graph
 {
     public interface IGraphClient
     {
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListFolders();
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListFolders(string arg0);
+        object ListFolders(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
+        object ListFolders(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
         Aspose.Email.Clients.Graph.FolderInfo CreateFolder(string arg0);
         Aspose.Email.Clients.Graph.FolderInfo CreateFolder(string arg0, string arg1);
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.MessageInfo> ListMessages(string arg0);
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.MessageInfo> ListMessages(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
         System.Collections.Generic.List<Aspose.Email.Clients.Graph.MessageInfo> ListMessages(string arg0, Aspose.Email.Clients.PageInfo arg1, Aspose.Email.Tools.Search.MailQuery arg2);
         Aspose.Email.Mapi.MapiCalendar UpdateCalendarItem(Aspose.Email.Mapi.MapiCalendar arg0);
         Aspose.Email.Mapi.MapiCalendar UpdateCalendarItem(Aspose.Email.Mapi.MapiCalendar arg0, Aspose.Email.Clients.Graph.UpdateSettings arg1);
@@ -23,11 +23,8 @@ namespace Aspose.Email.Clients.Graph
         void Send(Aspose.Email.Mapi.MapiMessage arg0, bool arg1);
         void Send(Aspose.Email.MailMessage arg0);
         Aspose.Email.Clients.Graph.ClassificationOverride CreateOrUpdateOverride(Aspose.Email.MailAddress arg0, Aspose.Email.Clients.Graph.ClassificationType arg1);
-        object ListFolders(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
         Aspose.Email.Clients.Graph.ClassificationOverride CreateOrUpdateOverride(Aspose.Email.Clients.Graph.ClassificationOverride arg0);
-        object ListFolders(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
         Aspose.Email.Mapi.MapiTask UpdateTask(Aspose.Email.Mapi.MapiTask arg0);
-        object ListMessages(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
         Aspose.Email.Mapi.MapiTask UpdateTask(Aspose.Email.Mapi.MapiTask arg0, Aspose.Email.Clients.Graph.UpdateSettings arg1);
         void Delete(string arg0);
         Aspose.Email.Clients.Graph.FolderInfo GetFolder(string arg0);
@@ -35,16 +32,16 @@ namespace Aspose.Email.Clients.Graph
         Aspose.Email.Clients.Graph.FolderInfo UpdateFolder(Aspose.Email.Clients.Graph.FolderInfo arg0);
         Aspose.Email.Clients.Graph.FolderInfo CopyFolder(string arg0, string arg1);
         Aspose.Email.Clients.Graph.FolderInfo MoveFolder(string arg0, string arg1);
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.ContactInfo> ListContacts(string arg0);
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListContactFolders();
-        System.Collections.Generic.List<string> ListCalendarItems(string arg0);
+        object ListContacts(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
+        object ListContactFolders(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
+        object ListCalendarItems(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
         Aspose.Email.Mapi.MapiCalendar FetchCalendarItem(string arg0);
         Aspose.Email.Mapi.MapiCalendar CreateCalendarItem(string arg0, Aspose.Email.Mapi.MapiCalendar arg1);
         Aspose.Email.Mapi.MapiContact FetchContact(string arg0);
         Aspose.Email.Mapi.MapiAttachment CreateAttachment(string arg0, Aspose.Email.Mapi.MapiAttachment arg1);
         Aspose.Email.Mapi.MapiAttachment FetchAttachment(string arg0);
         void DeleteAttachment(string arg0);
-        System.Collections.Generic.List<Aspose.Email.Mapi.MapiAttachment> ListAttachments(string arg0);
+        object ListAttachments(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
         Aspose.Email.Mapi.MapiMessage FetchMessage(string arg0);
         Aspose.Email.Mapi.MapiContact CreateContact(string arg0, Aspose.Email.Mapi.MapiContact arg1);
         Aspose.Email.Mapi.MapiContact UpdateContact(Aspose.Email.Mapi.MapiContact arg0);
@@ -52,27 +49,24 @@ namespace Aspose.Email.Clients.Graph
         Aspose.Email.Clients.Graph.MessageInfo CopyMessage(string arg0, string arg1);
         Aspose.Email.Clients.Graph.MessageInfo MoveMessage(string arg0, string arg1);
         void SetRead(string arg0);
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.OutlookCategory> ListCategories();
+        object ListCategories(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
         Aspose.Email.Clients.Graph.OutlookCategory CreateCategory(string arg0, Aspose.Email.Clients.Graph.CategoryPreset arg1);
         Aspose.Email.Clients.Graph.OutlookCategory UpdateCategory(Aspose.Email.Clients.Graph.OutlookCategory arg0);
         Aspose.Email.Clients.Graph.OutlookCategory FetchCategory(string arg0);
         Aspose.Email.Clients.Graph.ClassificationOverride UpdateOverride(Aspose.Email.Clients.Graph.ClassificationOverride arg0);
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.ClassificationOverride> ListOverrides();
+        object ListOverrides(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
         Aspose.Email.Clients.Graph.Notebook FetchNotebook(string arg0);
         Aspose.Email.Clients.Graph.Notebook CreateNotebook(Aspose.Email.Clients.Graph.Notebook arg0);
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.Notebook> ListNotebooks();
+        object ListNotebooks(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
         string CopyNotebook(string arg0, string arg1, string arg2);
         Aspose.Email.Clients.Graph.OneNoteOperationInfo GetOneNoteOperationStatus(string arg0);
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.CalendarInfo> ListCalendars();
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.TaskListInfo> ListTaskLists();
+        object ListCalendars(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
+        object ListTaskLists(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
         Aspose.Email.Clients.Graph.TaskListInfo GetTaskList(string arg0);
         Aspose.Email.Clients.Graph.TaskListInfo CreateTaskList(Aspose.Email.Clients.Graph.TaskListInfo arg0);
         Aspose.Email.Clients.Graph.TaskListInfo UpdateTaskList(Aspose.Email.Clients.Graph.TaskListInfo arg0);
         void DeleteTaskList(string arg0);
-        object ListContacts(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
-        object ListContactFolders(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
-        object ListCalendarItems(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
-        System.Collections.Generic.List<string> ListTasks(string arg0);
+        object ListTasks(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
         Aspose.Email.Mapi.MapiTask FetchTask(string arg0);
         Aspose.Email.Mapi.MapiTask CreateTask(Aspose.Email.Mapi.MapiTask arg0, string arg1);
         Aspose.Email.Clients.IMultipleServicesTokenProvider MultipleServicesTokenProvider { get; set; }
@@ -82,13 +76,19 @@ namespace Aspose.Email.Clients.Graph
         string ResourceId { get; set; }
         string EndPoint { get; set; }
         Aspose.Email.Clients.Graph.ResourceType Resource { get; set; }
-        object ListAttachments(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
-        object ListCategories(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
-        object ListOverrides(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
-        object ListNotebooks(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
-        object ListCalendars(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
-        object ListTaskLists(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
-        object ListTasks(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
         object RetryPolicy { get; set; }
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListFolders();
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListFolders(string arg0);
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.MessageInfo> ListMessages(string arg0);
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.ContactInfo> ListContacts(string arg0);
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListContactFolders();
+        System.Collections.Generic.List<string> ListCalendarItems(string arg0);
+        System.Collections.Generic.List<Aspose.Email.Mapi.MapiAttachment> ListAttachments(string arg0);
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.OutlookCategory> ListCategories();
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.ClassificationOverride> ListOverrides();
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.Notebook> ListNotebooks();
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.CalendarInfo> ListCalendars();
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.TaskListInfo> ListTaskLists();
+        System.Collections.Generic.List<string> ListTasks(string arg0);
     }
 }

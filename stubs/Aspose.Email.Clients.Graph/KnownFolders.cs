@@ -5,9 +5,9 @@ namespace Aspose.Email.Clients.Graph
     public class KnownFolders
     {
         public static string TodoTasks { get; set; }
-        public static string ContactFolders { get; set; }
         public static string Calendars { get; set; }
         public static string Contacts { get; set; }
+        public static string ContactFolders { get; set; }
         public static string MailFolders { get; set; }
         public static string Archive { get; set; }
         public static string Clutter { get; set; }

@@ -14,7 +14,6 @@ using Py_UI8 = System.UInt64;
 using Py_Char = System.Char;
 using Py_Bool = System.Int32;
 using Py_Int = System.Int32;
-using Py_Void = System.Void;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 {

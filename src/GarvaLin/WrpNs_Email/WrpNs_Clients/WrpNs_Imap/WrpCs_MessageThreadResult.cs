@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using WrpCg_Aspose.WrpCg_Email.WrpCg_Clients.WrpCg_Imap.WrpCi_IImapResponsibleClient;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap;
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 {
