@@ -4,5 +4,9 @@ namespace Aspose.Email.PersonalInfo
 {
     public class ContactPhoto
     {
+        public ContactPhoto(byte[] data, Aspose.Email.Mapi.MapiContactPhotoImageFormat photoImageFormat) { Data = data; PhotoImageFormat = photoImageFormat; }
+        public object Id { get; set; }
+        public Aspose.Email.Mapi.MapiContactPhotoImageFormat PhotoImageFormat { get; set; }
+        public byte[] Data { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace Aspose.Email
 {
     public class MailAddress
     {
+        public MailAddress this[int index] => default;
     }
 }
