@@ -4,5 +4,10 @@ namespace Aspose.Email.Clients.Activity
 {
     public class ContentInfo
     {
+        public string ContentType { get; set; }
+        public string ContentId { get; set; }
+        public string ContentUri { get; set; }
+        public System.DateTime Created { get; set; }
+        public System.DateTime Expiration { get; set; }
     }
 }

@@ -4,5 +4,7 @@ namespace Aspose.Email.Clients.Activity
 {
     public class ExchangeFolder
     {
+        public string Id { get; set; }
+        public string Path { get; set; }
     }
 }

@@ -4,5 +4,9 @@ namespace Aspose.Email.Clients.Activity
 {
     public class ExchangeItem
     {
+        public string Id { get; set; }
+        public string Subject { get; set; }
+        public object ParentFolder { get; set; }
+        public string Attachments { get; set; }
     }
 }

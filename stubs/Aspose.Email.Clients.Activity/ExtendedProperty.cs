@@ -4,5 +4,7 @@ namespace Aspose.Email.Clients.Activity
 {
     public class ExtendedProperty
     {
+        public string Value { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Activity
 {
     public class ModifiedProperty
     {
+        public string Name { get; set; }
+        public string OldValue { get; set; }
+        public string NewValue { get; set; }
     }
 }

@@ -4,5 +4,7 @@ namespace Aspose.Email.Clients.Activity
 {
     public class ObjectName
     {
+        public string Id { get; set; }
+        public string Name { get; set; }
     }
 }

@@ -4,5 +4,9 @@ namespace Aspose.Email.Clients.Google
 {
     public class ErrorDetails
     {
+        public ErrorDetails(string arg0, string arg1) { }
+        public string Domain { get; set; }
+        public string Reason { get; set; }
+        public ErrorDetails() { }
     }
 }

@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Google
 {
     public class Filter
     {
+        public string Id { get; set; }
+        public object MatchingCriteria { get; set; }
+        public object Action { get; set; }
     }
 }

@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Google
 {
     public class GmailMessageInfo
     {
+        public GmailMessageInfo(string arg0, string arg1) { }
+        public string Id { get; set; }
+        public string ThreadId { get; set; }
     }
 }

@@ -4,5 +4,9 @@ namespace Aspose.Email.Clients.Google
 {
     public class GoogleContactGroup
     {
+        public string Id { get; set; }
+        public System.DateTime Updated { get; set; }
+        public string Title { get; set; }
+        public string Content { get; set; }
     }
 }

@@ -4,5 +4,9 @@ namespace Aspose.Email.Clients.Google
 {
     public class Range
     {
+        public Range(System.DateTime arg0, System.DateTime arg1) { }
+        public System.DateTime Start { get; set; }
+        public System.DateTime End { get; set; }
+        public Range() { }
     }
 }

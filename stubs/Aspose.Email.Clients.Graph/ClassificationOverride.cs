@@ -4,5 +4,11 @@ namespace Aspose.Email.Clients.Graph
 {
     public class ClassificationOverride
     {
+        public ClassificationOverride(Aspose.Email.MailAddress arg0, Aspose.Email.Clients.Graph.ClassificationType arg1) { }
+        public ClassificationOverride(string arg0, Aspose.Email.MailAddress arg1, Aspose.Email.Clients.Graph.ClassificationType arg2) { }
+        public string Id { get; set; }
+        public Aspose.Email.Clients.Graph.ClassificationType ClassifyAs { get; set; }
+        public object Sender { get; set; }
+        public ClassificationOverride() { }
     }
 }

@@ -4,5 +4,6 @@ namespace Aspose.Email.Clients.Graph
 {
     public class MessageInfo
     {
+        public string ItemId { get; set; }
     }
 }

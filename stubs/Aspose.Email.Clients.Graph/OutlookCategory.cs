@@ -4,5 +4,12 @@ namespace Aspose.Email.Clients.Graph
 {
     public class OutlookCategory
     {
+        public OutlookCategory(string arg0, Aspose.Email.Clients.Graph.CategoryPreset arg1) { }
+        public OutlookCategory(string arg0, string arg1, Aspose.Email.Clients.Graph.CategoryPreset arg2) { }
+        public string Id { get; set; }
+        public string DisplayName { get; set; }
+        public string Color { get; set; }
+        public Aspose.Email.Clients.Graph.CategoryPreset Preset { get; set; }
+        public OutlookCategory() { }
     }
 }

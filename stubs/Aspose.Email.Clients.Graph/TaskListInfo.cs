@@ -4,5 +4,10 @@ namespace Aspose.Email.Clients.Graph
 {
     public class TaskListInfo
     {
+        public string DisplayName { get; set; }
+        public string ItemId { get; set; }
+        public bool IsOwner { get; set; }
+        public bool IsShared { get; set; }
+        public Aspose.Email.Clients.Graph.WellknownTaskListName WellknownName { get; set; }
     }
 }

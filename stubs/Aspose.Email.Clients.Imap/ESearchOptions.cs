@@ -6,5 +6,10 @@ namespace Aspose.Email.Clients.Imap
 {
     public class ESearchOptions
     {
+        public object CreateQuery(Aspose.Email.Tools.Search.MailQueryBuilder arg0) { return default; }
+        public object CreateQuery() { return default; }
+        public static object NotDefined { get; set; }
+        public static object Min { get; set; }
+        public static object Max { get; set; }
     }
 }

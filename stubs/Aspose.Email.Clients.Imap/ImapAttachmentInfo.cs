@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Imap
 {
     public class ImapAttachmentInfo
     {
+        public long Size { get; set; }
+        public string Name { get; set; }
+        public string MediaType { get; set; }
     }
 }

@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Imap
 {
     public class ImapNamespace
     {
+        public int NamespaceType { get; set; }
+        public string Prefix { get; set; }
+        public string HierarchyDelimiter { get; set; }
     }
 }

@@ -4,5 +4,9 @@ namespace Aspose.Email.Clients.Imap
 {
     public class ImapQuota
     {
+        public string QuotaRootName { get; set; }
+        public string ResourceName { get; set; }
+        public int Used { get; set; }
+        public int Limit { get; set; }
     }
 }

@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Imap
 {
     public class ImapQuotaRoot
     {
+        public string QuotaRootName { get; set; }
+        public string MailboxName { get; set; }
+        public object Quotas { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace Aspose.Email.Clients.Pop3
 {
     public class Pop3MailboxInfo
     {
+        public Pop3MailboxInfo(int arg0, long arg1) { }
+        public int MessageCount { get; set; }
+        public long OccupiedSize { get; set; }
     }
 }

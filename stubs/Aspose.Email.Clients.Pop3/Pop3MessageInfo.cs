@@ -4,5 +4,7 @@ namespace Aspose.Email.Clients.Pop3
 {
     public class Pop3MessageInfo
     {
+        public int SequenceNumber { get; set; }
+        public string UniqueId { get; set; }
     }
 }

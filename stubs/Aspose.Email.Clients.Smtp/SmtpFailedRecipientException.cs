@@ -4,7 +4,12 @@ using System;
 
 namespace Aspose.Email.Clients.Smtp
 {
-    public class SmtpFailedRecipientException : Exception
+    public class SmtpFailedRecipientException : Exception, System.Exception
     {
+        public SmtpFailedRecipientException(string arg0) { }
+        public SmtpFailedRecipientException(Aspose.Email.Clients.Smtp.SmtpStatusCode arg0, string arg1) { }
+        public SmtpFailedRecipientException(Aspose.Email.Clients.Smtp.SmtpStatusCode arg0, string arg1, string arg2) { }
+        public string FailedRecipient { get; set; }
+        public SmtpFailedRecipientException() { }
     }
 }
