@@ -4,7 +4,7 @@ using System;
 
 namespace Aspose.Email.Clients.Smtp
 {
-    public class SmtpFailedRecipientException : Exception, System.Exception
+    public class SmtpFailedRecipientException : Exception
     {
         public SmtpFailedRecipientException(string arg0) { }
         public SmtpFailedRecipientException(Aspose.Email.Clients.Smtp.SmtpStatusCode arg0, string arg1) { }

@@ -17,5 +17,6 @@ namespace Aspose.Email.Mapi
         public string FaxNumber { get; set; }
         public MapiElectronicAddress() { }
         public MapiElectronicAddress(string arg0) { }
+        public static implicit operator MapiElectronicAddress(string emailAddress) { return new MapiElectronicAddress { EmailAddress = emailAddress }; }
     }
 }

@@ -34,5 +34,6 @@ namespace Aspose.Email.Mapi
         public string Subject { get; set; }
         public void SetProperty(Aspose.Email.Mapi.PropertyDescriptor arg0, object arg1) { }
         public object GetProperty(Aspose.Email.Mapi.PropertyDescriptor arg0) { return default; }
+        Aspose.Email.Mapi.MapiItemType Aspose.Email.Mapi.IMapiMessageItem.SupportedType => default;
     }
 }

@@ -14,5 +14,6 @@ namespace Aspose.Email.Mapi
         public PidTagPropertyDescriptor(string arg0, string arg1, long arg2) { }
         public int Id { get; set; }
         public long Tag { get; set; }
+        public static implicit operator PidTagPropertyDescriptor(long tag) { return new PidTagPropertyDescriptor(tag); }
     }
 }

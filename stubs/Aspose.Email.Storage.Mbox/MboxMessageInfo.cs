@@ -6,7 +6,7 @@ namespace Aspose.Email.Storage.Mbox
 {
     public class MboxMessageInfo
     {
-        public Aspose.Email.HeaderCollection Headers { get; set; }
+        public Aspose.Email.Mime.HeaderCollection Headers { get; set; }
         public string DelimiterMark { get; set; }
         public string EntryId { get; set; }
         public DateTime Date { get; set; }
