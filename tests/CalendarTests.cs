@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
 using ExampleHost;
 using GarvaLin.WrpNs_Email.WrpNs_Calendar;
 using GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences;
@@ -11,13 +13,18 @@ using Xunit;
 namespace Bridge.Tests
 {
     /// <summary>J6 calendar and J7 contacts, through the entries as the host calls them.</summary>
-    public class CalendarTests
+    public unsafe class CalendarTests
     {
+        // Row of the host's generic table that the weekly pattern's day list is read through
+        // (PyApiList_8C9ECEC1's mTypePyApiOffset).
+        private const int CalendarDayListRow = 3;
+
         public CalendarTests()
         {
             Host.Init();
             Host.Reported.Clear();
             Host.PendingError = null;
+            Host.SetGenericCallback(CalendarDayListRow, 0, (delegate* unmanaged<IntPtr, int, int*, int>)&Host.ListGetInt);
         }
 
         /// <summary>Reads the object behind a handle that the bridge handed out, then frees the handle.</summary>
@@ -77,6 +84,22 @@ namespace Bridge.Tests
             Assert.Equal(3, WrpCs_YearlyRe_8987A7BB.get_StartMonth(recurrence));
             Free(recurrence);
 
+            // A weekly pattern of 4 occurrences on days 1 and 3, which the host hands as its own list.
+            var weekly = WrpCs_WeeklyRe_2043139E.ctor_003_WeeklyRecurrencePattern(4, 1);
+            var days = Host.New(new List<object> { 1, 3 });
+            var daysArg = new VariantArg { Kind = VariantKind.List, Value = days };
+            WrpCs_WeeklyRe_2043139E.set_StartDays(weekly, &daysArg);
+            WrpCs_Appointm_AA8CA2BF.set_Recurrence(app, weekly);
+            recurrence = WrpCs_Appointm_AA8CA2BF.get_Recurrence(app);
+            var startDays = WrpCs_WeeklyRe_2043139E.get_StartDays(recurrence);
+            int day;
+            Assert.Equal(2, SiApiArray_8C9ECEC1.SqLength(startDays));
+            Assert.Equal(0, SiApiArray_8C9ECEC1.SqGetItem(startDays, 1, &day));
+            Assert.Equal(3, day);
+            Assert.Equal(4, WrpCs_Recurren_F3A762B6.get_Occurs(recurrence));
+            Free(recurrence, startDays);
+            Host.Release(days);
+
             // A display reminder 15 minutes before the start (related 0: the start).
             var duration = WrpCs_Reminder_8DAF8B17.ctor_000_ReminderDuration(TimeSpan.FromMinutes(-15).Ticks);
             var trigger = WrpCs_Reminder_EBED6B54.ctor_001_ReminderTrigger(duration, 0);
@@ -87,8 +110,16 @@ namespace Bridge.Tests
             var readDuration = WrpCs_Reminder_EBED6B54.get_Duration(readTrigger);
             Assert.Equal(TimeSpan.FromMinutes(-15), Take<TimeSpan>(WrpCs_Reminder_8DAF8B17.get_Duration(readDuration)));
             Assert.Equal(0, WrpCs_Reminder_EBED6B54.get_Related(readTrigger));
-            Assert.Equal(1, WrpCs_Appointm_1F1B52A2.get_Action(reminder));
             Free(readDuration, readTrigger);
+
+            // The reminder goes into the appointment's reminder list and reads back from it.
+            var reminders = WrpCs_Appointm_AA8CA2BF.get_Reminders(app);
+            SiApiCntCollection_925BAC63.Add(reminders, reminder);
+            IntPtr listed;
+            Assert.Equal(1, SiApiCntCollection_925BAC63.SqLength(reminders));
+            Assert.Equal(0, SiApiCntList_925BAC63.SqGetItem(reminders, 0, &listed));
+            Assert.Equal(1, WrpCs_Appointm_1F1B52A2.get_Action(listed));
+            Free(listed, reminders);
 
             // Formatting options, and save options for an update (action 1) as a request (method 2).
             var format = WrpCs_AppointmentFormattingOptions.ctor_000_AppointmentFormattingOptions();
@@ -104,7 +135,7 @@ namespace Bridge.Tests
             Assert.Equal(2, WrpCs_AppointmentIcsSaveOptions.get_MethodType(save));
 
             Assert.Empty(Host.Reported);
-            Free(app, daily, yearly, duration, trigger, reminder, format, save, organizer, attendees);
+            Free(app, daily, yearly, weekly, duration, trigger, reminder, format, save, organizer, attendees);
         }
 
         [Fact]
@@ -134,8 +165,12 @@ namespace Bridge.Tests
             WrpCs_PhoneNum_DA3619A1.set_Number(phone, &number);
             var mobile = WrpCs_PhoneNum_0D8E3860.getsa_Mobile();
             WrpCs_PhoneNum_DA3619A1.set_Category(phone, mobile);
-            Assert.Equal("+44 20 7946 0000", Host.TakeString(WrpCs_PhoneNum_DA3619A1.get_Number(phone)));
-            var category = WrpCs_PhoneNum_DA3619A1.get_Category(phone);
+            var phones = WrpCs_Contact_FA34FE0D.get_PhoneNumbers(contact);
+            SiApiCntCollection_60536B25.Add(phones, phone);
+            IntPtr listed;
+            Assert.Equal(0, SiApiCntList_60536B25.SqGetItem(phones, 0, &listed));
+            Assert.Equal("+44 20 7946 0000", Host.TakeString(WrpCs_PhoneNum_DA3619A1.get_Number(listed)));
+            var category = WrpCs_PhoneNum_DA3619A1.get_Category(listed);
             Assert.Equal("Mobile", Host.TakeString(WrpCs_PhoneNum_0D8E3860.get_Value(category)));
 
             // A home postal address in the contact's address list.
@@ -165,7 +200,7 @@ namespace Bridge.Tests
             Assert.Equal(1, WrpCs_VCardSav_1EBA5AA0.get_UseExtensions(options));
 
             Assert.Empty(Host.Reported);
-            Free(contact, email, emails, readEmail, phone, mobile, category, postal, addresses, home, url, urls, options);
+            Free(contact, email, emails, readEmail, phone, phones, listed, mobile, category, postal, addresses, home, url, urls, options);
         }
 
         [Fact]
