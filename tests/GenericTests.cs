@@ -20,6 +20,7 @@ namespace Bridge.Tests
         private const int IntSequenceRow = 55;  // PyApiSeq_1C150A13
         private const int IntIteratorRow = 31;  // PyApiEnumerator_1C150A13
         private const int ImapMessageInfoListRow = 10;  // PyApiList_9DFA7BB7
+        private const int AppendIndex = 44;  // IAppender.Append in the registered-type table (PyTpApi_IAppende_9D3EDE47)
 
         public GenericTests()
         {
@@ -181,6 +182,31 @@ namespace Bridge.Tests
             holder.Dispose();
             Assert.Equal(1, Host.RefCount(hostList));
             Host.Release(hostList);
+        }
+
+        [Fact]
+        public void HostAppenderIsCalledBackByNetAndReleased()
+        {
+            Host.SetToCsReglCallback(AppendIndex, (delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&Host.CallWithHandle);
+            Host.Calls.Clear();
+            var appenders = new List<Aspose.Email.Tools.Logging.IAppender>();
+            var list = Handed(appenders);
+            var hostAppender = Host.New(new object());
+            var arg = new VariantArg { Kind = (int)PyPendingStates.IsPending, Value = hostAppender };
+
+            SiApiCntCollection_977AA594.Add(list, &arg);
+            Assert.Equal(2, Host.RefCount(hostAppender));
+            var entry = (Aspose.Email.Tools.Logging.LogEntry)RuntimeHelpers.GetUninitializedObject(typeof(Aspose.Email.Tools.Logging.LogEntry));
+            appenders[0].Append(entry);
+
+            var (self, argument) = Assert.Single(Host.Calls);
+            Assert.Equal(hostAppender, self);
+            Assert.Same(entry, GenericMarshaler.ToObjInstance((IntPtr)argument));
+            Free((IntPtr)argument);
+            ((IDisposable)appenders[0]).Dispose();
+            Assert.Equal(1, Host.RefCount(hostAppender));
+            Host.Release(hostAppender);
+            Free(list);
         }
 
         [Fact]
