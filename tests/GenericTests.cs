@@ -165,7 +165,7 @@ namespace Bridge.Tests
         }
 
         [Fact]
-        public void HostObjectIsCalledBackAndItsReferenceGoesBackOnDispose()
+        public void HostIterableAndItsIteratorGoBackOnceOnDispose()
         {
             var hostList = Host.New(new List<object> { 1, 2 });
             var holder = GenericMarshaler.ToPyObjHolder<WrpEnumerable_1C150A13>(hostList, true);
