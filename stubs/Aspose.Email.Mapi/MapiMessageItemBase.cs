@@ -29,7 +29,8 @@ namespace Aspose.Email.Mapi
         public string Billing { get; set; }
         public Aspose.Email.Storage.Pst.MapiSensitivity Sensitivity { get; set; }
         public string MessageClass { get; set; }
-        public Aspose.Email.Mapi.MapiItemType SupportedType { get; set; }
+        public Aspose.Email.Mapi.MapiMessageType SupportedType { get; set; }
+        Aspose.Email.Mapi.MapiItemType Aspose.Email.Mapi.IMapiMessageItem.SupportedType => default;
         public string Body { get; set; }
         public string Subject { get; set; }
         public void SetProperty(Aspose.Email.Mapi.PropertyDescriptor arg0, object arg1) { }
