@@ -6,5 +6,9 @@ namespace Aspose.Email.Clients.Graph
 {
     public class Bucket
     {
+        public string Id { get; set; }
+        public string Name { get; set; }
+        public string OrderHint { get; set; }
+        public string PlanId { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Aspose.Email.Clients.Smtp
 {
     public interface IMailTransferAgent
     {
+        void Send(Aspose.Email.MailMessage arg0);
     }
 }

@@ -6,5 +6,8 @@ namespace Aspose.Email.Tools.Verifications
 {
     public class MessageValidationError
     {
+        public MessageValidationErrorType ErrorType { get; set; }
+        public string Description { get; set; }
+        public Nullable<int> LineNumber { get; set; }
     }
 }
