@@ -2004,5 +2004,6 @@ namespace Aspose.Email.Mapi
         public static Aspose.Email.Mapi.PropertyDescriptor PhysicalDeliveryReportRequest { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalDeliveryReportRequest" };
         public static Aspose.Email.Mapi.PropertyDescriptor PhysicalForwardingAddress { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalForwardingAddress" };
         public static Aspose.Email.Mapi.PropertyDescriptor PhysicalForwardingAddressRequested { get; set; } = new Aspose.Email.Mapi.PropertyDescriptor { Name = "PhysicalForwardingAddressRequested" };
+        public object Find(System.Guid[] arg0) { return default; }
     }
 }
