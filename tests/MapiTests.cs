@@ -45,6 +45,11 @@ namespace Bridge.Tests
             Assert.Equal("bob@example.org", Host.TakeString(WrpCs_MapiMess_1BB84EEB.get_DisplayTo(message)));
             Assert.Equal("Quarterly", Subject(message));
             Assert.Equal("Figures attached", Host.TakeString(WrpCs_IMapiMes_878F6B82.get_Body(message)));
+            var recipients = WrpCs_MapiMessageItemBase.get_Recipients(message);
+            PyStringArg cc = Host.Str("cy@example.org"), ccName = Host.Str("Cy");
+            var recipient = WrpCs_MapiReci_B53908C7.call_000_Add(recipients, &cc, &ccName, 0);
+            Assert.Equal("cy@example.org", Host.TakeString(WrpCs_MapiReci_97F7A1E4.get_EmailAddress(recipient)));
+            Assert.Equal("Cy", Host.TakeString(WrpCs_MapiReci_97F7A1E4.get_DisplayName(recipient)));
 
             // A property set and read by its tag, the tag and a known property through their getters.
             var tag = WrpCs_MapiPropertyTag.get_PR_SUBJECT();
@@ -96,7 +101,7 @@ namespace Bridge.Tests
             Assert.Equal("Moved stand-up", Host.TakeString(WrpCs_MapiCalendarExceptionInfo.get_Subject(exception)));
 
             Assert.Empty(Host.Reported);
-            Free(message, known, contact, task, note, calendar, recurrence, pattern, readRecurrence, readPattern, exception);
+            Free(message, recipients, recipient, known, contact, task, note, calendar, recurrence, pattern, readRecurrence, readPattern, exception);
         }
 
         [Fact]
