@@ -17,8 +17,13 @@ namespace Aspose.WrpGen.Interop
         }
 
         public CntListSortHelper(bool reverse)
+            : this(Comparer<T>.Default, reverse)
         {
-            mComparer = reverse ? new ReverseComparer<T>(Comparer<T>.Default) : Comparer<T>.Default;
+        }
+
+        public CntListSortHelper(IComparer<T> comparer, bool reverse = false)
+        {
+            mComparer = reverse ? new ReverseComparer<T>(comparer) : comparer;
         }
 
         public void Sort(IList<T> list)
@@ -63,13 +68,13 @@ namespace Aspose.WrpGen.Interop
     /// <summary>
     /// A .NET object on its way to the host.
     /// </summary>
-    internal interface IApiObj
+    internal unsafe interface IApiObj
     {
         /// <summary>The handle that the host keeps for the object.</summary>
-        IntPtr AsPyPtr();
+        void* AsPyPtr();
     }
 
-    internal sealed class ObjInRef<T> : IApiObj
+    internal sealed unsafe class ObjInRef<T> : IApiObj
     {
         private readonly T mValue;
 
@@ -78,9 +83,9 @@ namespace Aspose.WrpGen.Interop
             mValue = value;
         }
 
-        public IntPtr AsPyPtr()
+        public void* AsPyPtr()
         {
-            return GenericMarshaler.FromObjInstance(mValue);
+            return GenericMarshaler.FromObjInstance(mValue).ToPointer();
         }
     }
 }

@@ -112,6 +112,7 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         internal static @T ToPyObjHolder<@T>(IntPtr arg, bool isNewRef, PyObjectHolderScope? holderScope = null) where @T : IPyObjectHolder, new()
         {
+            Aspose.PyGC.GcHost.Release();
             var value = new @T();
 
             if (isNewRef)
