@@ -3,9 +3,10 @@
 
 namespace Aspose.Email
 {
-    public class AlternateViewRemovedEventArgs
+    public class AlternateViewRemovedEventArgs : System.EventArgs
     {
         public AlternateViewRemovedEventArgs(AlternateView a0) { }
         public AlternateView AlternateView { get; set; }
+        public AlternateViewRemovedEventArgs(Aspose.Email.AlternateView arg0) { }
     }
 }
