@@ -5,7 +5,6 @@ namespace Aspose.Email
 {
     public class AlternateViewRemovedEventArgs : System.EventArgs
     {
-        public AlternateViewRemovedEventArgs(AlternateView a0) { }
         public AlternateView AlternateView { get; set; }
         public AlternateViewRemovedEventArgs(Aspose.Email.AlternateView arg0) { }
     }

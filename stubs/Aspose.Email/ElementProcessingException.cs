@@ -5,7 +5,7 @@ using System;
 
 namespace Aspose.Email
 {
-    public class ElementProcessingException : AsposeException, Exception
+    public class ElementProcessingException : AsposeException
     {
         public int ElementIndex { get; set; }
     }
