@@ -3,7 +3,7 @@
 
 namespace Aspose.Email
 {
-    public class AlternateView
+    public class AlternateView : AttachmentBase
     {
         public AlternateView(string a0) { }
         public AlternateView(string a0, string a1) { }

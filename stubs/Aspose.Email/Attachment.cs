@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Aspose.Email
 {
-    public class Attachment
+    public class Attachment : AttachmentBase
     {
         public Attachment(string a0) { }
         public Attachment(string a0, string a1) { }

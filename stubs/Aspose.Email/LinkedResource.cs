@@ -3,7 +3,7 @@
 
 namespace Aspose.Email
 {
-    public class LinkedResource
+    public class LinkedResource : AttachmentBase
     {
         public LinkedResource(string a0) { }
         public LinkedResource(string a0, string a1) { }
