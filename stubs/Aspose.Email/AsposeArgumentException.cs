@@ -9,5 +9,6 @@ namespace Aspose.Email
         public AsposeArgumentException(string message) : base(message) { }
         public AsposeArgumentException(string a0, string a1) { }
         public AsposeArgumentException(object a0, object[] a1) { }
+        public AsposeArgumentException(string a0, object[] a1) { }
     }
 }

@@ -9,5 +9,6 @@ namespace Aspose.Email
         public AsposeArgumentNullException(string message) : base(message) { }
         public AsposeArgumentNullException(string a0, string a1) { }
         public AsposeArgumentNullException(object a0, object[] a1) { }
+        public AsposeArgumentNullException(string a0, object[] a1) { }
     }
 }

@@ -9,5 +9,6 @@ namespace Aspose.Email
         public AsposeException(string message) : base(message) { }
         public AsposeException(string a0, string a1) { }
         public System.Collections.Specialized.NameValueCollection ErrorDetails { get; set; }
+        public AsposeException(string a0, object[] a1) { }
     }
 }

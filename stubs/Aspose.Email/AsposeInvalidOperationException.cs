@@ -9,5 +9,6 @@ namespace Aspose.Email
         public AsposeInvalidOperationException(string message) : base(message) { }
         public AsposeInvalidOperationException(string a0, string a1) { }
         public AsposeInvalidOperationException(object a0, object[] a1) { }
+        public AsposeInvalidOperationException(string a0, object[] a1) { }
     }
 }

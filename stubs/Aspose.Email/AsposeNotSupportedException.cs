@@ -9,5 +9,6 @@ namespace Aspose.Email
         public AsposeNotSupportedException(string message) : base(message) { }
         public AsposeNotSupportedException(string a0, string a1) { }
         public AsposeNotSupportedException(object a0, object[] a1) { }
+        public AsposeNotSupportedException(string a0, object[] a1) { }
     }
 }

@@ -24,5 +24,8 @@ namespace Aspose.Email
         public static Attachment CreateAttachmentFromString(object a0, Aspose.Email.Mime.ContentType a1) { return default; }
         public Attachment(System.IO.Stream a0, object a1, object a2) { }
         public Attachment(System.IO.Stream a0, object a1) { }
+        public Attachment(string fileName, Aspose.Email.Mime.ContentType contentType) { Name = fileName; ContentType = contentType; }
+        public Attachment(System.IO.Stream contentStream, string name) { ContentStream = contentStream; Name = name; }
+        public Attachment(System.IO.Stream contentStream, string name, string mediaType) { ContentStream = contentStream; Name = name; }
     }
 }

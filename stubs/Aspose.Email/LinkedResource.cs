@@ -16,5 +16,7 @@ namespace Aspose.Email
         public LinkedResource(System.IO.Stream a0, Aspose.Email.Mime.ContentType a1) { }
         public static object CreateLinkedResourceFromString(object a0, Aspose.Email.Mime.ContentType a1) { return default; }
         public LinkedResource(System.IO.Stream a0) { }
+        public LinkedResource(string fileName, Aspose.Email.Mime.ContentType contentType) { ContentType = contentType; }
+        public LinkedResource(System.IO.Stream contentStream, string mediaType) { ContentStream = contentStream; }
     }
 }

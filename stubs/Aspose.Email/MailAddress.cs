@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Aspose.Email
 {
-    public class MailAddress
+    public class MailAddress : IMailAddress
     {
         public MailAddress this[int index] => default;
         public MailAddress(string a0) { }
@@ -25,5 +25,9 @@ namespace Aspose.Email
         public MailAddress(object a0, string a1, System.Text.Encoding a2) { }
         public MailAddress(object a0, string a1, System.Text.Encoding a2, object a3) { }
         public MailAddress() { }
+        public MailAddress(string address, string displayName) { Address = address; DisplayName = displayName; }
+        public MailAddress(string address, string displayName, bool ignoreValidation) { Address = address; DisplayName = displayName; }
+        public MailAddress(string address, string displayName, System.Text.Encoding encoding) { Address = address; DisplayName = displayName; }
+        public MailAddress(string address, string displayName, System.Text.Encoding encoding, bool ignoreValidation) { Address = address; DisplayName = displayName; }
     }
 }

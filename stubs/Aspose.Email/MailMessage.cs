@@ -26,10 +26,10 @@ namespace Aspose.Email
         public string GetAlternateViewContent(string a0) { return default; }
         public string GetHtmlBodyText(bool a0) { return default; }
         public void Import(System.IO.Stream a0) { }
-        public static object Load(string a0) { return default; }
-        public static object Load(string a0, LoadOptions a1) { return default; }
+        public static MailMessage Load(string a0) { return default; }
+        public static MailMessage Load(string a0, LoadOptions a1) { return default; }
         public void RecomposeTnefContent() { }
-        public bool RemoveSignature() { return default; }
+        public MailMessage RemoveSignature() { return default; }
         public void Save(string a0) { }
         public void Save(string a0, SaveOptions a1) { }
         public void SetHtmlBody(string a0, bool a1) { }
@@ -44,7 +44,7 @@ namespace Aspose.Email
         public System.DateTime Date { get; set; }
         public DeliveryNotificationOptions DeliveryNotificationOptions { get; set; }
         public string Epilogue { get; set; }
-        public IMailAddress From { get; set; }
+        public MailAddress From { get; set; }
         public object Headers { get; set; }
         public string HtmlBody { get; set; }
         public bool IsBodyHtml { get; set; }
@@ -70,7 +70,10 @@ namespace Aspose.Email
         public MailAddressCollection To { get; set; }
         public string XMailer { get; set; }
         public MailMessage(MailAddress a0, MailAddress a1) { }
-        public static object Load(System.IO.Stream a0) { return default; }
+        public static MailMessage Load(System.IO.Stream a0) { return default; }
+        public static MailMessage Load(System.IO.Stream a0, LoadOptions a1) { return default; }
+        public void Save(System.IO.Stream a0, SaveOptions a1) { }
+        public MailMessage Encrypt(System.Security.Cryptography.X509Certificates.X509Certificate2[] a0) { return default; }
         public static object ValidateMessage(System.IO.Stream a0) { return default; }
         public void Save(System.IO.Stream a0) { }
         public static bool CheckSignature(System.IO.Stream a0) { return default; }

@@ -10,5 +10,7 @@ namespace Aspose.Email
         public TimeoutException(string a0, int a1) { }
         public TimeoutException(string a0, int a1, int a2) { }
         public TimeoutException(object a0, string a1) { }
+        public TimeoutException(string a0, object[] a1) { }
+        public TimeoutException(object a0, string a1, object a2) { }
     }
 }
