@@ -5,7 +5,7 @@ namespace Aspose.Email.LowCode
 {
     public class FolderOutputHandler
     {
-        public FolderOutputHandler(string a0) { }
+        public FolderOutputHandler(string a0) { Path = a0; }
         public string Path { get; set; }
     }
 }

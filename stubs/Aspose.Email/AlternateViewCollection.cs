@@ -3,7 +3,7 @@
 
 namespace Aspose.Email
 {
-    public class AlternateViewCollection
+    public class AlternateViewCollection : System.Collections.Generic.List<AlternateView>
     {
     }
 }

@@ -2,7 +2,7 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email
 {
-    public class AttachmentCollection
+    public class AttachmentCollection : System.Collections.Generic.List<Attachment>
     {
     }
 }

@@ -5,7 +5,7 @@ namespace Aspose.Email
 {
     public class License
     {
-        public object SetLicense(string a0) { return default; }
-        public object SetLicense(System.IO.Stream a0) { return default; }
+        public void SetLicense(string a0) { throw new System.InvalidOperationException("No licence is available"); }
+        public void SetLicense(System.IO.Stream a0) { throw new System.InvalidOperationException("No licence is available"); }
     }
 }

@@ -3,7 +3,7 @@
 
 namespace Aspose.Email
 {
-    public class LinkedResourceCollection
+    public class LinkedResourceCollection : System.Collections.Generic.List<LinkedResource>
     {
         public object RemoveAt() { return default; }
         public void RemoveAt(int a0, bool a1) { }

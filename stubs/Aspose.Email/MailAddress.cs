@@ -8,7 +8,7 @@ namespace Aspose.Email
     public class MailAddress : IMailAddress
     {
         public MailAddress this[int index] => default;
-        public MailAddress(string a0) { }
+        public MailAddress(string a0) { Address = a0; }
         public MailAddress(string a0, bool a1) { }
         public MailAddress(string a0, bool a1, bool a2) { }
         public MailAddress(string a0, bool a1, bool a2, bool a3) { }

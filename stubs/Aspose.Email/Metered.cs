@@ -9,7 +9,7 @@ namespace Aspose.Email
         public static decimal GetConsumptionQuantity() { return default; }
         public string GetProductName() { return default; }
         public static bool IsMeteredLicensed() { return default; }
-        public void SetMeteredKey(string a0, string a1) { }
+        public void SetMeteredKey(string a0, string a1) { throw new System.InvalidOperationException("No metered key is available"); }
         public static bool IsBillingServiceRun { get; set; }
     }
 }
