@@ -13,7 +13,8 @@ namespace Aspose.Email.AntiSpam
         public void TrainFilter(Aspose.Email.MailMessage a0, bool a1) { }
         public SpamAnalyzer() { }
         public SpamAnalyzer(System.IO.Stream a0) { }
-        public void TrainFilter(string a0, object a1) { }
+        public void TrainFilter(Aspose.Email.MailMessage[] a0, Aspose.Email.MailMessage[] a1) { }
+        public void TrainFilter(string a0, bool a1) { }
         public void LoadDatabase(System.IO.Stream a0) { }
         public void SaveDatabase(System.IO.Stream a0) { }
     }

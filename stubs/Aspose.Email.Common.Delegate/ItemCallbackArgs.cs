@@ -7,7 +7,7 @@ namespace Aspose.Email.Common.Delegate
 {
     public class ItemCallbackArgs
     {
-        public ItemCallbackArgs(object a0) { }
-        public int Item { get; set; }
+        public ItemCallbackArgs(object a0) { Item = a0; }
+        public object Item { get; set; }
     }
 }

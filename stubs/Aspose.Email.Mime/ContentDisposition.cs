@@ -10,7 +10,7 @@ namespace Aspose.Email.Mime
         public System.DateTime CreationDate { get; set; }
         public string DispositionType { get; set; }
         public string FileName { get; set; }
-        public string Inline { get; set; }
+        public bool Inline { get; set; }
         public System.DateTime ModificationDate { get; set; }
         public System.Collections.Specialized.NameValueCollection Parameters { get; set; }
         public System.DateTime ReadDate { get; set; }

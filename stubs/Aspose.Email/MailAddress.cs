@@ -29,5 +29,7 @@ namespace Aspose.Email
         public MailAddress(string address, string displayName, bool ignoreValidation) { Address = address; DisplayName = displayName; }
         public MailAddress(string address, string displayName, System.Text.Encoding encoding) { Address = address; DisplayName = displayName; }
         public MailAddress(string address, string displayName, System.Text.Encoding encoding, bool ignoreValidation) { Address = address; DisplayName = displayName; }
+        public static implicit operator MailAddress(string address) { return new MailAddress(address); }
+        public static implicit operator MailAddress(MailAddressCollection addresses) { return addresses.Count > 0 ? addresses[0] : null; }
     }
 }

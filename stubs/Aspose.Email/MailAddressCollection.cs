@@ -8,5 +8,8 @@ namespace Aspose.Email
     {
         public object Add() { return default; }
         public object AddRange() { return default; }
+        public void Add(string address) { Add(new MailAddress(address)); }
+        public static implicit operator MailAddressCollection(string address) { var addresses = new MailAddressCollection(); addresses.Add(address); return addresses; }
+        public static implicit operator MailAddressCollection(MailAddress address) { var addresses = new MailAddressCollection(); addresses.Add(address); return addresses; }
     }
 }
