@@ -196,8 +196,19 @@ namespace Bridge.Tests
 
             var contentType = WrpCs_ContentType.ctor_000_ContentType();
             Assert.NotEqual(IntPtr.Zero, contentType);
+            var disposition = WrpCs_ContentDisposition.ctor_000_ContentDisposition();
+            WrpCs_ContentDisposition.set_Inline(disposition, true);
+            Assert.True(WrpCs_ContentDisposition.get_Inline(disposition));
+
+            // common: callback arguments carry any object; anti-spam: an analyzer is made
+            var imageArg = new VariantArg { Kind = (int)PyPendingStates.IsWrappedObjGenesis, Value = image };
+            var args = GarvaLin.WrpNs_Email.WrpNs_Common.WrpNs_Delegate.WrpCs_ItemCallbackArgs.ctor_000_ItemCallbackArgs(&imageArg);
+            var item = GarvaLin.WrpNs_Email.WrpNs_Common.WrpNs_Delegate.WrpCs_ItemCallbackArgs.get_Item(args);
+            Assert.Same(GenericMarshaler.ToObjInstance(image), GenericMarshaler.ToObjInstance(item));
+            var analyzer = GarvaLin.WrpNs_Email.WrpNs_AntiSpam.WrpCs_SpamAnal_30CDA260.ctor_000_SpamAnalyzer();
+            Assert.NotEqual(IntPtr.Zero, analyzer);
             Assert.Empty(Host.Reported);
-            foreach (var h in new[] { image, handler, contentType })
+            foreach (var h in new[] { image, handler, contentType, disposition, args, item, analyzer })
             {
                 ExchangeHost.FreeInstance(h);
             }
