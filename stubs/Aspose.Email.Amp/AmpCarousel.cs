@@ -8,6 +8,6 @@ namespace Aspose.Email.Amp
     {
         public AmpCarousel(int a0, int a1) { }
         public System.Collections.Generic.List<AmpImage> Images { get; set; }
-        public SectionHeaderType Type { get; set; }
+        public CarouselType Type { get; set; }
     }
 }

@@ -11,6 +11,6 @@ namespace Aspose.Email.Amp
         public int MaxFontSize { get; set; }
         public int MinFontSize { get; set; }
         public string RequiredScript { get; set; }
-        public SectionValue Value { get; set; }
+        public string Value { get; set; }
     }
 }

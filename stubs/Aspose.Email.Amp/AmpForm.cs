@@ -8,10 +8,10 @@ namespace Aspose.Email.Amp
     {
         public string ToAmpHtml() { return default; }
         public string ToHtml() { return default; }
-        public Aspose.Email.Bounce.DSNAction Action { get; set; }
+        public string Action { get; set; }
         public string ActionXhr { get; set; }
         public System.Collections.Generic.List<FormField> Fieldset { get; set; }
-        public FormMethod Method { get; set; }
+        public FormMethod? Method { get; set; }
         public string RequiredScript { get; set; }
         public FormTarget? Target { get; set; }
     }

@@ -9,7 +9,7 @@ namespace Aspose.Email.Amp
         public AmpTimeago(System.DateTime a0) { }
         public AmpTimeago(System.DateTime a0, int a1, int a2) { }
         public int Cutoff { get; set; }
-        public string DateTime { get; set; }
+        public System.DateTime DateTime { get; set; }
         public string Locale { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace Aspose.Email.Amp
         public bool IsRequired { get; set; }
         public string Label { get; set; }
         public string Name { get; set; }
-        public AmpComponent Placeholder { get; set; }
-        public SectionValue Value { get; set; }
+        public string Placeholder { get; set; }
+        public string Value { get; set; }
     }
 }

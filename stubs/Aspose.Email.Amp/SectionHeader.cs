@@ -8,6 +8,6 @@ namespace Aspose.Email.Amp
     {
         public SectionHeader(SectionHeaderType a0, string a1) { }
         public SectionHeaderType Type { get; set; }
-        public SectionValue Value { get; set; }
+        public string Value { get; set; }
     }
 }
