@@ -13,12 +13,10 @@ namespace Aspose.Email
         public System.Uri? BaseUri { get; set; }
         public LinkedResourceCollection LinkedResources { get; set; }
         public AlternateView(System.IO.Stream a0, Aspose.Email.Mime.ContentType a1) { }
-        public static AlternateView CreateAlternateViewFromString(object a0, Aspose.Email.Mime.ContentType a1) { return default; }
-        public static AlternateView CreateAlternateViewFromString(object a0, Aspose.Email.Mime.ContentType a1, Aspose.Email.Mime.TransferEncoding a2) { return default; }
         public AlternateView(System.IO.Stream a0) { }
         public AlternateView(string arg0, Aspose.Email.Mime.ContentType arg1) { }
         public AlternateView(System.IO.Stream arg0, string arg1) { }
-        public static object CreateAlternateViewFromString(string arg0, Aspose.Email.Mime.ContentType arg1) { return default; }
-        public static object CreateAlternateViewFromString(string arg0, Aspose.Email.Mime.ContentType arg1, Aspose.Email.Mime.TransferEncoding arg2) { return default; }
+        public static AlternateView CreateAlternateViewFromString(string arg0, Aspose.Email.Mime.ContentType arg1) { return default; }
+        public static AlternateView CreateAlternateViewFromString(string arg0, Aspose.Email.Mime.ContentType arg1, Aspose.Email.Mime.TransferEncoding arg2) { return default; }
     }
 }
