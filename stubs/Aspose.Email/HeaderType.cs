@@ -5,32 +5,33 @@ namespace Aspose.Email
 {
     public class HeaderType
     {
-        public static object ApparentlyTo { get; set; }
-        public static object ApprovedBy { get; set; }
-        public static MailAddressCollection Bcc { get; set; }
-        public static MailAddressCollection CC { get; set; }
-        public static object Comments { get; set; }
-        public static object ContentTransferEncoding { get; set; }
-        public static Aspose.Email.Mime.ContentType ContentType { get; set; }
-        public static System.DateTime Date { get; set; }
-        public static object DispositionNotificationTo { get; set; }
-        public static object FollowupTo { get; set; }
-        public static IMailAddress From { get; set; }
-        public static string Importance { get; set; }
-        public static object InReplyTo { get; set; }
-        public static object MIMEVersion { get; set; }
-        public static object MessageID { get; set; }
-        public static object Newsgroups { get; set; }
-        public static object Received { get; set; }
-        public static object References { get; set; }
-        public static object ReplyTo { get; set; }
-        public static object ReturnPath { get; set; }
-        public static object ReturnReceiptTo { get; set; }
-        public static MailAddress Sender { get; set; }
-        public static MailSensitivity Sensitivity { get; set; }
-        public static string Subject { get; set; }
-        public static MailAddressCollection To { get; set; }
-        public static object XConfirmReadingTo { get; set; }
-        public static string XMailer { get; set; }
+        public static HeaderType ApparentlyTo { get; set; }
+        public static HeaderType ApprovedBy { get; set; }
+        public static HeaderType Bcc { get; set; }
+        public static HeaderType CC { get; set; }
+        public static HeaderType Comments { get; set; }
+        public static HeaderType ContentTransferEncoding { get; set; }
+        public static HeaderType ContentType { get; set; }
+        public static HeaderType Date { get; set; }
+        public static HeaderType DispositionNotificationTo { get; set; }
+        public static HeaderType FollowupTo { get; set; }
+        public static HeaderType From { get; set; }
+        public static HeaderType Importance { get; set; }
+        public static HeaderType InReplyTo { get; set; }
+        public static HeaderType MIMEVersion { get; set; }
+        public static HeaderType MessageID { get; set; }
+        public static HeaderType Newsgroups { get; set; }
+        public static HeaderType Received { get; set; }
+        public static HeaderType References { get; set; }
+        public static HeaderType ReplyTo { get; set; }
+        public static HeaderType ReturnPath { get; set; }
+        public static HeaderType ReturnReceiptTo { get; set; }
+        public static HeaderType Sender { get; set; }
+        public static HeaderType Sensitivity { get; set; }
+        public static HeaderType Subject { get; set; }
+        public static HeaderType To { get; set; }
+        public static HeaderType XConfirmReadingTo { get; set; }
+        public static HeaderType XMailer { get; set; }
+        public static explicit operator string(HeaderType headerType) { return default; }
     }
 }
