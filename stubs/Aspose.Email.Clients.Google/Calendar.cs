@@ -13,8 +13,8 @@ namespace Aspose.Email.Clients.Google
         public string Description { get; set; }
         public string Location { get; set; }
         public string TimeZone { get; set; }
-        public object ConferenceProperties { get; set; }
         public string DataOwner { get; set; }
+        public object ConferenceProperties { get; set; }
         public Calendar() { }
     }
 }

@@ -63,13 +63,16 @@ namespace Aspose.Email.Clients.Graph
         object ListCalendars(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
         object ListTaskLists(Aspose.Email.Clients.Graph.ODataQueryBuilder arg0);
         Aspose.Email.Clients.Graph.TaskListInfo GetTaskList(string arg0);
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListFolders();
         Aspose.Email.Clients.Graph.TaskListInfo CreateTaskList(Aspose.Email.Clients.Graph.TaskListInfo arg0);
         Aspose.Email.Clients.Graph.TaskListInfo UpdateTaskList(Aspose.Email.Clients.Graph.TaskListInfo arg0);
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListFolders(string arg0);
         void DeleteTaskList(string arg0);
         object ListTasks(string arg0, Aspose.Email.Clients.Graph.ODataQueryBuilder arg1);
         Aspose.Email.Mapi.MapiTask FetchTask(string arg0);
         Aspose.Email.Mapi.MapiTask CreateTask(Aspose.Email.Mapi.MapiTask arg0, string arg1);
         Aspose.Email.Clients.IMultipleServicesTokenProvider MultipleServicesTokenProvider { get; set; }
+        System.Collections.Generic.List<Aspose.Email.Clients.Graph.MessageInfo> ListMessages(string arg0);
         Aspose.Email.Clients.ITokenProvider TokenProvider { get; set; }
         int Timeout { get; set; }
         string TenantId { get; set; }
@@ -77,9 +80,6 @@ namespace Aspose.Email.Clients.Graph
         string EndPoint { get; set; }
         Aspose.Email.Clients.Graph.ResourceType Resource { get; set; }
         object RetryPolicy { get; set; }
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListFolders();
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListFolders(string arg0);
-        System.Collections.Generic.List<Aspose.Email.Clients.Graph.MessageInfo> ListMessages(string arg0);
         System.Collections.Generic.List<Aspose.Email.Clients.Graph.ContactInfo> ListContacts(string arg0);
         System.Collections.Generic.List<Aspose.Email.Clients.Graph.FolderInfo> ListContactFolders();
         System.Collections.Generic.List<string> ListCalendarItems(string arg0);

@@ -12,29 +12,29 @@ namespace Aspose.Email.Clients.Imap
         public bool EnableSupported { get; set; }
         public bool ChildrenSupported { get; set; }
         public bool ESearchSupported { get; set; }
-        public bool AutoCommit { get; set; }
         public bool CompressSupported { get; set; }
-        public bool ReadOnly { get; set; }
-        public bool GmExt1Supported { get; set; }
-        public object ThreadAlgorithms { get; set; }
         public int ServerSupportedCompression { get; set; }
-        public bool ThreadSupported { get; set; }
         public bool ExchangeIdAutomatically { get; set; }
-        public bool SortSupported { get; set; }
-        public bool QuotaSupported { get; set; }
         public object ClientIdentificationInfo { get; set; }
         public object ServerIdentificationInfo { get; set; }
-        public bool ExtendedListSupported { get; set; }
-        public bool SpecialUseSupported { get; set; }
         public object MailboxInfo { get; set; }
-        public bool IdSupported { get; set; }
-        public bool NamespaceSupported { get; set; }
         public object CurrentFolder { get; set; }
         public Aspose.Email.Clients.Imap.ImapKnownAuthenticationType AllowedAuthentication { get; set; }
         public long SupportedAuthentication { get; set; }
+        public static string DefaultFolder { get; set; }
+        public bool SortSupported { get; set; }
+        public bool QuotaSupported { get; set; }
+        public bool ExtendedListSupported { get; set; }
+        public bool SpecialUseSupported { get; set; }
+        public bool IdSupported { get; set; }
+        public bool NamespaceSupported { get; set; }
         public bool UnselectSupported { get; set; }
         public bool SaslIrSupported { get; set; }
-        public static string DefaultFolder { get; set; }
+        public bool AutoCommit { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool GmExt1Supported { get; set; }
+        public object ThreadAlgorithms { get; set; }
+        public bool ThreadSupported { get; set; }
         public void SaveMessage(int arg0, System.IO.Stream arg1) { }
         public void SaveMessage(string arg0, System.IO.Stream arg1) { }
         public void SaveMessage(string arg0, string arg1) { }
