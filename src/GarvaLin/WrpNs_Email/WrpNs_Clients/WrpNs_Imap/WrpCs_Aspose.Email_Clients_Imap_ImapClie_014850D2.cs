@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     /// identifies the entry point. No exception escapes any of these methods: the two catch blocks
     /// absorb them all.
     /// </summary>
-    public static class WrpCs_ImapClie_014850D2
+    public static partial class WrpCs_ImapClie_014850D2
     {
         unsafe public static IntPtr call_001_CopyMessage(IntPtr arg_self, VariantArg* arg_0, PyStringArg* arg_1, PyStringArg* arg_2)
         {

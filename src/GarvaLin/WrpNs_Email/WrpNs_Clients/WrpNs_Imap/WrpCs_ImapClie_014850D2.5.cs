@@ -31,7 +31,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     /// boundary. The numeric suffix in each name tells apart overloads of the same operation, so
     /// keep the suffix-to-signature pairing stable for the host.
     /// </summary>
-    public static class WrpCs_ImapClie_014850D2 {
+    public static partial class WrpCs_ImapClie_014850D2 {
         /// <summary>
         /// Overload taking a message number and flags. The handle conversion and the casts run
         /// inside the try, so a bad handle or a wrong object type ends up in ReportException like
