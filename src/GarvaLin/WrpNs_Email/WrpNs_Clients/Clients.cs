@@ -1,4 +1,3 @@
-using Aspose.Email.Clients.TokenProvider;
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
