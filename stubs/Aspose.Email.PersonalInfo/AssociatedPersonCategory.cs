@@ -1,27 +1,29 @@
 // A plain stand-in for the wrapped library, which a registry does not serve here: only the
 // members that the wrapper calls, with plain bodies.
+
 namespace Aspose.Email.PersonalInfo
 {
     public class AssociatedPersonCategory
     {
-        public AssociatedPersonCategory(string value) { Value = value; }
+        public AssociatedPersonCategory() { }
+        public AssociatedPersonCategory(string text) { }
         public string Value { get; set; }
         public string Description { get; set; }
-        public static AssociatedPersonCategory Spouse { get; set; } = new AssociatedPersonCategory("Spouse");
-        public static AssociatedPersonCategory Child { get; set; } = new AssociatedPersonCategory("Child");
-        public static AssociatedPersonCategory Mother { get; set; } = new AssociatedPersonCategory("Mother");
-        public static AssociatedPersonCategory Father { get; set; } = new AssociatedPersonCategory("Father");
-        public static AssociatedPersonCategory Parent { get; set; } = new AssociatedPersonCategory("Parent");
-        public static AssociatedPersonCategory Brother { get; set; } = new AssociatedPersonCategory("Brother");
-        public static AssociatedPersonCategory Sister { get; set; } = new AssociatedPersonCategory("Sister");
-        public static AssociatedPersonCategory Friend { get; set; } = new AssociatedPersonCategory("Friend");
-        public static AssociatedPersonCategory Relative { get; set; } = new AssociatedPersonCategory("Relative");
-        public static AssociatedPersonCategory Manager { get; set; } = new AssociatedPersonCategory("Manager");
-        public static AssociatedPersonCategory Assistant { get; set; } = new AssociatedPersonCategory("Assistant");
-        public static AssociatedPersonCategory ReferredBy { get; set; } = new AssociatedPersonCategory("ReferredBy");
-        public static AssociatedPersonCategory Partner { get; set; } = new AssociatedPersonCategory("Partner");
-        public static AssociatedPersonCategory DomesticPartner { get; set; } = new AssociatedPersonCategory("DomesticPartner");
-        public static AssociatedPersonCategory Custom { get; set; } = new AssociatedPersonCategory("Custom");
+        public static AssociatedPersonCategory Spouse { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Child { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Mother { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Father { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Parent { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Brother { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Sister { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Friend { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Relative { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Manager { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Assistant { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory ReferredBy { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Partner { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory DomesticPartner { get; set; } = new AssociatedPersonCategory();
+        public static AssociatedPersonCategory Custom { get; set; } = new AssociatedPersonCategory();
         public static string SpouseValue { get; set; } = "Spouse";
         public static string ChildValue { get; set; } = "Child";
         public static string MotherValue { get; set; } = "Mother";
