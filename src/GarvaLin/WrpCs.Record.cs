@@ -13,7 +13,6 @@ namespace WrpNs_Activity
     
     using Aspose.WrpGen.Interop;
     
-    using Aspose.WrpGen.CBind;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
 

@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Google
 {
     public class Action
     {
+        public object AddLabelIds { get; set; }
+        public object RemoveLabelIds { get; set; }
+        public string Forward { get; set; }
     }
 }

@@ -4,5 +4,18 @@ namespace Aspose.Email.Clients.Google
 {
     public class FreebusyQuery
     {
+        public FreebusyQuery(System.DateTime arg0, System.DateTime arg1, System.Collections.Generic.IEnumerable<string> arg2) { }
+        public FreebusyQuery(System.DateTime arg0, System.DateTime arg1, string arg2, System.Collections.Generic.IEnumerable<string> arg3) { }
+        public FreebusyQuery(System.DateTime arg0, System.DateTime arg1, string arg2, System.Nullable<int> arg3, System.Nullable<int> arg4, System.Collections.Generic.IEnumerable<string> arg5) { }
+        public FreebusyQuery(System.DateTime arg0, System.DateTime arg1, string[] arg2) { }
+        public FreebusyQuery(System.DateTime arg0, System.DateTime arg1, string arg2, string[] arg3) { }
+        public FreebusyQuery(System.DateTime arg0, System.DateTime arg1, string arg2, System.Nullable<int> arg3, System.Nullable<int> arg4, string[] arg5) { }
+        public System.DateTime TimeMin { get; set; }
+        public System.DateTime TimeMax { get; set; }
+        public string TimeZone { get; set; }
+        public System.Nullable<int> GroupExpansionMax { get; set; }
+        public System.Nullable<int> CalendarExpansionMax { get; set; }
+        public object Items { get; set; }
+        public FreebusyQuery() { }
     }
 }

@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Imap
 {
     public class SimpleSeqSet
     {
+        public SimpleSeqSet(string arg0) { }
+        public object Value { get; set; }
+        public SimpleSeqSet() { }
     }
 }

@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients
 {
     public enum PipeliningMode
     {
+        Auto,
+        Enabled,
+        Disabled,
     }
 }

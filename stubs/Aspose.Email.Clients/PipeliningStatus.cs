@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients
 {
     public class PipeliningStatus
     {
+        public bool SupportedByServer { get; set; }
+        public Aspose.Email.Clients.PipeliningMode ClientMode { get; set; }
+        public bool PipeliningEnabled { get; set; }
     }
 }

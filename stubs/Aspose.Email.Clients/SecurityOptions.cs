@@ -4,5 +4,10 @@ namespace Aspose.Email.Clients
 {
     public enum SecurityOptions
     {
+        None,
+        SSLExplicit,
+        SSLImplicit,
+        SSLAuto,
+        Auto,
     }
 }

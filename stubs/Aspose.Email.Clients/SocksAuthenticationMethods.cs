@@ -4,5 +4,7 @@ namespace Aspose.Email.Clients
 {
     public enum SocksAuthenticationMethods
     {
+        NoAuthentication,
+        PlainText,
     }
 }

@@ -4,5 +4,7 @@ namespace Aspose.Email.Clients
 {
     public enum SocksVersion
     {
+        SocksV4,
+        SocksV5,
     }
 }

@@ -1,13 +1,7 @@
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Facade;
-using Aspose.WrpGen.Exceptions;
-using Aspose.WrpGen.Python;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interfaces;
-using Aspose.WrpGen.Cache;
-using Aspose.WrpGen.Adapters;
 using Aspose.WrpGen.Generic;
 
 

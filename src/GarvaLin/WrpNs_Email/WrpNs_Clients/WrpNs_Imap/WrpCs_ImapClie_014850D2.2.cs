@@ -1,6 +1,5 @@
 using Aspose.Email.Clients;
 using Aspose.Email.Clients.Imap;
-using Aspose.Email.Clients.Sec;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Runtime.Versioning;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Interop.__Export;
 
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {

@@ -11,7 +11,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     using System.Threading.Tasks;
     using System.Linq.Expressions;
     using System.Collections;
-    using P = global::Aspose.PyGC.WrpGen.Sys;
     using Aspose;
     using Aspose.Email;
     using Aspose.Email.Clients.Imap;
@@ -20,8 +19,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     using GarvaLin.WrpNs_Email;
     using GarvaLin.WrpNs_Email.WrpNs_Clients;
     using Aspose.Email.Clients;
-    using Aspose.Email.Mail;
-    using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_SmtpNs_SmtpClient;
     using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3;
     #pragma warning restore CS8019
     /// <summary>

@@ -4,8 +4,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using BL = Aspose.WrpGen.Interop.ExchangeTypes.StdLib.Builtins;
-using GENS = Aspose.WrpGen.Defs.StdLib.Reflect.Generic.IGenericSupport;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 {

@@ -12,7 +12,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models
     using System.IO;
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
-    using Aspose.WrpGen.NonPublic;
 
     public static class WrpCs_ImapMove_31B27658
     {

@@ -10,10 +10,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp.WrpNs_Models
     using System.Runtime.CompilerServices;
     using System.Collections;
     using Aspose.WrpGen.Generic;
-    using __WrpEx_Aspose.WrpEx_Email.WrpEx_Clients.WrpEx_Smtp.WrpEx_Models;
-    using __WrpEn_AspA5AB57AC;
-    using __WrpEn_AspFB14C0F8;
-    using __WrpEn_AspF4294E03;
 
 
 #pragma warning disable CS1591

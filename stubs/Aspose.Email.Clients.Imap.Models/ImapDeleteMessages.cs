@@ -1,0 +1,19 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.Clients.Imap.Models
+{
+    public class ImapDeleteMessages : Aspose.Email.Clients.Imap.Models.ImapMessageSet<Aspose.Email.Clients.Imap.Models.ImapDeleteMessages>
+    {
+        public object SetMessage(int arg0) { return default; }
+        public object SetMessage(string arg0) { return default; }
+        public object SetMessages(int arg0, int arg1) { return default; }
+        public object SetMessages(string arg0, string arg1) { return default; }
+        public object SetMessages(System.Collections.Generic.IEnumerable<int> arg0) { return default; }
+        public object SetMessages(System.Collections.Generic.IEnumerable<string> arg0) { return default; }
+        public object SetMessages(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg0) { return default; }
+        public static object Create() { return default; }
+        public object SetCommitNow(bool arg0) { return default; }
+        public object SetModificationSequence(long arg0) { return default; }
+        public object SetConnection(Aspose.Email.Clients.IConnection arg0) { return default; }
+    }
+}

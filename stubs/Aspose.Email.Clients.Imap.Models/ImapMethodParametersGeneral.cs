@@ -1,0 +1,9 @@
+// A plain stand-in for the wrapped library, which a registry does not serve here: only the
+// members that the wrapper calls, with plain bodies.
+namespace Aspose.Email.Clients.Imap.Models
+{
+    public class ImapMethodParametersGeneral<T>
+    {
+        public object SetConnection(Aspose.Email.Clients.IConnection arg0) { return default; }
+    }
+}
