@@ -208,31 +208,31 @@ namespace Aspose.Email.Clients.Imap
         public void ChangeMessageFlags(string arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
         public void ChangeMessageFlags(int arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
         public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
-        public ImapClient(string arg0) { }
-        public ImapClient(string arg0, Aspose.Email.Clients.SecurityOptions arg1) { }
-        public ImapClient(string arg0, int arg1) { }
-        public ImapClient(string arg0, int arg1, Aspose.Email.Clients.SecurityOptions arg2) { }
-        public ImapClient(string arg0, string arg1, string arg2) { }
-        public ImapClient(string arg0, string arg1, string arg2, Aspose.Email.Clients.SecurityOptions arg3) { }
-        public ImapClient(string arg0, int arg1, string arg2, string arg3) { }
-        public ImapClient(string arg0, int arg1, string arg2, string arg3, Aspose.Email.Clients.SecurityOptions arg4) { }
+        public ImapClient(string host) { Host = host; }
+        public ImapClient(string host, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; SecurityOptions = securityOptions; }
+        public ImapClient(string host, int port) { Host = host; Port = port; }
+        public ImapClient(string host, int port, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; SecurityOptions = securityOptions; }
+        public ImapClient(string host, string username, string password) { Host = host; Username = username; Password = password; }
+        public ImapClient(string host, string username, string password, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Username = username; Password = password; SecurityOptions = securityOptions; }
+        public ImapClient(string host, int port, string username, string password) { Host = host; Port = port; Username = username; Password = password; }
+        public ImapClient(string host, int port, string username, string password, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; Password = password; SecurityOptions = securityOptions; }
         public object FetchMessage(Aspose.Email.Clients.IConnection arg0, string arg1) { return default; }
-        public ImapClient(string arg0, string arg1, string arg2, bool arg3) { }
+        public ImapClient(string host, string username, string authInfo, bool isOAuth) { Host = host; Username = username; if (isOAuth) { AccessToken = authInfo; } else { Password = authInfo; } }
         public object FetchMessage(string arg0) { return default; }
-        public ImapClient(string arg0, string arg1, string arg2, bool arg3, Aspose.Email.Clients.SecurityOptions arg4) { }
+        public ImapClient(string host, string username, string authInfo, bool isOAuth, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Username = username; if (isOAuth) { AccessToken = authInfo; } else { Password = authInfo; } SecurityOptions = securityOptions; }
         public object FetchMessages(System.Collections.Generic.IEnumerable<int> arg0) { return default; }
-        public ImapClient(string arg0, int arg1, string arg2, string arg3, bool arg4) { }
+        public ImapClient(string host, int port, string username, string authInfo, bool isOAuth) { Host = host; Port = port; Username = username; if (isOAuth) { AccessToken = authInfo; } else { Password = authInfo; } }
         public object FetchMessages(System.Collections.Generic.IEnumerable<string> arg0) { return default; }
-        public ImapClient(string arg0, int arg1, string arg2, string arg3, bool arg4, Aspose.Email.Clients.SecurityOptions arg5) { }
+        public ImapClient(string host, int port, string username, string authInfo, bool isOAuth, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; if (isOAuth) { AccessToken = authInfo; } else { Password = authInfo; } SecurityOptions = securityOptions; }
         public object FetchMessages(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<int> arg1) { return default; }
-        public ImapClient(string arg0, string arg1, Aspose.Email.Clients.ITokenProvider arg2) { }
+        public ImapClient(string host, string username, Aspose.Email.Clients.ITokenProvider tokenProvider) { Host = host; Username = username; TokenProvider = tokenProvider; }
         public object FetchMessages(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<string> arg1) { return default; }
-        public ImapClient(string arg0, string arg1, Aspose.Email.Clients.ITokenProvider arg2, Aspose.Email.Clients.SecurityOptions arg3) { }
+        public ImapClient(string host, string username, Aspose.Email.Clients.ITokenProvider tokenProvider, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Username = username; TokenProvider = tokenProvider; SecurityOptions = securityOptions; }
         public object GetFolderInfo(Aspose.Email.Clients.IConnection arg0, string arg1) { return default; }
         public object GetFolderInfo(string arg0) { return default; }
-        public ImapClient(string arg0, int arg1, string arg2, Aspose.Email.Clients.ITokenProvider arg3) { }
+        public ImapClient(string host, int port, string username, Aspose.Email.Clients.ITokenProvider tokenProvider) { Host = host; Port = port; Username = username; TokenProvider = tokenProvider; }
         public object GetMessageThreads(Aspose.Email.Clients.Imap.BaseSearchConditions arg0) { return default; }
-        public ImapClient(string arg0, int arg1, string arg2, Aspose.Email.Clients.ITokenProvider arg3, Aspose.Email.Clients.SecurityOptions arg4) { }
+        public ImapClient(string host, int port, string username, Aspose.Email.Clients.ITokenProvider tokenProvider, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; TokenProvider = tokenProvider; SecurityOptions = securityOptions; }
         public object GetMessageThreads(Aspose.Email.Clients.IConnection arg0, Aspose.Email.Clients.Imap.BaseSearchConditions arg1) { return default; }
         public object GetNamespaces() { return default; }
         public object GetNamespaces(Aspose.Email.Clients.IConnection arg0) { return default; }

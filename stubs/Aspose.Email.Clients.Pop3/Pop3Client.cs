@@ -4,16 +4,16 @@ namespace Aspose.Email.Clients.Pop3
 {
     public class Pop3Client : Aspose.Email.Clients.EmailClient
     {
-        public Pop3Client(string arg0) { }
-        public Pop3Client(string arg0, Aspose.Email.Clients.SecurityOptions arg1) { }
-        public Pop3Client(string arg0, int arg1) { }
-        public Pop3Client(string arg0, int arg1, Aspose.Email.Clients.SecurityOptions arg2) { }
-        public Pop3Client(string arg0, string arg1, string arg2) { }
-        public Pop3Client(string arg0, string arg1, string arg2, Aspose.Email.Clients.SecurityOptions arg3) { }
-        public Pop3Client(string arg0, int arg1, string arg2, string arg3) { }
-        public Pop3Client(string arg0, int arg1, string arg2, string arg3, Aspose.Email.Clients.SecurityOptions arg4) { }
-        public Pop3Client(string arg0, int arg1, string arg2, string arg3, bool arg4, Aspose.Email.Clients.SecurityOptions arg5) { }
-        public Pop3Client(string arg0, int arg1, string arg2, Aspose.Email.Clients.ITokenProvider arg3, Aspose.Email.Clients.SecurityOptions arg4) { }
+        public Pop3Client(string host) { Host = host; }
+        public Pop3Client(string host, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; SecurityOptions = securityOptions; }
+        public Pop3Client(string host, int port) { Host = host; Port = port; }
+        public Pop3Client(string host, int port, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; SecurityOptions = securityOptions; }
+        public Pop3Client(string host, string username, string password) { Host = host; Username = username; Password = password; }
+        public Pop3Client(string host, string username, string password, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Username = username; Password = password; SecurityOptions = securityOptions; }
+        public Pop3Client(string host, int port, string username, string password) { Host = host; Port = port; Username = username; Password = password; }
+        public Pop3Client(string host, int port, string username, string password, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; Password = password; SecurityOptions = securityOptions; }
+        public Pop3Client(string host, int port, string username, string authInfo, bool isOAuth, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; if (isOAuth) { AccessToken = authInfo; } else { Password = authInfo; } SecurityOptions = securityOptions; }
+        public Pop3Client(string host, int port, string username, Aspose.Email.Clients.ITokenProvider tokenProvider, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; TokenProvider = tokenProvider; SecurityOptions = securityOptions; }
         public void CommitDeletes(int arg0) { }
         public void CommitDeletes(Aspose.Email.Clients.IConnection arg0) { }
         public void CommitDeletes() { }

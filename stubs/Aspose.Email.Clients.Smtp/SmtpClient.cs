@@ -4,22 +4,22 @@ namespace Aspose.Email.Clients.Smtp
 {
     public class SmtpClient : Aspose.Email.Clients.EmailClient
     {
-        public SmtpClient(string arg0) { }
-        public SmtpClient(string arg0, Aspose.Email.Clients.SecurityOptions arg1) { }
-        public SmtpClient(string arg0, int arg1) { }
-        public SmtpClient(string arg0, int arg1, Aspose.Email.Clients.SecurityOptions arg2) { }
-        public SmtpClient(string arg0, string arg1, string arg2) { }
-        public SmtpClient(string arg0, string arg1, string arg2, Aspose.Email.Clients.SecurityOptions arg3) { }
-        public SmtpClient(string arg0, int arg1, string arg2, string arg3) { }
-        public SmtpClient(string arg0, int arg1, string arg2, string arg3, Aspose.Email.Clients.SecurityOptions arg4) { }
-        public SmtpClient(string arg0, string arg1, string arg2, bool arg3) { }
-        public SmtpClient(string arg0, string arg1, string arg2, bool arg3, Aspose.Email.Clients.SecurityOptions arg4) { }
-        public SmtpClient(string arg0, int arg1, string arg2, string arg3, bool arg4) { }
-        public SmtpClient(string arg0, int arg1, string arg2, string arg3, bool arg4, Aspose.Email.Clients.SecurityOptions arg5) { }
-        public SmtpClient(string arg0, string arg1, Aspose.Email.Clients.ITokenProvider arg2) { }
-        public SmtpClient(string arg0, string arg1, Aspose.Email.Clients.ITokenProvider arg2, Aspose.Email.Clients.SecurityOptions arg3) { }
-        public SmtpClient(string arg0, int arg1, string arg2, Aspose.Email.Clients.ITokenProvider arg3) { }
-        public SmtpClient(string arg0, int arg1, string arg2, Aspose.Email.Clients.ITokenProvider arg3, Aspose.Email.Clients.SecurityOptions arg4) { }
+        public SmtpClient(string host) { Host = host; }
+        public SmtpClient(string host, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; SecurityOptions = securityOptions; }
+        public SmtpClient(string host, int port) { Host = host; Port = port; }
+        public SmtpClient(string host, int port, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; SecurityOptions = securityOptions; }
+        public SmtpClient(string host, string username, string password) { Host = host; Username = username; Password = password; }
+        public SmtpClient(string host, string username, string password, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Username = username; Password = password; SecurityOptions = securityOptions; }
+        public SmtpClient(string host, int port, string username, string password) { Host = host; Port = port; Username = username; Password = password; }
+        public SmtpClient(string host, int port, string username, string password, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; Password = password; SecurityOptions = securityOptions; }
+        public SmtpClient(string host, string username, string authInfo, bool isOAuth) { Host = host; Username = username; if (isOAuth) { AccessToken = authInfo; } else { Password = authInfo; } }
+        public SmtpClient(string host, string username, string authInfo, bool isOAuth, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Username = username; if (isOAuth) { AccessToken = authInfo; } else { Password = authInfo; } SecurityOptions = securityOptions; }
+        public SmtpClient(string host, int port, string username, string authInfo, bool isOAuth) { Host = host; Port = port; Username = username; if (isOAuth) { AccessToken = authInfo; } else { Password = authInfo; } }
+        public SmtpClient(string host, int port, string username, string authInfo, bool isOAuth, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; if (isOAuth) { AccessToken = authInfo; } else { Password = authInfo; } SecurityOptions = securityOptions; }
+        public SmtpClient(string host, string username, Aspose.Email.Clients.ITokenProvider tokenProvider) { Host = host; Username = username; TokenProvider = tokenProvider; }
+        public SmtpClient(string host, string username, Aspose.Email.Clients.ITokenProvider tokenProvider, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Username = username; TokenProvider = tokenProvider; SecurityOptions = securityOptions; }
+        public SmtpClient(string host, int port, string username, Aspose.Email.Clients.ITokenProvider tokenProvider) { Host = host; Port = port; Username = username; TokenProvider = tokenProvider; }
+        public SmtpClient(string host, int port, string username, Aspose.Email.Clients.ITokenProvider tokenProvider, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; TokenProvider = tokenProvider; SecurityOptions = securityOptions; }
         public void Forward(Aspose.Email.Clients.IConnection arg0, string arg1, string arg2, Aspose.Email.MailMessage arg3) { }
         public void Forward(Aspose.Email.Clients.IConnection arg0, string arg1, Aspose.Email.MailAddressCollection arg2, Aspose.Email.MailMessage arg3) { }
         public void Forward(string arg0, string arg1, Aspose.Email.MailMessage arg2) { }
