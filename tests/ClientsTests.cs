@@ -1,10 +1,15 @@
 using System;
 using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
 using ExampleHost;
+using GarvaLin.WrpNs_Email.WrpNs_Clients;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google;
+using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap;
+using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3;
+using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp;
 using Xunit;
 
 namespace Bridge.Tests
@@ -28,6 +33,35 @@ namespace Bridge.Tests
         [Fact]
         public unsafe void ClientAndOptionsAreBuiltAndReadBackAndAZeroClientIsReported()
         {
+            var host = Host.Str("mail.example.com");
+            var user = Host.Str("user");
+            var password = Host.Str("secret");
+            var clients = new[]
+            {
+                WrpCs_SmtpClie_29F2A5C5.ctor_008_SmtpClient(&host, 587, &user, &password, 2),
+                WrpCs_ImapClient.ctor_008_ImapClient(&host, 993, &user, &password, 2),
+                WrpCs_Pop3Clie_9862F43E.ctor_008_Pop3Client(&host, 995, &user, &password, 2),
+            };
+            foreach (var client in clients)
+            {
+                Assert.NotEqual(IntPtr.Zero, client);
+                Assert.Equal("mail.example.com", Host.TakeString(WrpCs_EmailCli_9BD3F3DE.get_Host(client)));
+                Assert.Equal("user", Host.TakeString(WrpCs_EmailCli_9BD3F3DE.get_Username(client)));
+                Assert.Equal("secret", Host.TakeString(WrpCs_EmailCli_9BD3F3DE.get_Password(client)));
+                Assert.Equal(2, WrpCs_EmailCli_9BD3F3DE.get_SecurityOptions(client));
+            }
+            Assert.Equal(new[] { 587, 993, 995 }, Array.ConvertAll(clients, WrpCs_EmailCli_9BD3F3DE.get_Port));
+
+            var clientId = Host.Str("id");
+            var clientSecret = Host.Str("s");
+            var refresh = Host.Str("r");
+            var provider = WrpCs_Outlook.call_000_GetInstance(&clientId, &clientSecret, &refresh);
+            var tenant = Host.Str("tenant-1");
+            var providerArg = new VariantArg { Kind = 0, Value = provider };
+            PyObjectOutArg graph;
+            WrpCs_GraphCli_1918CCF2.call_001_GetClient(&providerArg, &tenant, &graph);
+            Assert.Equal("tenant-1", Host.TakeString(WrpCs_GraphCli_1918CCF2.get_TenantId(graph.ObjId)));
+
             var token = Host.Str("token-1");
             var email = Host.Str("user@example.com");
             var gmail = WrpCs_GmailCli_B279ADA1.call_000_GetInstance(&token, &email);
@@ -52,6 +86,15 @@ namespace Bridge.Tests
             Assert.Equal(IntPtr.Zero, WrpCs_GmailCli_D6998273.get_DefaultEmail(IntPtr.Zero));
             Assert.Single(Host.Reported);
 
+            Assert.Equal(IntPtr.Zero, WrpCs_EmailCli_9BD3F3DE.get_Host(IntPtr.Zero));
+            Assert.Equal(2, Host.Reported.Count);
+
+            foreach (var handle in clients)
+            {
+                Free(handle);
+            }
+            Free(provider);
+            Free(graph.ObjId);
             Free(gmail);
             Free(options);
             Free(query);
