@@ -82,6 +82,11 @@ namespace Bridge.Tests
             var conversion = WrpCs_MboxToPs_811FA0F2.ctor_000_MboxToPstConversionOptions();
             WrpCs_MboxToPs_811FA0F2.set_RemoveSignature(conversion, true);
             var info = WrpCs_MessageInfo.ctor_000_MessageInfo();
+            var folder = WrpCs_FolderIn_CC81B548.ctor_000_FolderInfo();
+            var inbox = Host.Str("Inbox");
+            WrpCs_FolderIn_CC81B548.call_000_ChangeDisplayName(folder, &inbox);
+            var subFolders = WrpCs_FolderIn_CC81B548.call_000_GetSubFolders(folder);
+            var contents = WrpCs_FolderIn_CC81B548.call_001_GetContents(folder);
             var path = Host.Str("mail.olm");
             var olm = WrpCs_OlmStorage.ctor_000_OlmStorage(&path);
             PyCollectionArg folders;
@@ -96,11 +101,14 @@ namespace Bridge.Tests
             Assert.Equal(1, WrpCs_Personal_DA5B493A.get_Writable(pstLoad));
             Assert.True(WrpCs_MboxToPs_811FA0F2.get_RemoveSignature(conversion));
             Assert.Equal(IntPtr.Zero, WrpCs_MessageInfo.get_Subject(info));
+            Assert.Equal("Inbox", Host.TakeString(WrpCs_FolderIn_CC81B548.get_DisplayName(folder)));
+            Assert.Empty((IEnumerable<Aspose.Email.Storage.Pst.FolderInfo>)GCHandle.FromIntPtr(subFolders).Target);
+            Assert.Empty((IEnumerable<Aspose.Email.Storage.Pst.MessageInfo>)GCHandle.FromIntPtr(contents).Target);
             Assert.Empty((List<Aspose.Email.Storage.Olm.OlmFolder>)GCHandle.FromIntPtr(folders.Value.ObjId).Target);
             Assert.False(WrpCs_TgzReade_00E6B959.call_000_ReadNextMessage(tgz));
             Assert.Equal(0, WrpCs_TgzReade_00E6B959.call_000_GetTotalItemsCount(tgz));
             Assert.Empty(Host.Reported);
-            foreach (var handle in new[] { load, save, pstLoad, conversion, info, olm, folders.Value.ObjId, tgz })
+            foreach (var handle in new[] { load, save, pstLoad, conversion, info, folder, subFolders, contents, olm, folders.Value.ObjId, tgz })
             {
                 Free(handle);
             }
