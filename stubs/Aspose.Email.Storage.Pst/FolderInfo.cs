@@ -58,5 +58,6 @@ namespace Aspose.Email.Storage.Pst
         public byte[] EntryId { get; set; }
         public string EntryIdString { get; set; }
         public Aspose.Email.Mapi.MapiPropertyCollection Properties { get; set; }
+        public void SetReadStatus(IList<string> iList, bool flag) { }
     }
 }

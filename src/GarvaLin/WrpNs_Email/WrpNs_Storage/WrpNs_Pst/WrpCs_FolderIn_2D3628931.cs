@@ -7,8 +7,6 @@ using Aspose.WrpGen.Interop;
 using Aspose;
 using Aspose.Email;
 using Aspose.Email.Clients;
-using Aspose.Email.Clients.Exchange;
-using Aspose.Email.Clients.Exchange.WebService;
 using Aspose.Email.Clients.Imap;
 using Aspose.Email.Clients.Pop3;
 using Aspose.Email.Clients.Smtp;
@@ -20,13 +18,8 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Generic;
 using GarvaLin.WrpNs_Email.WrpNs_Mapi;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap;
-using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Exchange.WrpNs_WebService;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp;
-using GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Rendering.WrpNs_Email.WrpNs_Formatting;
-using GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Rendering.WrpNs_Email.WrpNs_Generation;
-using GarvaLin.WrpNs_Email.WrpNs_Service;
-using GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Rendering;
 using System.Net.NetworkInformation;
 namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst {
     /// <summary>
