@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using ExampleHost;
 using GarvaLin.WrpNs_Email.WrpNs_Storage;
@@ -21,6 +22,9 @@ namespace Bridge.Tests
         /// <summary>Slot of IFormatter.Format(LogEntry) in the registered-type table.</summary>
         private const int FormatSlot = 48;
 
+        /// <summary>Slot of IAppender.Append(LogEntry) in the registered-type table.</summary>
+        private const int AppendSlot = 44;
+
         /// <summary>The variant kind of a host object handed in.</summary>
         private const int IsPending = 2;
 
@@ -38,6 +42,8 @@ namespace Bridge.Tests
             Formatted.Clear();
             FormatError = null;
             Host.SetToCsReglCallback(FormatSlot, (delegate* unmanaged<IntPtr, IntPtr, PyStringArg*, IntPtr*, int>)&Format);
+            Host.SetToCsReglCallback(AppendSlot, (delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&Host.CallWithHandle);
+            Host.Calls.Clear();
         }
 
         /// <summary>
@@ -115,7 +121,32 @@ namespace Bridge.Tests
         }
 
         [Fact]
-        public void HostFormatterHandedToAnAppenderIsCalledBack()
+        public void HostAppenderAddedToTheLibraryIsCalledBack()
+        {
+            var appender = Host.New("host appender");
+            var appenders = WrpCs_Appender_3A983E69.ctor_000_AppenderCollection();
+            var arg = new VariantArg { Kind = IsPending, Value = appender };
+            var index = WrpCs_Appender_3A983E69.call_000_Add(appenders, &arg);
+            PyObjectOutArg held;
+            Assert.Equal(0, SiApiCntList_5A85320B.SqGetItem(appenders, index, &held));
+            var text = Host.Str("disk full");
+            var entry = WrpCs_LogEntry_2D956644.ctor_001_LogEntry(&text);
+
+            WrpCs_IAppende_9D3EDE47.call_000_Append(held.ObjId, entry);
+
+            var (self, passed) = Assert.Single(Host.Calls);
+            Assert.Equal(appender, self);
+            Assert.Same(GCHandle.FromIntPtr(entry).Target, GCHandle.FromIntPtr((IntPtr)passed).Target);
+            Assert.Equal(2, Host.RefCount(appender));
+            Assert.Empty(Host.Reported);
+            foreach (var handle in new[] { (IntPtr)passed, held.ObjId, entry, appenders })
+            {
+                Free(handle);
+            }
+        }
+
+        [Fact]
+        public void HostFormatterAnswersWithAHostString()
         {
             var formatter = Host.New("host formatter");
             var appender = WrpCs_ConsoleA_C370C85F.ctor_000_ConsoleAppender();
