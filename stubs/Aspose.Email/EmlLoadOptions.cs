@@ -5,5 +5,6 @@ namespace Aspose.Email
 {
     public class EmlLoadOptions
     {
+        public bool PreserveTnefAttachments { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 // A plain stand-in for the wrapped library, which a registry does not serve here: only the
 // members that the wrapper calls, with plain bodies.
+
 using System;
 using System.Collections.Generic;
 
@@ -7,5 +8,6 @@ namespace Aspose.Email
 {
     public class SignatureOptions
     {
+        public bool Detached { get; set; }
     }
 }
