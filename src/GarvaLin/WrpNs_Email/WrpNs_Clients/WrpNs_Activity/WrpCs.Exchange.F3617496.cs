@@ -2,19 +2,12 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.Email.Clients;
 using Aspose.Email.Clients.Activity;
-using Aspose.Email.Exchange;
 using Aspose.Email.Mapi;
-using Aspose.Email.Outlook;
 using SD = System.Drawing;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using SIA = global::Aspose.WrpGen.Interop.PyStringArg;
-using SRA = global::Aspose.WrpGen.Interop.PyStringRetArg;
-using SRFA = global::Aspose.WrpGen.Interop.PyStringRetFuncArg;
 using VIA = global::Aspose.WrpGen.Interop.VariantArg;
-using VRFA = global::Aspose.WrpGen.Interop.VariantRetFuncArg;
-using VSRA = global::Aspose.WrpGen.Interop.VariantStructRetArg;
-using VSRFA = global::Aspose.WrpGen.Interop.VariantStructRetFuncArg;
 using Aspose.WrpGen.Interop;
 
 
