@@ -2,7 +2,14 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email.Clients.Imap.Models
 {
-    public class ImapMessageSet<T>
+    public class ImapMessageSet<T> : Aspose.Email.Clients.Imap.Models.ImapMethodParametersGeneral<T>
     {
+        public object SetMessage(int arg0) { return default; }
+        public object SetMessage(string arg0) { return default; }
+        public object SetMessages(int arg0, int arg1) { return default; }
+        public object SetMessages(string arg0, string arg1) { return default; }
+        public object SetMessages(System.Collections.Generic.IEnumerable<int> arg0) { return default; }
+        public object SetMessages(System.Collections.Generic.IEnumerable<string> arg0) { return default; }
+        public object SetMessages(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg0) { return default; }
     }
 }

@@ -2,7 +2,7 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email.Clients.Imap.Models
 {
-    public class ImapMoveMessages
+    public class ImapMoveMessages : Aspose.Email.Clients.Imap.Models.ImapMessageSet<Aspose.Email.Clients.Imap.Models.ImapMoveMessages>
     {
         public object SetMessage(int arg0) { return default; }
         public object SetMessage(string arg0) { return default; }

@@ -4,6 +4,6 @@ namespace Aspose.Email.Clients.Imap
 {
     public interface IImapMonitoringState
     {
-        string FolderName { get; set; }
+        string FolderName { get; }
     }
 }

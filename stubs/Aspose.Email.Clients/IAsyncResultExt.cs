@@ -4,6 +4,6 @@ namespace Aspose.Email.Clients
 {
     public interface IAsyncResultExt
     {
-        bool IsCanceled { get; set; }
+        bool IsCanceled { get; }
     }
 }

@@ -8,7 +8,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
 	using System.Security.Cryptography;
 	using System.Security.Cryptography.X509Certificates;
 	using AGI = Aspose.WrpGen.Interop;
-	using APTS = Aspose.WrpGen.Interop.StringTypeSupport;
 	using APYT = Aspose.PyGC;
 
 	using Aspose.WrpGen.Generic;
