@@ -4,6 +4,7 @@ namespace Aspose.Email.Clients.Imap
 {
     public class ImapMessageFlags
     {
+        public static explicit operator Aspose.Email.Clients.Imap.ImapMessageFlags(string value) { return new Aspose.Email.Clients.Imap.ImapMessageFlags(); }
         public static object BitwiseOr(Aspose.Email.Clients.Imap.ImapMessageFlags arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1) { return default; }
         public static object BitwiseOr(Aspose.Email.Clients.Imap.ImapMessageFlags arg0, string arg1) { return default; }
         public static object BitwiseOr(string arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1) { return default; }

@@ -4,6 +4,7 @@ namespace Aspose.Email.Clients.Imap
 {
     public class RangeSeqSet
     {
+        public static explicit operator string(Aspose.Email.Clients.Imap.RangeSeqSet value) { return default; }
         public RangeSeqSet(Aspose.Email.Clients.Imap.SimpleSeqSet arg0) { }
         public RangeSeqSet(Aspose.Email.Clients.Imap.SimpleSeqSet arg0, Aspose.Email.Clients.Imap.SimpleSeqSet arg1) { }
         public RangeSeqSet(string arg0) { }

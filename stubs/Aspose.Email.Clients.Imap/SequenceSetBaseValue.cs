@@ -4,5 +4,6 @@ namespace Aspose.Email.Clients.Imap
 {
     public class SequenceSetBaseValue
     {
+        public static explicit operator string(Aspose.Email.Clients.Imap.SequenceSetBaseValue value) { return default; }
     }
 }

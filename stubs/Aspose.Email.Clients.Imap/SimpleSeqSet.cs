@@ -4,8 +4,10 @@ namespace Aspose.Email.Clients.Imap
 {
     public class SimpleSeqSet
     {
+        public string Value { get; set; }
+        public static explicit operator string(Aspose.Email.Clients.Imap.SimpleSeqSet value) { return value?.Value; }
+        public static explicit operator Aspose.Email.Clients.Imap.SimpleSeqSet(string value) { return new Aspose.Email.Clients.Imap.SimpleSeqSet { Value = value }; }
         public SimpleSeqSet(string arg0) { }
-        public object Value { get; set; }
         public SimpleSeqSet() { }
     }
 }
