@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.Email.LinkedResourceRemovedEventArgs(SiApiList_B3A70401.ToProtoList(iarg_0, PyExceptionOrigin.PyInterrupt)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Email.LinkedResourceRemovedEventArgs(SiApiList_CBE911FC.ToProtoList(iarg_0, PyExceptionOrigin.PyInterrupt)));
             }
             catch (PyInterruptContextException)
             {

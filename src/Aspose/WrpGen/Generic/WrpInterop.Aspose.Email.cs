@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
 
         internal static unsafe Aspose.Email.MailMessage[]? ToProtoArray(
             VariantArg* arg,
-            PyExceptionOrigin origin)
+            PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {
             // A wrapped .NET array is returned as is and shares its items with the caller, while
             // lists and sequences are copied.

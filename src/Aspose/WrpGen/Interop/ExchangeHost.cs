@@ -18,7 +18,7 @@ internal static class StrCodeWrapper
         return string.IsNullOrEmpty(tmp) ? null : new Uri(tmp);
     }
 
-    internal static IntPtr FromUri(Uri? arg, PyExceptionOrigin origin)
+    internal static IntPtr FromUri(Uri? arg, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
     {
         return GenericMarshaler.FromString(arg?.ToString(), origin);
     }
@@ -30,20 +30,20 @@ internal static class StrCodeWrapper
         return string.IsNullOrEmpty(tmp) ? null : Encoding.GetEncoding(tmp);
     }
 
-    internal static IntPtr FromEncoding(Encoding? arg, PyExceptionOrigin origin)
+    internal static IntPtr FromEncoding(Encoding? arg, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
     {
         // Round-trips by WebName, which ToEncoding can resolve again.
         return GenericMarshaler.FromString(arg?.WebName, origin);
     }
 }
 
-internal static class ObjectHost
+public static class ObjectHost
 {
     /// <summary>
     /// Returns 1 on success with *strPtr set, or 0 on failure. For PyInterruptContextException
     /// nothing is reported, since that error is not passed to ReportException.
     /// </summary>
-    internal static unsafe int GetTypeName(VariantArg* obj_ptr, void** strPtr)
+    public static unsafe int GetTypeName(VariantArg* obj_ptr, void** strPtr)
     {
         try
         {
@@ -68,7 +68,7 @@ internal static class ObjectHost
         }
     }
 
-    internal static unsafe int GetObjType(IntPtr arg, void** value)
+    public static unsafe int GetObjType(IntPtr arg, void** value)
     {
         try
         {
@@ -90,7 +90,7 @@ internal static class ObjectHost
         }
     }
 
-    internal static unsafe int GetStcType(IntPtr arg, void** value)
+    public static unsafe int GetStcType(IntPtr arg, void** value)
     {
         try
         {
@@ -115,7 +115,7 @@ internal static class ObjectHost
     /// Returns 1 on an exact type match, 0 otherwise, including for null objects and derived types.
     /// Returns -2 when type_ptr is not a Type, and -1 on an exception.
     /// </summary>
-    internal static unsafe int IsTypeOf(IntPtr type_ptr, VariantArg* obj_ptr)
+    public static unsafe int IsTypeOf(IntPtr type_ptr, VariantArg* obj_ptr)
     {
         try
         {
@@ -138,7 +138,7 @@ internal static class ObjectHost
         }
     }
 
-    internal static unsafe int ToStringOfObj(IntPtr id, void** strPtr)
+    public static unsafe int ToStringOfObj(IntPtr id, void** strPtr)
     {
         try
         {
@@ -162,7 +162,7 @@ internal static class ObjectHost
         }
     }
 
-    internal static unsafe int ToStringOfStc(IntPtr id, void** strPtr)
+    public static unsafe int ToStringOfStc(IntPtr id, void** strPtr)
     {
         try
         {
@@ -188,7 +188,7 @@ internal static class ObjectHost
     /// <summary>
     /// A return value of 0 is ambiguous: it is both a valid hash and the failure value.
     /// </summary>
-    internal static int GetHashOfObj(IntPtr id)
+    public static int GetHashOfObj(IntPtr id)
     {
         try
         {
@@ -206,7 +206,7 @@ internal static class ObjectHost
         }
     }
 
-    internal static int GetHashOfStc(IntPtr id)
+    public static int GetHashOfStc(IntPtr id)
     {
         try
         {
@@ -229,7 +229,7 @@ internal static class ObjectHost
     /// equal".
     /// </summary>
     [return: MarshalAs(UnmanagedType.I1)]
-    internal static unsafe bool IsEqualsOfObj(IntPtr a, VariantArg* b)
+    public static unsafe bool IsEqualsOfObj(IntPtr a, VariantArg* b)
     {
         try
         {
@@ -247,7 +247,7 @@ internal static class ObjectHost
     }
 
     [return: MarshalAs(UnmanagedType.I1)]
-    internal static unsafe bool IsEqualsOfStc(IntPtr a, VariantArg* b)
+    public static unsafe bool IsEqualsOfStc(IntPtr a, VariantArg* b)
     {
         try
         {
@@ -267,7 +267,7 @@ internal static class ObjectHost
     /// <summary>
     /// Throws InvalidCastException, which is then reported, when the object is not IDisposable.
     /// </summary>
-    internal static void Dispose(IntPtr objId)
+    public static void Dispose(IntPtr objId)
     {
         try
         {
@@ -284,7 +284,7 @@ internal static class ObjectHost
     }
 }
 
-internal static class ExchangeHost
+public static class ExchangeHost
 {
     private static ReportDelegate? ex_reporter;
     private static CatchAndClearErrorDelegate? mErrorCatcher;
@@ -353,7 +353,7 @@ internal static class ExchangeHost
     /// <summary>
     /// Frees the GCHandle; the id must not be used again after this call.
     /// </summary>
-    internal static void FreeInstance(IntPtr objId)
+    public static void FreeInstance(IntPtr objId)
     {
         GCHandle.FromIntPtr(objId).Free();
     }
@@ -361,7 +361,7 @@ internal static class ExchangeHost
     /// <summary>
     /// For struct wrappers the name comes from the wrapped value, not from the wrapper itself.
     /// </summary>
-    internal static nint GetTypeName(nint arg)
+    public static nint GetTypeName(nint arg)
     {
         var instanceHandle = GCHandle.FromIntPtr(arg);
         var target = instanceHandle.Target;
@@ -586,7 +586,7 @@ internal static class ExchangeHost
     /// Allocates a new GCHandle for the unwrapped target. The returned handle is separate from the
     /// input and must be freed on its own, for example through FreeInstance.
     /// </summary>
-    internal static IntPtr BoxStcTarget(IntPtr handle)
+    public static IntPtr BoxStcTarget(IntPtr handle)
     {
         var holder = GCHandle.FromIntPtr(handle);
         var stcTarget = ((ISiApiStruct)holder.Target!).Target;
