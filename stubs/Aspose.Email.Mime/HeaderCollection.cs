@@ -13,5 +13,6 @@ namespace Aspose.Email.Mime
         public string GetDecodedValue(string a0) { return default; }
         public void Insert(string a0, string a1) { }
         public HeaderCollection() { }
+        public new System.Collections.ObjectModel.ReadOnlyCollection<string> Keys => new System.Collections.ObjectModel.ReadOnlyCollection<string>(AllKeys);
     }
 }
