@@ -4,6 +4,6 @@ namespace Aspose.Email.Clients.DeliveryService
 {
     public class DeliveryServiceClientFactory
     {
-        public static object Get(Aspose.Email.Clients.DeliveryService.DeliveryServiceOptions arg0) { return default; }
+        public static Aspose.Email.Clients.DeliveryService.IDeliveryServiceClient Get(Aspose.Email.Clients.DeliveryService.DeliveryServiceOptions arg0) { return default; }
     }
 }

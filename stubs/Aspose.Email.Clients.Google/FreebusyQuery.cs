@@ -15,7 +15,7 @@ namespace Aspose.Email.Clients.Google
         public string TimeZone { get; set; }
         public System.Nullable<int> GroupExpansionMax { get; set; }
         public System.Nullable<int> CalendarExpansionMax { get; set; }
-        public object Items { get; set; }
+        public System.Collections.Generic.List<string> Items { get; set; } = new System.Collections.Generic.List<string>();
         public FreebusyQuery() { }
     }
 }

@@ -9,12 +9,12 @@ namespace Aspose.Email.Clients.Graph
         public object MultipleServicesTokenProvider { get; set; }
         public object TokenProvider { get; set; }
         public string TenantId { get; set; }
-        public static object GetClientAsync(Aspose.Email.Clients.IMultipleServicesTokenProvider arg0, string arg1) { return default; }
-        public static object GetClientAsync(Aspose.Email.Clients.ITokenProvider arg0, string arg1) { return default; }
         public int Timeout { get; set; }
         public string ResourceId { get; set; }
-        public string EndPoint { get; set; }
         public Aspose.Email.Clients.Graph.ResourceType Resource { get; set; }
+        public static object GetClientAsync(Aspose.Email.Clients.IMultipleServicesTokenProvider arg0, string arg1) { return default; }
+        public static object GetClientAsync(Aspose.Email.Clients.ITokenProvider arg0, string arg1) { return default; }
+        public string EndPoint { get; set; }
         public object RetryPolicy { get; set; }
     }
 }

@@ -6,9 +6,9 @@ namespace Aspose.Email.Clients.Graph
     {
         public string Id { get; set; }
         public System.DateTimeOffset LastActionDateTime { get; set; }
-        public object IsLastActionDateTimeSpecified { get; set; }
+        public bool IsLastActionDateTimeSpecified { get; set; }
         public System.DateTimeOffset CreatedDateTime { get; set; }
-        public object IsCreatedDateTimeSpecified { get; set; }
+        public bool IsCreatedDateTimeSpecified { get; set; }
         public string Error { get; set; }
         public string ResourceId { get; set; }
         public string ResourceLocation { get; set; }

@@ -4,6 +4,6 @@ namespace Aspose.Email.Clients.Imap
 {
     public class AppendMessagesFromMessageObjectResult
     {
-        public object NotHandled { get; set; }
+        public System.Collections.Generic.List<Aspose.Email.MailMessage> NotHandled { get; set; } = new System.Collections.Generic.List<Aspose.Email.MailMessage>();
     }
 }

@@ -11,7 +11,7 @@ namespace Aspose.Email.Clients.Imap
         public object CustomSearch(string arg0) { return default; }
         public object MessageSize { get; set; }
         public object UniqueId { get; set; }
-        public object ESearchParameters { get; set; }
+        public Aspose.Email.Clients.Imap.ESearchOptions ESearchParameters { get; set; }
         public object ModSeq { get; set; }
         public ImapQueryBuilder() { }
     }

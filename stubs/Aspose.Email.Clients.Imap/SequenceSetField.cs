@@ -5,7 +5,7 @@ namespace Aspose.Email.Clients.Imap
     public class SequenceSetField : Aspose.Email.Tools.Search.MailQuery
     {
         public void Add(Aspose.Email.Clients.Imap.SequenceSetBaseValue arg0) { }
-        public object CreateQuery() { return default; }
-        public object Values { get; set; }
+        public Aspose.Email.Tools.Search.MailQuery CreateQuery() { return default; }
+        public Aspose.Email.Clients.Imap.SequenceSetBaseValueCollection Values { get; set; }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.General.Wide;
 using System.Runtime.CompilerServices;
 using Aspose.PyGC;
 
