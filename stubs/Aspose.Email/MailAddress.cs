@@ -5,10 +5,10 @@ using System.Collections.Generic;
 
 namespace Aspose.Email
 {
-    public class MailAddress
+    public class MailAddress : IMailAddress
     {
         public MailAddress this[int index] => default;
-        public MailAddress(string a0) { }
+        public MailAddress(string a0) { Address = a0; }
         public MailAddress(string a0, bool a1) { }
         public MailAddress(string a0, bool a1, bool a2) { }
         public MailAddress(string a0, bool a1, bool a2, bool a3) { }
@@ -25,5 +25,11 @@ namespace Aspose.Email
         public MailAddress(object a0, string a1, System.Text.Encoding a2) { }
         public MailAddress(object a0, string a1, System.Text.Encoding a2, object a3) { }
         public MailAddress() { }
+        public MailAddress(string address, string displayName) { Address = address; DisplayName = displayName; }
+        public MailAddress(string address, string displayName, bool ignoreValidation) { Address = address; DisplayName = displayName; }
+        public MailAddress(string address, string displayName, System.Text.Encoding encoding) { Address = address; DisplayName = displayName; }
+        public MailAddress(string address, string displayName, System.Text.Encoding encoding, bool ignoreValidation) { Address = address; DisplayName = displayName; }
+        public static implicit operator MailAddress(string address) { return new MailAddress(address); }
+        public static implicit operator MailAddress(MailAddressCollection addresses) { return addresses.Count > 0 ? addresses[0] : null; }
     }
 }
