@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
         /// Kind 0 is an existing managed array, returned as is. Kind 2 is a Python list and kind 3
         /// is a Python sequence, and both are copied. Any other kind throws.
         /// </summary>
-        internal static unsafe ExtendedProperty[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        internal static unsafe ExtendedProperty[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {
             if (arg->Kind == 0) return (ExtendedProperty[])GenericMarshaler.ToObjInstance(arg->Value);
             if (arg->Kind == 2) return CreateArrayFromPyList(arg->Value, origin);

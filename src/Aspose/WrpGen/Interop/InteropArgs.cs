@@ -103,20 +103,20 @@ namespace Aspose.WrpGen.Interop
     /// The answer of a conversion check: 1 when the value converts, 0 when it does not, -1
     /// after an exception.
     /// </summary>
-    internal enum TypeConversionResult
+    internal static class TypeConversionResult
     {
-        InternalException = -1,
-        NotConvertible = 0,
-        Convertible = 1,
+        internal const int InternalException = -1;
+        internal const int NotConvertible = 0;
+        internal const int Convertible = 1;
     }
 
     /// <summary>
     /// The answer of a reinterpreting cast: 1 on success, 0 after an exception.
     /// </summary>
-    internal enum ReInterpretResult
+    internal static class ReInterpretResult
     {
-        InternalException = 0,
-        Success = 1,
+        internal const int InternalException = 0;
+        internal const int Success = 1;
     }
 
     /// <summary>
