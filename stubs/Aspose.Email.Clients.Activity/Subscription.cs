@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Activity
 {
     public class Subscription
     {
+        public string ContentType { get; set; }
+        public Aspose.Email.Clients.Activity.SubscriptionStatus Status { get; set; }
+        public Aspose.Email.Clients.Activity.Webhook Webhook { get; set; }
     }
 }

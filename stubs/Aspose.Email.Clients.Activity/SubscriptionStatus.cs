@@ -2,10 +2,10 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email.Clients.Activity
 {
-    public class SubscriptionStatus
+    public enum SubscriptionStatus
     {
-        public static int NotDefined { get; set; }
-        public static int Disabled { get; set; }
-        public static int Enabled { get; set; }
+        NotDefined,
+        Disabled,
+        Enabled,
     }
 }

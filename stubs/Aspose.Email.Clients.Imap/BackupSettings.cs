@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients.Imap
 {
     public class BackupSettings
     {
-        public BackupSettings(Aspose.Email.Storage.Pst.BackupOptions arg0) { }
+        public BackupSettings(Aspose.Email.Storage.Pst.BackupOptions arg0) { ExecuteRecursively = arg0 == Aspose.Email.Storage.Pst.BackupOptions.Recursive; }
         public BackupSettings(bool arg0, bool arg1, int arg2, int arg3) { }
         public bool ExecuteRecursively { get; set; }
         public bool RestoreConnection { get; set; }
@@ -12,5 +12,6 @@ namespace Aspose.Email.Clients.Imap
         public int TimeoutBetweenAttempts { get; set; }
         public static object Default { get; set; }
         public BackupSettings() { }
+        public static explicit operator BackupSettings(Aspose.Email.Storage.Pst.BackupOptions options) => new BackupSettings(options);
     }
 }

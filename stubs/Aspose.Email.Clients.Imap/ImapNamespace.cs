@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients.Imap
 {
     public class ImapNamespace
     {
-        public int NamespaceType { get; set; }
+        public Aspose.Email.Clients.Imap.ImapNamespaceType NamespaceType { get; set; }
         public string Prefix { get; set; }
         public string HierarchyDelimiter { get; set; }
     }

@@ -4,5 +4,8 @@ namespace Aspose.Email.Clients.Imap
 {
     public enum ImapNamespaceType
     {
+        Personal,
+        OtherUsers,
+        Shared,
     }
 }

@@ -4,8 +4,8 @@ namespace Aspose.Email.Clients
 {
     public class AsyncCommandResultEventArgs : System.EventArgs
     {
-        public AsyncCommandResultEventArgs(Aspose.Email.Clients.AsyncCommandResults arg0) { }
-        public int Result { get; set; }
+        public AsyncCommandResultEventArgs(Aspose.Email.Clients.AsyncCommandResults arg0) { Result = arg0; }
+        public Aspose.Email.Clients.AsyncCommandResults Result { get; set; }
         public AsyncCommandResultEventArgs() { }
     }
 }

@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients
 {
     public interface ICommand
     {
-        object Execute();
+        System.Threading.Tasks.Task<object> Execute();
         bool CanExecute { get; set; }
     }
 }

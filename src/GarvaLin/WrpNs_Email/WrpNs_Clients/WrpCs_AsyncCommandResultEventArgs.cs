@@ -4,7 +4,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
     using Aspose.Email.Clients;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.PyGC.Interop;
 
     /// <summary>
     /// Interop entry points for AsyncCommandResultEventArgs; the result enum crosses as its integer

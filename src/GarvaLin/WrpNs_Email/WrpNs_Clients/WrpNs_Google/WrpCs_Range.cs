@@ -2,6 +2,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 {
     using Aspose.WrpGen.Interop;
     using Aspose.Email.Clients.Google;
+    using Range = Aspose.Email.Clients.Google.Range;
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;

@@ -1,6 +1,5 @@
 using System;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap;
-using GarvaLin.WrpNs_Details;
 using Aspose.Email.Clients.Imap;
 using Aspose.WrpGen.Interop;
 
