@@ -49,10 +49,10 @@ namespace Aspose.Email.Clients.Google
         void DeleteContactPhoto(Aspose.Email.PersonalInfo.ContactPhoto arg0);
         void UpdateContactPhoto(Aspose.Email.PersonalInfo.ContactPhoto arg0);
         object CreateContactPhoto(Aspose.Email.PersonalInfo.Contact arg0, byte[] arg1);
-        object ListMessages();
+        System.Collections.Generic.List<Aspose.Email.Clients.Google.GmailMessageInfo> ListMessages();
         object FetchMessage(string arg0);
         string SendMessage(Aspose.Email.MailMessage arg0);
-        object ListFilters();
+        System.Collections.Generic.List<Aspose.Email.Clients.Google.Filter> ListFilters();
         string CreateFilter(Aspose.Email.Clients.Google.Filter arg0);
         void DeleteFilter(string arg0);
         object GetFilter(string arg0);

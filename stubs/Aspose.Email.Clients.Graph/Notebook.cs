@@ -15,11 +15,11 @@ namespace Aspose.Email.Clients.Graph
         public object LastModifiedBy { get; set; }
         public System.DateTimeOffset LastModifiedDateTime { get; set; }
         public bool IsLastModifiedDateTimeSpecified { get; set; }
-        public object Links { get; set; }
+        public Aspose.Email.Clients.Graph.NotebookLinks Links { get; set; }
         public string DisplayName { get; set; }
         public string SectionGroupsUrl { get; set; }
         public string SectionsUrl { get; set; }
         public string Self { get; set; }
-        public int UserRole { get; set; }
+        public Aspose.Email.Clients.Graph.NotebookUserRole UserRole { get; set; }
     }
 }

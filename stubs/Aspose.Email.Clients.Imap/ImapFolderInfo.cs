@@ -4,22 +4,22 @@ namespace Aspose.Email.Clients.Imap
 {
     public class ImapFolderInfo
     {
-        public object Selectable { get; set; }
-        public object Marked { get; set; }
-        public object HasChildren { get; set; }
+        public bool Selectable { get; set; }
+        public bool Marked { get; set; }
+        public bool HasChildren { get; set; }
         public int FolderType { get; set; }
-        public object Remote { get; set; }
-        public object Subscribed { get; set; }
-        public object NonExistent { get; set; }
-        public object NoInferiors { get; set; }
+        public bool Remote { get; set; }
+        public bool Subscribed { get; set; }
+        public bool NonExistent { get; set; }
+        public bool NoInferiors { get; set; }
         public string Name { get; set; }
         public int NewMessageCount { get; set; }
-        public object ReadOnly { get; set; }
+        public bool ReadOnly { get; set; }
         public int RecentMessageCount { get; set; }
         public int TotalMessageCount { get; set; }
         public long ValidityId { get; set; }
-        public object UidNotSticky { get; set; }
-        public object NoModSeq { get; set; }
+        public bool UidNotSticky { get; set; }
+        public bool NoModSeq { get; set; }
         public long HighestModSequence { get; set; }
         public long UIDNext { get; set; }
         public static string InBox { get; set; }

@@ -2,7 +2,9 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email.Clients.Imap
 {
-    public class ImapFolderInfoCollection
+    public class ImapFolderInfoCollection : System.Collections.Generic.List<Aspose.Email.Clients.Imap.ImapFolderInfo>
     {
+        public ImapFolderInfoCollection() { }
+        public ImapFolderInfoCollection(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapFolderInfo> folders) : base(folders) { }
     }
 }

@@ -6,6 +6,6 @@ namespace Aspose.Email.Clients.Imap
     {
         public string QuotaRootName { get; set; }
         public string MailboxName { get; set; }
-        public object Quotas { get; set; }
+        public System.Collections.Generic.List<Aspose.Email.Clients.Imap.ImapQuota> Quotas { get; set; } = new System.Collections.Generic.List<Aspose.Email.Clients.Imap.ImapQuota>();
     }
 }
