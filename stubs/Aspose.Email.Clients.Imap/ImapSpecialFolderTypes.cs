@@ -4,5 +4,14 @@ namespace Aspose.Email.Clients.Imap
 {
     public enum ImapSpecialFolderTypes
     {
+        NotSpecified,
+        All,
+        Archive,
+        Drafts,
+        Flagged,
+        Junk,
+        Sent,
+        Trash,
+        Important,
     }
 }

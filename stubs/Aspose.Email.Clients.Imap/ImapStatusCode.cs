@@ -4,5 +4,23 @@ namespace Aspose.Email.Clients.Imap
 {
     public enum ImapStatusCode
     {
+        NotDefined,
+        Ok,
+        No,
+        Bad,
+        Preauth,
+        Bye,
+        Alert,
+        BadCharset,
+        Capability,
+        Parse,
+        PermanentFlags,
+        ReadOnly,
+        ReadWrite,
+        TryCreate,
+        UIDNext,
+        UIDValidity,
+        Unseen,
+        Unsolicited,
     }
 }

@@ -4,5 +4,9 @@ namespace Aspose.Email.Clients.Imap
 {
     public enum ListFoldersOptions
     {
+        None,
+        Subscribed,
+        Remote,
+        RecursiveMatch,
     }
 }
