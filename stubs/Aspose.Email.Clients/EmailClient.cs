@@ -5,7 +5,7 @@ namespace Aspose.Email.Clients
     public class EmailClient
     {
         public void Noop() { }
-        public void Noop(Aspose.Email.Clients.IConnection arg0) { }
+        public void Noop(Aspose.Email.Clients.IConnection connection) { }
         public object CreateConnection() { return default; }
         public object CreateConnection(bool arg0) { return default; }
         public void ResetLogSettings() { }
