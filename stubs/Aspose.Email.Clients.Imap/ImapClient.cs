@@ -231,9 +231,9 @@ namespace Aspose.Email.Clients.Imap
         public object GetFolderInfo(Aspose.Email.Clients.IConnection arg0, string arg1) { return default; }
         public object GetFolderInfo(string arg0) { return default; }
         public ImapClient(string host, int port, string username, Aspose.Email.Clients.ITokenProvider tokenProvider) { Host = host; Port = port; Username = username; TokenProvider = tokenProvider; }
-        public object GetMessageThreads(Aspose.Email.Clients.Imap.BaseSearchConditions arg0) { return default; }
+        public System.Collections.Generic.List<Aspose.Email.Clients.Imap.MessageThreadResult> GetMessageThreads(Aspose.Email.Clients.Imap.BaseSearchConditions arg0) { return new System.Collections.Generic.List<Aspose.Email.Clients.Imap.MessageThreadResult>(); }
         public ImapClient(string host, int port, string username, Aspose.Email.Clients.ITokenProvider tokenProvider, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; Port = port; Username = username; TokenProvider = tokenProvider; SecurityOptions = securityOptions; }
-        public object GetMessageThreads(Aspose.Email.Clients.IConnection arg0, Aspose.Email.Clients.Imap.BaseSearchConditions arg1) { return default; }
+        public System.Collections.Generic.List<Aspose.Email.Clients.Imap.MessageThreadResult> GetMessageThreads(Aspose.Email.Clients.IConnection arg0, Aspose.Email.Clients.Imap.BaseSearchConditions arg1) { return new System.Collections.Generic.List<Aspose.Email.Clients.Imap.MessageThreadResult>(); }
         public object GetNamespaces() { return default; }
         public object GetNamespaces(Aspose.Email.Clients.IConnection arg0) { return default; }
         public void AddMessageFlags(Aspose.Email.Clients.IConnection arg0, int arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }

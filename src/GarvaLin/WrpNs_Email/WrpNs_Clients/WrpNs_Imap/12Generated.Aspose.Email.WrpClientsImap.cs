@@ -2,23 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-using Aspose.Email.Exchange;
 using Aspose.Email.Clients;
-using Aspose.Email.Clients.Exchange;
-using Aspose.Email.Clients.Exchange.WebService;
-using Aspose.Email.Clients.Exchange.WebService.Meeting;
 using Aspose.Email;
 using Aspose.Email.Mime;
 using Aspose.Email.Tools.Search;
 using Aspose.Email.Storage;
 using Aspose.Email.Storage.Pst;
-using Aspose.Email.Live.Demos.UI;
-using Aspose.Email.Outlook;
-using Aspose.Email.Clients.Pop;
-using Aspose.Email.Services;
-using Aspose.Email.Services.Model;
 using Aspose.Email.Clients.Imap;
-using Aspose.Email.Clients.Ews;
 
 
 
