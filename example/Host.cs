@@ -411,8 +411,8 @@ namespace ExampleHost
 
         /// <summary>
         /// The calls that the bridge made on host objects through the registered-type table, as
-        /// (host object, argument): the argument is the handle or the string that the call passed,
-        /// or null. A handle passed on is the host's to free.
+        /// (host object, argument): the argument is the handle that the call passed. A handle passed
+        /// on is the host's to free.
         /// </summary>
         public static readonly List<(IntPtr Self, object Argument)> Calls = new List<(IntPtr, object)>();
 
@@ -422,30 +422,6 @@ namespace ExampleHost
         {
             Calls.Add((self, argument));
             return 1;
-        }
-
-        /// <summary>A method that takes one string: recorded, answers 1.</summary>
-        [UnmanagedCallersOnly]
-        public static int CallWithString(IntPtr self, PyStringArg* argument, IntPtr* toDecRef)
-        {
-            Calls.Add((self, argument->Data == IntPtr.Zero ? null : new string((char*)argument->Data, 0, argument->Length)));
-            return 1;
-        }
-
-        /// <summary>A method without arguments: recorded, answers 1.</summary>
-        [UnmanagedCallersOnly]
-        public static int CallWithNothing(IntPtr self, IntPtr* toDecRef)
-        {
-            Calls.Add((self, null));
-            return 1;
-        }
-
-        /// <summary>A method that fails: answers 0 with a pending RuntimeError.</summary>
-        [UnmanagedCallersOnly]
-        public static int CallThatFails(IntPtr self, IntPtr argument, IntPtr* toDecRef)
-        {
-            PendingError = "RuntimeError: the host object failed";
-            return 0;
         }
 
         // ---- Streams: a host stream that .NET reads and writes (row 2 of the static table) ----
