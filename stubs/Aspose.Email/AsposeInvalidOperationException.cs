@@ -5,10 +5,11 @@ namespace Aspose.Email
 {
     public class AsposeInvalidOperationException : AsposeException
     {
+        public new object[] ErrorDetails { get; set; }
         public AsposeInvalidOperationException() { }
         public AsposeInvalidOperationException(string message) : base(message) { }
         public AsposeInvalidOperationException(string a0, string a1) { }
         public AsposeInvalidOperationException(object a0, object[] a1) { }
-        public AsposeInvalidOperationException(string a0, object[] a1) { }
+        public AsposeInvalidOperationException(string a0, object[] a1) : base(a0) { ErrorDetails = a1; }
     }
 }
