@@ -158,6 +158,7 @@ namespace Bridge.Tests
             WrpCs_EmailAddressList.set_Email1(emails, email);
             var readEmail = WrpCs_EmailAddressList.get_Email1(emails);
             Assert.Equal("SMTP", Host.TakeString(WrpCs_EmailAddress.get_RoutingType(readEmail)));
+            Assert.Equal("ada@example.org", Host.TakeString(GarvaLin.WrpNs_Email.WrpCs_MailAddr_1A588E5D.get_Address(readEmail)));
 
             // A mobile phone number.
             var number = Host.Str("+44 20 7946 0000");

@@ -9,9 +9,9 @@ namespace Aspose.Email
     {
         public MailAddress this[int index] => default;
         public MailAddress(string a0) { Address = a0; }
-        public MailAddress(string a0, bool a1) { }
-        public MailAddress(string a0, bool a1, bool a2) { }
-        public MailAddress(string a0, bool a1, bool a2, bool a3) { }
+        public MailAddress(string a0, bool a1) { Address = a0; }
+        public MailAddress(string a0, bool a1, bool a2) { Address = a0; }
+        public MailAddress(string a0, bool a1, bool a2, bool a3) { Address = a0; }
         public string Address { get; set; }
         public int Count { get; set; }
         public string DisplayName { get; set; }
