@@ -47,12 +47,10 @@ namespace Bridge.Tests
         [Fact]
         public unsafe void AppointmentWithRecurrencesReminderAndOptionsReadsBack()
         {
-            // The organizer and the attendees come from the mail part's entries; here the host holds
-            // handles of its own.
-            var organizerObj = new Aspose.Email.MailAddress();
-            var attendeesObj = new Aspose.Email.MailAddressCollection();
-            var organizer = GCHandle.ToIntPtr(GCHandle.Alloc(organizerObj));
-            var attendees = GCHandle.ToIntPtr(GCHandle.Alloc(attendeesObj));
+            // The organizer and the attendees come from the mail part's entries.
+            var organizerAddress = Host.Str("organizer@example.org");
+            var organizer = GarvaLin.WrpNs_Email.WrpCs_MailAddr_1A588E5D.ctor_004_MailAddress(&organizerAddress);
+            var attendees = GarvaLin.WrpNs_Email.WrpCs_MailAddr_F3E77605.ctor_000_MailAddressCollection();
             var start = new DateTime(2026, 12, 14, 9, 0, 0);
             var end = start.AddHours(1);
             var location = Host.Str("Room 4");
@@ -65,8 +63,8 @@ namespace Bridge.Tests
             Assert.Equal("Review", Host.TakeString(WrpCs_Appointm_AA8CA2BF.get_Summary(app)));
             Assert.Equal(start, Take<DateTime>(WrpCs_Appointm_AA8CA2BF.get_StartDate(app)));
             Assert.Equal(end, Take<DateTime>(WrpCs_Appointm_AA8CA2BF.get_EndDate(app)));
-            Assert.Same(organizerObj, Take<object>(WrpCs_Appointm_AA8CA2BF.get_Organizer(app)));
-            Assert.Same(attendeesObj, Take<object>(WrpCs_Appointm_AA8CA2BF.get_Attendees(app)));
+            Assert.Same(GCHandle.FromIntPtr(organizer).Target, Take<object>(WrpCs_Appointm_AA8CA2BF.get_Organizer(app)));
+            Assert.Same(GCHandle.FromIntPtr(attendees).Target, Take<object>(WrpCs_Appointm_AA8CA2BF.get_Attendees(app)));
 
             // A daily pattern: 10 occurrences, every 2nd day, read through the base pattern's entries.
             var daily = WrpCs_DailyRec_20D181AD.ctor_003_DailyRecurrencePattern(10, 2);
