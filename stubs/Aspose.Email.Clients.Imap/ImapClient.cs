@@ -205,9 +205,9 @@ namespace Aspose.Email.Clients.Imap
         public void ChangeMessageFlags(int arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1) { }
         public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
         public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, int arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
-        public void ChangeMessageFlags(string arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
-        public void ChangeMessageFlags(int arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
-        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
+        public void ChangeMessageFlags(string arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long? arg2) { }
+        public void ChangeMessageFlags(int arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long? arg2) { }
+        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long? arg3) { }
         public ImapClient(string host) { Host = host; }
         public ImapClient(string host, Aspose.Email.Clients.SecurityOptions securityOptions) { Host = host; SecurityOptions = securityOptions; }
         public ImapClient(string host, int port) { Host = host; Port = port; }
@@ -316,7 +316,7 @@ namespace Aspose.Email.Clients.Imap
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
         public void RemoveMessageFlags(int arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
         public void RemoveMessageFlags(string arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
-        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, int arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
+        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, int arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long? arg3) { }
         public void RemoveMessageFlags(string arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
         public void ChangeMessageFlags(string arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
         public void RemoveMessageFlags(int arg0, int arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
@@ -326,12 +326,12 @@ namespace Aspose.Email.Clients.Imap
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, int arg1, int arg2, Aspose.Email.Clients.Imap.ImapMessageFlags arg3) { }
         public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, int arg1, int arg2, Aspose.Email.Clients.Imap.ImapMessageFlags arg3) { }
         public void RemoveMessageFlags(string arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
-        public void ChangeMessageFlags(string arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
-        public void ChangeMessageFlags(int arg0, int arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
+        public void ChangeMessageFlags(string arg0, string arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long? arg3) { }
+        public void ChangeMessageFlags(int arg0, int arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long? arg3) { }
         public void RemoveMessageFlags(int arg0, int arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, string arg1, string arg2, Aspose.Email.Clients.Imap.ImapMessageFlags arg3, long arg4) { }
-        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, string arg1, string arg2, Aspose.Email.Clients.Imap.ImapMessageFlags arg3, long arg4) { }
-        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, int arg1, int arg2, Aspose.Email.Clients.Imap.ImapMessageFlags arg3, long arg4) { }
+        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, string arg1, string arg2, Aspose.Email.Clients.Imap.ImapMessageFlags arg3, long? arg4) { }
+        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, int arg1, int arg2, Aspose.Email.Clients.Imap.ImapMessageFlags arg3, long? arg4) { }
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, int arg1, int arg2, Aspose.Email.Clients.Imap.ImapMessageFlags arg3, long arg4) { }
         public void ChangeMessageFlags(System.Collections.Generic.IEnumerable<string> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1) { }
         public void RemoveMessageFlags(System.Collections.Generic.IEnumerable<string> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1) { }
@@ -341,21 +341,21 @@ namespace Aspose.Email.Clients.Imap
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<string> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
         public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<int> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<int> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
-        public void ChangeMessageFlags(System.Collections.Generic.IEnumerable<string> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
+        public void ChangeMessageFlags(System.Collections.Generic.IEnumerable<string> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long? arg2) { }
         public void RemoveMessageFlags(System.Collections.Generic.IEnumerable<string> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
-        public void ChangeMessageFlags(System.Collections.Generic.IEnumerable<int> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
+        public void ChangeMessageFlags(System.Collections.Generic.IEnumerable<int> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long? arg2) { }
         public void RemoveMessageFlags(System.Collections.Generic.IEnumerable<int> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<string> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
-        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<string> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
-        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<int> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
+        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<string> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long? arg3) { }
+        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<int> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long? arg3) { }
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<int> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
         public void RemoveMessageFlags(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1) { }
         public void ChangeMessageFlags(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1) { }
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
         public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2) { }
-        public void ChangeMessageFlags(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
+        public void ChangeMessageFlags(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long? arg2) { }
         public void RemoveMessageFlags(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg0, Aspose.Email.Clients.Imap.ImapMessageFlags arg1, long arg2) { }
-        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
+        public void ChangeMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long? arg3) { }
         public void RemoveMessageFlags(Aspose.Email.Clients.IConnection arg0, System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg1, Aspose.Email.Clients.Imap.ImapMessageFlags arg2, long arg3) { }
         public void RenameFolder(Aspose.Email.Clients.IConnection arg0, string arg1, string arg2) { }
         public object ClientCapabilities(string[] arg0) { return default; }

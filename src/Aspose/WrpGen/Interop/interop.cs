@@ -129,7 +129,7 @@ namespace Aspose.WrpGen.Interop
             return value;
         }
 
-        internal static unsafe TIface ToProtoInstance<TIface, TImpl>(VariantArg* arg, PyObjectHolderScope? holderScope = null)
+        internal static unsafe TIface ToProtoInstance<TIface, TImpl>(VariantArg* arg, PyObjectHolderScope? origin = null)
             where TIface : class
             where TImpl : IPyObjectHolder, TIface, new()
         {
@@ -139,7 +139,7 @@ namespace Aspose.WrpGen.Interop
             }
             else if (arg->Kind == (int)PyPendingStates.IsPending)
             {
-                return ToPyObjHolder<TImpl>(arg->Value, true, holderScope);
+                return ToPyObjHolder<TImpl>(arg->Value, true, origin);
             }
             else
             {
