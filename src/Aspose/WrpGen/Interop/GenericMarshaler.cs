@@ -281,9 +281,12 @@ namespace Aspose.WrpGen.Interop
             return FromNotNullInstance(arg);
         }
 
-        internal static void FromDecimal(decimal arg, decimal* value)
+        /// <summary>
+        /// Writes a decimal into the slot that the host handed over as a plain pointer.
+        /// </summary>
+        internal static void FromDecimal(decimal arg, IntPtr value)
         {
-            *value = arg;
+            *(decimal*)value = arg;
         }
 
         /// <summary>
