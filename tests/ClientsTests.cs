@@ -2,7 +2,10 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using ExampleHost;
+using Aspose.Email.Clients.Activity;
+using Aspose.WrpGen.Generic;
 using GarvaLin.WrpNs_Email.WrpNs_Clients;
+using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google;
@@ -81,6 +84,15 @@ namespace Bridge.Tests
 
             var query = WrpCs_ImapQuer_63D72F38.ctor_001_ImapQueryBuilder();
             Assert.NotEqual(IntPtr.Zero, query);
+
+            var audit = WrpCs_Exchange_527AC3AB.ctor_000_ExchangeMailboxAuditActivity();
+            var sender = Host.Str("boss@example.com");
+            var changes = new VariantArg { Kind = 0, Value = GenericMarshaler.FromObjInstance(new[] { new ModifiedProperty() }) };
+            WrpCs_Exchange_527AC3AB.set_SendAsUserSmtp(audit, &sender);
+            WrpCs_Exchange_527AC3AB.set_ModifiedProperties(audit, &changes);
+            Assert.Equal("boss@example.com", Host.TakeString(WrpCs_Exchange_527AC3AB.get_SendAsUserSmtp(audit)));
+            var readBack = WrpCs_Exchange_527AC3AB.get_ModifiedProperties(audit);
+            Assert.Equal(1, SiApiArray_3665CDB2.SqLength(readBack));
             Assert.Empty(Host.Reported);
 
             Assert.Equal(IntPtr.Zero, WrpCs_GmailCli_D6998273.get_DefaultEmail(IntPtr.Zero));
@@ -98,6 +110,9 @@ namespace Bridge.Tests
             Free(gmail);
             Free(options);
             Free(query);
+            Free(audit);
+            Free(changes.Value);
+            Free(readBack);
         }
 
         [Fact]

@@ -3,35 +3,14 @@ using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 using Aspose.Email;
-using Aspose.Threading;
 using Aspose.Email.Mime;
-using Aspose.Threading.Tasks;
-using Aspose.Email.Exceptions.MailMerge;
-using Aspose.Email.Vcal;
 using Aspose.Email.Mapi;
-using Aspose.Email.Tnef;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Mail;
 using Aspose.Email.Storage.Pst;
 using Aspose.Email.Storage;
-using Aspose.Email.Tracker;
-using Aspose.Email.Tracker.Word;
-using Aspose.Email.MailMerge;
 using Aspose.Email.Clients;
-using Aspose.Email.DataSource;
-using Aspose.Email.Live.Demos.UI.Model;
-using Aspose.Email.Loader;
-using Aspose.Email.Clients.Exchange;
-using Aspose.Email.Clients.Exchange.WebService;
-using Aspose.Email.Clients.Exchange.WebService.Enums;
-using Aspose.Email.Clients.Exchange.WebService.Response;
-using Aspose.Email.Clients.SendGrid;
 using Aspose.Email.Clients.Graph;
-using Aspose.Email.SharePointOnlineFiles.Client.Rest.Folders;
-using Aspose.Email.SharePointOnlineFiles.Client.Rest.Requests;
-using Aspose.Email.SharePointOnlineFiles.Client.Rest.Data;
-using Aspose.Email.SharePointOnlineFiles.Client.Rest.Enums;
-using Aspose.Email.SharePointOnlineFiles.Client.Rest.Files;
 
 namespace GarvaLin.WrpNs_Email
 {
@@ -114,9 +93,9 @@ namespace GarvaLin.WrpNs_Email
 			{
 				var rawArg1 = arg_0;
 				string oArg1 = GenericMarshaler.ToString(rawArg1);
-				// The host sequence becomes a System.Exception array, and conversion errors are
+				// The host sequence becomes an object array, and conversion errors are
 				// reported with the PyInterrupt origin.
-				global::System.Exception[] oArg2 = SiApiArray_F372CE9B.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt);
+				object[] oArg2 = SiApiArray_F372CE9B.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt);
 				// The array is passed after the message, matching the constructor overload that
 				// takes a string and an Exception array.
 				global::Aspose.Email.AsposeArgumentNullException vResult = new global::Aspose.Email.AsposeArgumentNullException(oArg1, oArg2);

@@ -1,11 +1,10 @@
 extern alias _lib_Aspose_Email;
-extern alias _lib_Aspose_PyGC;
 
 using global::System;
 using global::System.Collections.Generic;
 using global::System.Runtime.InteropServices;
-using _lib_Aspose_PyGC::Aspose.WrpGen.Interop;
-using _lib_Aspose_PyGC::Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
 using _lib_Aspose_Email::Aspose.Email.Clients.Activity;
 using _lib_Aspose_Email::Aspose.Email.Clients;
 

@@ -92,14 +92,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		}
 
 		/// <summary>
-		/// The incoming variant is converted into a string array; a value that cannot be converted
+		/// The incoming variant is converted into a ModifiedProperty array; a value that cannot be converted
 		/// throws, is reported, and leaves the property unchanged.
 		/// </summary>
 		public unsafe static void set_ModifiedProperties(IntPtr self, VariantArg* iarg_0)
 		{
 			try
 			{
-				((Aspose.Email.Clients.Activity.ExchangeMailboxAuditActivity)GenericMarshaler.ToObjInstance(self)).ModifiedProperties = (String[])
+				((Aspose.Email.Clients.Activity.ExchangeMailboxAuditActivity)GenericMarshaler.ToObjInstance(self)).ModifiedProperties = (Aspose.Email.Clients.Activity.ModifiedProperty[])
 					SiApiArray_3665CDB2.ToProtoArray(
 						iarg_0,
 						PyExceptionOrigin.PyInterrupt
