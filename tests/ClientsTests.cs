@@ -64,6 +64,9 @@ namespace Bridge.Tests
             PyObjectOutArg graph;
             WrpCs_GraphCli_1918CCF2.call_001_GetClient(&providerArg, &tenant, &graph);
             Assert.Equal("tenant-1", Host.TakeString(WrpCs_GraphCli_1918CCF2.get_TenantId(graph.ObjId)));
+            PyObjectOutArg activity;
+            WrpCs_ActivityClient.call_001_GetClient(provider, &tenant, &activity);
+            Assert.Equal("tenant-1", Host.TakeString(WrpCs_ActivityClient.get_TenantId(activity.ObjId)));
 
             var token = Host.Str("token-1");
             var email = Host.Str("user@example.com");
@@ -107,6 +110,7 @@ namespace Bridge.Tests
             }
             Free(provider);
             Free(graph.ObjId);
+            Free(activity.ObjId);
             Free(gmail);
             Free(options);
             Free(query);

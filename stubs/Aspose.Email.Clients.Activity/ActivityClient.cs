@@ -4,8 +4,8 @@ namespace Aspose.Email.Clients.Activity
 {
     public class ActivityClient
     {
-        public static Aspose.Email.Clients.Activity.ActivityClient GetClient(Aspose.Email.Clients.IMultipleServicesTokenProvider arg0, string arg1) { return default; }
-        public static Aspose.Email.Clients.Activity.ActivityClient GetClient(Aspose.Email.Clients.ITokenProvider arg0, string arg1) { return default; }
+        public static Aspose.Email.Clients.Activity.ActivityClient GetClient(Aspose.Email.Clients.IMultipleServicesTokenProvider tokenProvider, string tenantId) { return new Aspose.Email.Clients.Activity.ActivityClient { MultipleServicesTokenProvider = tokenProvider, TenantId = tenantId }; }
+        public static Aspose.Email.Clients.Activity.ActivityClient GetClient(Aspose.Email.Clients.ITokenProvider tokenProvider, string tenantId) { return new Aspose.Email.Clients.Activity.ActivityClient { TokenProvider = tokenProvider, TenantId = tenantId }; }
         public object ListContent(string arg0) { return default; }
         public object ListContent(string arg0, System.Nullable<System.DateTime> arg1, System.Nullable<System.DateTime> arg2) { return default; }
         public object ListFriendlyNames() { return default; }

@@ -4,7 +4,8 @@ namespace Aspose.WrpGen.Interop
     /// The values of VariantArg.Kind that the generic glue reads, under the names that its
     /// generations gave them. An argument is a .NET object handle (0, as
     /// PyPendingStates.IsWrappedObjGenesis), a struct wrapper (1), a host object (2), or, where a
-    /// .NET array or list is wanted, a host list (3) or another host sequence or iterable (4).
+    /// .NET array or list is wanted, a host list (2) or another host sequence or iterable (3), as
+    /// the converters that spell the kinds out read them.
     /// </summary>
     internal static class VariantKind
     {
@@ -25,11 +26,11 @@ namespace Aspose.WrpGen.Interop
 
         public const int Pending = (int)PyPendingStates.IsPending;
 
-        public const int List = 3;
+        public const int List = 2;
         public const int PyList = List;
         public const int VK_MemberList = List;
 
-        public const int Sequence = 4;
+        public const int Sequence = 3;
         public const int PySequence = Sequence;
         public const int Tuple = Sequence;
         public const int VK_Iterable = Sequence;
