@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using Aspose.WrpGen.Generic;
 
@@ -12,12 +11,7 @@ namespace Aspose.WrpGen.Interop
     {
         public IEnumerator GetEnumerator()
         {
-            var iterator = PyApiUcol.GetEnumerator.Value(PyObjId);
-            // Zero means the host could not make an iterator and holds the error.
-            if (iterator == IntPtr.Zero)
-            {
-                throw PyExceptionFactory.CallbackInvalidOperation();
-            }
+            var iterator = PyApiUcol.GetEnumerator.CheckedValue(PyObjId);
             return GenericMarshaler.ToPyObjHolder<WrpEnumerator_F372CE9B>(iterator, false);
         }
     }
