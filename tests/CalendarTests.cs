@@ -30,9 +30,8 @@ namespace Bridge.Tests
         /// <summary>Reads the object behind a handle that the bridge handed out, then frees the handle.</summary>
         private static T Take<T>(IntPtr handle)
         {
-            var gc = GCHandle.FromIntPtr(handle);
-            var value = (T)gc.Target;
-            gc.Free();
+            var value = (T)GenericMarshaler.ToObjInstance(handle);
+            ExchangeHost.FreeInstance(handle);
             return value;
         }
 
@@ -40,7 +39,7 @@ namespace Bridge.Tests
         {
             foreach (var handle in handles)
             {
-                GCHandle.FromIntPtr(handle).Free();
+                ExchangeHost.FreeInstance(handle);
             }
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using ExampleHost;
 using Aspose.Email.Clients.Activity;
@@ -25,12 +24,6 @@ namespace Bridge.Tests
             Host.Init();
             Host.Reported.Clear();
             Host.PendingError = null;
-        }
-
-        /// <summary>Frees a .NET handle, as the host's free call does.</summary>
-        private static void Free(IntPtr handle)
-        {
-            GCHandle.FromIntPtr(handle).Free();
         }
 
         [Fact]
@@ -106,17 +99,17 @@ namespace Bridge.Tests
 
             foreach (var handle in clients)
             {
-                Free(handle);
+                ExchangeHost.FreeInstance(handle);
             }
-            Free(provider);
-            Free(graph.ObjId);
-            Free(activity.ObjId);
-            Free(gmail);
-            Free(options);
-            Free(query);
-            Free(audit);
-            Free(changes.Value);
-            Free(readBack);
+            ExchangeHost.FreeInstance(provider);
+            ExchangeHost.FreeInstance(graph.ObjId);
+            ExchangeHost.FreeInstance(activity.ObjId);
+            ExchangeHost.FreeInstance(gmail);
+            ExchangeHost.FreeInstance(options);
+            ExchangeHost.FreeInstance(query);
+            ExchangeHost.FreeInstance(audit);
+            ExchangeHost.FreeInstance(changes.Value);
+            ExchangeHost.FreeInstance(readBack);
         }
 
         [Fact]
@@ -131,7 +124,7 @@ namespace Bridge.Tests
 
             Assert.Equal(2, Host.Reported.Count);
             Assert.All(Host.Reported, r => Assert.Equal(nameof(InvalidCastException), r.Type));
-            Free(gmail);
+            ExchangeHost.FreeInstance(gmail);
         }
 
         [Fact]
@@ -140,7 +133,7 @@ namespace Bridge.Tests
             var good = Host.Str("utf-8");
             var query = WrpCs_ImapQuer_63D72F38.ctor_000_ImapQueryBuilder(&good);
             Assert.NotEqual(IntPtr.Zero, query);
-            Free(query);
+            ExchangeHost.FreeInstance(query);
 
             var bad = Host.Str("no-such-charset");
             Assert.Equal(IntPtr.Zero, WrpCs_ImapQuer_63D72F38.ctor_000_ImapQueryBuilder(&bad));

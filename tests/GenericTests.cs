@@ -33,15 +33,10 @@ namespace Bridge.Tests
             Host.SetGenericCallback(ImapMessageInfoListRow, 0, (delegate* unmanaged<IntPtr, int, IntPtr*, int>)&Host.ListGetHandle);
         }
 
-        /// <summary>A .NET object as an entry of the library hands it to the host: a handle.</summary>
-        private static IntPtr Handed(object value) => GCHandle.ToIntPtr(GCHandle.Alloc(value));
-
-        private static void Free(IntPtr handle) => GCHandle.FromIntPtr(handle).Free();
-
         [Fact]
         public void HostReadsChangesSortsAndIteratesANetList()
         {
-            var list = Handed(new List<int> { 3, 1, 2 });
+            var list = GenericMarshaler.FromNotNullInstance(new List<int> { 3, 1, 2 });
             int item;
 
             Assert.Equal(3, SiApiCntCollection_1C150A13.SqLength(list));
@@ -55,7 +50,7 @@ namespace Bridge.Tests
             Assert.Equal(new[] { 1, 2, 7 }, Iterate(list));
             SiApiCntList_A4A29720.Sort(list, 1);
             Assert.Equal(new[] { 7, 2, 1 }, Iterate(list));
-            Free(list);
+            ExchangeHost.FreeInstance(list);
         }
 
         private static List<int> Iterate(IntPtr list)
@@ -68,14 +63,14 @@ namespace Bridge.Tests
             {
                 items.Add(item);
             }
-            Free(enumerator.ObjId);
+            ExchangeHost.FreeInstance(enumerator.ObjId);
             return items;
         }
 
         [Fact]
         public void HostReadsSortsAndSearchesANetArray()
         {
-            var array = Handed(new[] { "b", "c", "a" });
+            var array = GenericMarshaler.FromNotNullInstance(new[] { "b", "c", "a" });
             var a = Host.Str("a");
             IntPtr item;
 
@@ -85,14 +80,14 @@ namespace Bridge.Tests
             Assert.Equal(0, SiApiArray_B3A70401.SqGetItem(array, 0, &item));
             Assert.Equal("c", Host.TakeString(item));
             Assert.Equal(2, SiApiArray_B3A70401.IndexBy(array, 0, 0, 0, 0, &a));
-            Free(array);
+            ExchangeHost.FreeInstance(array);
         }
 
         [Fact]
         public void IndexOutOfRangeAnswersItsCodeAndReportsNothing()
         {
-            var list = Handed(new List<int> { 1 });
-            var array = Handed(new[] { "a" });
+            var list = GenericMarshaler.FromNotNullInstance(new List<int> { 1 });
+            var array = GenericMarshaler.FromNotNullInstance(new[] { "a" });
             int item;
             IntPtr text;
 
@@ -101,8 +96,8 @@ namespace Bridge.Tests
             Assert.Equal(2, SiApiCntList_A4A29720.RemoveAt(list, 5));
             Assert.Equal(2, SiApiArray_B3A70401.SqGetItem(array, 1, &text));
             Assert.Empty(Host.Reported);
-            Free(list);
-            Free(array);
+            ExchangeHost.FreeInstance(list);
+            ExchangeHost.FreeInstance(array);
         }
 
         [Fact]
@@ -129,7 +124,7 @@ namespace Bridge.Tests
         {
             // An object of the library as one of its calls hands it out, whatever its constructors.
             var info = (Aspose.Email.Clients.Imap.ImapMessageInfo)RuntimeHelpers.GetUninitializedObject(typeof(Aspose.Email.Clients.Imap.ImapMessageInfo));
-            var infoHandle = Handed(info);
+            var infoHandle = GenericMarshaler.FromNotNullInstance(info);
             var hostList = Host.New(new List<object> { infoHandle });
 
             using (var list = GenericMarshaler.ToPyObjHolder<WrpCntList_9DFA7BB7>(hostList, true))
@@ -141,7 +136,7 @@ namespace Bridge.Tests
             }
             Assert.Equal(1, Host.RefCount(hostList));
             Host.Release(hostList);
-            Free(infoHandle);
+            ExchangeHost.FreeInstance(infoHandle);
         }
 
         [Fact]
@@ -191,7 +186,7 @@ namespace Bridge.Tests
             Host.SetToCsReglCallback(AppendIndex, (delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int>)&Host.CallWithHandle);
             Host.Calls.Clear();
             var appenders = new List<Aspose.Email.Tools.Logging.IAppender>();
-            var list = Handed(appenders);
+            var list = GenericMarshaler.FromNotNullInstance(appenders);
             var hostAppender = Host.New(new object());
             var arg = new VariantArg { Kind = (int)PyPendingStates.IsPending, Value = hostAppender };
 
@@ -203,11 +198,11 @@ namespace Bridge.Tests
             var (self, argument) = Assert.Single(Host.Calls);
             Assert.Equal(hostAppender, self);
             Assert.Same(entry, GenericMarshaler.ToObjInstance((IntPtr)argument));
-            Free((IntPtr)argument);
+            ExchangeHost.FreeInstance((IntPtr)argument);
             ((IDisposable)appenders[0]).Dispose();
             Assert.Equal(1, Host.RefCount(hostAppender));
             Host.Release(hostAppender);
-            Free(list);
+            ExchangeHost.FreeInstance(list);
         }
 
         [Fact]
@@ -288,13 +283,13 @@ namespace Bridge.Tests
             SctBindings.Factories.Remove(value.GetType());
             Assert.Equal((int)PyTypeOverlap.IsTypeInheritor, handedOut.Kind);
 
-            var list = Handed(new List<int> { 1 });
+            var list = GenericMarshaler.FromNotNullInstance(new List<int> { 1 });
             var back = new VariantArg { Kind = (int)PyPendingStates.IsWrappedValGenesis, Value = handedOut.Value.ObjId };
             Assert.Equal(1, SiApiCntList_A4A29720.SqInplaceConcat(list, &back));
 
             Assert.Equal(new[] { 1, 5, 6 }, (List<int>)GCHandle.FromIntPtr(list).Target);
-            Free(list);
-            Free(handedOut.Value.ObjId);
+            ExchangeHost.FreeInstance(list);
+            ExchangeHost.FreeInstance(handedOut.Value.ObjId);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using ExampleHost;
 using GarvaLin.WrpNs_Email.WrpNs_Mapi;
@@ -30,7 +29,7 @@ namespace Bridge.Tests
         {
             foreach (var handle in handles)
             {
-                GCHandle.FromIntPtr(handle).Free();
+                ExchangeHost.FreeInstance(handle);
             }
         }
 

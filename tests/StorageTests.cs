@@ -68,12 +68,6 @@ namespace Bridge.Tests
             return 1;
         }
 
-        /// <summary>Frees a handle, as the host does when its wrapper goes.</summary>
-        private static void Free(IntPtr handle)
-        {
-            GCHandle.FromIntPtr(handle).Free();
-        }
-
         [Fact]
         public void StorageOptionsAreMadeAndReadBack()
         {
@@ -116,7 +110,7 @@ namespace Bridge.Tests
             Assert.Empty(Host.Reported);
             foreach (var handle in new[] { load, save, pstLoad, conversion, info, folder, subFolders, contents, olm, folders.Value.ObjId, tgz })
             {
-                Free(handle);
+                ExchangeHost.FreeInstance(handle);
             }
         }
 
@@ -141,7 +135,7 @@ namespace Bridge.Tests
             Assert.Empty(Host.Reported);
             foreach (var handle in new[] { (IntPtr)passed, held.ObjId, entry, appenders })
             {
-                Free(handle);
+                ExchangeHost.FreeInstance(handle);
             }
         }
 
@@ -163,9 +157,9 @@ namespace Bridge.Tests
             Assert.Equal((formatter, "disk full"), Assert.Single(Formatted));
             Assert.Equal(2, Host.RefCount(formatter));
             Assert.Empty(Host.Reported);
-            Free(held.ObjId);
-            Free(entry);
-            Free(appender);
+            ExchangeHost.FreeInstance(held.ObjId);
+            ExchangeHost.FreeInstance(entry);
+            ExchangeHost.FreeInstance(appender);
         }
 
         [Fact]
@@ -184,7 +178,7 @@ namespace Bridge.Tests
             Assert.Empty(Host.Reported);
             foreach (var handle in new[] { builder, subject, contains, query })
             {
-                Free(handle);
+                ExchangeHost.FreeInstance(handle);
             }
         }
 
@@ -197,7 +191,7 @@ namespace Bridge.Tests
             WrpCs_ValidationResult.set_ReturnCode(result, 0);
             Assert.Equal(0, WrpCs_ValidationResult.get_ReturnCode(result));
             Assert.Equal(IntPtr.Zero, WrpCs_ValidationResult.get_Message(result));
-            Free(result);
+            ExchangeHost.FreeInstance(result);
         }
 
         [Fact]
@@ -219,9 +213,9 @@ namespace Bridge.Tests
             Assert.Single(Formatted);
             Assert.Equal((nameof(InvalidOperationException), "ValueError: bad layout"), Assert.Single(Host.Reported));
             Assert.Null(Host.PendingError);
-            Free(held.ObjId);
-            Free(entry);
-            Free(appender);
+            ExchangeHost.FreeInstance(held.ObjId);
+            ExchangeHost.FreeInstance(entry);
+            ExchangeHost.FreeInstance(appender);
         }
 
         [Fact]
@@ -241,8 +235,8 @@ namespace Bridge.Tests
             Assert.Equal(nameof(ArgumentException), Host.Reported[1].Type);
             Assert.Equal(2, Host.Reported.Count);
             Assert.Equal("utf-8", Host.TakeString(WrpCs_MboxLoad_6DF6D4FB.get_PreferredTextEncoding(load)));
-            Free(load);
-            Free(save);
+            ExchangeHost.FreeInstance(load);
+            ExchangeHost.FreeInstance(save);
         }
     }
 }
