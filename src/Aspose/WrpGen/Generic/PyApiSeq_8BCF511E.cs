@@ -14,19 +14,33 @@ namespace Aspose.WrpGen.Generic
 
         private const int GetItemOffset = 0;
 
-        /// <summary>Writes the item's handle; answers 0, or a negative value with the host's error set.</summary>
+        /// <summary>
+        /// Writes the item's handle and the item reference that the host lends, which is dropped
+        /// after the read; answers 0, or a negative value with the host's error set.
+        /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* oarg_0);
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, IntPtr* oarg_0);
 
         private static readonly Lazy<GetItemDelegate> GetItemField =
             new(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
 
         internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Email.Clients.Activity.Subscription value)
         {
-            IntPtr item;
-            var result = GetItemField.Value(listId, index, &item);
-            value = result == 0 ? (Aspose.Email.Clients.Activity.Subscription)GenericMarshaler.ToObjInstance(item) : null;
-            return result;
+            void* item = null;
+            try
+            {
+                IntPtr handle;
+                var result = GetItemField.Value(listId, index, &item, &handle);
+                value = result == 0 ? (Aspose.Email.Clients.Activity.Subscription)GenericMarshaler.ToObjInstance(handle) : null;
+                return result;
+            }
+            finally
+            {
+                if (item != null)
+                {
+                    ExchangeHost.PyXdecRef(new IntPtr(item));
+                }
+            }
         }
     }
 }
