@@ -17,7 +17,7 @@ namespace Aspose.Email.Tools.Logging
         public void WriteFormat(string text, object[] objects) { }
         public LogLevel Severity { get; set; }
         public string Name { get; set; }
-        public AppenderCollection Appenders { get; set; }
+        public AppenderCollection Appenders { get; set; } = new AppenderCollection();
         public static Logger Debug { get; set; } = new Logger();
     }
 }
