@@ -8,6 +8,7 @@ using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using ExampleHost;
+using GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging;
 using Xunit;
 
 namespace Bridge.Tests
@@ -201,6 +202,28 @@ namespace Bridge.Tests
             ExchangeHost.FreeInstance((IntPtr)argument);
             ((IDisposable)appenders[0]).Dispose();
             Assert.Equal(1, Host.RefCount(hostAppender));
+
+            // The library itself calls the host appender back when a logger made by its manager writes.
+            Host.Calls.Clear();
+            var name = Host.Str("jobs");
+            var nullAppender = WrpCs_NullAppe_98BD189A.ctor_000_NullAppender();
+            var logger = WrpCs_LoggerMa_3A215142.call_000_CreateLogger(&name, nullAppender);
+            Assert.NotEqual(IntPtr.Zero, logger);
+            var loggerAppenders = WrpCs_Logger_7189BCAF.get_Appenders(logger);
+            WrpCs_Appender_3A983E69.call_000_Add(loggerAppenders, &arg);
+            var text = Host.Str("job done");
+            WrpCs_Logger_7189BCAF.call_000_Write(logger, &text);
+
+            var (written, writtenEntry) = Assert.Single(Host.Calls);
+            Assert.Equal(hostAppender, written);
+            Assert.Equal("job done", Host.TakeString(WrpCs_LogEntry_2D956644.get_Message((IntPtr)writtenEntry)));
+            Assert.Empty(Host.Reported);
+            ((IDisposable)((Aspose.Email.Tools.Logging.AppenderCollection)GenericMarshaler.ToObjInstance(loggerAppenders))[1]).Dispose();
+            Assert.Equal(1, Host.RefCount(hostAppender));
+            foreach (var handle in new[] { (IntPtr)writtenEntry, loggerAppenders, logger, nullAppender })
+            {
+                ExchangeHost.FreeInstance(handle);
+            }
             Host.Release(hostAppender);
             ExchangeHost.FreeInstance(list);
         }

@@ -5,16 +5,16 @@ namespace Aspose.Email.Tools.Logging
 {
     public class Logger
     {
-        public void WriteLine() { }
-        public void WriteLine(string text) { }
-        public void WriteLine(object obj) { }
-        public void Write(string text) { }
-        public void Write(object obj) { }
-        public void WriteIf(bool flag, string text) { }
-        public void WriteIf(bool flag, object obj) { }
-        public void WriteIf(LogLevel logLevel, string text) { }
-        public bool IsEnabled(LogLevel logLevel) { return default; }
-        public void WriteFormat(string text, object[] objects) { }
+        public void WriteLine() { Write(string.Empty); }
+        public void WriteLine(string text) { Write(text); }
+        public void WriteLine(object obj) { Write(obj); }
+        public void Write(string text) { var entry = new LogEntry(text, Severity); foreach (var appender in Appenders) appender.Append(entry); }
+        public void Write(object obj) { Write(System.Convert.ToString(obj)); }
+        public void WriteIf(bool flag, string text) { if (flag) Write(text); }
+        public void WriteIf(bool flag, object obj) { if (flag) Write(obj); }
+        public void WriteIf(LogLevel logLevel, string text) { if (!IsEnabled(logLevel)) return; var entry = new LogEntry(text, logLevel); foreach (var appender in Appenders) appender.Append(entry); }
+        public bool IsEnabled(LogLevel logLevel) { return logLevel.CompareTo(Severity) >= 0; }
+        public void WriteFormat(string text, object[] objects) { Write(string.Format(text, objects)); }
         public LogLevel Severity { get; set; }
         public string Name { get; set; }
         public AppenderCollection Appenders { get; set; } = new AppenderCollection();
