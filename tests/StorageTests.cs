@@ -93,6 +93,12 @@ namespace Bridge.Tests
             WrpCs_OlmStorage.get_FolderHierarchy(olm, &folders);
             var tgzPath = Host.Str("backup.tgz");
             var tgz = WrpCs_TgzReade_00E6B959.ctor_000_TgzReader(&tgzPath);
+            var pstPath = Host.Str("mail.pst");
+            var pst = WrpCs_Personal_ECC909E1.call_000_FromFile(&pstPath);
+            var root = WrpCs_Personal_ECC909E1.get_RootFolder(pst);
+            var archive = Host.Str("Archive");
+            var added = WrpCs_FolderIn_CC81B548.call_001_AddSubFolder(root, &archive);
+            var found = WrpCs_FolderIn_CC81B548.call_000_GetSubFolder(root, &archive);
 
             Assert.True(WrpCs_MboxLoad_6DF6D4FB.get_LeaveOpen(load));
             Assert.Equal("utf-8", Host.TakeString(WrpCs_MboxLoad_6DF6D4FB.get_PreferredTextEncoding(load)));
@@ -107,8 +113,10 @@ namespace Bridge.Tests
             Assert.Empty((List<Aspose.Email.Storage.Olm.OlmFolder>)GCHandle.FromIntPtr(folders.Value.ObjId).Target);
             Assert.False(WrpCs_TgzReade_00E6B959.call_000_ReadNextMessage(tgz));
             Assert.Equal(0, WrpCs_TgzReade_00E6B959.call_000_GetTotalItemsCount(tgz));
+            Assert.NotEqual(IntPtr.Zero, root);
+            Assert.Equal("Archive", Host.TakeString(WrpCs_FolderIn_CC81B548.get_DisplayName(found)));
             Assert.Empty(Host.Reported);
-            foreach (var handle in new[] { load, save, pstLoad, conversion, info, folder, subFolders, contents, olm, folders.Value.ObjId, tgz })
+            foreach (var handle in new[] { load, save, pstLoad, conversion, info, folder, subFolders, contents, olm, folders.Value.ObjId, tgz, pst, root, added, found })
             {
                 ExchangeHost.FreeInstance(handle);
             }

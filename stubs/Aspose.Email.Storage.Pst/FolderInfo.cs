@@ -7,10 +7,11 @@ namespace Aspose.Email.Storage.Pst
 {
     public class FolderInfo
     {
-        public FolderInfo GetSubFolder(string text) { return default; }
-        public FolderInfo GetSubFolder(string text, bool flag) { return default; }
-        public FolderInfo GetSubFolder(string text, bool flag, bool flag2) { return default; }
-        public IEnumerable<FolderInfo> GetSubFolders() { return new List<FolderInfo>(); }
+        private readonly List<FolderInfo> subFolders = new List<FolderInfo>();
+        public FolderInfo GetSubFolder(string text) { return subFolders.Find(folder => folder.DisplayName == text); }
+        public FolderInfo GetSubFolder(string text, bool flag) { return GetSubFolder(text); }
+        public FolderInfo GetSubFolder(string text, bool flag, bool flag2) { return GetSubFolder(text); }
+        public IEnumerable<FolderInfo> GetSubFolders() { return subFolders; }
         public IEnumerable<FolderInfo> GetSubFolders(FolderKind folderKind) { return new List<FolderInfo>(); }
         public IEnumerable<FolderInfo> GetSubFolders(Aspose.Email.Tools.Search.MailQuery mailQuery) { return new List<FolderInfo>(); }
         public IEnumerable<MessageInfo> GetContents(bool flag) { return new List<MessageInfo>(); }
@@ -19,16 +20,16 @@ namespace Aspose.Email.Storage.Pst
         public IEnumerable<MessageInfo> GetContents(Aspose.Email.Tools.Search.MailQuery mailQuery) { return new List<MessageInfo>(); }
         public IEnumerable<MessageInfo> GetContents(Aspose.Email.Tools.Search.MailQuery mailQuery, int number, int number2) { return new List<MessageInfo>(); }
         public IEnumerable<MessageInfo> GetContents(int number, int number2) { return new List<MessageInfo>(); }
-        public IEnumerator<FolderInfo> EnumerateFolders() { return default; }
+        public IEnumerator<FolderInfo> EnumerateFolders() { return subFolders.GetEnumerator(); }
         public IEnumerator<FolderInfo> EnumerateFolders(FolderKind folderKind) { return default; }
         public IEnumerator<MessageInfo> EnumerateMessages() { return default; }
         public IEnumerator<MessageInfo> EnumerateMessages(Aspose.Email.Tools.Search.MailQuery mailQuery) { return default; }
         public IEnumerator<MessageInfo> EnumerateMessages(MessageKind messageKind) { return default; }
         public IEnumerator<MessageInfo> EnumerateMessages(int number, int number2) { return default; }
-        public FolderInfo AddSubFolder(string text, bool flag) { return default; }
-        public FolderInfo AddSubFolder(string text) { return default; }
-        public FolderInfo AddSubFolder(string text, string text2) { return default; }
-        public FolderInfo AddSubFolder(string text, FolderCreationOptions folderCreationOptions) { return default; }
+        public FolderInfo AddSubFolder(string text, bool flag) { return AddSubFolder(text); }
+        public FolderInfo AddSubFolder(string text) { var folder = new FolderInfo { DisplayName = text }; subFolders.Add(folder); return folder; }
+        public FolderInfo AddSubFolder(string text, string text2) { return AddSubFolder(text); }
+        public FolderInfo AddSubFolder(string text, FolderCreationOptions folderCreationOptions) { return AddSubFolder(text); }
         public void MergeWith(FolderInfo folderInfo) { }
         public void MergeWith(FolderInfo folderInfo, bool flag) { }
         public void ChangeMessages(IEnumerable<string> iEnumerable, Aspose.Email.Mapi.MapiPropertyCollection mapiPropertyCollection) { }
@@ -57,7 +58,7 @@ namespace Aspose.Email.Storage.Pst
         public DateTime LastModificationTime { get; set; }
         public byte[] EntryId { get; set; }
         public string EntryIdString { get; set; }
-        public Aspose.Email.Mapi.MapiPropertyCollection Properties { get; set; }
+        public Aspose.Email.Mapi.MapiPropertyCollection Properties { get; set; } = new Aspose.Email.Mapi.MapiPropertyCollection();
         public void SetReadStatus(IList<string> iList, bool flag) { }
     }
 }

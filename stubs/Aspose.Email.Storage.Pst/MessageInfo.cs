@@ -13,6 +13,6 @@ namespace Aspose.Email.Storage.Pst
         public string SenderRepresentativeName { get; set; }
         public string DisplayCC { get; set; }
         public string DisplayTo { get; set; }
-        public Aspose.Email.Mapi.MapiPropertyCollection Properties { get; set; }
+        public Aspose.Email.Mapi.MapiPropertyCollection Properties { get; set; } = new Aspose.Email.Mapi.MapiPropertyCollection();
     }
 }

@@ -7,11 +7,11 @@ namespace Aspose.Email.Storage.Pst
     {
         public int GetTotalItemsCount() { return default; }
         public bool IsPasswordValid(string text) { return default; }
-        public void ChangeDisplayName(string text) { }
+        public void ChangeDisplayName(string text) { DisplayName = text; }
         public void ChangePassword(string text) { }
         public void SetProperty(Aspose.Email.Mapi.MapiProperty mapiProperty) { }
         public string DisplayName { get; set; }
-        public Aspose.Email.Mapi.MapiPropertyCollection Properties { get; set; }
+        public Aspose.Email.Mapi.MapiPropertyCollection Properties { get; set; } = new Aspose.Email.Mapi.MapiPropertyCollection();
         public bool IsPasswordProtected { get; set; }
     }
 }
