@@ -11,10 +11,10 @@ namespace Aspose.Email.Storage.Olm
         public OlmStorage(System.IO.Stream stream) { }
         public bool Load(System.IO.Stream stream) { return default; }
         public bool Load(string text) { return default; }
-        public static OlmStorage FromFile(string text) { return default; }
-        public static OlmStorage FromStream(System.IO.Stream stream) { return default; }
-        public List<OlmFolder> GetFolders() { return default; }
-        public OlmFolder GetFolder(string text, bool flag) { return default; }
+        public static OlmStorage FromFile(string text) { return new OlmStorage(text); }
+        public static OlmStorage FromStream(System.IO.Stream stream) { return new OlmStorage(stream); }
+        public List<OlmFolder> GetFolders() { return FolderHierarchy; }
+        public OlmFolder GetFolder(string text, bool flag) { return new OlmFolder { Name = text }; }
         public Aspose.Email.Mapi.MapiMessage ExtractMapiMessage(OlmMessageInfo olmMessageInfo) { return default; }
         public Aspose.Email.Mapi.MapiMessage ExtractMapiMessage(string text) { return default; }
         public IEnumerable<Aspose.Email.Mapi.MapiMessage> EnumerateMessages(OlmFolder olmFolder) { return default; }
