@@ -6,10 +6,10 @@ namespace Aspose.Email.Storage.Mbox
 {
     public class MboxStorageReader
     {
-        public static MboxStorageReader CreateReader(System.IO.Stream stream, MboxLoadOptions mboxLoadOptions) { return default; }
-        public static MboxStorageReader CreateReader(string text, MboxLoadOptions mboxLoadOptions) { return default; }
-        public static MboxStorageReader CreateReader(System.IO.Stream stream, bool flag) { return default; }
-        public static MboxStorageReader CreateReader(string text, bool flag) { return default; }
+        public static MboxStorageReader CreateReader(System.IO.Stream stream, MboxLoadOptions mboxLoadOptions) { return new MboxStorageReader { BaseStream = stream }; }
+        public static MboxStorageReader CreateReader(string text, MboxLoadOptions mboxLoadOptions) { return new MboxStorageReader(); }
+        public static MboxStorageReader CreateReader(System.IO.Stream stream, bool flag) { return new MboxStorageReader { BaseStream = stream }; }
+        public static MboxStorageReader CreateReader(string text, bool flag) { return new MboxStorageReader(); }
         public IEnumerable<Aspose.Email.MailMessage> EnumerateMessages() { return default; }
         public IEnumerable<Aspose.Email.MailMessage> EnumerateMessages(Aspose.Email.Tools.Search.MailQuery mailQuery) { return default; }
         public IEnumerable<Aspose.Email.MailMessage> EnumerateMessages(int number, int number2) { return default; }

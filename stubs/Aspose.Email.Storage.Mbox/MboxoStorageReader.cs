@@ -6,9 +6,9 @@ namespace Aspose.Email.Storage.Mbox
     public class MboxoStorageReader : MboxStorageReader
     {
         public MboxoStorageReader() { }
-        public MboxoStorageReader(System.IO.Stream stream, MboxLoadOptions mboxLoadOptions) { }
+        public MboxoStorageReader(System.IO.Stream stream, MboxLoadOptions mboxLoadOptions) { BaseStream = stream; }
         public MboxoStorageReader(string text, MboxLoadOptions mboxLoadOptions) { }
-        public MboxoStorageReader(System.IO.Stream stream, bool flag) { }
+        public MboxoStorageReader(System.IO.Stream stream, bool flag) { BaseStream = stream; }
         public MboxoStorageReader(string text, bool flag) { }
     }
 }

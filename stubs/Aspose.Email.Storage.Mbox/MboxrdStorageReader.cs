@@ -6,9 +6,9 @@ namespace Aspose.Email.Storage.Mbox
     public class MboxrdStorageReader : MboxStorageReader
     {
         public MboxrdStorageReader() { }
-        public MboxrdStorageReader(System.IO.Stream stream, MboxLoadOptions mboxLoadOptions) { }
+        public MboxrdStorageReader(System.IO.Stream stream, MboxLoadOptions mboxLoadOptions) { BaseStream = stream; }
         public MboxrdStorageReader(string text, MboxLoadOptions mboxLoadOptions) { }
-        public MboxrdStorageReader(System.IO.Stream stream, bool flag) { }
+        public MboxrdStorageReader(System.IO.Stream stream, bool flag) { BaseStream = stream; }
         public MboxrdStorageReader(string text, bool flag) { }
         public Aspose.Email.MailMessage ReadNextMessage(out string text) { text = default; return default; }
         public Aspose.Email.MailMessage ReadNextMessage(Aspose.Email.EmlLoadOptions emlLoadOptions) { return default; }

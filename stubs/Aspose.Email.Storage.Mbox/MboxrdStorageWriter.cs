@@ -6,9 +6,9 @@ namespace Aspose.Email.Storage.Mbox
     public class MboxrdStorageWriter : MboxStorageWriter
     {
         public MboxrdStorageWriter() { }
-        public MboxrdStorageWriter(System.IO.Stream stream, bool flag) { }
+        public MboxrdStorageWriter(System.IO.Stream stream, bool flag) { BaseStream = stream; }
         public MboxrdStorageWriter(string text, bool flag) { }
-        public MboxrdStorageWriter(System.IO.Stream stream, MboxSaveOptions mboxSaveOptions) { }
+        public MboxrdStorageWriter(System.IO.Stream stream, MboxSaveOptions mboxSaveOptions) { BaseStream = stream; }
         public MboxrdStorageWriter(string text, MboxSaveOptions mboxSaveOptions) { }
     }
 }
