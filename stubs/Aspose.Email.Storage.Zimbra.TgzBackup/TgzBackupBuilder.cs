@@ -5,6 +5,6 @@ namespace Aspose.Email.Storage.Zimbra.TgzBackup
 {
     public class TgzBackupBuilder
     {
-        public static BuildResult Build(string text, string text2, string text3) { return default; }
+        public static BuildResult Build(string text, string text2, string text3) { return new BuildResult(); }
     }
 }
