@@ -6,7 +6,7 @@ namespace Aspose.Email.Mime
 {
     public class ContentDisposition
     {
-        public ContentDisposition(string a0) { }
+        public ContentDisposition(string a0) { var parsed = new System.Net.Mime.ContentDisposition(a0); DispositionType = parsed.DispositionType; FileName = parsed.FileName; Inline = parsed.Inline; }
         public System.DateTime CreationDate { get; set; }
         public string DispositionType { get; set; }
         public string FileName { get; set; }

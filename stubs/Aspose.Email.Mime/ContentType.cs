@@ -5,7 +5,7 @@ namespace Aspose.Email.Mime
 {
     public class ContentType
     {
-        public ContentType(string a0) { }
+        public ContentType(string a0) { var parsed = new System.Net.Mime.ContentType(a0); MediaType = parsed.MediaType; CharSet = parsed.CharSet; Name = parsed.Name; Boundary = parsed.Boundary; }
         public string Boundary { get; set; }
         public string CharSet { get; set; }
         public string MediaType { get; set; }

@@ -8,7 +8,7 @@ namespace Aspose.Email.Mime
 {
     public class HeaderCollection : System.Collections.Specialized.NameValueCollection
     {
-        public HeaderCollection(HeaderCollection a0) { }
+        public HeaderCollection(HeaderCollection a0) : base(a0) { }
         public void Add_(string a0, string a1) { }
         public string GetDecodedValue(string a0) { return default; }
         public void Insert(string a0, string a1) { }

@@ -5,7 +5,7 @@ namespace Aspose.Email.Mime
 {
     public class MimeHeader
     {
-        public MimeHeader(string a0, string a1) { }
+        public MimeHeader(string a0, string a1) { Name = a0; RawContent = a1; }
         public Aspose.Email.MailMessage Clone() { return default; }
         public string Name { get; set; }
         public string RawContent { get; set; }
