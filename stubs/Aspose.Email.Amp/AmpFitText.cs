@@ -5,7 +5,7 @@ namespace Aspose.Email.Amp
 {
     public class AmpFitText
     {
-        public AmpFitText(string a0) { }
+        public AmpFitText(string a0) { Value = a0; }
         public string ToAmpHtml() { return default; }
         public string ToHtml() { return default; }
         public int MaxFontSize { get; set; }

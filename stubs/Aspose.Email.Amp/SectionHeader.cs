@@ -6,7 +6,7 @@ namespace Aspose.Email.Amp
 {
     public class SectionHeader
     {
-        public SectionHeader(SectionHeaderType a0, string a1) { }
+        public SectionHeader(SectionHeaderType a0, string a1) { Type = a0; }
         public SectionHeaderType Type { get; set; }
         public string Value { get; set; }
     }

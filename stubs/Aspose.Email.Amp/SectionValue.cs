@@ -5,7 +5,7 @@ namespace Aspose.Email.Amp
 {
     public class SectionValue
     {
-        public SectionValue(object a0) { }
+        public SectionValue(object a0) { Data = a0; }
         public string ToAmpHtml() { return default; }
         public string ToHtml() { return default; }
         public object Data { get; set; }
