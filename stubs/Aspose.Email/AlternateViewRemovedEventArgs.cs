@@ -6,6 +6,6 @@ namespace Aspose.Email
     public class AlternateViewRemovedEventArgs : System.EventArgs
     {
         public AlternateView AlternateView { get; set; }
-        public AlternateViewRemovedEventArgs(Aspose.Email.AlternateView arg0) { }
+        public AlternateViewRemovedEventArgs(Aspose.Email.AlternateView arg0) { AlternateView = arg0; }
     }
 }

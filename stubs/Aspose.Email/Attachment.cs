@@ -8,8 +8,8 @@ namespace Aspose.Email
 {
     public class Attachment : AttachmentBase
     {
-        public Attachment(string a0) { }
-        public Attachment(string a0, string a1) { }
+        public Attachment(string a0) { Name = a0; }
+        public Attachment(string a0, string a1) { Name = a0; }
         public Attachment(string a0, string a1, string a2) { }
         public static Attachment CreateAttachmentFromString(string a0, string a1) { return default; }
         public static Attachment CreateAttachmentFromString(string a0, string a1, System.Text.Encoding a2, string a3) { return default; }
@@ -20,7 +20,7 @@ namespace Aspose.Email
         public string Name { get; set; }
         public System.Text.Encoding? NameEncoding { get; set; }
         public System.Text.Encoding? PreferredTextEncoding { get; set; }
-        public Attachment(System.IO.Stream a0, Aspose.Email.Mime.ContentType a1) { }
+        public Attachment(System.IO.Stream a0, Aspose.Email.Mime.ContentType a1) { ContentStream = a0; ContentType = a1; }
         public static Attachment CreateAttachmentFromString(object a0, Aspose.Email.Mime.ContentType a1) { return default; }
         public Attachment(System.IO.Stream a0, object a1, object a2) { }
         public Attachment(System.IO.Stream a0, object a1) { }

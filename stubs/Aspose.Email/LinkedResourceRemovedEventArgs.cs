@@ -5,7 +5,7 @@ namespace Aspose.Email
 {
     public class LinkedResourceRemovedEventArgs
     {
-        public LinkedResourceRemovedEventArgs(object a0) { }
+        public LinkedResourceRemovedEventArgs(object a0) { ListContentId = (System.Collections.Generic.List<string>)a0; }
         public System.Collections.Generic.List<string> ListContentId { get; set; }
     }
 }

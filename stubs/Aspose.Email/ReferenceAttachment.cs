@@ -6,7 +6,7 @@ namespace Aspose.Email
 {
     public class ReferenceAttachment
     {
-        public ReferenceAttachment(System.Uri a0) { }
+        public ReferenceAttachment(System.Uri a0) { Uri = a0; }
         public AttachmentPermissionType PermissionType { get; set; }
         public AttachmentProviderType ProviderType { get; set; }
         public System.Uri? Uri { get; set; }
