@@ -7,6 +7,6 @@ namespace Aspose.Email.Exceptions
     {
         public ObjectDisposedException() { }
         public ObjectDisposedException(string message) : base(message) { }
-        public ObjectDisposedException(string a0, object[] a1) { }
+        public ObjectDisposedException(string a0, object[] a1) : base(a0) { }
     }
 }

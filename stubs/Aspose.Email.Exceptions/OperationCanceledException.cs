@@ -7,6 +7,6 @@ namespace Aspose.Email.Exceptions
     {
         public OperationCanceledException() { }
         public OperationCanceledException(string message) : base(message) { }
-        public OperationCanceledException(string a0, object[] a1) { }
+        public OperationCanceledException(string a0, object[] a1) : base(a0) { }
     }
 }

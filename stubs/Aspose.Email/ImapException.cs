@@ -7,6 +7,6 @@ namespace Aspose.Email
     {
         public ImapException() { }
         public ImapException(string message) : base(message) { }
-        public ImapException(string a0, object a1) { }
+        public ImapException(string a0, object a1) : base(a0) { }
     }
 }

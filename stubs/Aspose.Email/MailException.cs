@@ -5,7 +5,7 @@ namespace Aspose.Email
 {
     public class MailException : System.Exception
     {
-        public MailException(object a0) { }
+        public MailException(object a0) : base(a0 as string) { }
         public MailException() { }
     }
 }

@@ -7,6 +7,6 @@ namespace Aspose.Email
     {
         public Pop3Exception() { }
         public Pop3Exception(string message) : base(message) { }
-        public Pop3Exception(string a0, object a1) { }
+        public Pop3Exception(string a0, object a1) : base(a0) { }
     }
 }
