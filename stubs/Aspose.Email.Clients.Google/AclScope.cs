@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients.Google
 {
     public class AclScope
     {
-        public AclScope(Aspose.Email.Clients.Google.AclScopeType arg0, string arg1) { }
+        public AclScope(Aspose.Email.Clients.Google.AclScopeType arg0, string arg1) { Type = arg0; Value = arg1; }
         public Aspose.Email.Clients.Google.AclScopeType Type { get; set; }
         public string Value { get; set; }
         public AclScope() { }

@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients.Google
 {
     public class FreebusyResponse
     {
-        public FreebusyResponse(System.DateTime arg0, System.DateTime arg1) { }
+        public FreebusyResponse(System.DateTime arg0, System.DateTime arg1) { TimeMin = arg0; TimeMax = arg1; }
         public System.DateTime TimeMin { get; set; }
         public System.DateTime TimeMax { get; set; }
         public static string KIND { get; set; }

@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients.Google
 {
     public class Range
     {
-        public Range(System.DateTime arg0, System.DateTime arg1) { }
+        public Range(System.DateTime arg0, System.DateTime arg1) { Start = arg0; End = arg1; }
         public System.DateTime Start { get; set; }
         public System.DateTime End { get; set; }
         public Range() { }

@@ -4,8 +4,8 @@ namespace Aspose.Email.Clients.Graph
 {
     public class ClassificationOverride
     {
-        public ClassificationOverride(Aspose.Email.MailAddress arg0, Aspose.Email.Clients.Graph.ClassificationType arg1) { }
-        public ClassificationOverride(string arg0, Aspose.Email.MailAddress arg1, Aspose.Email.Clients.Graph.ClassificationType arg2) { }
+        public ClassificationOverride(Aspose.Email.MailAddress arg0, Aspose.Email.Clients.Graph.ClassificationType arg1) { Sender = arg0; ClassifyAs = arg1; }
+        public ClassificationOverride(string arg0, Aspose.Email.MailAddress arg1, Aspose.Email.Clients.Graph.ClassificationType arg2) : this(arg1, arg2) { Id = arg0; }
         public string Id { get; set; }
         public Aspose.Email.Clients.Graph.ClassificationType ClassifyAs { get; set; }
         public object Sender { get; set; }

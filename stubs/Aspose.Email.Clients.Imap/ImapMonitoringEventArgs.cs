@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients.Imap
 {
     public class ImapMonitoringEventArgs : System.EventArgs
     {
-        public ImapMonitoringEventArgs(string arg0, Aspose.Email.Clients.Imap.ImapMessageInfo[] arg1, Aspose.Email.Clients.Imap.ImapMessageInfo[] arg2) { }
+        public ImapMonitoringEventArgs(string arg0, Aspose.Email.Clients.Imap.ImapMessageInfo[] arg1, Aspose.Email.Clients.Imap.ImapMessageInfo[] arg2) { FolderName = arg0; }
         public string FolderName { get; set; }
         public object NewMessages { get; set; }
         public object DeletedMessages { get; set; }

@@ -6,9 +6,9 @@ namespace Aspose.Email.Clients.Imap
     {
         public static explicit operator string(Aspose.Email.Clients.Imap.RangeSeqSet value) { return default; }
         public RangeSeqSet(Aspose.Email.Clients.Imap.SimpleSeqSet arg0) { }
-        public RangeSeqSet(Aspose.Email.Clients.Imap.SimpleSeqSet arg0, Aspose.Email.Clients.Imap.SimpleSeqSet arg1) { }
+        public RangeSeqSet(Aspose.Email.Clients.Imap.SimpleSeqSet arg0, Aspose.Email.Clients.Imap.SimpleSeqSet arg1) { StartRange = arg0; EndRange = arg1; }
         public RangeSeqSet(string arg0) { }
-        public RangeSeqSet(string arg0, string arg1) { }
+        public RangeSeqSet(string arg0, string arg1) : this(new Aspose.Email.Clients.Imap.SimpleSeqSet(arg0), new Aspose.Email.Clients.Imap.SimpleSeqSet(arg1)) { }
         public object StartRange { get; set; }
         public object EndRange { get; set; }
         public RangeSeqSet() { }

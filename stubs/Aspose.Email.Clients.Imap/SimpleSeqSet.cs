@@ -7,7 +7,7 @@ namespace Aspose.Email.Clients.Imap
         public string Value { get; set; }
         public static explicit operator string(Aspose.Email.Clients.Imap.SimpleSeqSet value) { return value?.Value; }
         public static explicit operator Aspose.Email.Clients.Imap.SimpleSeqSet(string value) { return new Aspose.Email.Clients.Imap.SimpleSeqSet { Value = value }; }
-        public SimpleSeqSet(string arg0) { }
+        public SimpleSeqSet(string arg0) { Value = arg0; }
         public SimpleSeqSet() { }
     }
 }

@@ -6,7 +6,7 @@ namespace Aspose.Email.Clients.Pop3
 {
     public class Pop3MailboxInfo
     {
-        public Pop3MailboxInfo(int arg0, long arg1) { }
+        public Pop3MailboxInfo(int arg0, long arg1) { MessageCount = arg0; OccupiedSize = arg1; }
         public int MessageCount { get; set; }
         public long OccupiedSize { get; set; }
     }

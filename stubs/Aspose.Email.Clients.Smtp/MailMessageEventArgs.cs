@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients.Smtp
 {
     public class MailMessageEventArgs : System.EventArgs
     {
-        public MailMessageEventArgs(Aspose.Email.MailMessage arg0) { }
+        public MailMessageEventArgs(Aspose.Email.MailMessage arg0) { Message = arg0; }
         public object Message { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace Aspose.Email.Clients.Smtp
     public class SmtpFailedRecipientsException : System.Exception
     {
         public SmtpFailedRecipientsException(string arg0) { }
-        public SmtpFailedRecipientsException(string arg0, Aspose.Email.Clients.Smtp.SmtpFailedRecipientException[] arg1) { }
+        public SmtpFailedRecipientsException(string arg0, Aspose.Email.Clients.Smtp.SmtpFailedRecipientException[] arg1) { InnerExceptions = arg1; }
         public object InnerExceptions { get; set; }
         public SmtpFailedRecipientsException() { }
     }

@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients
 {
     public class CommandStatus
     {
-        public CommandStatus(int arg0, string arg1) { }
+        public CommandStatus(int arg0, string arg1) { StatusCode = arg0; Description = arg1; }
         public string Description { get; set; }
         public int StatusCode { get; set; }
     }

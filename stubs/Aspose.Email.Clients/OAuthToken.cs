@@ -5,8 +5,8 @@ namespace Aspose.Email.Clients
     public class OAuthToken
     {
         public OAuthToken(string arg0) { }
-        public OAuthToken(string arg0, System.DateTime arg1) { }
-        public OAuthToken(string arg0, Aspose.Email.Clients.TokenType arg1, System.DateTime arg2) { }
+        public OAuthToken(string arg0, System.DateTime arg1) { ExpirationDate = arg1; }
+        public OAuthToken(string arg0, Aspose.Email.Clients.TokenType arg1, System.DateTime arg2) { TokenType = (int)arg1; ExpirationDate = arg2; }
         public int TokenType { get; set; }
         public string Token { get; set; }
         public System.DateTime ExpirationDate { get; set; }

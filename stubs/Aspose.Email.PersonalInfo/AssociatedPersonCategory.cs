@@ -6,7 +6,7 @@ namespace Aspose.Email.PersonalInfo
     public class AssociatedPersonCategory
     {
         public AssociatedPersonCategory() { }
-        public AssociatedPersonCategory(string text) { }
+        public AssociatedPersonCategory(string text) { Value = text; }
         public string Value { get; set; }
         public string Description { get; set; }
         public static AssociatedPersonCategory Spouse { get; set; } = new AssociatedPersonCategory();
