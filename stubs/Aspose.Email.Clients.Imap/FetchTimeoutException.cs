@@ -4,8 +4,7 @@ namespace Aspose.Email.Clients.Imap
 {
     public class FetchTimeoutException : Aspose.Email.AsposeException
     {
-        public FetchTimeoutException(string arg0) { }
-        public object ErrorDetails { get; set; }
+        public FetchTimeoutException(string arg0) : base(arg0) { }
         public FetchTimeoutException() { }
     }
 }
