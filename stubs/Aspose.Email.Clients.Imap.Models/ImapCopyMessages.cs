@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients.Imap.Models
 {
     public class ImapCopyMessages : Aspose.Email.Clients.Imap.Models.ImapMessageSet<Aspose.Email.Clients.Imap.Models.ImapCopyMessages>
     {
-        public static object Create() { return default; }
+        public static object Create() { return new Aspose.Email.Clients.Imap.Models.ImapCopyMessages(); }
         public object SetFolder(string arg0) { return default; }
     }
 }

@@ -11,7 +11,7 @@ namespace Aspose.Email.Clients.Imap.Models
         public object SetMessages(System.Collections.Generic.IEnumerable<int> arg0) { return default; }
         public object SetMessages(System.Collections.Generic.IEnumerable<string> arg0) { return default; }
         public object SetMessages(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg0) { return default; }
-        public static object Create() { return default; }
+        public static object Create() { return new Aspose.Email.Clients.Imap.Models.ImapDeleteMessages(); }
         public object SetCommitNow(bool arg0) { return default; }
         public object SetModificationSequence(long arg0) { return default; }
         public object SetConnection(Aspose.Email.Clients.IConnection arg0) { return default; }

@@ -9,7 +9,7 @@ namespace Aspose.Email.Clients.Imap.Models
         public object SetMessages(System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> arg0) { return default; }
         public object SetMessage(int arg0) { return default; }
         public object SetMessage(string arg0) { return default; }
-        public static object Create() { return default; }
+        public static object Create() { return new Aspose.Email.Clients.Imap.Models.ImapFetchMessages(); }
         public object SetConnection(Aspose.Email.Clients.IConnection arg0) { return default; }
     }
 }

@@ -6,7 +6,7 @@ namespace Aspose.Email.Clients.Imap.Models
     {
         public object SetMessages(string arg0, string arg1) { return default; }
         public object SetMessages(System.Collections.Generic.IEnumerable<string> arg0) { return default; }
-        public static object Create() { return default; }
+        public static object Create() { return new Aspose.Email.Clients.Imap.Models.ImapUniqueIdParameterSet(); }
         public object SetMessage(string arg0) { return default; }
         public object SetConnection(Aspose.Email.Clients.IConnection arg0) { return default; }
     }

@@ -4,7 +4,7 @@ namespace Aspose.Email.Clients.Pop3.Models
 {
     public class Pop3SaveMessage
     {
-        public static object Create() { return default; }
+        public static object Create() { return new Aspose.Email.Clients.Pop3.Models.Pop3SaveMessage(); }
         public object SetSequenceNumber(int arg0) { return default; }
         public object SetUniqueId(string arg0) { return default; }
         public object SetConnection(Aspose.Email.Clients.IConnection arg0) { return default; }

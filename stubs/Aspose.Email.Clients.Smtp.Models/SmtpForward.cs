@@ -10,7 +10,7 @@ namespace Aspose.Email.Clients.Smtp.Models
         public object AddRecipient(Aspose.Email.MailAddress arg0) { return default; }
         public object AddRecipients(Aspose.Email.MailAddressCollection arg0) { return default; }
         public object AddRecipients(System.Collections.Generic.IEnumerable<string> arg0) { return default; }
-        public static object Create() { return default; }
+        public static object Create() { return new Aspose.Email.Clients.Smtp.Models.SmtpForward(); }
         public object SetConnection(Aspose.Email.Clients.IConnection arg0) { return default; }
         public object SetSender(string arg0) { return default; }
     }

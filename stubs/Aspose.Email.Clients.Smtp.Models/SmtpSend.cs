@@ -6,7 +6,7 @@ namespace Aspose.Email.Clients.Smtp.Models
     {
         public object AddMessage(string arg0, string arg1, string arg2, string arg3) { return default; }
         public object AddMessage(Aspose.Email.MailMessage arg0) { return default; }
-        public static object Create() { return default; }
+        public static object Create() { return new Aspose.Email.Clients.Smtp.Models.SmtpSend(); }
         public object SetConnection(Aspose.Email.Clients.IConnection arg0) { return default; }
         public object AddMessages(System.Collections.Generic.IEnumerable<Aspose.Email.MailMessage> arg0) { return default; }
     }
