@@ -2,7 +2,7 @@
 // members that the wrapper calls, with plain bodies.
 namespace Aspose.Email.Clients.DeliveryService.SendGrid
 {
-    public class SendGridClient
+    public class SendGridClient : Aspose.Email.Clients.DeliveryService.IDeliveryServiceClient
     {
         public SendGridClient(string arg0, bool arg1) { }
         public SendGridClient(string arg0, bool arg1, Aspose.Email.Clients.DeliveryService.SendGrid.SendGridRegion arg2) { }

@@ -4,6 +4,11 @@ namespace Aspose.Email.Clients.DeliveryService
 {
     public class DeliveryServiceClientFactory
     {
-        public static Aspose.Email.Clients.DeliveryService.IDeliveryServiceClient Get(Aspose.Email.Clients.DeliveryService.DeliveryServiceOptions arg0) { return default; }
+        public static Aspose.Email.Clients.DeliveryService.IDeliveryServiceClient Get(Aspose.Email.Clients.DeliveryService.DeliveryServiceOptions arg0)
+        {
+            if (arg0 is Aspose.Email.Clients.DeliveryService.SendGrid.SendGridClientOptions sendGrid) { return new Aspose.Email.Clients.DeliveryService.SendGrid.SendGridClient(sendGrid.ApiKey, sendGrid.SandBoxMode, sendGrid.Region); }
+            var mailgun = (Aspose.Email.Clients.DeliveryService.Mailgun.MailgunClientOptions)arg0;
+            return new Aspose.Email.Clients.DeliveryService.Mailgun.MailgunClient(mailgun.ApiKey, mailgun.Domain, mailgun.Region);
+        }
     }
 }
