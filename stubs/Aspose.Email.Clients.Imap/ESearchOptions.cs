@@ -8,8 +8,8 @@ namespace Aspose.Email.Clients.Imap
     {
         public object CreateQuery(Aspose.Email.Tools.Search.MailQueryBuilder arg0) { return default; }
         public object CreateQuery() { return default; }
-        public static object NotDefined { get; set; }
-        public static object Min { get; set; }
-        public static object Max { get; set; }
+        public static object NotDefined { get; set; } = new Aspose.Email.Clients.Imap.ESearchOptions();
+        public static object Min { get; set; } = new Aspose.Email.Clients.Imap.ESearchOptions();
+        public static object Max { get; set; } = new Aspose.Email.Clients.Imap.ESearchOptions();
     }
 }
