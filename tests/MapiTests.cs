@@ -87,6 +87,7 @@ namespace Bridge.Tests
             var readRecurrence = getRecurrence(calendar);
             var readPattern = WrpCs_MapiCalendarEventRecurrence.get_RecurrencePattern(readRecurrence);
             Assert.Equal(2u, WrpCs_MapiCalendarDailyRecurrencePattern.get_Period(readPattern));
+            Assert.Equal(2u, WrpCs_MapiCalendarRecurrencePattern.get_Period(readPattern));
             Assert.Equal("Stand-up", Subject(calendar));
 
             var exception = WrpCs_MapiCalendarExceptionInfo.ctor_000_MapiCalendarExceptionInfo();

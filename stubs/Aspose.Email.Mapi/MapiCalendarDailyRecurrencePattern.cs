@@ -8,6 +8,5 @@ namespace Aspose.Email.Mapi
     public class MapiCalendarDailyRecurrencePattern : Aspose.Email.Mapi.MapiCalendarRecurrencePattern
     {
         public Aspose.Email.Mapi.MapiCalendarDayOfWeek DayOfWeek { get; set; }
-        public uint Period { get; set; }
     }
 }

@@ -7,7 +7,6 @@ namespace Aspose.Email.Mapi
 {
     public class MapiCalendarWeeklyRecurrencePattern : Aspose.Email.Mapi.MapiCalendarRecurrencePattern
     {
-        public uint Period { get; set; }
         public Aspose.Email.Mapi.MapiCalendarDayOfWeek DayOfWeek { get; set; }
     }
 }

@@ -10,7 +10,5 @@ namespace Aspose.Email.Mapi
         public uint Day { get; set; }
         public Aspose.Email.Mapi.MapiCalendarDayOfWeek DayOfWeek { get; set; }
         public Aspose.Email.Calendar.Recurrences.DayPosition Position { get; set; }
-        public int Frequency { get; set; }
-        public uint Period { get; set; }
     }
 }
