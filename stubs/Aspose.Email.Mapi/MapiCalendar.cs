@@ -35,7 +35,7 @@ namespace Aspose.Email.Mapi
         public int Sequence { get; set; }
         public Aspose.Email.Mapi.MapiCalendarBusyStatus BusyStatus { get; set; }
         public string Location { get; set; }
-        public Aspose.Email.Mapi.MapiAttachmentCollection Attachments { get; set; }
+        public new Aspose.Email.Mapi.MapiAttachmentCollection Attachments { get; set; } = new Aspose.Email.Mapi.MapiAttachmentCollection();
         public string Uid { get; set; }
         public string ProductId { get; set; }
         public MapiCalendar() { }

@@ -32,8 +32,6 @@ namespace Aspose.Email.Mapi
         public Aspose.Email.Mapi.MapiContactEventPropertySet Events { get; set; }
         public Aspose.Email.Mapi.MapiContactOtherPropertySet OtherFields { get; set; }
         public Aspose.Email.Mapi.MapiContactPhoto Photo { get; set; }
-        public object Attachments { get; set; }
-        public void SetBodyContent(string arg0, Aspose.Email.Mapi.BodyContentType arg1) { }
         public string ProductId { get; set; }
         public MapiContact() { }
         public static explicit operator MapiContact(Aspose.Email.PersonalInfo.Contact contact) => new MapiContact();

@@ -13,7 +13,7 @@ namespace Aspose.Email.Mapi
         public void SetMessageFlags(Aspose.Email.Mapi.MapiMessageFlags arg0) { }
         public void RemoveProperty(long arg0) { }
         public string ItemId { get; set; }
-        public System.Collections.Specialized.StringCollection Attachments { get; set; }
+        public System.Collections.Specialized.StringCollection Attachments { get; set; } = new System.Collections.Specialized.StringCollection();
         public System.IO.Stream PropertyStream { get; set; }
         public System.Collections.Generic.List<Aspose.Email.Mapi.MapiNamedProperty> NamedProperties { get; set; }
         public Aspose.Email.Mapi.MapiRecipientCollection Recipients { get; set; } = new Aspose.Email.Mapi.MapiRecipientCollection();
@@ -33,7 +33,5 @@ namespace Aspose.Email.Mapi
         Aspose.Email.Mapi.MapiItemType Aspose.Email.Mapi.IMapiMessageItem.SupportedType => default;
         public string Body { get; set; }
         public string Subject { get; set; }
-        public void SetProperty(Aspose.Email.Mapi.PropertyDescriptor arg0, object arg1) { }
-        public object GetProperty(Aspose.Email.Mapi.PropertyDescriptor arg0) { return default; }
     }
 }

@@ -34,7 +34,6 @@ namespace Aspose.Email.Mapi
         public System.DateTime ReminderTime { get; set; }
         public bool ReminderSet { get; set; }
         public string ReminderFileParameter { get; set; }
-        public object Attachments { get; set; }
         public MapiTask() { }
     }
 }
