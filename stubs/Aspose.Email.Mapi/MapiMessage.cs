@@ -38,7 +38,7 @@ namespace Aspose.Email.Mapi
         public static object FromProperties(Aspose.Email.Mapi.MapiPropertyCollection arg0) { return default; }
         public static object RemoveAttachments(string arg0) { return default; }
         public static void DestroyAttachments(string arg0) { }
-        public void SetStringPropertyValue(long arg0, string arg1) { Properties[arg0] = new Aspose.Email.Mapi.MapiProperty(arg0, System.Text.Encoding.Unicode.GetBytes(arg1)); }
+        public void SetStringPropertyValue(long arg0, string arg1) { Properties[arg0] = new Aspose.Email.Mapi.MapiProperty(new Aspose.Email.Mapi.PidTagPropertyDescriptor(arg0), arg1); }
         public object GetCustomProperties() { return default; }
         public object ToMapiMessageItem() { return default; }
         public object ToMailMessage(Aspose.Email.Mapi.MailConversionOptions arg0) { return default; }

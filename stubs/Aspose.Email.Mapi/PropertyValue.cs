@@ -7,5 +7,8 @@ namespace Aspose.Email.Mapi
 {
     public class PropertyValue
     {
+        private readonly object value;
+        internal PropertyValue(object value) { this.value = value; }
+        public override string ToString() { return value.ToString(); }
     }
 }
