@@ -7,9 +7,9 @@ namespace Aspose.Email.Mapi
 {
     public class MapiCalendar : Aspose.Email.Mapi.MapiMessageItemBase
     {
-        public MapiCalendar(string arg0, string arg1, string arg2, System.DateTime arg3, System.DateTime arg4) { }
-        public MapiCalendar(string arg0, string arg1, string arg2, System.DateTime arg3, System.DateTime arg4, string arg5, Aspose.Email.Mapi.MapiRecipientCollection arg6) { }
-        public MapiCalendar(string arg0, string arg1, string arg2, System.DateTime arg3, System.DateTime arg4, Aspose.Email.Mapi.MapiElectronicAddress arg5, Aspose.Email.Mapi.MapiRecipientCollection arg6) { }
+        public MapiCalendar(string arg0, string arg1, string arg2, System.DateTime arg3, System.DateTime arg4) { Location = arg0; Subject = arg1; Body = arg2; StartDate = arg3; EndDate = arg4; }
+        public MapiCalendar(string arg0, string arg1, string arg2, System.DateTime arg3, System.DateTime arg4, string arg5, Aspose.Email.Mapi.MapiRecipientCollection arg6) : this(arg0, arg1, arg2, arg3, arg4) { Organizer = arg5; }
+        public MapiCalendar(string arg0, string arg1, string arg2, System.DateTime arg3, System.DateTime arg4, Aspose.Email.Mapi.MapiElectronicAddress arg5, Aspose.Email.Mapi.MapiRecipientCollection arg6) : this(arg0, arg1, arg2, arg3, arg4) { Organizer = arg5; }
         public void Save(string arg0, Aspose.Email.Mapi.MapiCalendarSaveOptions arg1) { }
         public void Save(System.IO.Stream arg0, Aspose.Email.Mapi.MapiCalendarSaveOptions arg1) { }
         public void Save(string arg0) { }

@@ -7,9 +7,9 @@ namespace Aspose.Email.Mapi
 {
     public class MapiContact : Aspose.Email.Mapi.MapiMessageItemBase
     {
-        public MapiContact(string arg0, string arg1) { Subject = arg0; }
-        public MapiContact(string arg0, string arg1, string arg2) { }
-        public MapiContact(string arg0, string arg1, string arg2, string arg3) { }
+        public MapiContact(string arg0, string arg1) { Subject = arg0; NameInfo = new Aspose.Email.Mapi.MapiContactNamePropertySet { DisplayName = arg1 }; }
+        public MapiContact(string arg0, string arg1, string arg2) : this(arg0, arg2) { Body = arg1; }
+        public MapiContact(string arg0, string arg1, string arg2, string arg3) { Subject = arg0; Body = arg1; NameInfo = new Aspose.Email.Mapi.MapiContactNamePropertySet { GivenName = arg2, Surname = arg3 }; }
         public static object FromVCard(string arg0) { return default; }
         public static object FromVCard(string arg0, Aspose.Email.PersonalInfo.VCard.VCardLoadOptions arg1) { return default; }
         public static object FromVCard(string arg0, System.Text.Encoding arg1) { return default; }

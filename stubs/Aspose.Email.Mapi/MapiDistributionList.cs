@@ -7,7 +7,7 @@ namespace Aspose.Email.Mapi
 {
     public class MapiDistributionList : Aspose.Email.Mapi.MapiMessageItemBase
     {
-        public MapiDistributionList(string arg0, Aspose.Email.Mapi.MapiDistributionListMemberCollection arg1) { }
+        public MapiDistributionList(string arg0, Aspose.Email.Mapi.MapiDistributionListMemberCollection arg1) { DisplayName = arg0; Members = arg1; }
         public void Save(string arg0) { }
         public void Save(string arg0, Aspose.Email.Mapi.MapiDistributionListSaveOptions arg1) { }
         public void Save(System.IO.Stream arg0) { }
