@@ -7,8 +7,8 @@ namespace Aspose.Email.Mapi.Msg
 {
     public class MessageObjectProperty
     {
-        public MessageObjectProperty(long arg0, Aspose.Email.Mapi.Msg.MapiPropertyFlags arg1, object arg2) { }
-        public MessageObjectProperty(int arg0, Aspose.Email.Mapi.Msg.MapiType arg1, Aspose.Email.Mapi.Msg.MapiPropertyFlags arg2, object arg3) { }
+        public MessageObjectProperty(long arg0, Aspose.Email.Mapi.Msg.MapiPropertyFlags arg1, object arg2) { PropertyTag = arg0; Flags = (int)arg1; Value = arg2; }
+        public MessageObjectProperty(int arg0, Aspose.Email.Mapi.Msg.MapiType arg1, Aspose.Email.Mapi.Msg.MapiPropertyFlags arg2, object arg3) { Id = arg0; PropertyType = (int)arg1; Flags = (int)arg2; Value = arg3; }
         public int ToInt() { return default; }
         public System.DateTime ToDateTime() { return default; }
         public string ToStringRepresentation() { return default; }

@@ -7,7 +7,7 @@ namespace Aspose.Email.Mapi
 {
     public class FileAccessViolationException : Exception
     {
-        public FileAccessViolationException(string arg0) { }
+        public FileAccessViolationException(string arg0) : base(arg0) { }
         public FileAccessViolationException() { }
     }
 }

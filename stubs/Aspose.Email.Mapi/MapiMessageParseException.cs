@@ -7,7 +7,7 @@ namespace Aspose.Email.Mapi
 {
     public class MapiMessageParseException : Exception
     {
-        public MapiMessageParseException(string arg0) { }
+        public MapiMessageParseException(string arg0) : base(arg0) { }
         public MapiMessageParseException() { }
     }
 }

@@ -7,8 +7,8 @@ namespace Aspose.Email.Mapi
 {
     public class MapiNamedProperty
     {
-        public MapiNamedProperty(long arg0, string arg1, System.Guid arg2, byte[] arg3) { }
-        public MapiNamedProperty(long arg0, long arg1, System.Guid arg2, byte[] arg3) { }
+        public MapiNamedProperty(long arg0, string arg1, System.Guid arg2, byte[] arg3) { NameId = arg1; Guid = arg2; }
+        public MapiNamedProperty(long arg0, long arg1, System.Guid arg2, byte[] arg3) { Guid = arg2; }
         public MapiNamedProperty(Aspose.Email.Mapi.INamedPropertyTagProvider arg0, Aspose.Email.Mapi.PidLidPropertyDescriptor arg1, object arg2) { }
         public MapiNamedProperty(Aspose.Email.Mapi.INamedPropertyTagProvider arg0, Aspose.Email.Mapi.PidNamePropertyDescriptor arg1, object arg2) { }
         public string NameId { get; set; }

@@ -7,7 +7,7 @@ namespace Aspose.Email.Mapi
 {
     public class ReferenceAttachmentOptions
     {
-        public ReferenceAttachmentOptions(string arg0, string arg1, string arg2) { }
+        public ReferenceAttachmentOptions(string arg0, string arg1, string arg2) { SharedLink = arg0; Url = arg1; ProviderName = arg2; }
         public string SharedLink { get; set; }
         public string Url { get; set; }
         public string ProviderName { get; set; }
