@@ -313,9 +313,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Length + 1 added, so end = -1 on 5 elements becomes 5
-                    // and still covers the last element.
-                    end += (array.Length + 1);
+                    // A negative end gets Length added, so end = -1 on 5 elements becomes 4
+                    // and excludes the last element.
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {
