@@ -282,9 +282,9 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == PyCtl.False) end = list.Length;
                 if (end < 0)
                 {
-                    // With Length 4, an end of -1 becomes 4, so the final element stays inside the
-                    // search range.
-                    end += list.Length + 1;
+                    // With Length 4, an end of -1 becomes 3, so the final element is excluded from
+                    // the search range.
+                    end += list.Length;
                 }
                 if (end > list.Length) end = list.Length;
                 // If start is at or past end after clamping, nothing is searched.
