@@ -300,9 +300,9 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == PyCtl.False) end = list.Length;
                 if (end < 0)
                 {
-                    // Adds Length + 1 rather than Length; for example, with Length 5, an end of -1
-                    // becomes 5, not 4.
-                    end += list.Length + 1;
+                    // Counts back from the end; for example, with Length 5, an end of -1
+                    // becomes 4.
+                    end += list.Length;
                 }
                 if (end > list.Length) end = list.Length;
                 // An empty or inverted range skips the search and returns -1.
