@@ -353,16 +353,16 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                // Each RemoveAt shifts the later items down by one, so step is applied to the
-                // already shortened list. With step 1, removing at start repeatedly is what is
-                // expected. Indices are not checked here.
+                // Each RemoveAt shifts the later items down by one, so a positive step moves on by
+                // step - 1. With step 1, removing at start repeatedly is what is expected. Indices
+                // are not checked here.
                 IList<object> target = (IList<object>) GCHandle.FromIntPtr(listPtr).Target;
                 int index1 = 0;
                 int index2 = start;
                 for (; index1 < length; ++index1)
                 {
                     target.RemoveAt(index2);
-                    index2 += step;
+                    index2 += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException ex)
