@@ -567,20 +567,20 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<Aspose.Email.Storage.Pst.SaveResult>)GCHandle.FromIntPtr(listPtr).Target;
 
-                // Step -1 means the host passes a contiguous run beginning at start, which
-                // RemoveRange removes in one call.
-                if (step == -1)
+                // Step 1 or -1 means the host passes a contiguous run beginning or ending at start,
+                // which RemoveRange removes in one call.
+                if (step == 1 || step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(step == -1 ? start - length + 1 : start, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one before index advances by
-                    // step.
+                    // Each RemoveAt shifts the later items down by one, so a positive step advances
+                    // index by step - 1.
                     for (int i = 0, index = start; i < length; i += 1)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -660,7 +660,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
