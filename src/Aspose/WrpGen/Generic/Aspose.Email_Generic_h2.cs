@@ -472,11 +472,11 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end is shifted by Count + 1, so for Count 5 an end of -1 becomes 5
-                // and an end of -2 becomes 4.
+                // A negative end is shifted by Count, so for Count 5 an end of -1 becomes 4
+                // and an end of -2 becomes 3.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
