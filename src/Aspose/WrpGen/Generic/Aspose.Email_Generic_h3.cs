@@ -447,10 +447,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end is shifted by Count + 1: with Count 4, -1 gives 4 and -3 gives 2.
+                // A negative end is shifted by Count: with Count 4, -1 gives 3 and -3 gives 1.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
