@@ -436,9 +436,9 @@ namespace Aspose.WrpGen.Generic
                 // hasStart is not consulted, so an omitted start needs start passed as 0.
                 if (start < 0) { start += natSelf.Count; if (start < 0) start = 0; }
                 if (hasEnd == 0) end = natSelf.Count;
-                // A negative end wraps as Count + 1 + end, so -1 on a list of 5 becomes 5. An end
+                // A negative end wraps as Count + end, so -1 on a list of 5 becomes 4. An end
                 // past Count is clamped to Count.
-                if (end < 0) end += natSelf.Count + 1; if (end > natSelf.Count) end = natSelf.Count;
+                if (end < 0) end += natSelf.Count; if (end > natSelf.Count) end = natSelf.Count;
                 // The result is an index into the whole list, or -1 if nothing is found. -1 is
                 // also returned after a reported exception.
                 if (start < end) return natSelf.IndexOf((Aspose.Email.PersonalInfo.VCard.VCardContact)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0), start, end - start);
