@@ -409,7 +409,16 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is ExtendedProperty[] ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is ExtendedProperty[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException _) {
+                return -1;
+            }
+            catch (Exception exc_1) {
+                ExchangeHost.ReportException(exc_1);
+                return -1;
+            }
         }
 
         /// <summary>
