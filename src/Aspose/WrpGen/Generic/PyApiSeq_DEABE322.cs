@@ -226,22 +226,10 @@ public static class SiApiArray_093A8450 {
             };
 
             // When the source is the array itself, reading from it while writing would see values
-            // that were already overwritten, so this case is handled in place.
+            // that were already overwritten, so this case reads from a copy.
             if (ReferenceEquals(list, listSeq))
             {
-                if (step < 0)
-                {
-                    Array.Reverse(list);
-                }
-                else
-                {
-                    for (int sourceIndex = 0; sourceIndex < list.Length; sourceIndex++)
-                    {
-                        list[sourceIndex] = list[sourceIndex];
-                    }
-                }
-
-                return 1;
+                listSeq = list.Clone();
             }
 
             var seq = listSeq as IEnumerable< Aspose.Email.Clients.Google.AccessControlRule >;
@@ -361,7 +349,7 @@ public static class SiApiArray_093A8450 {
 
             if (end < 0)
             {
-                end += values.Length + 1;
+                end += values.Length;
                 
             }
 
