@@ -390,9 +390,9 @@ public static class SiApiArray_5889DEF1
 			end = managedInstance_listPtr.Length;
 			if (end < 0)
 			{
-				// A negative end has Length + 1 added: with Length 5, end -2 becomes 4. An end
+				// A negative end has Length added: with Length 5, end -2 becomes 3. An end
 				// still below 0 makes start < end false, so -1 is returned.
-				end += managedInstance_listPtr.Length + 1;
+				end += managedInstance_listPtr.Length;
 			}
 			if (end > managedInstance_listPtr.Length)
 			end = managedInstance_listPtr.Length;
@@ -935,8 +935,8 @@ public static class SiApiArray_7A61B2BF
 			end = managedInstance_listPtr.Length;
 			if (end < 0)
 			{
-				// With Length 5, end -1 becomes 5, which is the whole tail.
-				end += managedInstance_listPtr.Length + 1;
+				// With Length 5, end -1 becomes 4, which leaves out the last item.
+				end += managedInstance_listPtr.Length;
 			}
 			if (end > managedInstance_listPtr.Length)
 			end = managedInstance_listPtr.Length;
