@@ -323,7 +323,7 @@ public static class SiApiArray_1061EFC6 {
 
             if (end < 0)
             {
-                end += values.Length + 1;
+                end += values.Length;
                 
             }
 
