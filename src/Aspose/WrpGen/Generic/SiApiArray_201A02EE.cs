@@ -321,9 +321,9 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1, so with Length 5 an end of -1
-                    // becomes 5.
-                    end += tobj.Length + 1;
+                    // A negative end counts from the end, so with Length 5 an end of -1
+                    // becomes 4.
+                    end += tobj.Length;
                 }
                 if (end > tobj.Length)
                 {
