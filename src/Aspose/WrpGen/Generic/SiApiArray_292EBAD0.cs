@@ -352,11 +352,11 @@ namespace Aspose.WrpGen.Generic
                     end = certificates.Length;
                 }
 
-                // A negative end gets length + 1 added. With length 5, end -1 becomes 5; the
+                // A negative end counts from the end. With length 5, end -1 becomes 4; the
                 // result is then capped at the length.
                 if (end < 0)
                 {
-                    end += certificates.Length + 1;
+                    end += certificates.Length;
                 }
 
                 if (end > certificates.Length)
