@@ -200,9 +200,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = sa.Length;
                 if (end < 0) {
-                    // A negative end is shifted by length + 1, not by length, so with length 5 an
-                    // end of -1 becomes 5.
-                    end += sa.Length + 1;
+                    // A negative end is shifted by length, so with length 5 an end of -1
+                    // becomes 4.
+                    end += sa.Length;
                 }
                 if (end > sa.Length) {
                     end = sa.Length;
