@@ -295,9 +295,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // A negative end adds length+1, not length. Example: length 5, end -1 gives 5,
-                    // which is one more than Python's -1 → 4.
-                    end += list.Length + 1;
+                    // A negative end counts from the end. Example: length 5, end -1 gives 4.
+                    end += list.Length;
                 }
                 if(end > list.Length) end = list.Length;
                 // An empty or inverted range returns -1 before IndexOf, so IndexOf never receives
@@ -409,7 +408,19 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable( nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ObjectName[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ObjectName[] ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
