@@ -384,7 +384,19 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable( nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.Content[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.Content[] ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
