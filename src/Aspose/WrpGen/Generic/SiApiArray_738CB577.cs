@@ -305,10 +305,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = array.Length;
                 }
-                // A negative end adds length + 1. For example, length 3 and end -2 give 2.
+                // A negative end adds length. For example, length 3 and end -2 give 1.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
 
                 // end is clamped to the length. An empty or inverted range returns -1 without
