@@ -351,10 +351,10 @@ namespace Aspose.WrpGen.Generic
                 
                 if (hasEnd != 0)
                 {
-                    // A negative end gets Length+1 added, so -1 on length 5 becomes 5.
+                    // A negative end counts from the end, so -1 on length 5 becomes 4.
                     if (end < 0)
                     {
-                        end += array.Length + 1;
+                        end += array.Length;
                     }
                     if (end < 0) end = 0;
                     // end is clamped into 0..Length so IndexOf never gets a range past the array.
