@@ -410,9 +410,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = lst.Length;
                 if (end < 0)
                 {
-                    // A negative end has Length plus 1 added. With Length 4, an end of -2 becomes
-                    // 3.
-                    end = end + lst.Length + 1;
+                    // A negative end counts from the end. With Length 4, an end of -2 becomes
+                    // 2.
+                    end = end + lst.Length;
                 }
 
                 // Clamping keeps the window inside the array for Array.IndexOf.
