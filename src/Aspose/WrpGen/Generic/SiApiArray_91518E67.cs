@@ -382,7 +382,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += taget_5.Length + 1;
+                    end += taget_5.Length;
                 }
                 // end is capped at Length so the count passed to IndexOf stays inside the array.
                 if (end > taget_5.Length)
