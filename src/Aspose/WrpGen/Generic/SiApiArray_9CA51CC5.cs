@@ -372,7 +372,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += taget_5.Length + 1;
+                    end += taget_5.Length;
                 }
                 // end is capped at Length to keep IndexOf within the array.
                 if (end > taget_5.Length)
