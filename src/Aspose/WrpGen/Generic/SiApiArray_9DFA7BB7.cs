@@ -328,9 +328,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end has Length + 1 added, not Length. With Length 5, end -1
-					// becomes 5.
-					end += array.Length + 1;
+					// A negative end has Length added. With Length 5, end -1
+					// becomes 4.
+					end += array.Length;
 				}
 				if (end > array.Length)
 				{
