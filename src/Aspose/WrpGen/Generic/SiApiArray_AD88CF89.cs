@@ -193,11 +193,11 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
     if (hasEnd == 0) {
       end = list.Length;
     }
-    // A negative end has Length + 1 added, so with Length 5, end -1 becomes 5 and takes in the
+    // A negative end has Length added, so with Length 5, end -1 becomes 4 and leaves out the
     // last element. It is not clamped at 0; if it stays negative, start < end fails and -1 is
     // returned.
     if (end < 0) {
-      end += (list.Length + 1);
+      end += list.Length;
     }
     if (end > list.Length) {
       end = list.Length;
