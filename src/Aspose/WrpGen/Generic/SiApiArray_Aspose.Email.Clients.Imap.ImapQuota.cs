@@ -296,10 +296,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = listTarget.Length;
                 }
-                // For length 5, end -1 gives 5 and end -3 gives 3.
+                // For length 5, end -1 gives 4 and end -3 gives 2.
                 if (end < 0)
                 {
-                    end = end + listTarget.Length + 1;
+                    end = end + listTarget.Length;
                 }
                 if (end > listTarget.Length)
                 {
