@@ -303,8 +303,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds length plus 1; for length 5, -1 gives 5 and -2 gives 4.
-                    end = end + listTarget.Length + 1;
+                    // A negative end counts from the end; for length 5, -1 gives 4 and -2 gives 3.
+                    end = end + listTarget.Length;
                 }
                 if (end > listTarget.Length)
                 {
