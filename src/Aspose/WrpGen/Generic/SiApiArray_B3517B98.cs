@@ -346,9 +346,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Negative end adds Length + 1, so with length 5, end -1 becomes 5, not 4 as
+                    // Negative end counts from the end, so with length 5, end -1 becomes 4, as
                     // Python's slice rules would give.
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {
