@@ -303,9 +303,9 @@ namespace Aspose.WrpGen.Generic
                 //  Позиция отсчитывается от конца последовательности
                 if (end < 0)
                 {
-                    // With Length=5 and end=-1, this gives end=5, so the last element stays in the
-                    // search range.
-                    end += list.Length + 1;
+                    // With Length=5 and end=-1, this gives end=4, so the last element is left out
+                    // of the search range.
+                    end += list.Length;
                 }
 
                 //  Конец последовательности
