@@ -314,9 +314,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Length + 1, so with length 4, end -1 becomes 4, which keeps the last
-                    // element inside the range.
-                    end += array.Length + 1;
+                    // Adds Length, so with length 4, end -1 becomes 3, which leaves the last
+                    // element outside the range.
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {
