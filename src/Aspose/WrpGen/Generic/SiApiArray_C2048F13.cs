@@ -335,7 +335,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += (p.Length + 1);
+                    end += p.Length;
                 }
 
                 // An end past the array is clamped so that IndexOf gets a valid count.
