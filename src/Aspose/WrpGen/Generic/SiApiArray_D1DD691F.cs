@@ -286,9 +286,9 @@ namespace Aspose.WrpGen.Generic
         }
         if (end < 0)
         {
-          // A negative end gets Length+1 added, not Length. For example, with Length 5 and end -1
-          // the result is 5, which takes in the last element.
-          end += list.Length + 1;
+          // A negative end gets Length added. For example, with Length 5 and end -1
+          // the result is 4, which leaves out the last element.
+          end += list.Length;
         }
         if (end > list.Length)
           end = list.Length;
