@@ -109,9 +109,9 @@ namespace Aspose.WrpGen.Generic
             // A negative start counts from the end, as the host does: with 5 items, start -2
             // becomes 3, and -9 is clamped to 0.
             if (start < 0) { start += list.Length; if (start < 0) start = 0; } 
-            // A negative end gets length + 1 added, so with 5 items end -1 becomes 5, not 4. An
+            // A negative end counts from the end, so with 5 items end -1 becomes 4. An
             // end past the array is clamped to its length.
-            if (hasEnd == 0) { end = list.Length; } else if (end < 0) { end += list.Length + 1; } if (end > list.Length) { end = list.Length; } 
+            if (hasEnd == 0) { end = list.Length; } else if (end < 0) { end += list.Length; } if (end > list.Length) { end = list.Length; } 
             // An empty or inverted range returns -1 without searching. Array.IndexOf returns an
             // absolute index or -1, so "not found" and an error give the same value.
             return start >= end ? (-1) : Array.IndexOf<ExchangeItem>(list, (ExchangeItem)GenericMarshaler.ToObjInstance(arg_0), start, end - start); 
