@@ -318,9 +318,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) { end = protoList.Length; }// not hasEnd
                 if (end < 0)
                 {
-                    // A negative end has length+1 added. With length 5, end -1 becomes 5 and end
-                    // -3 becomes 3.
-                    end += (protoList.Length + 1);
+                    // A negative end has length added. With length 5, end -1 becomes 4 and end
+                    // -3 becomes 2.
+                    end += protoList.Length;
                 }
                 if (end > protoList.Length) { end = protoList.Length; }
 
