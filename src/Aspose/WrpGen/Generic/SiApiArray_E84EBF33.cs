@@ -329,9 +329,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // Adds length+1 rather than length, so with length 5 an end of -1 becomes 5
-                    // and the last element is still included.
-                    end += list.Length + 1;
+                    // Counts from the end, so with length 5 an end of -1 becomes 4 and the last
+                    // element is excluded.
+                    end += list.Length;
                 }
                 if(end > list.Length) { end = list.Length; }
                 // An empty or inverted range skips the search and returns -1.
