@@ -306,9 +306,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end counts from length + 1, so for length 5 an end of -1 becomes
-					// 5.
-					end += (_this.Length + 1);
+					// A negative end counts from the end, so for length 5 an end of -1 becomes
+					// 4.
+					end += _this.Length;
 				}
 				if (end > _this.Length)
 				{
