@@ -288,8 +288,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end counts from length + 1: for length 4, end -1 becomes 4.
-					end += (_this.Length + 1);
+					// A negative end counts from the length: for length 4, end -1 becomes 3.
+					end += _this.Length;
 				}
 				if (end > _this.Length)
 				{
