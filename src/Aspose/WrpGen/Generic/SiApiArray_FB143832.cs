@@ -335,9 +335,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ((end < 0))
                 {
-                    // A negative end gets Length+1 added, so for Length 5 an end of -1 becomes 5,
-                    // not 4, and the last element is still searched.
-                    end = (end + (list.Length + 1));
+                    // A negative end gets Length added, so for Length 5 an end of -1 becomes 4,
+                    // and the last element is not searched.
+                    end = (end + list.Length);
                 }
                 if ((end > list.Length))
                 {
