@@ -318,9 +318,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added, not length. For example, with a length
-                    // of 5, end -1 becomes 5.
-                    end += target.Length + 1;
+                    // A negative end gets length added. For example, with a length
+                    // of 5, end -1 becomes 4.
+                    end += target.Length;
                 }
                 if (end > target.Length)
                 {
@@ -437,9 +437,20 @@ namespace Aspose.WrpGen.Generic
         }
         public static Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // This call is not wrapped in try/catch, so an exception from the conversion is not
-            // reported.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.PidTagPropertyDescriptor[]) ? 1 : 0;
+            // An exception from the conversion is reported and -1 is returned.
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.PidTagPropertyDescriptor[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// This is a hard cast: a value of the wrong type throws, the exception is reported, and
