@@ -339,9 +339,21 @@ namespace Aspose.WrpGen.Generic
         /// <summary> IsAssignable implementation </summary>
         public static unsafe int btp_IsAssignable(VariantArg *iarg_0)
         {
-            // This has no try block, so any exception from unmarshalling leaves this method
-            // unhandled.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is ICollection<Aspose.Email.Mapi.MapiProperty> ? 1 : 0;
+            // Any exception from unmarshalling is caught here, because an exception must not
+            // cross the native boundary.
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is ICollection<Aspose.Email.Mapi.MapiProperty> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         /// <summary> TypeOf implementation </summary>
