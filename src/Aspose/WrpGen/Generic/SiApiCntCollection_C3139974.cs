@@ -298,13 +298,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try/catch, so an exception from the unwrap leaves this method instead of being
-        /// reported and turned into a return code.
+        /// An exception from the unwrap is reported and turned into a return code of -1.
         /// </summary>
         public static unsafe Int32 btp_IsAssignable(VariantArg* arg_0)
         {
+            try
+            {
                 object __i_1__ = I.ToVarNotNullInstance( arg_0);
-            return __i_1__ is  ICollection<Aspose.Email.Attachment>? 1: 0;
+                return __i_1__ is  ICollection<Aspose.Email.Attachment>? 1: 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
 
         /// <summary>
