@@ -169,8 +169,10 @@ return 0;
 }
 public static unsafe System.Int32 btp_IsAssignable(VariantArg* arg_0)
 {
-// Not wrapped in try/catch, so an exception here is not reported back to the host.
+try{
+// Exceptions are reported to the host and return -1.
 return (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.ICollection<Aspose.Email.Mapi.MapiProperty> != null) ? 1 : 0;
+}catch(PyInterruptContextException) { return -1; } catch(Exception pia) { ExchangeHost.ReportException(pia); return -1; }
 }
 public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
 {
