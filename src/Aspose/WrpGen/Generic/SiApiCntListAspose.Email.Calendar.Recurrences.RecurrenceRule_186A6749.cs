@@ -300,7 +300,7 @@ namespace Aspose.WrpGen.Generic
             try {
             var list = (IList<RecurrenceRule>)GCHandle.FromIntPtr(listPtr).Target;
             for (int i = 0, j = start; i < length; i++, j+=step)
-                list.RemoveAt(j);
+                list.RemoveAt(step > 0 ? j - i : j);
 
             }catch(PyInterruptContextException) {
             }catch(Exception ex) {
@@ -363,9 +363,9 @@ namespace Aspose.WrpGen.Generic
                 end = list.Count;
 
             if (end < 0) {
-                // Adding Count+1 makes -1 map to Count. With Count 4, -1 becomes 4 and -2 becomes
-                // 3.
-                end += list.Count + 1;
+                // Adding Count makes -1 map to Count-1. With Count 4, -1 becomes 3 and -2 becomes
+                // 2.
+                end += list.Count;
             }
 
             if (end > list.Count)
