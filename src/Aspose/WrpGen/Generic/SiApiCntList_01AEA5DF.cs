@@ -422,10 +422,10 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Count;
                 }
 
-                // A negative end adds Count + 1. With Count 5, -1 becomes 5, so the last item is
-                // still searched.
+                // A negative end counts from the end. With Count 5, -1 becomes 4, so the last item
+                // is not searched.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;
