@@ -515,9 +515,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// Adding Count+1 means end -1 maps to Count, not Count-1. Example: Count 5,
-					// end -1 gives 5, and end -3 gives 3.
-					end += list.Count + 1;
+					// Adding Count means end -1 maps to Count-1. Example: Count 5,
+					// end -1 gives 4, and end -3 gives 2.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
