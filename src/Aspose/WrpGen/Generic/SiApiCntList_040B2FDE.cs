@@ -485,9 +485,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Count + 1 for a negative end. With Count 5, end -1 becomes 5 and the
-                    // last element is still searched.
-                    end += list_0.Count + 1;
+                    // Adds Count for a negative end. With Count 5, end -1 becomes 4 and the
+                    // last element is not searched.
+                    end += list_0.Count;
                 }
                 if (end > list_0.Count)
                 {
