@@ -503,9 +503,8 @@ namespace Aspose.WrpGen.Generic
                     end = originalInstance.Count;
                 if (end < 0)
                 {
-                    // The +1 makes end -1 mean the full length, so on 5 items end -1 becomes 5 and
-                    // nothing is excluded.
-                    end += originalInstance.Count + 1;
+                    // On 5 items end -1 becomes 4, so the last item is excluded.
+                    end += originalInstance.Count;
                 }
                 if (end > originalInstance.Count)
                     end = originalInstance.Count;
