@@ -422,14 +422,14 @@ namespace Aspose.WrpGen.Generic
                 GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
                 IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
 
-                // The index advances by step after each removal, while the later items have
-                // already shifted down by one. For a step of 2, removing at start and then start+2
-                // therefore drops elements that were originally two apart plus one. The length and
+                // After each removal the later items have already shifted down by one, so a
+                // positive step advances the index by step-1, while a negative step moves to lower
+                // indices, which are unaffected. The length and
                 // step come from the caller and are used as given.
                 for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -497,13 +497,13 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // If no end is supplied, the search runs to Count. A negative end is offset by
-                // Count+1 rather than Count, so -1 maps to Count. Start is normalised whether or
+                // Count, so -1 maps to Count-1. Start is normalised whether or
                 // not hasStart is set.
                 if (hasEnd == IntBool.False)
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
