@@ -373,7 +373,7 @@ public static class SiApiCntList_148F2DB3
       while (index1 < length)
       {
         list.RemoveAt(index2);
-        index2 += step;
+        index2 += step > 0 ? step - 1 : step;
         ++index1;
       }
     }
@@ -440,7 +440,7 @@ public static class SiApiCntList_148F2DB3
       if (hasEnd == 0)
         end = list.Count;
       if (end < 0)
-        end += list.Count + 1;
+        end += list.Count;
       if (end > list.Count)
         end = list.Count;
       MessageInfo y = (MessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
