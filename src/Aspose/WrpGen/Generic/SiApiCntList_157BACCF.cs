@@ -437,7 +437,7 @@ public static class SiApiCntList_157BACCF
       if (hasEnd == 0)
         end = list.Count;
       if (end < 0)
-        end += list.Count + 1;
+        end += list.Count;
       if (end > list.Count)
         end = list.Count;
       EmailAddress y = (EmailAddress)GenericMarshaler.ToObjInstance(iarg_0);
