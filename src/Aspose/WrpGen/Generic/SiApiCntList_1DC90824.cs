@@ -311,7 +311,7 @@ namespace Aspose.WrpGen.Generic
                 // length 3, index 2 is removed three times.
                 for(int i = 0, j = start; i < length; ++i) {
                     targetList.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
