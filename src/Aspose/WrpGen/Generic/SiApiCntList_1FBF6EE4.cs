@@ -402,13 +402,13 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> list = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
-                // Each RemoveAt shifts the following items down by one, and index then advances by
-                // step from the shifted position. Removal happens one item at a time, so an
+                // Each RemoveAt shifts the following items down by one, so a positive step advances
+                // index by step - 1 from the shifted position. Removal happens one item at a time, so an
                 // exception partway leaves the earlier removals in place.
                 for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
 
             }
@@ -489,10 +489,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1. Example: Count 5 and end -1 gives 5.
+                // A negative end counts from the end. Example: Count 5 and end -1 gives 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
