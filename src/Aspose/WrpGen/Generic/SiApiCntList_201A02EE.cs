@@ -386,13 +386,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (IList<PropertyDescriptor>)GCHandle.FromIntPtr(listPtr).Target;
-                // Every RemoveAt shifts the later items down by one, so index is advanced by step
-                // on a list that has already shrunk. With step=1 the same index is removed length
-                // times. That removes a contiguous run.
+                // Every RemoveAt shifts the later items down by one, so a positive step advances
+                // index by step - 1 on a list that has already shrunk. With step=1 the same index
+                // is removed length times. That removes a contiguous run.
                 for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -467,11 +467,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is adjusted with Count + 1, not Count. Example: end=-1 with Count
-                // 5 gives 5. Results above Count are then capped.
+                // A negative end is adjusted with Count. Example: end=-1 with Count
+                // 5 gives 4. Results above Count are then capped.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
