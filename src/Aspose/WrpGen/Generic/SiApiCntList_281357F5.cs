@@ -326,7 +326,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = target.Count;
                 if (end < 0)
-                    end = end + target.Count + 1;
+                    end = end + target.Count;
                 if (end > target.Count)
                     end = target.Count;
                 var arg_0 = (global::Aspose.Email.Clients.Graph.TaskListInfo)GenericMarshaler.ToObjInstance(iarg_0);
