@@ -334,14 +334,15 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items. The position advances by step after each removal.
+        /// Removes length items. After each removal the position advances by step, less one for a
+        /// positive step because the later items shift down.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
             try
             {
                 var list = (System.Collections.Generic.IList<VCardDeliveryAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                for (int i = 0, pos = start; i < length; ++i, pos += step)
+                for (int i = 0, pos = start; i < length; ++i, pos += (step > 0 ? step - 1 : step))
                 {
                     list.RemoveAt(pos);
                 }
@@ -408,7 +409,7 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = list.Count;
-                if (end < 0) end += list.Count + 1;
+                if (end < 0) end += list.Count;
                 if (end > list.Count) end = list.Count;
                 var val = (Aspose.Email.PersonalInfo.VCard.VCardDeliveryAddress)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((object)iarg_0);
                 // When the window covers the whole list, the list's own IndexOf is used in place
