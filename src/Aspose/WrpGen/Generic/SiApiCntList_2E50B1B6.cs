@@ -360,7 +360,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items, starting at start and advancing idx by step after each removal. An
+        /// Removes length items, starting at start and advancing by step over the original positions. An
         /// exception from the list is reported to the host.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
@@ -372,7 +372,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, idx = start; i < length; ++i)
                 {
                     list.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -448,7 +448,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
