@@ -506,11 +506,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end is offset by Count + 1. With Count 5, -1 becomes 5 and -2 becomes
-                // 4.
+                // A negative end wraps once. With Count 5, -1 becomes 4 and -2 becomes
+                // 3.
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
