@@ -469,7 +469,7 @@ namespace Aspose.WrpGen.Generic
                         end = collection0.Count;
                     if (end < 0)
                     {
-                        end += collection0.Count + 1;
+                        end += collection0.Count;
                     }
                     // An end beyond the list is clamped to Count so the loop never reads past the
                     // last item.
