@@ -413,9 +413,9 @@ public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int
     }
     else if (end<0)
     {
-      // Negative end gets Count+1 added, so end -1 with Count 5 becomes 5, one more than
-      // list-style slicing gives; a very negative end stays negative and the scan finds nothing.
-      end += list.Count+1;
+      // Negative end counts from the end, so end -1 with Count 5 becomes 4, as list-style
+      // slicing gives; a very negative end stays negative and the scan finds nothing.
+      end += list.Count;
     }
     if (end>list.Count)
     {
