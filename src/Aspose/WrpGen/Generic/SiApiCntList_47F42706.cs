@@ -369,7 +369,7 @@ namespace Aspose.WrpGen.Generic
 				for (int i = 0, j = start; i < length; i++)
 				{
 					self.RemoveAt(j);
-					j += step;
+					j += step > 0 ? step - 1 : step;
 				}
 			}
 			catch (Interop.PyInterruptContextException)
@@ -438,7 +438,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
