@@ -401,9 +401,9 @@ public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int
     }
     else if (end<0)
     {
-      // A negative end has Count+1 added, so end -2 with Count 4 becomes 3; end is then capped at
+      // A negative end has Count added, so end -2 with Count 4 becomes 2; end is then capped at
       // Count.
-      end += list.Count+1;
+      end += list.Count;
     }
     if (end>list.Count)
     {
