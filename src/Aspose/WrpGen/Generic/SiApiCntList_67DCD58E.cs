@@ -468,11 +468,11 @@ namespace Aspose.WrpGen.Generic
                     end = instance0.Count;
                 }
 
-                // A negative end has Count + 1 added, so with 5 items an end of -1 becomes 5 and
-                // the scan reaches the last item; the end is then clamped to Count.
+                // A negative end has Count added, so with 5 items an end of -1 becomes 4 and
+                // the scan stops before the last item; the end is then clamped to Count.
                 if (end < 0)
                 {
-                    end += instance0.Count + 1;
+                    end += instance0.Count;
                 }
 
                 if (end > instance0.Count)
