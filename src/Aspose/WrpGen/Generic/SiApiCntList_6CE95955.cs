@@ -471,9 +471,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        // A negative end is shifted by Count + 1, not Count. Example: with 5
-                        // items, end -1 becomes 5, so the search runs to the end of the list.
-                        end += list.Count + 1;
+                        // A negative end counts from the end of the list. Example: with 5
+                        // items, end -1 becomes 4, so the last item is excluded.
+                        end += list.Count;
                     }
                     if (end > list.Count)
                     {
