@@ -412,9 +412,9 @@ public static class SiApiCntList_6D800FB1 {
             if (hasEnd == 0) {
                 end = target.Count;
             }
-            // A negative end gets Count + 1 added, so with 5 items -1 becomes 5.
+            // A negative end counts from the end, so with 5 items -1 becomes 4.
             if (end < 0) {
-                end += target.Count + 1;
+                end += target.Count;
             }
             if (end > target.Count) {
                 end = target.Count;
