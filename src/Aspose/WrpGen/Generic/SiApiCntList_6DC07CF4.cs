@@ -538,11 +538,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var wrpObj = (IList_CalendarInfo)GCHandle.FromIntPtr(listPtr).Target;
-                // Each removal shifts the later items down, so idx follows the current layout of
-                // the list rather than the original one. With start 0, step 1 and length 3 it
-                // removes slots 0, 1 and 2 as they stand at each step, which means the original
-                // items 0, 2 and 4.
-                for (int i = 0, idx = start; i < length; ++i, idx += step)
+                // Each removal shifts the later items down, so with a positive step idx advances
+                // by step-1 to keep following the original layout. With start 0, step 1 and
+                // length 3 it removes slot 0 three times, which means the original items 0, 1
+                // and 2.
+                for (int i = 0, idx = start; i < length; ++i, idx += step > 0 ? step - 1 : step)
                 {
                     wrpObj.RemoveAt(idx);
                 }
@@ -645,15 +645,15 @@ namespace Aspose.WrpGen.Generic
                     }
                 }
                 // Without an end, the search runs to the end of the list. A negative end is
-                // shifted by Count+1 and then capped. With Count 5, end -1 becomes 5 and end -3
-                // becomes 3; a negative result leaves the loop empty.
+                // shifted by Count and then capped. With Count 5, end -1 becomes 4 and end -3
+                // becomes 2; a negative result leaves the loop empty.
                 if (hasEnd == 0)
                 {
                     end = list.Count;
                 }
                 else if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                     if (end > list.Count)
                     {
                         end = list.Count;
