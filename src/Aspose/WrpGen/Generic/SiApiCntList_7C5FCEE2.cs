@@ -538,11 +538,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var wrpObj = (IList_MapiTask)GCHandle.FromIntPtr(listPtr).Target;
-                // Each removal shifts the later items down, so idx follows the current layout of
-                // the list rather than the original one. With start 0, step 1 and length 3 it
-                // removes slots 0, 1 and 2 as they stand at each step, which means the original
-                // items 0, 2 and 4.
-                for (int i = 0, idx = start; i < length; ++i, idx += step)
+                // Each removal shifts the later items down, so with a positive step idx advances
+                // by one less than step to keep pointing at the original items. With start 0,
+                // step 1 and length 3 it removes the original items 0, 1 and 2.
+                for (int i = 0, idx = start; i < length; ++i, idx += step > 0 ? step - 1 : step)
                 {
                     wrpObj.RemoveAt(idx);
                 }
