@@ -541,9 +541,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end here adds Count + 1, so with Count 5 an end of -1 becomes 5
-                    // and -2 becomes 4.
-                    end += list.Count + 1;    // 从最后往回数
+                    // A negative end here adds Count, so with Count 5 an end of -1 becomes 4
+                    // and -2 becomes 3.
+                    end += list.Count;    // 从最后往回数
                 }
                 if (end > list.Count) end = list.Count;
 
