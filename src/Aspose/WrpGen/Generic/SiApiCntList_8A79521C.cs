@@ -324,10 +324,10 @@ public static class SiApiCntList_8A79521C
             if (hasEnd == 0) {
                 end = vo_list.Count;
             }
-            // A negative end has Count + 1 added rather than Count, so with five items an end of
-            // -1 becomes 5, not 4.
+            // A negative end has Count added, so with five items an end of
+            // -1 becomes 4.
             if (end < 0) {
-                end += vo_list.Count + 1;
+                end += vo_list.Count;
             }
             if (end > vo_list.Count) {
                 end = vo_list.Count;
