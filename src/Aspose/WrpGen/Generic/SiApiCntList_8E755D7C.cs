@@ -501,8 +501,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1 rather than Count.
-                    end += list.Count + 1;
+                    // A negative end counts from the end, so it is shifted by Count.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
