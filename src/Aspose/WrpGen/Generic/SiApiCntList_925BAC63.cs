@@ -371,7 +371,7 @@ namespace Aspose.WrpGen.Generic
 				for (var i = 0; i < length; i++)
 				{
 					list.RemoveAt(start);
-					start += step;
+					start += step > 0 ? step - 1 : step;
 				}
 			}
 			catch (PyInterruptContextException)
@@ -437,7 +437,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
