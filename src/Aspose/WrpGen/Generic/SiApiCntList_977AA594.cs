@@ -527,10 +527,10 @@ public static class SiApiCntList_977AA594
       {
         end = list_0.Count;
       }
-      // A negative end has Count + 1 added, so with 5 items an end of -1 becomes 5.
+      // A negative end has Count added, so with 5 items an end of -1 becomes 4.
       if (end < 0)
       {
-        end += list_0.Count+1;
+        end += list_0.Count;
       }
       if (end > list_0.Count)
       {
