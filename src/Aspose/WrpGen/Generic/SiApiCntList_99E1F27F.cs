@@ -376,8 +376,8 @@ list = (IList<Aspose.Email.PersonalInfo.Url>)handle.Target;
     if (start < 0)
         { start = 0; }
 };
-// A missing end means the end of the list. A negative end adds Count + 1, so -1 on a list of 5
-// gives 5, and end is then clamped to Count.
+// A missing end means the end of the list. A negative end adds Count, so -1 on a list of 5
+// gives 4, and end is then clamped to Count.
 if (hasEnd == 0)
 {
     end = list.Count;
@@ -385,7 +385,7 @@ if (hasEnd == 0)
 ;
 if (end < 0)
 {
-    end += list.Count + 1;
+    end += list.Count;
 }
 ;
 if (end > list.Count)
