@@ -263,7 +263,7 @@ public static class SiApiCntList_9A948D3C {
             // A negative start counts from the end and is clamped at 0.
             if (start < 0) { start += list.Count; if (start < 0) { start = 0; } }
             if (hasEnd == 0) { end = list.Count; }
-            else if (end < 0) { end += list.Count + 1; }
+            else if (end < 0) { end += list.Count; }
             if (end > list.Count) { end = list.Count; }
             var value = (global::Aspose.Email.Mapi.MapiCalendarExceptionInfo)GenericMarshaler.ToObjInstance(iarg_0);
             // When the range covers the whole list, the list's own IndexOf is used instead of the
