@@ -395,7 +395,7 @@ namespace Aspose.WrpGen.Generic {
                                 IList<Aspose.Email.Calendar.ReminderAttendee> list = (IList<Aspose.Email.Calendar.ReminderAttendee>) handle.Target;
                                 for (Int32 i = 0, curIndex = start; i < length; ++i) {
                                         list.RemoveAt(curIndex);
-                                        curIndex += step;
+                                        curIndex += step > 0 ? step - 1 : step;
                                 }
                         }
                         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -467,7 +467,7 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Count;
 				}
 				if (end < 0) {
-					end = end + list.Count + 1;
+					end = end + list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;
