@@ -367,7 +367,7 @@ list = (IList<Aspose.Email.Calendar.Task>)handle.Target;
     if (start < 0)
         { start = 0; }
 };
-// A negative end adds Count + 1, so -1 on a list of 5 gives 5, and end is clamped to Count.
+// A negative end adds Count, so -1 on a list of 5 gives 4, and end is clamped to Count.
 if (hasEnd == 0)
 {
     end = list.Count;
@@ -375,7 +375,7 @@ if (hasEnd == 0)
 ;
 if (end < 0)
 {
-    end += list.Count + 1;
+    end += list.Count;
 }
 ;
 if (end > list.Count)
