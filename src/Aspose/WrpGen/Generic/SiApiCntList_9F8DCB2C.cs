@@ -445,9 +445,9 @@ namespace Aspose.WrpGen.Generic
                     end = target.Count;
                 if (end < 0)
                 {
-                    // A negative end wraps as Count+1+end, so with Count 5 an end of -1 becomes 5,
-                    // not 4 as Python slicing would give. An end above Count is clamped.
-                    end += target.Count + 1;
+                    // A negative end wraps as Count+end, so with Count 5 an end of -1 becomes 4,
+                    // as Python slicing would give. An end above Count is clamped.
+                    end += target.Count;
                 }
                 if (end > target.Count)
                     end = target.Count;
