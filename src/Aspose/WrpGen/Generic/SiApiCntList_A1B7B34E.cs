@@ -361,7 +361,7 @@ namespace Aspose.WrpGen.Generic {
                                 IList<Aspose.Email.Storage.Pst.FolderInfo> list = (IList<Aspose.Email.Storage.Pst.FolderInfo>) handle.Target;
                                 for (Int32 i = 0, curIndex = start; i < length; ++i) {
                                         list.RemoveAt(curIndex);
-                                        curIndex += step;
+                                        curIndex += step > 0 ? step - 1 : step;
                                 }
                         }
                         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
