@@ -491,9 +491,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0)
                     end = src.Count;
-                // A negative end gets Count + 1 added, so -1 on 5 items gives 5.
+                // A negative end gets Count added, so -1 on 5 items gives 4.
                 if (end < 0)
-                    end += src.Count + 1;
+                    end += src.Count;
                 if (end > src.Count)
                     end = src.Count;
 
