@@ -344,12 +344,12 @@ namespace Aspose.WrpGen.Generic
       {
         var handle = GCHandle.FromIntPtr(listPtr);
         var list = (IList<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>)handle.Target;
-        // Each removal uses the index as advanced by step, counted on the list as it stands after
-        // the earlier removals.
+        // Each removal uses the index counted on the list as it stands after the earlier removals,
+        // so a forward step advances by one less to account for the shift.
         for (int li = 0, indx = start; li < length; ++li)
         {
           list.RemoveAt(indx);
-          indx += step;
+          indx += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException)
@@ -418,7 +418,7 @@ namespace Aspose.WrpGen.Generic
         }
         if (end < 0)
         {
-          end += list.Count + 1;
+          end += list.Count;
         }
         if (end > list.Count)
         {
