@@ -400,7 +400,7 @@ namespace Aspose.WrpGen.Generic
 
                 for (int i = 0, index = start; i < length; ++i, index += step)
                 {
-                    list.RemoveAt(index);
+                    list.RemoveAt(step > 0 ? index - i : index);
                 }
             }
             catch (PyInterruptContextException)
@@ -479,7 +479,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
