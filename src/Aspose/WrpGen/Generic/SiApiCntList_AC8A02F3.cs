@@ -479,11 +479,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is offset by Count + 1, and any end past the list is clamped to
+                // A negative end counts from the end, and any end past the list is clamped to
                 // Count.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
