@@ -329,12 +329,12 @@ namespace Aspose.WrpGen.Generic {
     public static void MpRemoveItems(nint listPtr, int start, int length, int step) {
       try {
         IList<string> list = (IList<string>)GCHandle.FromIntPtr(listPtr).Target!;
-        // Each RemoveAt shifts later items left by one, so step is applied to the already
-        // shortened list. For example, start 0, step 1 and length 3 on [a, b, c, d, e] remove a, c
-        // and e.
+        // Each RemoveAt shifts later items left by one, so a positive step is reduced by one to
+        // follow the shortened list. For example, start 0, step 1 and length 3 on [a, b, c, d, e]
+        // remove a, b and c.
         for (int x = 0, index = start; x < length; ++x) {
           list.RemoveAt(index);
-          index += step;
+          index += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException) {
@@ -402,10 +402,10 @@ namespace Aspose.WrpGen.Generic {
         if (hasEnd == 0) {
           end = list.Count;
         }
-        // A negative end has Count + 1 added. For example, with 5 items, end -1 becomes 5 and end
-        // -2 becomes 4.
+        // A negative end counts from the end. For example, with 5 items, end -1 becomes 4 and end
+        // -2 becomes 3.
         if (end < 0) {
-          end += list.Count + 1;
+          end += list.Count;
         }
         if (end > list.Count) {
           end = list.Count;
