@@ -319,11 +319,11 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				GCHandle refTarget = (GCHandle.FromIntPtr(listPtr));
 				IList<Aspose.Email.Calendar.Recurrences.ByDay> retval = (IList<Aspose.Email.Calendar.Recurrences.ByDay>)((refTarget).Target);
-				// Each removal shifts the later items down. The next index, x + step, is therefore
-				// applied to the list as it stands after the previous removal.
+				// Each removal shifts the later items down. For a positive step the next index is
+				// therefore x + step - 1 in the list as it stands after the previous removal.
 				for(int i = 0, x = start;i< length;i++) {
 					((IList<Aspose.Email.Calendar.Recurrences.ByDay>)(retval)).RemoveAt(x);
-					x+=step;
+					x+=step > 0 ? step - 1 : step;
 				}
 			} catch(PyInterruptContextException) {
 			} catch(System.Exception ex) {
@@ -382,7 +382,7 @@ namespace Aspose.WrpGen.Generic {
 					end=((IList<Aspose.Email.Calendar.Recurrences.ByDay>)(retval)).Count;
 				}
 				if (end < 0) {
-					end+=((IList<Aspose.Email.Calendar.Recurrences.ByDay>)(retval)).Count + 1;
+					end+=((IList<Aspose.Email.Calendar.Recurrences.ByDay>)(retval)).Count;
 				}
 				// An end past the list is clamped to Count, so the scan never reads out of range.
 				if (end > ((IList<Aspose.Email.Calendar.Recurrences.ByDay>)(retval)).Count) {
