@@ -452,11 +452,10 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = target.Count;
                 }
-                // A negative end counts from the back with one added, so end -1 on a 5-item list
-                // becomes 5, not 4. A result that is still negative makes the loop below find
-                // nothing.
+                // A negative end counts from the back, so end -1 on a 5-item list becomes 4. A
+                // result that is still negative makes the loop below find nothing.
                 if (end < 0) {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count) {
                     end = target.Count;
@@ -569,10 +568,18 @@ namespace Aspose.WrpGen.Generic {
 
         public static unsafe int btp_IsAssignable(
             VariantArg* arg_0) {
-            // This runs outside any try block, so a failure while unwrapping the value escapes to
-            // the caller instead of turning into a status code.
-            var src_1 = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return (src_1 is IList<MailMessage> ? 1 : 0);
+            // A failure while unwrapping the value is reported and turned into the status code -1.
+            try {
+                var src_1 = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return (src_1 is IList<MailMessage> ? 1 : 0);
+            }
+            catch (PyInterruptContextException ex) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 
