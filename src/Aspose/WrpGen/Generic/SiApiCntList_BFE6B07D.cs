@@ -392,7 +392,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, index = start; i < length; i++)
                 {
                     listVal.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -467,8 +467,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // With 5 items, an end of -1 becomes 5.
-                    end += listVal.Count + 1;
+                    // With 5 items, an end of -1 becomes 4.
+                    end += listVal.Count;
                 }
                 // End is capped at Count, so the loop below never reads past the list.
                 if (end > listVal.Count)
