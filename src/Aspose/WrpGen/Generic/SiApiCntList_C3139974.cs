@@ -426,10 +426,10 @@ namespace Aspose.WrpGen.Generic
 				// remove items manually
 				for (int len = 0, ind = start; len < length; len++)
 				{
-					// Each pass removes at ind and then advances by step on the already shortened
-					// list.
+					// Each pass removes at ind and then advances by step, less one for a positive
+					// step since the list has already shortened.
 					btp_list.RemoveAt(ind);
-					ind = ind + step;
+					ind = ind + (step > 0 ? step - 1 : step);
 				}
 			}
 			catch (PyInterruptContextException) { } // this exception can thrown at any time and not depends on current API implementation
@@ -489,7 +489,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					end += btp_list.Count + 1;
+					end += btp_list.Count;
 				}
 				if (end > btp_list.Count)
 				{
