@@ -381,7 +381,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0; i < length; i++)
                 {
                     list.RemoveAt(position);
-                    position += step;
+                    position += step > 0 ? step - 1 : step;
                 }
 
                 return;
@@ -454,7 +454,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 
