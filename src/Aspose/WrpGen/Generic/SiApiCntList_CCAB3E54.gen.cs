@@ -488,11 +488,10 @@ public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int
             end = list.Count;
         }
 
-        // A negative end is shifted by Count + 1, so with Count 5, -1 becomes 5. Python would give
-        // 4, so the search reaches one item further.
+        // A negative end counts from the end, so with Count 5, -1 becomes 4, as in Python.
         if (end < 0)
         {
-            end += list.Count + 1;
+            end += list.Count;
         }
 
         if (end > list.Count)
