@@ -465,10 +465,10 @@ public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int
             end = list.Count;
         }
 
-        // A negative end adds Count + 1: with Count 5, -2 becomes 4.
+        // A negative end adds Count: with Count 5, -2 becomes 3.
         if (end < 0)
         {
-            end += list.Count + 1;
+            end += list.Count;
         }
 
         if (end > list.Count)
