@@ -506,11 +506,11 @@ namespace Aspose.WrpGen.Generic
           end = self.Count;
         }
 
-        // A negative end is shifted by Count+1, not Count. On a list of 5, -1 becomes 5, so the
-        // range still covers the last element.
+        // A negative end is shifted by Count. On a list of 5, -1 becomes 4, so the range stops
+        // before the last element.
         if (end < 0)
         {
-          end += self.Count + 1;
+          end += self.Count;
         }
 
         if (end > self.Count)
