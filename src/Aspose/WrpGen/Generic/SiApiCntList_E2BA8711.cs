@@ -386,7 +386,7 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Each removal shifts later items down, so index is advanced by step on the shrunken list;
+        /// Each removal shifts later items down, so a positive step advances index by step - 1;
         /// errors are only reported.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, System.Int32 start, System.Int32 length, System.Int32 step)
@@ -398,7 +398,7 @@ namespace Aspose.WrpGen.Generic
                 for(int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }            
             catch (PyInterruptContextException) 
