@@ -537,11 +537,11 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 if (hasEnd == 0) end = list.Count;
-                // A negative end is shifted by Count + 1. Example: with 5 items, an end of -1
-                // becomes 5, and the result is then capped at Count.
+                // A negative end counts from the end. Example: with 5 items, an end of -1
+                // becomes 4, and the result is then capped at Count.
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
 
