@@ -119,10 +119,22 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			object _instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+			try
+			{
+				object _instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
 
-			// Returns 1 or 0 only. Nothing is written back to the caller.
-			return (_instance is System.Collections.Generic.IEnumerator<Aspose.Email.Storage.Olm.OlmMessageInfo>) ? 1 : 0;
+				// Returns 1 or 0, and -1 on error. Nothing is written back to the caller.
+				return (_instance is System.Collections.Generic.IEnumerator<Aspose.Email.Storage.Olm.OlmMessageInfo>) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
