@@ -116,14 +116,26 @@ namespace Aspose.WrpGen.Generic
 		}
 		
 		/// <summary>
-		/// Returns 1 for an instance of this enumerator type and 0 otherwise.
+		/// Returns 1 for an instance of this enumerator type, 0 otherwise and -1 on error.
 		/// </summary>
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			object _instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+			try
+			{
+				object _instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
 
-			return (_instance is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.CustomerEvent>) ? 1 : 0;
+				return (_instance is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.CustomerEvent>) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
