@@ -551,7 +551,7 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// A step of -1 is handled as one contiguous RemoveRange starting at start; other steps
+		/// A step of -1 is handled as one contiguous RemoveRange ending at start; other steps
 		/// remove one index at a time.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -563,7 +563,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
@@ -572,7 +572,7 @@ namespace Aspose.WrpGen.Generic
 					for (; i < length; ++i)
 					{
 						list.RemoveAt(x);
-						x += step;
+						x += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -657,7 +657,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += (list.Count + 1);
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
