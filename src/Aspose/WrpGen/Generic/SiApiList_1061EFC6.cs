@@ -610,18 +610,24 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle __gcHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Email.Clients.Imap.ImapMessageInfo> list = (List<Aspose.Email.Clients.Imap.ImapMessageInfo>)__gcHandle.Target;
-				// With a step of -1 the range removal starts at start and covers length items.
-				if(step == -1)
+				// With a step of 1 or -1 one range of length items is removed; for -1, start is
+				// the top index of that range.
+				if(step == 1)
 				{
 					list.RemoveRange(start, length);
 				}
+				else if(step == -1)
+				{
+					list.RemoveRange(start - length + 1, length);
+				}
 				else
 				{
-					// Each RemoveAt shifts later items down by one before j advances by step.
+					// Each RemoveAt shifts later items down by one, so a positive step advances j
+					// by one less than step.
 					for(int i = 0, j = start; i < length; ++i)
 					{
 						list.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -709,8 +715,8 @@ namespace Aspose.WrpGen.Generic
 
 				if(end < 0)
 				{
-					// A negative end gets Count + 1 added, so -1 on 5 items becomes 5.
-					end += list.Count + 1;
+					// A negative end gets Count added, so -1 on 5 items becomes 4.
+					end += list.Count;
 				}
 
 				if(end > list.Count)
@@ -836,10 +842,21 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			List<Aspose.Email.Clients.Imap.ImapMessageInfo> typedList = GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.Email.Clients.Imap.ImapMessageInfo>;
-			// This path has no exception handler, so any failure in the conversion reaches the
-			// caller.
-			return typedList != null ? 1 : 0;
+			try
+			{
+				List<Aspose.Email.Clients.Imap.ImapMessageInfo> typedList = GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.Email.Clients.Imap.ImapMessageInfo>;
+				// A failure in the conversion is reported and yields -1.
+				return typedList != null ? 1 : 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 
