@@ -630,21 +630,22 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<MessageThreadResult> list = (List<MessageThreadResult>)handle.Target;
-                // With step -1, start is used as the lowest index of a contiguous run, and the
+                // With step -1, start is used as the highest index of a contiguous run, and the
                 // whole run is removed in one call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
 
                 int index = start;
 
-                // Each RemoveAt shifts the later items left by one before index moves on by step.
+                // Each RemoveAt shifts the later items left by one, so a positive step moves index
+                // on by step - 1.
                 for (int i = 0; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += (step > 0) ? step - 1 : step;
                 }
 
                 return;
@@ -860,9 +861,19 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // There is no try/catch here, so any exception thrown while converting the handle
-            // reaches the caller directly.
-            return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is List<MessageThreadResult>) ? 1 : 0;
+            try
+            {
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is List<MessageThreadResult>) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception x)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>
