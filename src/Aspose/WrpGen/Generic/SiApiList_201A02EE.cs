@@ -594,8 +594,8 @@ namespace Aspose.WrpGen.Generic
                 var _list_ = (GCHandle)listPtr;
                 var list = (System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor>)_list_.Target;
                 // Slice bounds are normalized before searching. A negative start counts from the
-                // end and is clamped at 0. A negative end has Count + 1 added, so with Count 5 an
-                // end of -1 becomes 5.
+                // end and is clamped at 0. A negative end has Count added, so with Count 5 an
+                // end of -1 becomes 4.
                 if (start < 0)
                 {
                     start += list.Count;
@@ -606,7 +606,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 else if (end > list.Count)
                     end = list.Count;
