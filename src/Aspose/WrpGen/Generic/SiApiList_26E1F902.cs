@@ -612,9 +612,9 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added; with 5 items, -1 becomes 5.
+                // A negative end counts from the end; with 5 items, -1 becomes 4.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;
