@@ -573,7 +573,7 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// Deletes a slice that has already been resolved. A step of exactly -1 is handled as one
-		/// contiguous RemoveRange starting at start.
+		/// contiguous RemoveRange ending at start.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -583,17 +583,17 @@ namespace Aspose.WrpGen.Generic
 				List<Aspose.Email.MailMessage> list = (List<Aspose.Email.MailMessage>)pListHandle.Target;
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts the later items down by one, so j moves by step from
-					// the shifted positions. Example: start 0, length 2, step 2 on [a,b,c,d]
-					// removes a, then c (now at index 2), which leaves [b,d].
+					// Each RemoveAt shifts the later items down by one, so for a positive step j
+					// moves by step - 1. Example: start 0, length 2, step 2 on [a,b,c,d]
+					// removes a, then c (now at index 1), which leaves [b,d].
 					for (int i = 0, j = start; i < length; i++)
 					{
 						list.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 				return;
@@ -667,8 +667,8 @@ namespace Aspose.WrpGen.Generic
 				GCHandle pListHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Email.MailMessage> list = (List<Aspose.Email.MailMessage>)pListHandle.Target;
 				// start and end are normalized even when hasStart is 0, in which case start is
-				// taken as passed. A negative end has Count + 1 added, so on 5 items, -1 becomes
-				// 5. When the range is empty, -1 is returned, the same value as not found or an
+				// taken as passed. A negative end has Count added, so on 5 items, -1 becomes
+				// 4. When the range is empty, -1 is returned, the same value as not found or an
 				// error.
 				if (start < 0)
 				{
@@ -684,7 +684,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
