@@ -256,14 +256,15 @@ public static class SiApiList_561872B0
 		try 
 		{
 			var list = (List<MessageValidationError>)GCHandle.FromIntPtr(listPtr).Target;
-			// A step of -1 takes the contiguous path. Here start is passed to RemoveRange as the
-			// lowest index of the run.
-			if (step == -1) list.RemoveRange(start, length);
+			// A step of 1 or -1 takes the contiguous path. With -1, start is the highest index of
+			// the run, so the lowest index passed to RemoveRange is start - length + 1.
+			if (step == 1) list.RemoveRange(start, length);
+			else if (step == -1) list.RemoveRange(start - length + 1, length);
 			else
 				for (int i = 0, j = start; i < length; i++)
 				{
 					list.RemoveAt(j);
-					j += step;
+					j += step > 0 ? step - 1 : step;
 				}
 		}
 		catch(PyInterruptContextException) { }
