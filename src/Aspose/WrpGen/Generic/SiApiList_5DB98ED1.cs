@@ -582,13 +582,13 @@ namespace Aspose.WrpGen.Generic
                 // call.
                 if (step == -1)
                 {
-                    list.RemoveRange((int)start, (int)length);
+                    list.RemoveRange((int)start - (int)length + 1, (int)length);
                 }
                 else
                 {
                     // Each RemoveAt moves the later items down by one. The index therefore follows
                     // the list as it shrinks, not the original positions.
-                    for (int i = 0, index = (int)start; i < length; ++i, index += step)
+                    for (int i = 0, index = (int)start; i < length; ++i, index += step > 0 ? step - 1 : step)
                         list.RemoveAt(index);
                 }
 
@@ -678,9 +678,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = __this__.Count;
                 
-                // A negative end has Count + 1 added to it, so -1 on 5 items becomes 5.
+                // A negative end has Count added to it, so -1 on 5 items becomes 4.
                 if (end < 0)
-                    end += __this__.Count + 1;
+                    end += __this__.Count;
                 
                 if (end > __this__.Count)
                     end = __this__.Count;
