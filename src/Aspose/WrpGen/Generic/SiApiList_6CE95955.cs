@@ -566,17 +566,17 @@ namespace Aspose.WrpGen.Generic
 		    try
 		    {
 		        var inst = ((System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target));
-		        // With step -1 the range is removed in one call starting at start; this treats
-		        // start as the lowest index of the slice.
+		        // With step -1 the range is removed in one call; start is the highest index of
+		        // the slice, so the range begins length-1 items below it.
 		        if (step == -1)
 		        {
-		            inst.RemoveRange(start, length);
+		            inst.RemoveRange(start - length + 1, length);
 		        }
 		        else
 		        {
 		            // Each RemoveAt shifts later items down by one, so cur must already account
 		            // for the earlier removals.
-		            for (int i = 0, cur = start; i < length; i++, cur += step)
+		            for (int i = 0, cur = start; i < length; i++, cur += step > 0 ? step - 1 : step)
 		            {
 		                inst.RemoveAt(cur);
 		            }
@@ -656,9 +656,9 @@ namespace Aspose.WrpGen.Generic
 		        }
 		        if (end < 0)
 		        {
-		            // A negative end is shifted by Count+1, so -1 maps to Count and the last item
-		            // stays in range.
-		            end += inst.Count + 1;
+		            // A negative end is shifted by Count, so -1 maps to Count-1 and the last item
+		            // is left out of range.
+		            end += inst.Count;
 		        }
 		        if (end > inst.Count)
 		        {
