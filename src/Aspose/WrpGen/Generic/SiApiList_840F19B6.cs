@@ -559,14 +559,14 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Deletes a resolved slice. step == -1 is handled as one contiguous RemoveRange starting
+        /// Deletes a resolved slice. step == -1 is handled as one contiguous RemoveRange ending
         /// at start.
         /// </summary>
         private static void RemoveSpan(System.Collections.Generic.List<global::Aspose.Email.Clients.Google.Filter> list, global::System.Int32 start, global::System.Int32 length, int step)
         {
             if (step == -1)
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
                 return;
             }
 
@@ -579,7 +579,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0; i < length; i++)
                 {
                     list.RemoveAt(oldStart);
-                    oldStart += step;
+                    oldStart += step > 0 ? step - 1 : step;
                 }
             }
         }
