@@ -461,14 +461,14 @@ namespace Aspose.WrpGen.Generic
             var listRef = (List<Aspose.Email.Amp.FormField>)thisGch.Target;
 
             if (step == -1) {
-                listRef.RemoveRange(start, length);
+                listRef.RemoveRange(start - length + 1, length);
                 return;
             }
 
             int nextIndex = start;
             for (int i = 0; i < length; ++i) {
                 listRef.RemoveAt(nextIndex);
-                nextIndex += step;
+                nextIndex += step > 0 ? step - 1 : step;
             }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
@@ -533,7 +533,7 @@ namespace Aspose.WrpGen.Generic
             // Count, so the IndexOf range always stays inside the list.
             if (hasEnd == 0) end = listRef.Count;
             if (end < 0) {
-                end += listRef.Count + 1;
+                end += listRef.Count;
             }
             if (end > listRef.Count) end = listRef.Count;
 
