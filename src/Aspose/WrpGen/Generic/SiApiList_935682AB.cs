@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
                 if (end < 0) {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
                 // Ends past the list are clamped to Count, so only the window start..end-1 is
                 // searched.
@@ -583,10 +583,18 @@ namespace Aspose.WrpGen.Generic
         }
 
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            // This method has no try block, so exceptions from the conversion propagate to the
-            // caller.
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is List<global::Aspose.Email.Clients.Google.Range> ? 1 : 0;
+            // Exceptions from the conversion are reported, and -1 is returned.
+            try {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is List<global::Aspose.Email.Clients.Google.Range> ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
