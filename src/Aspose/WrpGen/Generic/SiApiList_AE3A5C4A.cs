@@ -449,23 +449,22 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle list_h = GCHandle.FromIntPtr(listPtr);
                 List<ErrorDetails> list = (List<ErrorDetails>)(list_h.Target);
-                // A step of -1 is removed as one contiguous block of length items beginning at
+                // A step of -1 is removed as one contiguous block of length items ending at
                 // start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one, so after a removal the
-                    // current index already points at the next remaining item. Removing start 0,
-                    // length 3, step 2 from [a, b, c, d, e, f] takes a, then d, then the item now
-                    // at index 4.
+                    // Each RemoveAt shifts the later items down by one, so a forward step advances
+                    // by one less than step. Removing start 0, length 3, step 2 from
+                    // [a, b, c, d, e, f] takes a, then c, then e.
                     int index = start;
                     for (int i = 0; i < length; ++i)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -529,9 +528,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end has Count + 1 added to it. With Count 5, an end of -1 becomes 5.
+                // A negative end has Count added to it. With Count 5, an end of -1 becomes 4.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 // An empty or inverted range returns -1, the same value as "not found" and as an
