@@ -409,17 +409,17 @@ ExchangeHost.ReportException(exc);
                 var list = (List<Aspose.Email.Clients.Imap.ImapQuota>)listHandle.Target;
 
                 // A step of -1 covers a run of adjacent items, so it can be removed in one range
-                // call from start onward.
+                // call ending at start.
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 for (var i = 0; i < length; ++i) {
-                    // Each removal shifts later items down by one, so start still moves by step
-                    // after every RemoveAt, but the step is measured on the list already
-                    // shortened.
+                    // Each removal shifts later items down by one, so with a positive step start
+                    // moves by step-1 after every RemoveAt; a negative step targets lower indices,
+                    // which do not shift.
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
 
        } catch (PyInterruptContextException) {
@@ -471,9 +471,9 @@ ExchangeHost.ReportException(exc);
                     end = list.Count;
                 }
                 if (end < 0) {
-                    // An end that was passed in and is negative gets Count+1 added, so with 5
-                    // items an end of -1 becomes 5.
-                    end += list.Count + 1;
+                    // An end that was passed in and is negative gets Count added, so with 5
+                    // items an end of -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;
