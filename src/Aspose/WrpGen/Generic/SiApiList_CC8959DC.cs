@@ -515,9 +515,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// When step is -1, the range start..start+length-1 is removed in one call. In every other
-        /// case items are removed one at a time, and each removal shifts the later items down
-        /// before index moves on by step.
+        /// When step is -1, the range start-length+1..start is removed in one call. In every other
+        /// case items are removed one at a time. Each removal shifts the later items down, so for
+        /// a positive step index moves on by step-1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -526,12 +526,12 @@ namespace Aspose.WrpGen.Generic
                 var pin = GCHandle.FromIntPtr(listPtr);
                 var list = (( List<Aspose.Email.Amp.Section> )( pin.Target ));
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else {
                     var i = 0;
                     var index = start;
-                    for(; i < length; i++, index += step)
+                    for(; i < length; i++, index += (step > 0 ? step - 1 : step))
                         list.RemoveAt(index);
                 }
             }
@@ -613,7 +613,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
