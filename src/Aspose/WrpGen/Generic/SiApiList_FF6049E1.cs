@@ -702,11 +702,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<GmailMessageInfo>)gch.Target;
 
-                // A step of -1 is handled as one contiguous RemoveRange from start.
+                // A step of -1 is handled as one contiguous RemoveRange ending at start.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
-                    for (int i = 0, j = start; i < length; ++i, j += step)
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                     {
                         // Each RemoveAt shifts the later elements left, so j advances through the
                         // shifted list rather than the original indices.
@@ -808,10 +808,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // This adds Count + 1, not Count. For Count=5, end=-1 becomes 5, which includes
-                // the last element, whereas Python slicing would give 4.
+                // This adds Count. For Count=5, end=-1 becomes 4, which excludes the last
+                // element, as Python slicing does.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 
@@ -941,10 +941,22 @@ namespace Aspose.WrpGen.Generic
         [JapiEntry("Aspose.Email.Clients.Google.SiApiList`1[Aspose.Email.Clients.Google.GmailMessageInfo]:IsAssignable")]
         static public int btp_IsAssignable(IntPtr iarg_0)
         {
-            // let's marshal our argument to .Net object
-            var iInst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            // do validation and return a value.
-            return iInst is List<GmailMessageInfo> ? 1 : 0;
+            try
+            {
+                // let's marshal our argument to .Net object
+                var iInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                // do validation and return a value.
+                return iInst is List<GmailMessageInfo> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
