@@ -466,7 +466,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 IList<global::Aspose.Email.Mapi.UserReaction> list = (IList<global::Aspose.Email.Mapi.UserReaction>)GCHandle.FromIntPtr(listPtr).Target;
-                for (int i = 0, j = start; i < length; ++i, j += step)
+                for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(j);
                 }
@@ -562,7 +562,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // An end past the list is clamped to Count. An empty range yields -1, which means
                 // not found.
