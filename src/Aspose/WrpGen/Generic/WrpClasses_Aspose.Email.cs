@@ -497,7 +497,7 @@ namespace Aspose.WrpGen.Generic
 
 				// Negative start and end count back from the end of the list, and out-of-range
 				// values are clamped to it. With Count 5, start -2 becomes 3. The end rule adds
-				// Count + 1, so end -1 becomes 5.
+				// Count, so end -1 becomes 4.
 				if(start < 0)
 				{
 					start += list.Count;
@@ -507,7 +507,7 @@ namespace Aspose.WrpGen.Generic
 				if(hasEnd == 0)
 					end = list.Count;
 				if(end < 0)
-					end += list.Count + 1;
+					end += list.Count;
 				if(end > list.Count)
 					end = list.Count;
 
@@ -708,7 +708,7 @@ namespace Aspose.WrpGen.Generic
 				if(hasEnd == 0)
 					end = list.Count;
 				if(end < 0)
-					end += list.Count + 1;
+					end += list.Count;
 				if(end > list.Count)
 					end = list.Count;
 
