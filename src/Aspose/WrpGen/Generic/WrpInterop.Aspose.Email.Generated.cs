@@ -257,7 +257,7 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 // An end past the array is clamped, so end 100 on a 5-element array searches up to
                 // index 4.
@@ -627,7 +627,7 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 // The end is clamped to Length. A range with start >= end returns -1.
                 if (end > arr.Length)
