@@ -252,9 +252,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = data.Length;
                 if (end < 0)
                 {
-                    // A negative end adds length + 1, so with 5 items -1 becomes 5 and the last
-                    // item is still searched.
-                    end += data.Length + 1;
+                    // A negative end counts from the end, as in Python: with 5 items -1 becomes 4
+                    // and the last item is not searched.
+                    end += data.Length;
                 }
                 if (end > data.Length) end = data.Length;
                 // An empty or inverted range returns -1 without converting the search value.
