@@ -319,7 +319,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = GCHandle.FromIntPtr(listPtr);
                 var target = (System.Collections.Generic.IList<Aspose.Email.PersonalInfo.CustomerEvent>)list.Target;
-                for(int size = length, i = start; size > 0; --size, i += step)
+                for(int size = length, i = start; size > 0; --size, i += step > 0 ? step - 1 : step)
                     target.RemoveAt(i);
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
