@@ -303,10 +303,10 @@ namespace Aspose.WrpGen.Generic
                 // ignored in that case.
                 if (hasEnd == 0) 
                     end = target.Length;
-                // A negative end is shifted by length+1. With length 5, an end of -1 becomes 5 and
-                // an end of -3 becomes 3. An end past the array is then clamped to its length.
+                // A negative end counts from the end. With length 5, an end of -1 becomes 4 and
+                // an end of -3 becomes 2. An end past the array is then clamped to its length.
                 if (end < 0)
-                    end += target.Length + 1;
+                    end += target.Length;
                 if (end > target.Length) 
                     end = target.Length;
                 // The search covers the half-open range [start, end). Array.IndexOf returns the
@@ -740,10 +740,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0) 
                     end = target.Length;
-                // A negative end is shifted by length+1. With length 4, an end of -1 becomes 4,
-                // which covers the whole tail.
+                // A negative end counts from the end. With length 4, an end of -1 becomes 3,
+                // which excludes the last item.
                 if (end < 0)
-                    end += target.Length + 1;
+                    end += target.Length;
                 if (end > target.Length) 
                     end = target.Length;
                 if (start < end)
