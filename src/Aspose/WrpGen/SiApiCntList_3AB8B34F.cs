@@ -447,9 +447,9 @@ public static class SiApiCntList_3AB8B34F
             }
             if (end < 0)
             {
-                // Negative end gets Count+1 added, one more than start does. Example: Count 5, end
-                // -1 becomes 5, not 4.
-                end += listObj.Count + 1;
+                // Negative end counts from the end like start does. Example: Count 5, end
+                // -1 becomes 4.
+                end += listObj.Count;
             }
             if (end > listObj.Count)
             {
