@@ -266,8 +266,20 @@ namespace GarvaLin
                     ///</summary>
                     public static int btp_IsAssignable(System.IntPtr iarg_0)
                     {
-                        // Has no exception handling, unlike its sibling methods.
-                        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.BaseSearchConditions ? 1 : 0;
+                        // Errors are reported and return -1, as in btp_CastAs.
+                        try
+                        {
+                            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.BaseSearchConditions ? 1 : 0;
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     ///<summary>
