@@ -254,11 +254,23 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// This has no try block, so exceptions escape to the native caller.
+                    /// Returns 1 if assignable, 0 if not, and -1 on error.
                     /// </summary>
                     public static unsafe int btp_IsAssignable(nint arg_0)
                     {
-                        return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Mbox.MboxrdStorageReader ? 1 : 0);
+                        try
+                        {
+                            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Mbox.MboxrdStorageReader ? 1 : 0);
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return (int)(-1);
+                        }
+                        catch (global::System.Exception rawExc)
+                        {
+                            ExchangeHost.ReportException(rawExc);
+                            return (int)(-1);
+                        }
                     }
 
                     /// <summary>
