@@ -282,9 +282,20 @@ namespace GarvaLin.WrpNs_Email
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // No try block here, so an exception from ToNotNullInstance propagates to the caller
-            // unconverted.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.LinkedResource) ? 1 : 0;
+            // An exception from ToNotNullInstance is reported to the host and gives -1.
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.LinkedResource) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// A hard cast: a wrong type is reported as an error and gives 0, unlike CastAs, which
