@@ -364,8 +364,20 @@ namespace GarvaLin.WrpNs_Email
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// Not wrapped in try, so an unwrapping failure is not reported to the host.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AlternateView) ? 1 : 0;
+			try
+			{
+				// An unwrapping failure is reported to the host and yields -1.
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AlternateView) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
