@@ -177,8 +177,20 @@ namespace GarvaLin.WrpNs_Email
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// Exceptions from unwrapping escape this method unreported.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AsposeArgumentNullException) ? 1 : 0;
+			try
+			{
+				// Exceptions from unwrapping are reported and end in the -1 path.
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AsposeArgumentNullException) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
