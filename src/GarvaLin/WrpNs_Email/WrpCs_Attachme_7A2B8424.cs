@@ -67,8 +67,20 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Unguarded: a null handle throws instead of returning 0.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is AttachmentProviderType ? 1 : 0;
+            try
+            {
+                // A null or invalid handle is reported to the host and returns -1.
+                return GenericMarshaler.ToNotNullInstance(arg_0) is AttachmentProviderType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0,
