@@ -486,13 +486,24 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// This has no try block, so an exception here, such as from a null handle, leaves the
-        /// entry point unhandled. Adding a catch would change the result the host sees.
+        /// An exception here, such as from a null handle, is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is Attachment ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is Attachment ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
