@@ -302,13 +302,24 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// This has no try block, so an exception from ToNotNullInstance is neither caught nor
-		/// reported here.
+		/// An exception from ToNotNullInstance is reported to the host and -1 is returned.
 		/// </summary>
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			var uObj = GenericMarshaler.ToNotNullInstance(arg_0);
-			return uObj is Attachment ? 1 : 0;
+			try
+			{
+				var uObj = GenericMarshaler.ToNotNullInstance(arg_0);
+				return uObj is Attachment ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
