@@ -181,12 +181,24 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// There is no try block, so exceptions escape this entry point.
+        /// Returns 1 if assignable, 0 if not, and -1 on error, like the CastAs method.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is BuildVersionInfo ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is BuildVersionInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
