@@ -63,12 +63,24 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// There is no try block, so a null or invalid handle throws out of the entry point.
+        /// A null or invalid handle is reported and the method returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is ContactFieldsSet ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is ContactFieldsSet ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
