@@ -298,8 +298,20 @@ public static class WrpCs_EmlSaveO_D8EB28A5
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_chk_5437", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // This method has no try block, so whatever ToNotNullInstance throws is not caught here.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlSaveOptions ? 1 : 0;
+        // Whatever ToNotNullInstance throws is caught here, handed to the host, and gives -1.
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlSaveOptions ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_rnt_5437", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]
