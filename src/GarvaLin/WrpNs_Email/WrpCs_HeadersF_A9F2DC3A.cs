@@ -370,12 +370,23 @@ namespace GarvaLin.WrpNs_Email
         
 
         /// <summary>
-        /// This method has no try block, so whatever ToNotNullInstance throws goes straight to the
-        /// caller instead of being reported.
+        /// Whatever ToNotNullInstance throws is reported to the host, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is HeadersFormattingOptions) ? +1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is HeadersFormattingOptions) ? +1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
 
