@@ -68,11 +68,16 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// Exceptions from ToVarNotNullInstance are not caught here.
+        /// Exceptions from ToVarNotNullInstance are reported and -1 is returned.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.IMessageFormatter ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.IMessageFormatter ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
