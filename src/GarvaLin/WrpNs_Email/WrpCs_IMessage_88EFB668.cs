@@ -364,10 +364,11 @@ namespace GarvaLin.WrpNs_Email {
       }
     }
     /// <summary>
-    /// Not wrapped in try/catch, so an exception here, such as one from the not-null conversion,
-    /// reaches the caller instead of being reported.
+    /// An exception here, such as one from the not-null conversion, is reported to the host and
+    /// yields -1, as in the cast methods.
     /// </summary>
     public static unsafe int btp_IsAssignable(Wrp.VariantArg* arg_0) {
+      try {
       return 
       #line 1109 "Wrp_170CA0A2_Email.rhpp"
       Wrp.GenericMarshaler.ToVarNotNullInstance(arg_0)
@@ -377,6 +378,14 @@ namespace GarvaLin.WrpNs_Email {
       global::Aspose.Email.IMessage
       #line default
        ? 1 : 0;
+      } catch (Exception _exc_) {
+        if (_exc_ is Wrp.PyInterruptContextException) {
+          return -1;
+        } else {
+          Wrp.ExchangeHost.ReportException(_exc_);
+          return -1;
+        }
+      }
     }
     /// <summary>
     /// Returns the handle of the managed Type for IMessage; 1 means success and 0 means failure,
