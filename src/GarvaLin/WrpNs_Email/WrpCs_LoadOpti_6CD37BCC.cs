@@ -206,9 +206,20 @@ namespace GarvaLin.WrpNs_Email
         /// <summary>Call cascade: IsAssignable(LoadOptions) =&gt; btp_IsAssignable(object)</summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Unprotected by try, so an exception while resolving the handle reaches the native
-            // caller directly.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is LoadOptions ? 1 : 0;
+            // An exception while resolving the handle is reported and yields -1.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is LoadOptions ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_0)
+            {
+                ExchangeHost.ReportException(exc_0);
+                return -1;
+            }
         }
         /*[Py]TF*F.F*.F*/
         // ctypeconv
