@@ -483,11 +483,22 @@ namespace GarvaLin.WrpNs_Email
             }
         }
         /// <summary>
-        /// Returns 1 when the handle's object is a MailAddress or a derived type, else 0.
+        /// Returns 1 when the handle's object is a MailAddress or a derived type, 0 if not, -1 on error.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.MailAddress ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.MailAddress ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            } catch (Exception _ex1)
+            {
+                ExchangeHost.ReportException(_ex1);
+                return -1;
+            }
         }
         /// <summary>
         /// This is a direct cast. A mismatched type throws InvalidCastException, which is reported,
