@@ -251,17 +251,30 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// There is no try block here, so an exception from unwrapping is not passed to
-        /// ReportException. The result is 1 when assignable and 0 otherwise.
+        /// An exception from unwrapping is passed to ReportException and gives -1. The result
+        /// is 1 when assignable and 0 otherwise.
         /// </summary>
         [DllExport]
         public static int btp_IsAssignable(
             IntPtr arg_0
             )
         {
+            try
             {
                 var __curObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 return (bool)(__curObj is Aspose.Email.MailAddressCollection) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                {
+                    return -1; // standard failure marker, chosen to avoid value clash with valid 0/1 return codes
+                }
+            }
+
+            catch (Exception __py_unhandled_exception)
+            {
+                ExchangeHost.ReportException(__py_unhandled_exception);
+                return -1; // standard failure marker, chosen to avoid value clash with valid 0/1 return codes
             }
         }
 
