@@ -1922,15 +1922,27 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// There is no try block here, so an exception from ToNotNullInstance is not caught or
-        /// reported in this method.
+        /// An exception from ToNotNullInstance is caught and reported here, and the method then
+        /// returns -1.
         /// </summary>
         public static Nt btp_IsAssignable(IntPtr arg_0)
+        {
+        try
         {
         Object a0_2 = GenericMarshaler.ToNotNullInstance(arg_0);
         // This is a plain type test: 1 means the object is a MailMessage or a subclass of it, and
         // 0 means it is not.
         return (a0_2 is MailMessage ? 1 : 0);
+        }
+        catch (PyInterruptContextException)
+        {
+        return -1;
+        }
+        catch (Exception ex)
+        {
+        ExchangeHost.ReportException(ex);
+        return -1;
+        }
         }
 
         /// <summary>
