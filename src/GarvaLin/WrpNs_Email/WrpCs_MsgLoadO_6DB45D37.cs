@@ -259,10 +259,24 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// This has no try/catch, so any exception from the marshaler is not turned into a host
-		/// error here.
+		/// Any exception from the marshaler is reported to the host and gives -1.
 		/// </summary>
-		public static int btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.MsgLoadOptions ? 1 : 0;
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.MsgLoadOptions ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
+		}
 
 		/// <summary>
 		/// Uses a hard cast rather than a type test. A wrong type throws, which is reported to the
