@@ -188,9 +188,24 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// There is no exception guard on this call.
+		/// An error is reported to the host and gives -1.
 		/// </summary>
-		public static int btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.MsgSaveOptions ? 1 : 0;
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.MsgSaveOptions ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
+		}
 
 		/// <summary>
 		/// A wrong type throws an InvalidCastException, which is reported to the host and gives 0.
