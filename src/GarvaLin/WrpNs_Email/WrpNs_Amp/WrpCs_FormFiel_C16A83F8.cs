@@ -243,12 +243,19 @@ return -1;
 }
 }
 /// <summary>
-/// This method has no try block, so an exception from ToNotNullInstance is not caught or reported
-/// here.
+/// An exception from ToNotNullInstance is caught and handled like the other entry points, and -1 is
+/// returned.
 /// </summary>
 public static int btp_IsAssignable(global::System.IntPtr iarg_0) {
+try {
 object v = GenericMarshaler.ToNotNullInstance(iarg_0);
 return v is FormField ? 1 : 0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+return -1;
+} catch (System.Exception e) {
+ExchangeHost.ReportException(e);
+return -1;
+}
 }
 public static unsafe int btp_ReInterpretObj(global::System.IntPtr iarg_0, global::System.IntPtr* oarg_1) {
 try {
