@@ -388,15 +388,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         }
 
         /// <summary>
-        /// There is no try block here, so any exception from resolving the handle goes straight out
-        /// to the caller.
+        /// An exception from resolving the handle is reported and the result is -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return
-                GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentReminder object_type
-                    ? 1
-                    : 0;
+            try
+            {
+                return
+                    GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentReminder object_type
+                        ? 1
+                        : 0;
+            }
+            catch(PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch(System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
