@@ -996,13 +996,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 		}
 
 		/// <summary>
-		/// This is the only entry point here without a try/catch, so any exception raised while
-		/// resolving arg_0 is not passed to ExchangeHost.ReportException. Returns 1 if the object
-		/// is an EmailClient and 0 otherwise.
+		/// Any exception raised while resolving arg_0 is passed to ExchangeHost.ReportException
+		/// and -1 is returned. Returns 1 if the object is an EmailClient and 0 otherwise.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.EmailClient) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.EmailClient) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
