@@ -1094,11 +1094,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This method has no try/catch, so an exception from ToNotNullInstance is not reported
-            // here and propagates out of the method.
-            System.Object v_src_obj = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-            Aspose.Email.Clients.EmailClient v_tgt4 = v_src_obj as Aspose.Email.Clients.EmailClient;
-            return (v_tgt4 != null) ? 1 : 0;
+            // As in CastAs, an exception from ToNotNullInstance is reported here and gives -1.
+            try
+            {
+                System.Object v_src_obj = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                Aspose.Email.Clients.EmailClient v_tgt4 = v_src_obj as Aspose.Email.Clients.EmailClient;
+                return (v_tgt4 != null) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
+                return -1;
+            }
         }
         /// <summary>
         /// For internal use only.
