@@ -501,12 +501,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, unlike the other exports.
+        /// Wrapped in try/catch like the other exports; a failed conversion is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly] // btp_IsAssignable
         public static unsafe int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is ActivityClient ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is ActivityClient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
