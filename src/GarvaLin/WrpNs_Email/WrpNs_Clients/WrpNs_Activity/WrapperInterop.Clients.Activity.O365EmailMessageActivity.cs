@@ -433,11 +433,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		}
 		
 		/// <summary>
-		/// This shim has no try/catch, so an exception from ToNotNullInstance is not turned into a
-		/// return code here.
+		/// An exception from ToNotNullInstance is caught and gives -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.O365EmailMessageActivity)?1:0;
+			try {
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.O365EmailMessageActivity)?1:0;
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (System.Exception ex) {
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		/// <summary>
