@@ -272,9 +272,9 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 if (hasEnd == 0) end = _src_1.Length;
-                // Adds Length + 1, not Length, so end -1 maps to Length. For example, with Length
-                // 5 and end -1, the search covers up to index 4 inclusive.
-                if (end < 0) end += _src_1.Length + 1;
+                // Adds Length, so end -1 maps to Length - 1. For example, with Length
+                // 5 and end -1, the search covers up to index 3 inclusive.
+                if (end < 0) end += _src_1.Length;
                 if (end > _src_1.Length) end = _src_1.Length;
                 if (start < end) return Array.IndexOf(_src_1, (ExtendedProperty)GenericMarshaler.ToObjInstance(iarg_0), start, end - start);
                 return -1;

@@ -261,7 +261,7 @@ namespace Aspose.WrpGen.Generic
                     end = me.Length;
                 else if (end < 0)
                 {
-                    end += me.Length + 1;
+                    end += me.Length;
                 }
                 if (end > me.Length)
                     end = me.Length;

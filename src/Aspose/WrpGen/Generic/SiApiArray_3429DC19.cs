@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Same index normalisation as the certificate wrapper. hasStart is not read, and a
-        /// negative end is shifted by length + 1 before being capped.
+        /// negative end is shifted by length before being capped.
         /// </summary>
         public static int IndexBy(System.IntPtr listPtr, int hasStart, int start, int hasEnd, int end, System.IntPtr arg_0)
         {
@@ -332,7 +332,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += rules.Length + 1;
+                    end += rules.Length;
                 }
 
                 if (end > rules.Length)

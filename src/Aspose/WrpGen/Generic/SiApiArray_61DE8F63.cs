@@ -276,9 +276,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // Adds length+1. Example: length 4, end -1 gives 4, so the last element stays
-                    // in range.
-                    end += list.Length + 1;
+                    // Adds length. Example: length 4, end -1 gives 3, so the last element is
+                    // out of range.
+                    end += list.Length;
                 }
                 if(end > list.Length) end = list.Length;
                 // An empty range returns -1 so that IndexOf never gets a negative count.

@@ -315,11 +315,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = array.Length;
                 }
-                // A negative end adds length + 1, not length. For example, length 5 and end -1
-                // give 5, which makes the last element searchable.
+                // A negative end adds length. For example, length 5 and end -1
+                // give 4, which leaves the last element out.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
 
                 // An end beyond the array is clamped to its length. A start at or past end returns

@@ -238,10 +238,10 @@ namespace Aspose.WrpGen.Generic
         {
           end = obj.Length;
         }
-        // Negative end is shifted by Length + 1, so with Length 5 an end of -1 becomes 5.
+        // Negative end is shifted by Length, so with Length 5 an end of -1 becomes 4.
         if (end < 0)
         {
-          end += obj.Length + 1;
+          end += obj.Length;
         }
         if (end > obj.Length)
         {

@@ -419,9 +419,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = lst.Length;
                 if (end < 0)
                 {
-                    // A negative end has Length plus 1 added. With Length 5, an end of -1 becomes
-                    // 5 and an end of -3 becomes 3.
-                    end = end + lst.Length + 1;
+                    // A negative end has Length added. With Length 5, an end of -1 becomes
+                    // 4 and an end of -3 becomes 2.
+                    end = end + lst.Length;
                 }
 
                 // Clamping keeps end - start inside the array for Array.IndexOf.

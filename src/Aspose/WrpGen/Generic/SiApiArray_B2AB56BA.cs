@@ -319,10 +319,10 @@ namespace Aspose.WrpGen.Generic
                 //  Позиция отсчитывается от конца последовательности
                 if (end < 0)
                 {
-                    // With Length=5 and end=-1, this gives end=5, so the last element is included
-                    // in the search. A Python slice would exclude it. A result below zero makes
+                    // With Length=5 and end=-1, this gives end=4, so the last element is left out
+                    // of the search. A result below zero makes
                     // the range empty and -1 is returned.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 //  Конец последовательности

@@ -257,7 +257,7 @@ namespace Aspose.WrpGen.Generic
 
     /// <summary>
     /// Searches [start, end) and returns the absolute index or -1. hasStart is ignored. A negative
-    /// end has Length+1 added, so -1 on 5 items becomes 5.
+    /// end has Length added, so -1 on 5 items becomes 4.
     /// </summary>
     public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
     {
@@ -276,7 +276,7 @@ namespace Aspose.WrpGen.Generic
         }
         if (end < 0)
         {
-          end += list.Length + 1;
+          end += list.Length;
         }
         if (end > list.Length)
           end = list.Length;

@@ -301,9 +301,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // Adds length+1, so with length 4 an end of -1 becomes 4 and covers the last
+                    // Adds length, so with length 4 an end of -1 becomes 3 and leaves out the last
                     // item.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if(end > list.Length) { end = list.Length; }
                 if(start < end)
