@@ -482,7 +482,19 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr ptr_0)
         {
-            return GenericMarshaler.ToNotNullInstance(ptr_0) is ArrayType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(ptr_0) is ArrayType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -382,8 +382,20 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ContentInfo[]) ? 
-                PyCtl.True : PyCtl.False;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ContentInfo[]) ? 
+                    PyCtl.True : PyCtl.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exceptionObj)
+            {
+                ExchangeHost.ReportException(exceptionObj);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked, so a mismatch is reported and returns False.

@@ -470,12 +470,24 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// This has no try block, so an exception from the marshaler is not caught here.
+        /// An exception from the marshaler is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ModifiedProperty[]) ? 
-                PyCtl.True : PyCtl.False;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ModifiedProperty[]) ? 
+                    PyCtl.True : PyCtl.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exceptionObj)
+            {
+                ExchangeHost.ReportException(exceptionObj);
+                return -1;
+            }
         }
         /// <summary>
         /// A failed cast is reported and returns False instead of throwing.

@@ -524,9 +524,21 @@ public static class SiApiArray_5889DEF1
 		IntPtr arg_0
 	)
 	{
-		// This method has no try block, so any exception from the conversion reaches the caller.
-		return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapQuotaRoot[])
-			? 1 : 0;
+		// An exception from the conversion is reported and -1 is returned.
+		try
+		{
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapQuotaRoot[])
+				? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	
 	// NewValue: __ReInterpretObj__
@@ -1061,9 +1073,21 @@ public static class SiApiArray_7A61B2BF
 		IntPtr arg_0
 	)
 	{
-		// This method has no try block, so exceptions reach the caller.
-		return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ContentInfo[])
-			? 1 : 0;
+		// An exception from the conversion is reported and -1 is returned.
+		try
+		{
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ContentInfo[])
+				? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	
 	// NewValue: __ReInterpretObj__

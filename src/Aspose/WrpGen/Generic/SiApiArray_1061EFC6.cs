@@ -541,8 +541,20 @@ public static class SiApiArray_1061EFC6 {
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // Exceptions from the conversion are not caught and pass to the caller.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapMessageInfo[] ? 1 : 0;
+        // An exception from the conversion is reported and -1 is returned.
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapMessageInfo[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

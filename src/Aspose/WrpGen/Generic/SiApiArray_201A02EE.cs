@@ -442,7 +442,19 @@ public static int btp_CastTo
 		(nint iarg_0
 		)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is PropertyDescriptor[] ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is PropertyDescriptor[] ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 			
 		public static int btp_ReInterpretObj

@@ -560,11 +560,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so any exception from the marshaler escapes to the caller.
+        /// An exception from the marshaler is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Security.Cryptography.X509Certificates.X509Certificate2[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is System.Security.Cryptography.X509Certificates.X509Certificate2[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -328,7 +328,14 @@ namespace Aspose.WrpGen.Generic
             }
         }
         public static int btp_IsAssignable(IntPtr arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SmtpFailedRecipientException[] ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SmtpFailedRecipientException[] ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 1 on success. Returns 0 on any failure, including an invalid cast.

@@ -431,11 +431,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Unlike the other methods, this one has no exception handling.
+        /// Like the other methods, an exception is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.SequenceSetBaseValue[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.SequenceSetBaseValue[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -560,11 +560,23 @@ namespace Aspose.WrpGen.Generic
           }
 
         /// <summary>
-        /// Returns 1 if the instance is this array type, else 0; no exceptions are caught here.
+        /// Returns 1 if the instance is this array type, else 0; -1 after a reported exception.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
           {
+            try
+            {
                 return (GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Clients.Activity.ExchangeItem[] != null ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
           }
 
         /// <summary>

@@ -618,11 +618,23 @@ namespace Aspose.WrpGen.Generic
         /// </param>
         /// <returns>
         /// TRUE, if the given object can be passed by reference as an argument of the self type,
-        /// otherwise FALSE.
+        /// otherwise FALSE; -1 after a reported exception.
         /// </returns>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.CalendarDay[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.CalendarDay[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -579,9 +579,20 @@ namespace Aspose.WrpGen.Generic
         /// </remarks>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            // This method has no try/catch, so exceptions from resolving the handle reach the
-            // caller directly.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is CalendarDay[]) ? 1 : 0;
+            // An exception from resolving the handle is reported and -1 is returned.
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is CalendarDay[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <remarks>

@@ -496,8 +496,20 @@ namespace Aspose.WrpGen.Generic
         /// </remarks>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            // Has no exception handler, so resolving errors reach the caller.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is ExtendedCalendar[]) ? 1 : 0;
+            // A resolving error is reported and -1 is returned.
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is ExtendedCalendar[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <remarks>

@@ -509,8 +509,20 @@ namespace Aspose.WrpGen.Generic
 		}
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			bool b = ((GenericMarshaler.ToNotNullInstance(arg_0) is ImapMessageInfo[]) ? true : false);
-			return b ? 1 : 0;
+			try
+			{
+				bool b = ((GenericMarshaler.ToNotNullInstance(arg_0) is ImapMessageInfo[]) ? true : false);
+				return b ? 1 : 0;
+			}
+			catch (PyInterruptContextException ex)
+			{
+				return -1;
+			}
+			catch (Exception ex2)
+			{
+				ExchangeHost.ReportException(ex2);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Returns 0 when the cast fails, for example when the object is not an ImapMessageInfo

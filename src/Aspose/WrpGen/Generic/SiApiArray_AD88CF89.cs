@@ -318,7 +318,12 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
 }
 
 public static int btp_IsAssignable(IntPtr iarg_0) {
-  return GenericMarshaler.ToNotNullInstance(iarg_0) is ExchangeFolder[] ? (int)1 : (int)0;
+  try {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is ExchangeFolder[] ? (int)1 : (int)0;
+  } catch (PyInterruptContextException ie) {
+    return -1;
+  } catch(Exception e) { ExchangeHost.ReportException(e); }
+  return -1;
 }
 
 /// <summary>

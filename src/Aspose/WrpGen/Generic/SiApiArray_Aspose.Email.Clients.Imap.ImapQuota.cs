@@ -417,11 +417,23 @@ namespace Aspose.WrpGen.Generic
 
         static public int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapQuota[] ) )
+            try
             {
-                return 0;
+                if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapQuota[] ) )
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception en)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(en);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -475,13 +475,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try/catch, so any exception from ToNotNullInstance propagates straight to the
-        /// caller.
+        /// An exception from ToNotNullInstance is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objInstance is G_t_cbb7ffbf__c_7bc17e3[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            try
+            {
+                var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objInstance is G_t_cbb7ffbf__c_7bc17e3[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

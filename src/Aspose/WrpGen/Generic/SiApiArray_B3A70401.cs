@@ -469,12 +469,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no exception handling, so a failed conversion propagates to the caller.
+        /// A failed conversion is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is string[] ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is string[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -435,12 +435,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so failures propagate to the caller.
+        /// A failure is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objInstance is G_t_6a9c3817__c_56ad58fb[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            try
+            {
+                var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objInstance is G_t_6a9c3817__c_56ad58fb[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

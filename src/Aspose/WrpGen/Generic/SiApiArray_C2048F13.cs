@@ -450,12 +450,22 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try block, so any exception from the marshaler propagates to the caller.
+        /// An exception from the marshaler is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return value is global::Aspose.Email.Mapi.PidTagPropertyDescriptor[] ? 1 : 0;
+            try
+            {
+                var value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return value is global::Aspose.Email.Mapi.PidTagPropertyDescriptor[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            { return -1; }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -398,12 +398,24 @@ namespace Aspose.WrpGen.Generic
     }
 
     /// <summary>
-    /// Has no try/catch, so any exception thrown by ToNotNullInstance propagates to the caller.
+    /// An exception thrown by ToNotNullInstance is reported and -1 is returned.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0)
-        is ExtendedCalendar[] ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(iarg_0)
+          is ExtendedCalendar[] ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>

@@ -173,7 +173,9 @@ namespace Aspose.WrpGen.Generic
             } catch (PyInterruptContextException ) { return -1; 
             } catch (Exception e) { ExchangeHost.ReportException(e); return -1; } }
         
-        public static int btp_IsAssignable(IntPtr /*PyObject*/ arg_0) { var val = GenericMarshaler.ToNotNullInstance(arg_0); return (val is ExchangeItem[]) ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr /*PyObject*/ arg_0) { try { var val = GenericMarshaler.ToNotNullInstance(arg_0); return (val is ExchangeItem[]) ? 1 : 0;
+            } catch (PyInterruptContextException ) { return -1; 
+            } catch (Exception e) { ExchangeHost.ReportException(e); return -1; } }
 
         /// <summary>
         /// Casts without a type check. A wrong type is reported, and 0 is returned.

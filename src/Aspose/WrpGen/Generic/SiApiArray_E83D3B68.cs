@@ -502,16 +502,27 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // There is no try block here, so any exception from the marshaler reaches the caller
-            // unreported.
-            var valObj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            Aspose.Email.Clients.Imap.ImapFolderInfo[] condCasted;
-            condCasted = valObj_0 as global::Aspose.Email.Clients.Imap.ImapFolderInfo[];
-            if (condCasted != null)
+            // An exception from the marshaler is reported and -1 is returned.
+            try
             {
-                return 1;
+                var valObj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                Aspose.Email.Clients.Imap.ImapFolderInfo[] condCasted;
+                condCasted = valObj_0 as global::Aspose.Email.Clients.Imap.ImapFolderInfo[];
+                if (condCasted != null)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -406,12 +406,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// Not wrapped in try/catch, so marshaler exceptions propagate.
+		/// A marshaler exception is reported and -1 is returned.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-			return ((obj is Aspose.Email.PersonalInfo.Contact[]) ? 1 : 0);
+			try
+			{
+				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+				return ((obj is Aspose.Email.PersonalInfo.Contact[]) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -521,16 +521,28 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Has no try/catch, so any exception thrown by the marshaler propagates out to the caller.
+        /// An exception thrown by the marshaler is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            ModifiedProperty[] arr = (GenericMarshaler.ToNotNullInstance(arg_0) as ModifiedProperty[]);
-            if ((arr != null))
+            try
             {
-                return 1;
+                ModifiedProperty[] arr = (GenericMarshaler.ToNotNullInstance(arg_0) as ModifiedProperty[]);
+                if ((arr != null))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

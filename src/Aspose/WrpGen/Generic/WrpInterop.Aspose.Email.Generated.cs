@@ -401,9 +401,14 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// Returns 1 only when the non-null instance is exactly this array type or one compatible
-        /// with it under the is test.
+        /// with it under the is test; -1 after a reported exception.
         /// </summary>
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.NameValuePair[] ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try { return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.NameValuePair[] ? 1 : 0; }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
         /// <summary>
         /// Returns 1 on success. Returns 0 when the object is not this array type, because the cast
         /// throws.
@@ -749,7 +754,12 @@ namespace Aspose.WrpGen.Generic
             catch (PyInterruptContextException) { return -1; }
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapFolderInfo[] ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try { return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapFolderInfo[] ? 1 : 0; }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             try

@@ -406,7 +406,18 @@ namespace Aspose.WrpGen.Generic
             }
         }
         public static int btp_IsAssignable(nint iarg_0)
-            => (GenericMarshaler.ToNotNullInstance(iarg_0) is X509Certificate2[]) ? 1 : 0;
+        {
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is X509Certificate2[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception error)
+            {
+                ExchangeHost.ReportException(error);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// The cast throws when the object is not a certificate array; that is reported and yields
@@ -511,6 +522,17 @@ namespace Aspose.WrpGen.Generic
         }
 
         public static int btp_IsAssignable(nint iarg_0)
-            => (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.MailMessage[]) ? 1 : 0;
+        {
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.MailMessage[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception error)
+            {
+                ExchangeHost.ReportException(error);
+                return -1;
+            }
+        }
     }
 }// end namespace Aspose.WrpGen.Generic

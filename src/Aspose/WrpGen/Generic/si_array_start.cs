@@ -425,13 +425,23 @@ namespace Aspose.WrpGen.Generic
                 return -1;
             }       
         }
-        ///Return 1 if cast compatible. Else return 0.
+        ///Return 1 if cast compatible. Else return 0. Return -1 on a reported exception.
         ///obj: void* or PyObject* already in cs-object world.
         public static int @btp_IsAssignable(IntPtr @iarg_0)
         {
-            // This method has no try block, so an exception from ToNotNullInstance reaches the
-            // caller unreported.
-            return (@iarg_0.ToNotNullInstance() is global::Aspose.Email.Calendar.Appointment[])? 1 : 0;
+            try
+            {
+                return (@iarg_0.ToNotNullInstance() is global::Aspose.Email.Calendar.Appointment[])? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         ///Return 1 if obj is binded type or `null`. Else cast as other properly binded type and store the result
         ///obj: void* or PyObject* already in cs-object world.
@@ -852,13 +862,23 @@ namespace Aspose.WrpGen.Generic
                 return -1;
             }       
         }
-        ///Return 1 if cast compatible. Else return 0.
+        ///Return 1 if cast compatible. Else return 0. Return -1 on a reported exception.
         ///obj: void* or PyObject* already in cs-object world.
         public static int @btp_IsAssignable(IntPtr @iarg_0)
         {
-            // There is no try block here, so exceptions from ToNotNullInstance propagate to the
-            // caller without being reported.
-            return (@iarg_0.ToNotNullInstance() is global::Aspose.Email.Clients.Imap.ImapNamespace[])? 1 : 0;
+            try
+            {
+                return (@iarg_0.ToNotNullInstance() is global::Aspose.Email.Clients.Imap.ImapNamespace[])? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         ///Return 1 if obj is binded type or `null`. Else cast as other properly binded type and store the result
         ///obj: void* or PyObject* already in cs-object world.
