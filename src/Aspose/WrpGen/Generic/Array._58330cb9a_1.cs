@@ -185,23 +185,12 @@ namespace Aspose.WrpGen.Generic
                     var srcGch = GCHandle.FromIntPtr((*srcPtr).Value);
                     srcArray = srcGch.Target;
                 }
-                // When the source is this same array, only whole-array assignment is handled: a
-                // negative step reverses in place, otherwise the elements are left as they are.
+                // When the source is this same array, it is read from a copy, so no element is
+                // read after being overwritten.
                 if (disArray == srcArray)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(disArray);
-                    }
-                    else
-                    {
-                        for (int di = 0; di < disArray.Length; di++)
-                        {
-                            disArray[di] = disArray[di];
-                        }
-                    }
+                    srcArray = disArray.Clone();
                 }
-                else
                 {
                     srcen = (srcArray as IEnumerable<SysType>)?.GetEnumerator();
                     // A source that does not enumerate this element type makes the call return 0

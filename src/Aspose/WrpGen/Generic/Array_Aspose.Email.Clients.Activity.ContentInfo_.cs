@@ -170,23 +170,13 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 var list = (Aspose.Email.Clients.Activity.ContentInfo[])gch.Target;
                 var obj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment is handled separately so reads do not see slots already
-                // overwritten; a negative step can only be the whole reversed slice.
+                // Self-assignment reads from a copy so reads do not see slots already
+                // overwritten.
                 if (ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = list.Clone();
                 }
-                else if (obj is IEnumerable<Aspose.Email.Clients.Activity.ContentInfo> srcSeq && (enumerator = srcSeq.GetEnumerator()) is not null)
+                if (obj is IEnumerable<Aspose.Email.Clients.Activity.ContentInfo> srcSeq && (enumerator = srcSeq.GetEnumerator()) is not null)
                 {
                     // The index advances by 'step' from 'start'; for example, start=4, step=-2 and
                     // length=3 writes to 4, 2 and 0.

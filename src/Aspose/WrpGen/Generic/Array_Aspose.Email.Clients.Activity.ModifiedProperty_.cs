@@ -181,25 +181,12 @@ namespace Aspose.WrpGen.Generic
                 // wrapper whose Target is the real source.
                 var obj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning the array to a slice of itself must not read from slots that are being
-                // overwritten. A negative step can only mean the full reversed slice, so reversing
-                // in place gives the same result.
+                // overwritten, so the items are read from a copy.
                 if (ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        // Assigning an array to itself with a non-negative step leaves every
-                        // element as it was.
-                        for (int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = list.Clone();
                 }
-                else if (obj is IEnumerable<Aspose.Email.Clients.Activity.ModifiedProperty> srcSeq && (enumerator = srcSeq.GetEnumerator()) is not null)
+                if (obj is IEnumerable<Aspose.Email.Clients.Activity.ModifiedProperty> srcSeq && (enumerator = srcSeq.GetEnumerator()) is not null)
                 {
                     // For example, with start=1, step=2 and length=3, the loop writes indexes 1, 3
                     // and 5 from the first three source items.

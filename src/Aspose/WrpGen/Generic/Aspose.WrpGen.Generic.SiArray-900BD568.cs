@@ -160,20 +160,12 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is a plain object. Any other kind is a wrapped struct whose Target holds
                 // the value.
                 object? _value_1 = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to a slice of itself is handled without enumerating it,
-                // because the enumeration would read elements this loop has already overwritten. A
-                // negative step is treated as a full reverse.
+                // Assigning the array to a slice of itself enumerates a copy of it, because
+                // enumerating the array would read elements this loop has already overwritten.
                 if (ReferenceEquals(_dest_2, _value_1)) {
-                    if (step < 0) {
-                        Array.Reverse(_dest_2);
-                    }
-                    else {
-                        for (int i_1 = 0; i_1 < _dest_2.Length; i_1++) {
-                            _dest_2[i_1] = _dest_2[i_1];
-                        }
-                    }
+                    _value_1 = _dest_2.Clone();
                 }
-                else {
+                {
                     IEnumerable<ExtendedProperty>? _iter_2 = _value_1 as IEnumerable<ExtendedProperty>;
                     if (_iter_2 == null) {
                         return 0;

@@ -250,22 +250,7 @@ public static class SiApiArray_5889DEF1
 			// typemap into-value managed2variant
 			if (listPtr_0 == src)
 			{
-				// Assigning the array to a slice of itself: a negative step reverses the whole
-				// array, and start and length are not used.
-				if (step < 0)
-				{
-					// This reverses the full array in place, so no copy of src is needed even
-					// though src and the target are the same object.
-					Array.Reverse(listPtr_0);
-				}
-				else
-				{
-					// With a non-negative step, each item is written back to its own slot, so the
-					// contents stay the same.
-					for (Int32 i = 0; i < listPtr_0.Length; i += 1)
-					listPtr_0[i] = listPtr_0[i];
-				}
-				return 1;
+				src = listPtr_0.Clone();
 			}
 			// Any IEnumerable of this element type is accepted, including List and other arrays.
 			IEnumerable<Aspose.Email.Clients.Imap.ImapQuotaRoot> src_0 = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapQuotaRoot>;
@@ -821,17 +806,7 @@ public static class SiApiArray_7A61B2BF
 			// typemap into-value managed2variant
 			if (listPtr_0 == src)
 			{
-				// Self-assignment with a negative step reverses the whole array.
-				if (step < 0)
-				{
-					Array.Reverse(listPtr_0);
-				}
-				else
-				{
-					for (Int32 i = 0; i < listPtr_0.Length; i += 1)
-					listPtr_0[i] = listPtr_0[i];
-				}
-				return 1;
+				src = listPtr_0.Clone();
 			}
 			IEnumerable<Aspose.Email.Clients.Activity.ContentInfo> src_0 = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Activity.ContentInfo>;
 			if (src_0 == null)

@@ -146,17 +146,8 @@ namespace Aspose.WrpGen.Generic
                     caller = GCHandle.FromIntPtr(callerArg.Value).Target;
                 if (me == caller)
                 {
-                    if (step < 0)
-                        Array.Reverse(me);
-                    else
-                    {
-                        for (var me_pos = 0; me_pos < me.Length; me_pos++)
-                        {
-                            me[me_pos] = (Aspose.Email.Clients.Activity.Content)me[me_pos];
-                        }
-                    }
+                    caller = me.Clone();
                 }
-                else
                 {
                     var ti_0 = (caller as IEnumerable<Aspose.Email.Clients.Activity.Content>);
                     if (ti_0 == null)

@@ -188,23 +188,11 @@ public static class SiApiArray_1061EFC6 {
                 _ => (object)((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target,
             };
 
-            // When the source and target are the same array, the slice is handled in place so it
-            // never reads elements that were already overwritten.
+            // When the source and target are the same array, the items are read from a copy so
+            // no element is read after it was overwritten.
             if (ReferenceEquals(list, listSeq))
             {
-                if (step < 0)
-                {
-                    Array.Reverse(list);
-                }
-                else
-                {
-                    for (int sourceIndex = 0; sourceIndex < list.Length; sourceIndex++)
-                    {
-                        list[sourceIndex] = list[sourceIndex];
-                    }
-                }
-
-                return 1;
+                listSeq = list.Clone();
             }
 
             var seq = listSeq as IEnumerable< Aspose.Email.Clients.Imap.ImapMessageInfo >;

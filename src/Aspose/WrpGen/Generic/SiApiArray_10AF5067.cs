@@ -177,22 +177,13 @@ namespace Aspose.WrpGen.Generic
                 var targ = (*srcPtr).Kind != VariantKind.Object ?
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                 : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // When the source is this same array, a forward step leaves contents unchanged and
-                // a negative step reverses the whole array; start, length and step are not
-                // consulted on this path.
+                // When the source is this same array, the items are read from a copy, so no
+                // element is read after being overwritten.
                 if (lst == targ)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(lst);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < lst.Length; i++)
-                            lst[i] = lst[i];
-                    }
+                    targ = lst.Clone();
                 }
-                else if (targ is IEnumerable<Aspose.Email.Clients.Activity.ExchangeFolder> && (srcEnm = ((IEnumerable<Aspose.Email.Clients.Activity.ExchangeFolder>)targ).GetEnumerator()) != null)
+                if (targ is IEnumerable<Aspose.Email.Clients.Activity.ExchangeFolder> && (srcEnm = ((IEnumerable<Aspose.Email.Clients.Activity.ExchangeFolder>)targ).GetEnumerator()) != null)
                 {
                     // Element i lands at start + i*step; for example start 1, length 3, step 2
                     // writes indexes 1, 3 and 5. A source that is too short throws before reaching

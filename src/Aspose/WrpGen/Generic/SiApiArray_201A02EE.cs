@@ -172,23 +172,11 @@ public static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int 
                 // real object.
                 object src = srcPtr->Kind == (int)VariantArgKind.Gc ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When a slice is assigned from the array itself, reading while writing would
-                // corrupt the data, so a negative step becomes a full reverse and any other step
-                // leaves the contents unchanged.
+                // corrupt the data, so the items are read from a copy.
                 if (thisObj == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(thisObj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < thisObj.Length; ++i)
-                        {
-                            thisObj[i] = thisObj[i];
-                        }
-                    }
+                    src = thisObj.Clone();
                 }
-                else
                 {
                     // A source that is not a sequence of PropertyDescriptor returns 0 with nothing
                     // written, which is separate from the -1 error result.

@@ -197,25 +197,11 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // Reference equality means a slice of the list is being assigned from the list
-                // itself. Reading while writing would corrupt the data, so only two cases are
-                // handled: a negative step reverses the whole array, and otherwise the array is
-                // left as it is.
+                // itself. Reading while writing would corrupt the data, so the items are read
+                // from a copy.
                 if (target == source)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < target.Length; i++)
-                        {
-                            var item = target[i];
-                            (target)[i] = item;
-                        }
-                    }
-
-                    return 1;
+                    source = target.Clone();
                 }
 
                 // Any IEnumerable of X509Certificate2 is accepted as the source, not only arrays.

@@ -165,8 +165,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Same contract as the certificate MpSetItems: returns 1 on success, 0 for a source that
-        /// is not enumerable, -1 on error. When the source is the array itself, only a reversal or
-        /// a no-op is done.
+        /// is not enumerable, -1 on error. When the source is the array itself, a copy of it is
+        /// read.
         /// </summary>
         public static unsafe int MpSetItems(System.IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
@@ -187,24 +187,11 @@ namespace Aspose.WrpGen.Generic
                     source = sourceHandle.Target;
                 }
 
-                // Self-assignment reads and writes the same storage, so a general copy is not
-                // attempted.
+                // Self-assignment would read and write the same storage, so the items are read
+                // from a copy.
                 if (target == source)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < target.Length; i++)
-                        {
-                            var item = target[i];
-                            target[i] = item;
-                        }
-                    }
-
-                    return 1;
+                    source = target.Clone();
                 }
 
                 var items = (source as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.AccessControlRule>);

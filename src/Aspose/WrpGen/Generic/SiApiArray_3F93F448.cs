@@ -121,17 +121,12 @@ namespace Aspose.WrpGen.Generic
             try {
                 var sa = (SmtpFailedRecipientException[])GCHandle.FromIntPtr(listPtr).Target;
                 var src = (*srcPtr).Kind != MarshalKind.Value ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // Assigning an array to a slice of itself. A negative step is handled as a full
-                // reverse, and any other step leaves the contents unchanged, since each element is
-                // written back to itself.
+                // Assigning an array to a slice of itself reads the items from a copy, so none is
+                // read after being overwritten.
                 if (sa == src) {
-                    if (step < 0) {
-                        Array.Reverse(sa);
-                    } else {
-                        for (int i = 0; i < sa.Length; i++)
-                            sa[i] = sa[i];
-                    }
-                } else {
+                    src = sa.Clone();
+                }
+                {
                     if (!(src is IEnumerable<SmtpFailedRecipientException> seq)) return 0;
                     if ((srcEnum = seq.GetEnumerator()) == null) return 0;
                     // di walks the destination by step, so with start 4 and step -2 the writes go

@@ -188,12 +188,11 @@ namespace Aspose.WrpGen.Generic
                 // A source that is not a plain host object is a wrapper struct, and its Target is
                 // compared and enumerated instead.
                 object srcObj = (*srcPtr).Kind == ArgKind.PyObjValue ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                    // Self-assignment is handled apart from enumeration, since writing into the
+                    // Self-assignment enumerates a copy, since writing into the
                     // array while enumerating that same array would read values it has already
-                    // overwritten. A negative step with self as source reverses the whole array,
-                    // which covers the full-slice a[::-1] case.
+                    // overwritten.
                     if(list == srcObj)
-                    {                        if(step < 0)                        {                            Array.Reverse(list);                        }                        else                        {                            for(int i = 0; i < list.Length; i++)                            {                                list[i] = list[i];                            }                        }                    }                    else                    {                        IEnumerable<Aspose.Email.Clients.Activity.ObjectName> sequence = srcObj as IEnumerable<Aspose.Email.Clients.Activity.ObjectName>;                        if(sequence == null)                        {                            return 0;                        }
+                    {                        srcObj = list.Clone();                    }                                        {                        IEnumerable<Aspose.Email.Clients.Activity.ObjectName> sequence = srcObj as IEnumerable<Aspose.Email.Clients.Activity.ObjectName>;                        if(sequence == null)                        {                            return 0;                        }
                         iterator = sequence.GetEnumerator();
                         if(iterator == null)
                         {

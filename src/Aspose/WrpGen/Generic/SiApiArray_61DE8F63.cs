@@ -178,10 +178,9 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hndl = GCHandle.FromIntPtr(listPtr);
                 Aspose.Email.Clients.Activity.Content[] list = (Aspose.Email.Clients.Activity.Content[])hndl.Target;
                 object srcObj = (*srcPtr).Kind == ArgKind.PyObjValue ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                    // Self-assignment skips enumeration because the array is its own source. A
-                    // negative step reverses the whole array.
+                    // Self-assignment enumerates a copy because the array is its own source.
                     if(list == srcObj)
-                    {                        if(step < 0)                        {                            Array.Reverse(list);                        }                        else                        {                            for(int i = 0; i < list.Length; i++)                            {                                list[i] = list[i];                            }                        }                    }                    else                    {                        IEnumerable<Aspose.Email.Clients.Activity.Content> sequence = srcObj as IEnumerable<Aspose.Email.Clients.Activity.Content>;                        if(sequence == null)                        {                            return 0;                        }
+                    {                        srcObj = list.Clone();                    }                                        {                        IEnumerable<Aspose.Email.Clients.Activity.Content> sequence = srcObj as IEnumerable<Aspose.Email.Clients.Activity.Content>;                        if(sequence == null)                        {                            return 0;                        }
                         iterator = sequence.GetEnumerator();
                         if(iterator == null)
                         {

@@ -182,23 +182,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries a plain object. Any other kind wraps an ISiApiStruct whose Target
                 // is the actual source.
                 var source = (srcPtr)->Kind == 0 ? GenericMarshaler.ToNotNullInstance((srcPtr)->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((srcPtr)->Value)).Target;
-                // When a slice is assigned from the array itself, the copy is handled whole
-                // instead of element by element, which could otherwise read values already
-                // overwritten. Only the full-array cases are covered: a negative step reverses the
-                // array, and otherwise the contents are left as they are.
+                // When a slice is assigned from the array itself, the items are read from a copy,
+                // as reading the array could otherwise return values already overwritten.
                 if (ReferenceEquals(srcArray, source))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(srcArray);
-                    }
-                    else
-                    {
-                        for (int i = 0;i < srcArray.Length; ++i)
-                            srcArray[i] = srcArray[i];
-                    }
+                    source = srcArray.Clone();
                 }
-                else if (source is IEnumerable<Aspose.Email.Clients.Imap.ImapMessageFlags> enmSrcCont)
+                if (source is IEnumerable<Aspose.Email.Clients.Imap.ImapMessageFlags> enmSrcCont)
                 {
                     enmSrc = enmSrcCont.GetEnumerator();
                     if (enmSrc == null)

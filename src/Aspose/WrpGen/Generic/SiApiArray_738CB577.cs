@@ -179,21 +179,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is a plain object. Other kinds wrap an ISiApiStruct, and its Target is
                 // used as the source.
                 var source = (srcPtr)->Kind == 0 ? GenericMarshaler.ToNotNullInstance((srcPtr)->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((srcPtr)->Value)).Target;
-                // Self-assignment is handled whole so that elements are not read after being
-                // overwritten. A negative step reverses the array, and otherwise nothing changes.
+                // Self-assignment reads from a copy so that elements are not read after being
+                // overwritten.
                 if (ReferenceEquals(srcArray, source))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(srcArray);
-                    }
-                    else
-                    {
-                        for (int i = 0;i < srcArray.Length; ++i)
-                            srcArray[i] = srcArray[i];
-                    }
+                    source = srcArray.Clone();
                 }
-                else if (source is IEnumerable<Aspose.Email.Clients.Imap.SequenceSetBaseValue> enmSrcCont)
+                if (source is IEnumerable<Aspose.Email.Clients.Imap.SequenceSetBaseValue> enmSrcCont)
                 {
                     enmSrc = enmSrcCont.GetEnumerator();
                     if (enmSrc == null)

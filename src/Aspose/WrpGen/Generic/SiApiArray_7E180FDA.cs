@@ -130,23 +130,12 @@ namespace Aspose.WrpGen.Generic
           srcPtr->Kind == VariantArgKind.CanonicalValue
           ? GCHandle.FromIntPtr(srcPtr->Value).Target
           : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-        // Assigning an array to itself: with a negative step the whole array is reversed in place,
-        // otherwise the copy loop leaves every element unchanged.
+        // Assigning an array to itself: the items are read from a copy, so none is read after
+        // being overwritten.
         if (ReferenceEquals(dst, src))
         {
-          if (step < 0)
-          {
-            Array.Reverse(dst);
-          }
-          else
-          {
-            for (int i = 0; i < dst.Length; i++)
-            {
-              dst[i] = dst[i];
-            }
-          }
+          src = dst.Clone();
         }
-        else
         {
           var enm1 = src as IEnumerable<SequenceSetBaseValue>;
           if (enm1 == null)

@@ -204,25 +204,12 @@ namespace Aspose.WrpGen.Generic
                     : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 
                 // When the source is the destination array itself, copying element by element
-                // would read already overwritten slots, so this case is handled apart.
+                // would read already overwritten slots, so the items are read from a copy.
                 if (dest == srcObj)
                 {
-                    // A negative step over the same array is treated as a full reversal, e.g.
-                    // a[::-1] = a.
-                    if (step < 0)
-                    {
-                        Array.Reverse(dest);
-                        return 1;
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
+                    srcObj = dest.Clone();
                 }
-                else if (srcObj is IEnumerable<Aspose.Email.Clients.Activity.ExchangeItem> src)
+                if (srcObj is IEnumerable<Aspose.Email.Clients.Activity.ExchangeItem> src)
                 {
                     using (var enumerator = src.GetEnumerator())
                     {

@@ -258,24 +258,11 @@ namespace Aspose.WrpGen.Generic
                 object input = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the target array itself, the target is handled in place
-                // before any enumeration starts.
+                // When the source is the target array itself, a copy of it is taken before any
+                // enumeration starts.
                 if (lst == input)
                 {
-                    // A negative step here reverses the whole array, as in a[::-1] = a.
-                    if (step < 0)
-                    {
-                        Array.Reverse(lst);
-                    }
-                    else
-                    {
-                        // A non-negative step writes each item back onto itself, so the contents
-                        // stay the same.
-                        for (int i = 0; i < lst.Length; ++i)
-                            lst[i] = lst[i];
-                    }
-
-                    return 1;
+                    input = lst.Clone();
                 }
 
                 // A source that is not an enumerable of Subscription returns 0. That is a separate

@@ -252,24 +252,11 @@ namespace Aspose.WrpGen.Generic
                 object input = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the target array itself, the target is handled in place
-                // before enumeration.
+                // When the source is the target array itself, a copy of it is taken before
+                // enumeration.
                 if (lst == input)
                 {
-                    // A negative step here reverses the whole array, as in a[::-1] = a.
-                    if (step < 0)
-                    {
-                        Array.Reverse(lst);
-                    }
-                    else
-                    {
-                        // A non-negative step writes each item back onto itself, so the contents
-                        // stay the same.
-                        for (int i = 0; i < lst.Length; ++i)
-                            lst[i] = lst[i];
-                    }
-
-                    return 1;
+                    input = lst.Clone();
                 }
 
                 // A source that is not an enumerable of CalendarDay returns 0, which is separate

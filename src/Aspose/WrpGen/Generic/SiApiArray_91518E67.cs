@@ -228,22 +228,11 @@ namespace Aspose.WrpGen.Generic
                     srcPyObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
                 }
 
-                // Checks for the case where the array is assigned a slice of itself. That case is
-                // handled here, before the source is enumerated.
+                // Checks for the case where the array is assigned a slice of itself. The source
+                // is then a copy, taken before anything is written.
                 if (arr_sqMp == srcPyObj)
                 {
-                    if (step < 0)
-                    {
-                        // A negative step over the array's own items is treated as reversing the
-                        // whole array.
-                        Array.Reverse(arr_sqMp);
-                        return 1;
-                    }
-                    for (var i = 0; i < arr_sqMp.Length; i++)
-                    {
-                        arr_sqMp[i] = arr_sqMp[i];
-                    }
-                    return 1;
+                    srcPyObj = arr_sqMp.Clone();
                 }
 
                 // Sources that cannot be enumerated as CalendarDay return 0 without changing the

@@ -226,16 +226,7 @@ namespace Aspose.WrpGen.Generic
                 // array.
                 if (arr_sqMp == srcPyObj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(arr_sqMp);
-                        return 1;
-                    }
-                    for (var i = 0; i < arr_sqMp.Length; i++)
-                    {
-                        arr_sqMp[i] = arr_sqMp[i];
-                    }
-                    return 1;
+                    srcPyObj = arr_sqMp.Clone();
                 }
 
                 // A source that is not an ExtendedCalendar sequence returns 0 and leaves the array

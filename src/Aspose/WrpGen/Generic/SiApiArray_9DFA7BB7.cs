@@ -186,23 +186,12 @@ namespace Aspose.WrpGen.Generic
 					target = handle.Target;
 				}
 				object obj = target;
-				// Assigning an array to a slice of itself is treated as a whole-array assignment.
-				// A negative step reverses it in place, so a[::-1] = a gives the reversed array.
+				// Assigning an array to a slice of itself reads the items from a copy, so a[::-1] = a
+				// gives the reversed array.
 				if (array == obj)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(array);
-					}
-					else
-					{
-						for (int i = 0; i < array.Length; i++)
-						{
-							array[i] = array[i];
-						}
-					}
+					obj = array.Clone();
 				}
-				else
 				{
 					IEnumerable<ImapMessageInfo> enumerable = obj as IEnumerable<ImapMessageInfo>;
 					if (enumerable == null)

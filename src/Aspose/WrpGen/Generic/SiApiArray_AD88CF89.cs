@@ -107,19 +107,12 @@ public static unsafe int MpSetItems(IntPtr listPtr, VariantArg * srcPtr, int sta
     var protoHandle = GCHandle.FromIntPtr(listPtr);
     var proto = (ExchangeFolder[])protoHandle.Target;
     object source = srcPtr->Kind == VariantKind.ObjInstance ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-    // Assigning the array to its own slice is handled apart, so items are never read from
-    // positions already overwritten. A negative step can only mean the full reversed slice, so
-    // reversing in place gives the same result.
+    // Assigning the array to its own slice reads from a copy, so items are never read from
+    // positions already overwritten.
     if (proto == source) {
-      if (step < 0) {
-        Array.Reverse(proto);
-      } else {
-        // A self-assignment with a non-negative step leaves every element as it was.
-        for (int srcIdx = 0; srcIdx < proto.Length; srcIdx++) {
-          proto[srcIdx] = proto[srcIdx];
-        }
-      }
-    } else {
+      source = proto.Clone();
+    }
+    {
       var src = source as IEnumerable<ExchangeFolder>;
       if (src == null) {
         return 0;

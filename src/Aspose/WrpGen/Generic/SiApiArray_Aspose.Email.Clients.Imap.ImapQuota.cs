@@ -176,23 +176,12 @@ namespace Aspose.WrpGen.Generic
                 var obj = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 // A non-plain source is a wrapper struct whose Target holds the collection.
                 object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment is handled on its own so the loop never reads items it has
-                // already overwritten; a negative step reverses in place.
+                // Self-assignment reads from a copy so the loop never reads items it has
+                // already overwritten.
                 if (obj == src)
                 {
-                    if (step < 0)
-                    {
-                        ImpArr1337.Array.Reverse(obj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < obj.Length; i++)
-                        {
-                            obj[i] = obj[i];
-                        }
-                    }
+                    src = obj.Clone();
                 }
-                else
                 {
                     // Any enumerable of ImapQuota is accepted; for other types the cast yields
                     // null.

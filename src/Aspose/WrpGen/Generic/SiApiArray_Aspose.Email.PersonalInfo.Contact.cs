@@ -178,24 +178,12 @@ namespace Aspose.WrpGen.Generic
                 var obj = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 // A non-plain source is a wrapper struct whose Target holds the real collection.
                 object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning an array into its own slice is handled on its own so the loop never
-                // reads items it has already overwritten; a negative step reverses the whole
-                // array.
+                // Assigning an array into its own slice reads from a copy so the loop never
+                // reads items it has already overwritten.
                 if (obj == src)
                 {
-                    if (step < 0)
-                    {
-                        ImpArr1228.Array.Reverse(obj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < obj.Length; i++)
-                        {
-                            obj[i] = obj[i];
-                        }
-                    }
+                    src = obj.Clone();
                 }
-                else
                 {
                     // The source may be any enumerable of Contacts; the cast yields null for
                     // anything else.

@@ -189,17 +189,10 @@ namespace Aspose.WrpGen.Generic
                 var srcInst = (*srcPtr).Kind == VariantArgKind.GObject ? src : ((ISiApiStruct)src).Target;
 
                 // When the source is the list itself, enumerating it while writing would read
-                // values already overwritten. A negative step is treated as a full reversal and
-                // any other step as an identity copy. Start and length are ignored on this path.
+                // values already overwritten, so a copy is enumerated.
                 if (ReferenceEquals(list, srcInst))
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for(int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-
-                    return 1;
+                    srcInst = list.Clone();
                 }
 
                 if (!(srcInst is IEnumerable<Aspose.Email.Clients.Smtp.SmtpFailedRecipientException> iterable))

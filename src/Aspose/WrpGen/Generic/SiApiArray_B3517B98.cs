@@ -193,24 +193,11 @@ namespace Aspose.WrpGen.Generic
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Assigning an array to a slice of itself would read elements already overwritten,
-                // so this case is special-cased instead of being enumerated.
+                // so a copy is enumerated instead.
                 if (array == obj)
                 {
-                    if (step < 0)
-                    {
-                        // A self-assignment with a negative step is treated as a full reversal, as
-                        // in a[::-1] = a.
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; i++)
-                        {
-                            array[i] = array[i];
-                        }
-                    }
+                    obj = array.Clone();
                 }
-                else
                 {
                     var enumerable = obj as IEnumerable<G_t_cbb7ffbf__c_7bc17e3>;
                     if (enumerable == null)

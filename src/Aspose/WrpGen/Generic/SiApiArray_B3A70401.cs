@@ -177,18 +177,10 @@ namespace Aspose.WrpGen.Generic
                 // ISiApiStruct.Target.
                 var srcInst = (*srcPtr).Kind == VariantArgKind.GObject ? src : ((ISiApiStruct)src).Target;
 
-                // Self-assignment is handled without enumerating. A negative step reverses the
-                // whole array and any other step leaves it as it is, whatever the start and
-                // length.
+                // Self-assignment enumerates a copy, so no item is read after being overwritten.
                 if (ReferenceEquals(list, srcInst))
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for(int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-
-                    return 1;
+                    srcInst = list.Clone();
                 }
 
                 if (!(srcInst is IEnumerable<string> iterable))

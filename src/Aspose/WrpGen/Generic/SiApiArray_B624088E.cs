@@ -174,23 +174,12 @@ namespace Aspose.WrpGen.Generic
                 object obj = (*srcPtr).Kind != 0 ?
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // Self-assignment is handled without enumerating, since reading the array while
-                // writing it would see overwritten slots. A negative step means a full reversal.
+                // Self-assignment enumerates a copy, since reading the array while
+                // writing it would see overwritten slots.
                 if (array == obj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; i++)
-                        {
-                            array[i] = array[i];
-                        }
-                    }
+                    obj = array.Clone();
                 }
-                else
                 {
                     var enumerable = obj as IEnumerable<G_t_6a9c3817__c_56ad58fb>;
                     if (enumerable == null)

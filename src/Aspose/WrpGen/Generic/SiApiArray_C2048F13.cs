@@ -192,23 +192,12 @@ namespace Aspose.WrpGen.Generic
                     obj = ((ISiApiStruct) srcHandle.Target).Target;
                 }
 
-                // The source and destination are the same array, so this is handled in place
-                // instead of reading from an enumerator over the array being written.
+                // The source and destination are the same array, so a copy is enumerated
+                // instead of the array being written.
                 if (list == obj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = list.Clone();
                 }
-                else
                 {
                     if (!(obj is IEnumerable<global::Aspose.Email.Mapi.PidTagPropertyDescriptor> src))
                     {

@@ -177,21 +177,13 @@ namespace Aspose.WrpGen.Generic
         object src = srcPtr->Kind == InteropKind.Native
           ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
           : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-        // When src is this same array, the only cases handled are a full reverse (negative step)
-        // and an identity copy (otherwise). start and length are ignored on this path.
+        // When src is this same array, the items are read from a copy, so none is read after
+        // being overwritten.
         if (list == src)
         {
-          if (step < 0)
-          {
-            Array.Reverse(list);
-          }
-          else
-          {
-            for (int k = 0; k < list.Length; ++k)
-              list[k] = list[k];
-          }
+          src = list.Clone();
         }
-        else if (src is IEnumerable<ExtendedCalendar> srcIt && (enumerator = srcIt.GetEnumerator()) != null)
+        if (src is IEnumerable<ExtendedCalendar> srcIt && (enumerator = srcIt.GetEnumerator()) != null)
         {
           //slice replace
           for (int k = 0, i = start; k < length; ++k, i += step)

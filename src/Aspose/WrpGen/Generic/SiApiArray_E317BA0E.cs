@@ -75,11 +75,10 @@ namespace Aspose.WrpGen.Generic
             // The source handle points either straight at the object or at a struct wrapper whose
             // Target holds it, depending on the variant kind.
             var list = (ExchangeItem[])GCHandle.FromIntPtr(listPtr).Target; var srcObj = (*srcPtr).Kind != VarianKind.PlainPtr ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-            // When the source is this same array, a reversing step reverses it in place, because
-            // writing while reading from it would read already-overwritten items. Any other step
-            // writes every item onto itself, so the array is left unchanged.
-            if (object.ReferenceEquals(list, srcObj)) { if (step < 0) Array.Reverse<ExchangeItem>(list); else for (int i = 0; i < list.Length; ++i) list[i] = list[i]; 
-                } else { if (!(srcObj is IEnumerable<ExchangeItem> srcSequence)) return 0; if ((srcObjEnumerator = srcSequence.GetEnumerator()) == null) return 0;
+            // When the source is this same array, the items are read from a copy, because
+            // writing while reading from it would read already-overwritten items.
+            if (object.ReferenceEquals(list, srcObj)) { srcObj = list.Clone(); 
+                } { if (!(srcObj is IEnumerable<ExchangeItem> srcSequence)) return 0; if ((srcObjEnumerator = srcSequence.GetEnumerator()) == null) return 0;
                     for (int i = 0, j = start; i < length; ++i, j += step) { if (!srcObjEnumerator.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); } list[j] = srcObjEnumerator.Current; }
                     // An item left over after the slice is filled means the source is longer than
                     // the slice.

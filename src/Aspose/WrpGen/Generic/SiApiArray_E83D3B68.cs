@@ -188,22 +188,10 @@ namespace Aspose.WrpGen.Generic
                 // wrapped source.
                 var proto2 = (srcPtr->Kind != 0) ? (((ISiApiStruct)GCHandle.FromIntPtr((global::System.IntPtr)srcPtr->Value).Target).Target) : (GCHandle.FromIntPtr((global::System.IntPtr)srcPtr->Value).Target);
                 // The source is the same array instance, so reading from it while writing into it
-                // would see values already overwritten. This branch handles it without the
-                // enumerator: a negative step reverses the array in place.
+                // would see values already overwritten. The items are read from a copy instead.
                 if (protoSrc == proto2)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(protoSrc);
-                    }
-                    else 
-                    {
-                        for (int ix = 0; ix < protoSrc.Length; ix++)
-                        {
-                            protoSrc[ix] = protoSrc[ix];
-                        }
-                    }
-                    return 1;
+                    proto2 = protoSrc.Clone();
                 }
 
                 // A source that is not an IEnumerable of ImapFolderInfo returns 0 with no

@@ -197,24 +197,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 object srcObj = tmp;
                 // When the source is the same array, copying element by element would read slots
-                // it had already overwritten. This branch only handles the whole-array case: a
-                // negative step becomes an in-place reverse, and any other step keeps the contents
-                // unchanged.
+                // it had already overwritten, so the items are read from a copy.
                 if(list == srcObj)
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = list.Clone();
                 }
-                else
                 {
                     IEnumerable<Aspose.Email.Clients.NameValuePair> srcProtoSeq = srcObj as IEnumerable<Aspose.Email.Clients.NameValuePair>;
                     if(srcProtoSeq == null) { return 0; }

@@ -178,23 +178,12 @@ namespace Aspose.WrpGen.Generic
                     tmp = handle.Target;
                 }
                 object srcObj = tmp;
-                // Assigning the array to itself is only handled as a whole-array copy: a negative
-                // step reverses in place, and otherwise the contents stay the same.
+                // Assigning the array to itself reads the items from a copy, so none is read after
+                // being overwritten.
                 if(list == srcObj)
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = list.Clone();
                 }
-                else
                 {
                     IEnumerable<Aspose.Email.Calendar.Appointment> srcProtoSeq = srcObj as IEnumerable<Aspose.Email.Calendar.Appointment>;
                     if(srcProtoSeq == null) { return 0; }

@@ -179,25 +179,12 @@ namespace Aspose.WrpGen.Generic
 				// A nonzero Kind means the handle holds a struct wrapper, so the real source is
 				// the wrapper's own Target.
 				var src = (((*srcPtr).Kind != 0) ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target);
-				// Assigning the array to a slice of itself is handled without enumerating, because
+				// Assigning the array to a slice of itself enumerates a copy, because
 				// writing while enumerating the same array would read values already overwritten.
 				if (_this == src)
 				{
-					// With a negative step the self-assignment is treated as a full reversal,
-					// whatever start and length are.
-					if (step < 0)
-					{
-						Array.Reverse(_this);
-					}
-					else
-					{
-						for (int i = 0; i < _this.Length; i++)
-						{
-							_this[i] = _this[i];
-						}
-					}
+					src = _this.Clone();
 				}
-				else
 				{
 					// The source's item count must equal length exactly; with start 1, step 2 and
 					// length 3, items go to indexes 1, 3 and 5.

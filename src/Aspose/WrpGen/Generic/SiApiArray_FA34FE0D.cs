@@ -171,23 +171,11 @@ namespace Aspose.WrpGen.Generic
 				// A nonzero Kind means the handle holds a struct wrapper whose Target is the real
 				// source.
 				var src = (((*srcPtr).Kind != 0) ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target);
-				// Self-assignment avoids enumerating an array while writing to it; a negative step
-				// reverses the whole array.
+				// Self-assignment enumerates a copy rather than an array while writing to it.
 				if (_this == src)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(_this);
-					}
-					else
-					{
-						for (int i = 0; i < _this.Length; i++)
-						{
-							_this[i] = _this[i];
-						}
-					}
+					src = _this.Clone();
 				}
-				else
 				{
 					// The source must supply exactly length items; with start 0, step 3 and length
 					// 2, indexes 0 and 3 are filled.

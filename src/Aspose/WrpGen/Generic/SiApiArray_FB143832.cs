@@ -195,23 +195,12 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr(((*(srcPtr))).Value);
                     obj = handle.Target;
                 }
-                // Assigning an array to a slice of itself, which keeps the length equal; a
-                // negative step is treated as reversing the whole array.
+                // Assigning an array to a slice of itself reads the items from a copy taken before
+                // any slot is written.
                 if ((ReferenceEquals(list, obj)))
                 {
-                    if ((step < 0))
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = list.Clone();
                 }
-                else
                 {
                     IEnumerable<ModifiedProperty> enumerable;
                     if ((((enumerable = (obj as IEnumerable<ModifiedProperty>))) == null))

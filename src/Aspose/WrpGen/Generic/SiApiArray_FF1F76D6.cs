@@ -182,21 +182,11 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries the object directly. Any other kind is a wrapper struct whose
                 // Target holds the object.
                 Object werapperObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to a slice of itself is handled without an enumerator. A
-                // negative step means the whole array in reverse order; otherwise the contents
-                // stay the same. This branch does not look at start or length.
+                // Assigning the array to a slice of itself enumerates a copy, taken before any
+                // slot is written.
                 if (object.ReferenceEquals(target, werapperObj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                        return 1;
-                    }
-                    for (int index = 0; index < target.Length; ++index)
-                    {
-                        target[index] = target[index];
-                    }
-                    return 1;
+                    werapperObj = target.Clone();
                 }
                 System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.PidTagPropertyDescriptor> enumerable = werapperObj as System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.PidTagPropertyDescriptor>;
                 if (enumerable != null)

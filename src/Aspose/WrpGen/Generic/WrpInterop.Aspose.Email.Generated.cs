@@ -146,22 +146,13 @@ namespace Aspose.WrpGen.Generic
                 // through ISiApiStruct.Target, and a value that is not an ISiApiStruct throws
                 // here.
                 object src = srcPtr->Kind == VariantKind.VK_Pure ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to a slice of itself is handled apart from the general copy.
-                // Reading from a live enumerator over the same array while writing into it would
-                // see values already overwritten.
+                // Assigning the array to a slice of itself enumerates a copy: reading from a live
+                // enumerator over the same array while writing into it would see values already
+                // overwritten.
                 if (arr == src)
                 {
-                    // A negative step with the array as its own source reverses the whole array.
-                    // start and length are not consulted on this path.
-                    if (step < 0)
-                        Array.Reverse(arr);
-                    else
-                    {
-                        for (int i = 0;i < arr.Length; ++i)
-                            arr[i] = arr[i];
-                    }
+                    src = arr.Clone();
                 }
-                else
                 {
 #pragma warning disable CS0618
                     IEnumerable<global::Aspose.Email.Clients.NameValuePair> varray = src as IEnumerable<global::Aspose.Email.Clients.NameValuePair>;
@@ -541,19 +532,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 global::Aspose.Email.Clients.Imap.ImapFolderInfo[] arr = (global::Aspose.Email.Clients.Imap.ImapFolderInfo[])h.Target;
                 object src = srcPtr->Kind == VariantKind.VK_Pure ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // A self-assignment with a negative step reverses the whole array in place instead
-                // of enumerating the array while writing into it.
+                // A self-assignment enumerates a copy instead of the array being written into.
                 if (arr == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(arr);
-                    else
-                    {
-                        for (int i = 0;i < arr.Length; ++i)
-                            arr[i] = arr[i];
-                    }
+                    src = arr.Clone();
                 }
-                else
                 {
 #pragma warning disable CS0618
                     IEnumerable<global::Aspose.Email.Clients.Imap.ImapFolderInfo> varray = src as IEnumerable<global::Aspose.Email.Clients.Imap.ImapFolderInfo>;

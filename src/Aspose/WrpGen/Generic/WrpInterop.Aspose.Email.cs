@@ -138,20 +138,13 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the source is this same array, no copy is made: a negative step reverses
-                // the whole array in place and any other step leaves it unchanged, so start,
-                // length and step are not applied.
+                // When the source is this same array, the items are read from a copy, so none is
+                // read after being overwritten.
                 if (ReferenceEquals(data, target))
                 {
-                    if (step < 0)
-                        Array.Reverse(data);
-                    else
-                    {
-                        for (int i = 0; i < data.Length; i++)
-                            data[i] = data[i];
-                    }
+                    target = data.Clone();
                 }
-                else if (target is IEnumerable<X509Certificate2> source)
+                if (target is IEnumerable<X509Certificate2> source)
                 {
                     enumerator = source.GetEnumerator();
                     if (enumerator is null)

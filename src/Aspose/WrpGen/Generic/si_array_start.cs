@@ -178,20 +178,11 @@ namespace Aspose.WrpGen.Generic
                 object src=(@srcPtr->Kind == 0)?
                     (@srcPtr->Value.ToNotNullInstance()):
                     ((ISiApiStruct)@srcPtr->Value.ToNotNullInstance()).Target;
-                // This is reference equality. Assigning an array to a slice of itself is handled
-                // in place, so the enumerator never walks an array that is being overwritten.
+                // This is reference equality. Assigning an array to a slice of itself enumerates
+                // a copy, so the enumerator never walks an array that is being overwritten.
                 if (target == src)
                 {
-                    // For a self-assignment, a negative step reverses the whole array. Any other
-                    // step leaves the contents as they are. The start and length arguments are not
-                    // consulted on this path.
-                    if (step<0)
-                        Array.Reverse(target);
-                    else
-                    {
-                        for (int _i=0;_i<target.Length;_i++) target[_i]=target[_i];
-                    }
-                    return 1;
+                    src = target.Clone();
                 }
 
                 // A source that does not enumerate this element type returns 0, which tells the
@@ -640,17 +631,10 @@ namespace Aspose.WrpGen.Generic
                 object src=(@srcPtr->Kind == 0)?
                     (@srcPtr->Value.ToNotNullInstance()):
                     ((ISiApiStruct)@srcPtr->Value.ToNotNullInstance()).Target;
-                // A self-assignment reverses the array for a negative step and leaves it unchanged
-                // otherwise, returning 1 without enumerating.
+                // A self-assignment enumerates a copy of the array.
                 if (target == src)
                 {
-                    if (step<0)
-                        Array.Reverse(target);
-                    else
-                    {
-                        for (int _i=0;_i<target.Length;_i++) target[_i]=target[_i];
-                    }
-                    return 1;
+                    src = target.Clone();
                 }
 
                 if (!(src is IEnumerable<global::Aspose.Email.Clients.Imap.ImapNamespace> @srcPtrA))
