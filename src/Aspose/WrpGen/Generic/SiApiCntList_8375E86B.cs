@@ -487,11 +487,11 @@ namespace Aspose.WrpGen.Generic
                     end = host.Count;
                 }
 
-                // A negative end wraps with Count + 1, so -1 on 5 items gives end 5, which
-                // includes the last item.
+                // A negative end wraps with Count, so -1 on 5 items gives end 4, which
+                // excludes the last item.
                 if (end < 0)
                 {
-                    end += host.Count + 1;
+                    end += host.Count;
                 }
 
                 if (end > host.Count)

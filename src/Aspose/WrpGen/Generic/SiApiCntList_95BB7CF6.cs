@@ -538,10 +538,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end adds Count+1, not Count. With Count 5, end -1 becomes 5.
+                // A negative end adds Count. With Count 5, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end = end + list.Count + 1;
+                    end = end + list.Count;
                 }
 
                 if (end > list.Count)

@@ -430,7 +430,7 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Count;
 				}
 				if (end < 0) {
-					end = end + list.Count + 1;
+					end = end + list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;

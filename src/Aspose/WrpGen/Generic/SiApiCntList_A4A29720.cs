@@ -402,7 +402,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// hasStart is ignored. A negative start wraps and is floored at 0, while a negative end
-        /// becomes Count+1+end, so with Count 5 an end of -1 gives 5.
+        /// becomes Count+end, so with Count 5 an end of -1 gives 4.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, int arg_0)
         {
@@ -419,7 +419,7 @@ namespace Aspose.WrpGen.Generic
                     end = target.Count;
                 if (end < 0)
                 {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count)
                     end = target.Count;

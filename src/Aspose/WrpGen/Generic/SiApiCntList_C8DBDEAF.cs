@@ -489,11 +489,10 @@ namespace Aspose.WrpGen.Generic
                     end = _list.Count;
                 }
 
-                // A negative end counts from the back with one extra, so -1 on a 5-entry list
-                // becomes 5, the full length.
+                // A negative end counts from the back, so -1 on a 5-entry list becomes 4.
                 if (end < 0)
                 {
-                    end += _list.Count + 1;
+                    end += _list.Count;
                 }
 
                 if (end > _list.Count)

@@ -549,10 +549,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end adds Count+1, not Count, so with Count 5 an end of -1 becomes
-                    // 5 and the last item is still searched. An end that stays negative searches
-                    // nothing.
-                    end += tgtList.Count + 1;
+                    // A negative end adds Count, so with Count 5 an end of -1 becomes 4 and the
+                    // last item is not searched. An end that stays negative searches nothing.
+                    end += tgtList.Count;
                 }
 
                 if (end > tgtList.Count)

@@ -523,9 +523,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end adds Count+1: with Count 5, an end of -1 becomes 5, which
-                    // keeps the last item in range.
-                    end += tgtList.Count + 1;
+                    // A negative end adds Count: with Count 5, an end of -1 becomes 4, which
+                    // leaves the last item out of range.
+                    end += tgtList.Count;
                 }
 
                 if (end > tgtList.Count)

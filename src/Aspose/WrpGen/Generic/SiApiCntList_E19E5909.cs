@@ -501,11 +501,11 @@ namespace Aspose.WrpGen.Generic
           end = self.Count;
         }
 
-        // A negative end is shifted by Count+1: on a list of 5, -1 becomes 5, so the last element
-        // stays inside the search range.
+        // A negative end is shifted by Count: on a list of 5, -1 becomes 4, so the last element
+        // stays outside the search range.
         if (end < 0)
         {
-          end += self.Count + 1;
+          end += self.Count;
         }
 
         if (end > self.Count)

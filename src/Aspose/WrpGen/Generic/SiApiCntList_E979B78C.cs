@@ -553,9 +553,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is moved by Count + 1, not by Count as start is. For example,
-					// with Count 5, an end of -1 becomes 5.
-					end += list.Count + 1;
+					// A negative end is moved by Count, as start is. For example, with Count 5, an
+					// end of -1 becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -491,9 +491,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{ 
-					// A negative end is shifted by Count + 1, not by Count, so for a list of 5 an
-					// end of -1 becomes 5.
-					end += gsl.Count + 1;
+					// A negative end is shifted by Count, so for a list of 5 an end of -1 becomes 4.
+					end += gsl.Count;
 				}
 				if (end > gsl.Count)
 					end = gsl.Count;
