@@ -401,13 +401,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var host = (IList<OlmItemCategory>)GCHandle.FromIntPtr(listPtr).Target;
 
-                // Each RemoveAt shifts later items down, so the caller's step must allow for items
-                // already removed. With step 1, k advances past the next surviving item, so the
-                // step given is not a plain source stride.
+                // Each RemoveAt shifts later items down, so a positive step advances k by step - 1.
                 for (int j = 0, k = start; j < length; j++)
                 {
                     host.RemoveAt(k);
-                    k += step;
+                    k += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -454,9 +454,8 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<global::Aspose.Email.Clients.Imap.ImapFolderInfo>)
                     GCHandle.FromIntPtr(listPtr).Target;
-                // Each removal shifts later items left, so the host must pass start and step
-                // adjusted for that shift; indices are not recomputed here.
-                for (int i = 0, index = start; i < length; ++i, index += step)
+                // Each removal shifts later items left, so a positive step advances by step - 1.
+                for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(index);
                 }

@@ -268,11 +268,11 @@ public static class SiApiCntList_8A79521C
             var vo_list = (IList<MapiRecipient>) GCHandle.FromIntPtr(listPtr).Target;
             int ind1 = 0;
             int ind2 = start;
-            // Each removal shifts the later items down by one, so the caller is expected to pass a
-            // start and step that still point at the intended items after every removal.
+            // Each removal shifts the later items down by one, so a positive step advances by
+            // step - 1.
             while (ind1 < length) {
                 vo_list.RemoveAt(ind2);
-                ind2 += step;
+                ind2 += step > 0 ? step - 1 : step;
                 ++ind1;
             }
         } catch (PyInterruptContextException) {

@@ -408,7 +408,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes the items of a resolved slice one by one. Each removal shifts later items down,
-        /// so step is expected to be already adjusted for that shift; index checks are left to
+        /// so a positive step advances by step - 1; index checks are left to
         /// list.RemoveAt, and its exception is reported.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -421,7 +421,7 @@ namespace Aspose.WrpGen.Generic
                 for (int index = 0; index < length; index++)
                 {
                     list.RemoveAt(listIndex);
-                    listIndex += step;
+                    listIndex += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

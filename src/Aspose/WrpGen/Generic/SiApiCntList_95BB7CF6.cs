@@ -440,8 +440,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts the later items left by one, so the caller's step must already
-        /// account for that shift.
+        /// Each RemoveAt shifts the later items left, so a positive step advances by step - 1.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -454,7 +453,7 @@ namespace Aspose.WrpGen.Generic
                 for (var i = 0; i < length; i++)
                 {
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -440,10 +440,9 @@ public static class SiApiCntList_977AA594
       var index  = start;
       while (reLen < length)
       {
-        // Each removal shifts later items down by one, so start and step must already account for
-        // the list shrinking as items are removed.
+        // Each removal shifts later items down by one, so a positive step advances by step - 1.
         list_0.RemoveAt(index);
-        index   += step;
+        index   += step > 0 ? step - 1 : step;
         reLen   += 1;
       }
       return; // RE_SUCCESS

@@ -426,12 +426,11 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiRecipient>)handle.Target;
 
-                // Each RemoveAt shifts the later items left, so the caller's step must allow for
-                // that.
+                // Each RemoveAt shifts later items left, so a positive step advances by step - 1.
                 for (var i = 0; i < length; i++)
                 {
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -325,11 +325,10 @@ public static void MpRemoveItems (IntPtr listPtr, int start, int length, int ste
 try {
 IList<Aspose.Email.PersonalInfo.Url> list;
 list = (IList<Aspose.Email.PersonalInfo.Url>)GCHandle.FromIntPtr(listPtr).Target;
-// Each RemoveAt shifts later items left, so step must already allow for earlier removals. Removing
-// every other item from index 0 needs step 1, not 2.
+// Each RemoveAt shifts later items left, so a positive step advances by step - 1.
 for (int i = 0, index = start; i < length; i++) {
   list.RemoveAt(index);
-  index += step;
+  index += step > 0 ? step - 1 : step;
 }
 }
 catch (PyInterruptContextException) { } catch(Exception exc) {

@@ -215,12 +215,11 @@ public static class SiApiCntList_9A948D3C {
         try {
             var listH = GCHandle.FromIntPtr(listPtr);
             var list = (IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>)listH.Target;
-            // Each removal shifts later items down by one, so start advances by step from the
-            // shifted positions. This only lands on the intended items when the caller adjusts
-            // start and step for that shift.
+            // Each removal shifts later items down by one, so a positive step advances start by
+            // step - 1.
             for (var i = 0; i < length; i++) {
                 list.RemoveAt(start);
-                start += step;
+                start += step > 0 ? step - 1 : step;
             }
         } catch (PyInterruptContextException) {
         } catch (Exception ex) { ExchangeHost.ReportException(ex);

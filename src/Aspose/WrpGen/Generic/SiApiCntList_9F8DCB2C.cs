@@ -358,9 +358,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts the later elements down, so j moves by step from positions that
-        /// have already shifted. The caller's start and step must allow for this, because nothing
-        /// here adjusts them.
+        /// Each RemoveAt shifts the later elements down, so a positive step moves j by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -370,7 +368,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, j = start; i < length; i++)
                 {
                     target.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -403,7 +403,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes length items spaced by step. Each RemoveAt shifts the later items down by one,
-        /// so the step the caller passes must already allow for that shift.
+        /// so a positive step advances by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr,
             Int32 start,
@@ -417,7 +417,7 @@ namespace Aspose.WrpGen.Generic
                 for (Int32 i = 0; i < length; ++i)
                 {
                     src.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -337,8 +337,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each removal shifts the later items down, and j advances by step from those shifted
-        /// positions; the caller's values must already account for this.
+        /// Each removal shifts the later items down, so a positive step advances j by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -348,7 +347,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, j = start; i < length; i++)
                 {
                     target.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -399,12 +399,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var targetHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<global::Aspose.Email.Calendar.ReminderAttachment>)targetHandle.Target;
-                // Each removal shifts the later items down by one, so the start, length and step
-                // given here must already allow for that shift.
+                // Each removal shifts the later items down by one, so a positive step advances by
+                // step - 1.
                 for (int index = 0, indexTo = start; index < length; index++)
                 {
                     list.RemoveAt(indexTo);
-                    indexTo += step;
+                    indexTo += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

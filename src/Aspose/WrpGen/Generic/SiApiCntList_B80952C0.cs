@@ -368,12 +368,11 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var target = (IList<MailMessage>)GCHandle.FromIntPtr(listPtr).Target;
  
-                // Each removal shifts later items down by one, so the caller's step must already
-                // account for that shift. Removing indexes 0, 2 and 4 of the original list needs
-                // start 0 and step 1.
+                // Each removal shifts later items down by one, so a positive step advances by
+                // step - 1; indexes 0, 2 and 4 of the original list come as start 0 and step 2.
                 for (var idx = 0; idx < length; idx++) {
                     target.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException ex) {

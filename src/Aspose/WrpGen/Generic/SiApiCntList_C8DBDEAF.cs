@@ -408,13 +408,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var _list = (System.Collections.Generic.IList<global::Aspose.Email.Clients.Pop3.Pop3MessageInfo>) GCHandle.FromIntPtr(listPtr).Target;
-                // Each RemoveAt shifts later entries left by one, so the caller's step must
-                // already allow for that shift; removal runs front to back from start.
+                // Each RemoveAt shifts later entries left by one, so a positive step advances by
+                // step - 1; removal runs in slice order from start.
                 int _current = start;
                 for (int i = 0 ; i < length ; i++)
                 {
                     _list.RemoveAt(_current);
-                    _current += step;
+                    _current += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -404,7 +404,7 @@ srcEnumerator?.Dispose();
 
 /// <summary>
 /// Removes length items from start, stepping j by step between removals. Each RemoveAt shifts the
-/// later items left, so j indexes the list as it stands after the earlier removals.
+/// later items left, so a positive step advances j by step - 1.
 /// </summary>
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code")]
 public static void MpRemoveItems(nint listPtr, int start, int length, int step)
@@ -416,7 +416,7 @@ public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         for (int i = 0, j = start; i < length; i++)
         {
 list.RemoveAt(j);
-j += step;
+j += step > 0 ? step - 1 : step;
         }
     }
     catch (PyInterruptContextException)

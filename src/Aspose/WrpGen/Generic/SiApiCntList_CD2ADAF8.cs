@@ -446,13 +446,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var tgtList = (IList<Aspose.Email.Mapi.PropertyDescriptor>)
                             GCHandle.FromIntPtr(listPtr).Target;
-                // Each RemoveAt shifts later items left by one, so the caller's step must already
-                // allow for that shift. For example, to remove original indexes 1, 3, and 5, the
-                // call would be start 1, step 1.
+                // Each RemoveAt shifts later items left by one, so a positive step advances by
+                // step - 1. For example, original indexes 1, 3, and 5 come as start 1, step 2.
                 for (int i = 0, j = start; i < length; i++)
                 {
                     tgtList.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             #region Catch

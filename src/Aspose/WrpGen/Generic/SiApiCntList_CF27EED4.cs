@@ -425,12 +425,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var tgtList = (IList<Aspose.Email.AlternateView>)
                             GCHandle.FromIntPtr(listPtr).Target;
-                // Each RemoveAt shifts later items left by one, so the caller's step must already
-                // account for earlier removals.
+                // Each RemoveAt shifts later items left by one, so a positive step advances by
+                // step - 1.
                 for (int i = 0, j = start; i < length; i++)
                 {
                     tgtList.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             #region Catch

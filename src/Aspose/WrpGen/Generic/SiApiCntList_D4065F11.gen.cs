@@ -392,11 +392,11 @@ public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         var list = (IList<Aspose.Email.PersonalInfo.Url>)GCHandle.FromIntPtr(listPtr).Target;
 
         // Every RemoveAt shifts the later items, so j refers to the list after the earlier
-        // removals.
+        // removals and a positive step advances it by step - 1.
         for (int i = 0, j = start; i < length; i++)
         {
 list.RemoveAt(j);
-j += step;
+j += step > 0 ? step - 1 : step;
         }
     }
     catch (PyInterruptContextException)

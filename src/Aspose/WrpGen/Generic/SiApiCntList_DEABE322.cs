@@ -424,13 +424,13 @@ namespace Aspose.WrpGen.Generic
       {
         var self = (IList<Attachment>)GCHandle.FromIntPtr(listPtr).Target;
 
-        // Each RemoveAt shifts the later elements down one place, so start and step must already
-        // be given in terms of the list as it shrinks during removal.
+        // Each RemoveAt shifts the later elements down one place, so a positive step advances by
+        // step - 1.
         for (int k = 0, i = start; k < length; k++)
         {
           self.RemoveAt(i);
 
-          i += step;
+          i += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException)

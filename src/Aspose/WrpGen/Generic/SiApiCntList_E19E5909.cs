@@ -420,13 +420,12 @@ namespace Aspose.WrpGen.Generic
       {
         var self = (IList<FolderInfo>)GCHandle.FromIntPtr(listPtr).Target;
 
-        // Each removal shifts the later items down, so the step must be given in terms of the list
-        // after earlier removals.
+        // Each removal shifts the later items down, so a positive step advances by step - 1.
         for (int k = 0, i = start; k < length; k++)
         {
           self.RemoveAt(i);
 
-          i += step;
+          i += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException)

@@ -384,7 +384,7 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Later items shift down after each RemoveAt, so step applies to the shrinking list;
+        /// Later items shift down after each RemoveAt, so a positive step advances by step - 1;
         /// failures are only reported.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, System.Int32 start, System.Int32 length, System.Int32 step)
@@ -396,7 +396,7 @@ namespace Aspose.WrpGen.Generic
                 for(int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }            
             catch (PyInterruptContextException) 

@@ -464,13 +464,13 @@ namespace Aspose.WrpGen.Generic
 				GCHandle gCHandle = GCHandle.FromIntPtr(listPtr);
 				IList<MapiDistributionListMember> list = (IList<MapiDistributionListMember>)gCHandle.Target;
 				// Indexes are used in the order given, and each RemoveAt shifts the later items
-				// down, so the caller must choose start and step with that shift in mind.
+				// down, so a positive step advances by step - 1.
 				int num = 0;
 				int num2 = start;
 				while (num < length)
 				{
 					list.RemoveAt(num2);
-					num2 += step;
+					num2 += step > 0 ? step - 1 : step;
 					num++;
 				}
 			}

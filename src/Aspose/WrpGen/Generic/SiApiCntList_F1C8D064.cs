@@ -400,12 +400,12 @@ namespace Aspose.WrpGen.Generic
 				{
 					Int32 i = 0;
 					Int32 ind = start;
-					// Removal is not adjusted for the shift after each RemoveAt, so start and step
-					// must already describe the indices as they stand after earlier removals.
+					// Each RemoveAt shifts the later items down, so a positive step advances by
+					// step - 1.
 					for(; i < length; i++)
 					{
 						l.RemoveAt(ind);
-						ind = ind + step;
+						ind = ind + (step > 0 ? step - 1 : step);
 					}
 				}
 			}

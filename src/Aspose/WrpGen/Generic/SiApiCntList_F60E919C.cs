@@ -440,8 +440,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items, starting at start and advancing by step after each removal. Every
-        /// index is taken from the list as it stands after the previous removal.
+        /// Removes length items, starting at start; each removal shifts the later items down, so a
+        /// positive step advances by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -455,7 +455,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, idx = start; i < length; i++)
                 {
                     list.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
