@@ -613,10 +613,24 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Returns 1 when the argument, unwrapped, is a list of folder infos the host can hand to
-        /// these functions; 0 otherwise.
+        /// these functions; 0 otherwise, and -1 on error.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0) 
-            => GenericMarshaler.ToDualGensNotNullInstance(iarg_0)
-                is IList<global::Aspose.Email.Clients.Imap.ImapFolderInfo> ? 1 : 0;
+        {
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0)
+                    is IList<global::Aspose.Email.Clients.Imap.ImapFolderInfo> ? 1 : 0;
+            }
+            catch (PyInterruptContextException e)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1; // reports exception
+            }
+        }
     }
 }

@@ -327,8 +327,14 @@ public static class SiApiCntList_9A948D3C {
 
     // non virtual
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) {
-        // Exceptions are not caught here, unlike the other entry points.
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo> ? 1 : 0;
+        // An exception is reported and gives -1, as in the other entry points.
+        try {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo> ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception ex) { ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     // non virtual

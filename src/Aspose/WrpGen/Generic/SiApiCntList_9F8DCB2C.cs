@@ -559,11 +559,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no try block, so an exception from the marshaler passes straight to the caller.
+        /// An exception from the marshaler is reported and gives -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<DateTime> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<DateTime> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

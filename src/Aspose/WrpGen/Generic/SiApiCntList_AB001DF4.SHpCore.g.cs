@@ -603,11 +603,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <returns>0, false. 1, true.</returns>
+        /// <returns>0, false. 1, true. -1, exception.</returns>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var src = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return src is IList<object> ? 1 : 0;
+            try
+            {
+                var src = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return src is IList<object> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

@@ -514,7 +514,17 @@ namespace Aspose.WrpGen.Generic {
 
     /// [wrpapi, kind=checktype]
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) {
-      return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<string> ? 1 : 0;
+      try {
+        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<string> ? 1 : 0;
+      }
+      catch (PyInterruptContextException) {
+        return -1;
+      }
+#pragma warning disable CA1031 // Do not catch general exception types
+      catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
         
     /// [wrpapi, kind=typeof]
