@@ -432,10 +432,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (0 == hasEnd)
                     end = list.Count;
-                // A negative end has Count plus 1 added to it, so with Count 5, -1 becomes 5. This
-                // is one more than Python's list.index would use.
+                // A negative end has Count added to it, so with Count 5, -1 becomes 4.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 object obj = VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt);

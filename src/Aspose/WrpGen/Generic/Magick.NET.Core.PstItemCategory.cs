@@ -686,9 +686,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ((end < 0))
                 {
-                    // A negative end is shifted by Count + 1, not by Count. With 5 items, -1 gives
-                    // 5 and -2 gives 4.
-                    end = (end + local_target.Count + 1);
+                    // A negative end is shifted by Count. With 5 items, -1 gives 4 and -2 gives 3.
+                    end = (end + local_target.Count);
                 }
                 if (end > (local_target.Count))
                 {

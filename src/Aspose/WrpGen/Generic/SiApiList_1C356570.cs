@@ -732,10 +732,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // With 5 items, end -1 becomes 5 and end -3 becomes 3.
+                // With 5 items, end -1 becomes 4 and end -3 becomes 2.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

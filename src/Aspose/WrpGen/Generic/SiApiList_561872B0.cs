@@ -294,9 +294,9 @@ public static class SiApiList_561872B0
 			// end, clamped at 0.
 			if (start < 0) { start += list.Count; if (start < 0) start = 0; }
 			if (hasEnd == 0) end = list.Count;
-			// A negative end counts from the back with one added, so -1 maps to Count; a value
-			// still negative stays below start and the search finds nothing.
-			if (end < 0) { end += list.Count + 1; }
+			// A negative end counts from the back, so -1 maps to Count - 1; a value still
+			// negative stays below start and the search finds nothing.
+			if (end < 0) { end += list.Count; }
 			if (end > list.Count) end = list.Count;
 			// An empty or inverted range returns -1, the same as not found.
 			if ((start < end))

@@ -631,9 +631,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // This adds Count+1, not Count, so with 5 items an end of -1 becomes 5 and the
-                    // last item is still searched.
-                    end += lst.Count + 1;
+                    // This adds Count, so with 5 items an end of -1 becomes 4.
+                    end += lst.Count;
                 }
                 if(end > lst.Count)
                 {

@@ -681,9 +681,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 else if (end < 0)
                 {
-                    // A negative end becomes end + Count + 1. Example: Count 5, end -1 gives 5,
-                    // not 4.
-                    end += list.Count + 1;
+                    // A negative end becomes end + Count. Example: Count 5, end -1 gives 4.
+                    end += list.Count;
                 }
                
                 if (end > list.Count) end = list.Count;

@@ -147,7 +147,7 @@ namespace Aspose.WrpGen.Generic
 #pragma warning restore CS0109
 
         /// <summary>
-        /// Uses the same start and end normalisation as the list version, including the Count + 1
+        /// Uses the same start and end normalisation as the list version, including the Count
         /// shift for a negative end. hasStart is not read.
         /// </summary>
         [JapiEntry("Aspose.Email.Clients.Google.SiApiReadOnlyCollection`1[System.String]:ExpIndexBy")]
@@ -168,7 +168,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
 
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 

@@ -379,9 +379,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(0 == hasEnd)
                     end = target.Count;
-                // A negative end is shifted by Count + 1, so with Count 5, end -1 becomes 5.
+                // A negative end is shifted by Count, so with Count 5, end -1 becomes 4.
                 if (end < 0)
-                    end += target.Count + 1;
+                    end += target.Count;
                 if (end > target.Count)
                     end = target.Count;
                 var val = (Aspose.Email.PersonalInfo.CustomerEvent)GenericMarshaler.ToObjInstance(iarg_0);
