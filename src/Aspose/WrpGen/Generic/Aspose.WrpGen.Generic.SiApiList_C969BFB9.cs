@@ -374,7 +374,7 @@ namespace Aspose.WrpGen.Generic
                 // contiguous block and one RemoveRange takes them all.
                 if (step == -1)
                 {
-                    natSelf.RemoveRange(start, length);
+                    natSelf.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

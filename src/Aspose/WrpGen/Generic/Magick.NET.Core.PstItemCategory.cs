@@ -574,7 +574,7 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// Deletes a slice already resolved by the host. The step == -1 branch removes length items
-        /// starting at start as one contiguous block.
+        /// ending at start as one contiguous block.
         /// </summary>
         public unsafe static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
         {
@@ -584,7 +584,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Email.Storage.Pst.PstItemCategory> local_target = (List<Aspose.Email.Storage.Pst.PstItemCategory>)hList.Target;
                 if ((step == -1))
                 {
-                    local_target.RemoveRange(start, length);
+                    local_target.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

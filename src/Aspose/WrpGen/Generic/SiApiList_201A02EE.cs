@@ -514,11 +514,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var _list_ = (GCHandle)listPtr;
                 var list = (System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor>)_list_.Target;
-                // A step of -1 is handled as one contiguous RemoveRange starting at start. That
-                // assumes the caller passes start as the lowest index of the slice.
+                // A step of -1 is handled as one contiguous RemoveRange ending at start, the
+                // highest index of the slice.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 // Each RemoveAt shifts the later items down by one. The caller's step must already

@@ -533,7 +533,7 @@ namespace Aspose.WrpGen.Generic {
                 GCHandle li = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Amp.AmpImage> list = (List<Aspose.Email.Amp.AmpImage>)li.Target;
                 if (step == -1) { // --O-- shortcut for removing a contiguous block by one call for high performance
-                        list.RemoveRange(start, length);
+                        list.RemoveRange(start - length + 1, length);
                 }
                 else {
                     // Each RemoveAt shifts later items left, so index j here is taken against the

@@ -536,7 +536,7 @@ namespace Aspose.WrpGen.Generic
                 // Step -1 is taken as a single contiguous block and removed with RemoveRange.
                 if(step == -1) //simple mode
                 {
-                    lst.RemoveRange(start, length);
+                    lst.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

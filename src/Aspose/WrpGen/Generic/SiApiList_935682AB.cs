@@ -422,7 +422,7 @@ namespace Aspose.WrpGen.Generic
                 var listGCHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.Email.Clients.Google.Range>)listGCHandle.Target;
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else {
                     for (int i = 0, index = start; i < length; i++) {

@@ -427,11 +427,11 @@ namespace Aspose.WrpGen.Generic
 				System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				var list = (System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>)h.Target;
 
-				// With step -1 the call reads start as the lowest index of the range and removes
+				// With step -1 the call reads start as the highest index of the range and removes
 				// the whole block at once.
 				if(step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
