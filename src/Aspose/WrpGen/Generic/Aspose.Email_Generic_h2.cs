@@ -392,9 +392,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items one at a time. The positions are not adjusted after each RemoveAt,
-        /// so the caller must pass start and step already chosen for that shifting. An out-of-range
-        /// index is only reported and leaves the earlier removals in place.
+        /// Removes length items one at a time. Each RemoveAt shifts the later items down, so a
+        /// positive step moves on by step - 1. An out-of-range index is only reported and leaves
+        /// the earlier removals in place.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -404,7 +404,7 @@ namespace Aspose.WrpGen.Generic
                 for (int j = 0, i = start; j < length; j++)
                 {
                     list.RemoveAt(i);
-                    i += step;
+                    i += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

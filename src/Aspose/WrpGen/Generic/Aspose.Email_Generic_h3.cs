@@ -370,9 +370,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts later items left and the index is not corrected, so the caller
-        /// supplies start and step for that shifting. The first failing index stops the loop, and
-        /// it is only reported.
+        /// Each RemoveAt shifts later items left, so a positive step moves the index on by
+        /// step - 1. The first failing index stops the loop, and it is only reported.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -382,7 +381,7 @@ namespace Aspose.WrpGen.Generic
                 for (int j = 0, i = start; j < length; j++)
                 {
                     list.RemoveAt(i);
-                    i += step;
+                    i += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -378,13 +378,12 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt moves later items one place left, so index is computed against
-                    // the list as it is after the earlier removals. The caller must supply start
-                    // and step with that in mind.
+                    // Each RemoveAt moves later items one place left, so a positive step moves
+                    // index on by step - 1.
                     for (int i = 0, index = start; i < length; ++i)
                     {
                         natSelf.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

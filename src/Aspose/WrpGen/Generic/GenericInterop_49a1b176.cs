@@ -363,8 +363,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items starting at start, moving by step after each removal. Any exception
-        /// is reported and the method returns without a result.
+        /// Removes length items starting at start, moving by step (step - 1 for a positive step, as
+        /// the later items shift down) after each removal. Any exception is reported and the
+        /// method returns without a result.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
         {
@@ -375,7 +376,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -827,7 +828,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -591,10 +591,10 @@ namespace Aspose.WrpGen.Generic
                     Int32 cur = start;
                     for (Int32 i = 0; (i < length); ++i)
                     {
-                        // Each RemoveAt shifts the later items down by one, so cur always moves
-                        // forward by the raw step from the shifted positions.
+                        // Each RemoveAt shifts the later items down by one, so a positive step
+                        // moves cur on by step - 1.
                         local_target.RemoveAt(cur);
-                        cur = unchecked(cur + step);
+                        cur = unchecked(cur + (step > 0 ? step - 1 : step));
                     }
                 }
             }

@@ -521,9 +521,9 @@ namespace Aspose.WrpGen.Generic
                     list.RemoveRange(start - length + 1, length);
                     return;
                 }
-                // Each RemoveAt shifts the later items down by one. The caller's step must already
-                // allow for that: with step 2 over slots 0, 2 and 4, the adjusted step would be 1.
-                for(var i = 0; i < length; ++i,start += step)
+                // Each RemoveAt shifts the later items down by one, so a positive step moves on by
+                // step - 1: with step 2 over slots 0, 2 and 4, start moves by 1.
+                for(var i = 0; i < length; ++i,start += step > 0 ? step - 1 : step)
                     list.RemoveAt(start); // low efficient, buts ok
             }
             catch (PyInterruptContextException)

@@ -536,9 +536,9 @@ namespace Aspose.WrpGen.Generic {
                         list.RemoveRange(start - length + 1, length);
                 }
                 else {
-                    // Each RemoveAt shifts later items left, so index j here is taken against the
-                    // list as it stands after the previous removals.
-                    for (int i = 0, j = start; i < length; ++i, j += step) {
+                    // Each RemoveAt shifts later items left, so a positive step moves j on by
+                    // step - 1.
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step) {
                         list.RemoveAt(j);
                     }
                 }

@@ -540,13 +540,13 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one, so the step passed in must
-                    // already allow for that shift; with start 0 and step 1, every call removes
-                    // the item that is now at slot 0.
+                    // Each RemoveAt shifts the later items down by one, so a positive step moves
+                    // cur on by step - 1; with start 0 and step 1, every call removes the item
+                    // that is now at slot 0.
                     for(int i = 0, cur = start; i < length; i++)
                     {
                         lst.RemoveAt(cur);
-                        cur += step;
+                        cur += step > 0 ? step - 1 : step;
                     }
                 }
             }

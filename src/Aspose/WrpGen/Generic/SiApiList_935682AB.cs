@@ -427,7 +427,7 @@ namespace Aspose.WrpGen.Generic
                 else {
                     for (int i = 0, index = start; i < length; i++) {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -435,14 +435,13 @@ namespace Aspose.WrpGen.Generic
 				}
 				else
 				{
-					// Each RemoveAt shifts the later items down by one. The next target is
-					// therefore start + step in the list as it stands after the removal, not in
-					// the original list.
+					// Each RemoveAt shifts the later items down by one, so a positive step moves
+					// n on by step - 1.
 					int n = start;
 					for(int i=0; i<length; i++)
 					{
 						list.RemoveAt(n);
-						n += step;
+						n += step > 0 ? step - 1 : step;
 					}
 				}
 
