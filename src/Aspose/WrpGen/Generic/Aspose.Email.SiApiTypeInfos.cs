@@ -292,49 +292,37 @@ namespace Aspose.WrpGen.Generic
             {
                 IList<object> list = (IList<object>)GCHandle.FromIntPtr(listPtr).Target;
                 object obj = 0 != (*srcPtr).Kind ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // When a list is assigned to its own slice, a negative step is handled as a full
-                // reversal and a positive step rewrites every element unchanged. The start, length
-                // and step values are not used on this path.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (list == obj)
                 {
-                    if (step < 0)
-                    {
-                        SiApiCntList_F372CE9B.ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Count; ++index)
-                            list[index] = list[index];
-                    }
+                    obj = new List<object>(list);
                 }
-                else
+                IEnumerable<object> enumerable = obj as IEnumerable<object>;
+                if (enumerable == null)
+                    return 0;
+                IEnumerator<object> enumerator = enumerable.GetEnumerator();
+                if (enumerator == null)
+                    return 0;
+                using (enumerator)
                 {
-                    IEnumerable<object> enumerable = obj as IEnumerable<object>;
-                    if (enumerable == null)
-                        return 0;
-                    IEnumerator<object> enumerator = enumerable.GetEnumerator();
-                    if (enumerator == null)
-                        return 0;
-                    using (enumerator)
+                    // Start, length and step must already describe valid indices. The target
+                    // index starts at start and moves by step for each value, so start 1,
+                    // length 3, step 2 writes to 1, 3 and 5.
+                    int num1 = 0;
+                    int num2 = start;
+                    for (; num1 < length; ++num1)
                     {
-                        // Start, length and step must already describe valid indices. The target
-                        // index starts at start and moves by step for each value, so start 1,
-                        // length 3, step 2 writes to 1, 3 and 5.
-                        int num1 = 0;
-                        int num2 = start;
-                        for (; num1 < length; ++num1)
-                        {
-                            // The source has to yield exactly length items. Having too few throws
-                            // here, and having too many throws after the loop. Items written
-                            // before the throw stay in the list.
-                            if (!((IEnumerator)enumerator).MoveNext())
-                                throw new ArgumentException("the length of extended slice not equal to sequence length");
-                            list[num2] = enumerator.Current;
-                            num2 += step;
-                        }
-                        if (((IEnumerator)enumerator).MoveNext())
+                        // The source has to yield exactly length items. Having too few throws
+                        // here, and having too many throws after the loop. Items written
+                        // before the throw stay in the list.
+                        if (!((IEnumerator)enumerator).MoveNext())
                             throw new ArgumentException("the length of extended slice not equal to sequence length");
+                        list[num2] = enumerator.Current;
+                        num2 += step;
                     }
+                    if (((IEnumerator)enumerator).MoveNext())
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;
             }

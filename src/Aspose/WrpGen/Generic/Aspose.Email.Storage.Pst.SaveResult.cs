@@ -487,24 +487,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the source is the target list itself, a negative step reverses the list in
-                // place. Otherwise each item is written back to its own slot, which leaves the
-                // contents unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (list == srcList)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i += 1)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    srcList = list.ToArray();
                 }
 
                 var genEnum = srcList as System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.SaveResult>;

@@ -332,24 +332,11 @@ namespace Aspose.WrpGen.Generic
             {
                 global::System.Collections.Generic.IList<global::Aspose.Email.Tools.Logging.IAppender> list = (global::System.Collections.Generic.IList<global::Aspose.Email.Tools.Logging.IAppender>)GCHandle.FromIntPtr(listPtr).Target;
                 object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // When the source is the list itself, reading and writing the same list would
-                // interfere, so self-assignment is handled separately: a negative step reverses
-                // the whole list, otherwise the items are written back unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    src = new global::System.Collections.Generic.List<global::Aspose.Email.Tools.Logging.IAppender>(list);
                 }
 
                 global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender> gice = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender>;

@@ -315,23 +315,11 @@ namespace Aspose.WrpGen.Generic
             {
                 global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.MapiTask> list = (global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.MapiTask>)GCHandle.FromIntPtr(listPtr).Target;
                 object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // Self-assignment avoids reading from the list while writing to it: a negative
-                // step reverses it, any other step leaves the items as they are.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    src = new global::System.Collections.Generic.List<global::Aspose.Email.Mapi.MapiTask>(list);
                 }
 
                 global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask> gice = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask>;

@@ -323,21 +323,10 @@ namespace Aspose.WrpGen.Generic
                 object srcObj;
                 if (srcPtr->Kind == 0) srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
                 else srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a slice from the list itself is decided by the sign of step alone: a
-                // negative step reverses the whole list, anything else leaves it as it is. start
-                // and length are not consulted here.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(natSelf, srcObj))
-                {
-                    if (step < 0) natSelf.Reverse();
-                    else
-                    {
-                        // Assigning each element to its own slot changes no value, but it goes
-                        // through the indexer, as a normal slice assignment would.
-                        for (int i = 0; i < natSelf.Count; ++i)
-                            natSelf[i] = natSelf[i];
-                    }
-                    return 1;
-                }
+                    srcObj = natSelf.ToArray();
                 System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardContact> intfIterable = srcObj as System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardContact>;
                 // Unlike SqInplaceConcat, this method does not accept a bare enumerator. A source
                 // that is not an IEnumerable of VCardContact returns 0.

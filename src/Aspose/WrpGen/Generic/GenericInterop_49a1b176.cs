@@ -304,45 +304,33 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.PersonalInfo.AssociatedPerson>)gchObject.Target;
                 var srcObj = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Assigning a list to a slice of itself is handled without enumerating it, because
-                // writing into the list would disturb its own enumerator. A negative step reverses
-                // the whole list. Otherwise each element is written back unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (list == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    srcObj = new List<Aspose.Email.PersonalInfo.AssociatedPerson>(list);
                 }
-                else
-                {
-                    // Only an enumerable source is accepted here, not a bare enumerator. Anything
-                    // else returns 0 with the list untouched.
-                    src = ((srcObj is System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.AssociatedPerson>) ? (srcObj as System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.AssociatedPerson>).GetEnumerator() : null);
-                    if (src == null)
-                        return 0;
+                // Only an enumerable source is accepted here, not a bare enumerator. Anything
+                // else returns 0 with the list untouched.
+                src = ((srcObj is System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.AssociatedPerson>) ? (srcObj as System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.AssociatedPerson>).GetEnumerator() : null);
+                if (src == null)
+                    return 0;
 
-                    // srcIndex walks the slice positions. For start 1, step 2 and length 3 it
-                    // writes to 1, 3 and 5.
-                    for (int i = 0, srcIndex = start; i < length; i++)
-                    {
-                        // A source shorter than the slice raises ArgumentException, which is
-                        // reported and gives -1. Elements already written stay written.
-                        if (!src.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        list[srcIndex] = src.Current;
-                        srcIndex += step;
-                    }
-                    // A source longer than the slice is caught only after all length writes have
-                    // been made.
-                    if (src.MoveNext())
+                // srcIndex walks the slice positions. For start 1, step 2 and length 3 it
+                // writes to 1, 3 and 5.
+                for (int i = 0, srcIndex = start; i < length; i++)
+                {
+                    // A source shorter than the slice raises ArgumentException, which is
+                    // reported and gives -1. Elements already written stay written.
+                    if (!src.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    list[srcIndex] = src.Current;
+                    srcIndex += step;
                 }
+                // A source longer than the slice is caught only after all length writes have
+                // been made.
+                if (src.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -769,38 +757,27 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<System.Int32>)gchObject.Target;
                 var srcObj = (*srcPtr).Kind == '\0' ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // A self slice assignment avoids enumerating the list being written. A negative
-                // step reverses the whole list.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (list == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    srcObj = new List<System.Int32>(list);
                 }
-                else
-                {
-                    src = ((srcObj is System.Collections.Generic.IEnumerable<System.Int32>) ? (srcObj as System.Collections.Generic.IEnumerable<System.Int32>).GetEnumerator() : null);
-                    if (src == null)
-                        return 0;
+                src = ((srcObj is System.Collections.Generic.IEnumerable<System.Int32>) ? (srcObj as System.Collections.Generic.IEnumerable<System.Int32>).GetEnumerator() : null);
+                if (src == null)
+                    return 0;
 
-                    // Writes to start, start+step, and so on for length items. A source of the
-                    // wrong length raises ArgumentException, reported as -1.
-                    for (int i = 0, srcIndex = start; i < length; i++)
-                    {
-                        if (!src.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        list[srcIndex] = src.Current;
-                        srcIndex += step;
-                    }
-                    if (src.MoveNext())
+                // Writes to start, start+step, and so on for length items. A source of the
+                // wrong length raises ArgumentException, reported as -1.
+                for (int i = 0, srcIndex = start; i < length; i++)
+                {
+                    if (!src.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    list[srcIndex] = src.Current;
+                    srcIndex += step;
                 }
+                if (src.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -505,53 +505,38 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Storage.Pst.PstItemCategory> target = (List<Aspose.Email.Storage.Pst.PstItemCategory>)hList.Target;
                 object srcList_Target = (((*srcPtr).Kind == 0) ? (GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)) : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)).Target));
-                // When the source is the list itself, a negative step is taken to be a reversed
-                // full slice, so the list is reversed. Any other step is taken to be the full
-                // slice in order, and each element is written back unchanged. The start and length
-                // arguments are not consulted on this path.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if ((object.ReferenceEquals(target, srcList_Target)))
                 {
-                    if ((step < 0))
-                    {
-                        target.Reverse();
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; (i < target.Count); ++i)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
+                    srcList_Target = target.ToArray();
                 }
-                else
+                IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory> srcList_Target_itered = srcList_Target as IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory>;
+                if (srcList_Target_itered == null)
                 {
-                    IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory> srcList_Target_itered = srcList_Target as IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory>;
-                    if (srcList_Target_itered == null)
-                    {
-                        return 0;
-                    }
-                    srcList_Target_enumerator_res = srcList_Target_itered.GetEnumerator();
-                    if (srcList_Target_enumerator_res == null)
-                    {
-                        return 0;
-                    }
-                    Int32 cur = start;
-                    for (Int32 i = 0; (i < length); ++i)
-                    {
-                        if ((srcList_Target_enumerator_res.MoveNext() == false))
-                        {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        target[cur] = srcList_Target_enumerator_res.Current;
-                        // Example: with start 1, step 2 and length 3, the writes go to indices 1,
-                        // 3 and 5. Out-of-range indices throw from the List indexer and are
-                        // reported.
-                        cur = unchecked(cur + step);
-                    }
-                    if ((srcList_Target_enumerator_res.MoveNext()))
+                    return 0;
+                }
+                srcList_Target_enumerator_res = srcList_Target_itered.GetEnumerator();
+                if (srcList_Target_enumerator_res == null)
+                {
+                    return 0;
+                }
+                Int32 cur = start;
+                for (Int32 i = 0; (i < length); ++i)
+                {
+                    if ((srcList_Target_enumerator_res.MoveNext() == false))
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    target[cur] = srcList_Target_enumerator_res.Current;
+                    // Example: with start 1, step 2 and length 3, the writes go to indices 1,
+                    // 3 and 5. Out-of-range indices throw from the List indexer and are
+                    // reported.
+                    cur = unchecked(cur + step);
+                }
+                if ((srcList_Target_enumerator_res.MoveNext()))
+                {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;
             }

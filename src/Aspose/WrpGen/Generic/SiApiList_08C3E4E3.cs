@@ -482,22 +482,11 @@ namespace Aspose.WrpGen.Generic
 				var list = (List<global::Aspose.Email.Clients.Graph.OutlookCategory>)listHandle.Target;
 
 				var srcOption = (*srcPtr).Kind == VariantKind.Native ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// Assigning the list to a slice of itself cannot be enumerated while being
-				// written, so this case is handled without an enumerator.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if ((object)list == srcOption)
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (var x = 0; x < list.Count; ++x)
-						{
-							list[x] = list[x];
-						}
-					}
-					return 1;
+					srcOption = list.ToArray();
 				}
 
 				if (!(srcOption is IEnumerable<global::Aspose.Email.Clients.Graph.OutlookCategory> srcEnumerable))

@@ -523,60 +523,46 @@ namespace Aspose.WrpGen.Generic
 				object src = srcPtr->Kind == (int)PyValueKind.Variant
 						   ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 						   : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the source is the list itself, the items are already in place, so a
-				// negative step only needs the order flipped and no enumerator is opened over the
-				// list being written.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if(list == src)
 				{
-					if(step < 0)
+					src = list.ToArray();
+				}
+				System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> igr = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>;
+				if(igr != null)
+				{
+					enumtr = igr.GetEnumerator();
+					if(enumtr == null)
 					{
-						list.Reverse();
-					}
-					else
-					{
-						for(int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
+						return 0;
 					}
 				}
 				else
 				{
-					System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> igr = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>;
-					if(igr != null)
-					{
-						enumtr = igr.GetEnumerator();
-						if(enumtr == null)
-						{
-							return 0;
-						}
-					}
-					else
-					{
-						return 0;
-					}
+					return 0;
+				}
 
-					// The slice positions are start, start + step and so on for length items, e.g.
-					// start 1, step 2 and length 3 write to 1, 3 and 5. The source must yield
-					// exactly length items; a short source throws here after some slots have
-					// already been overwritten.
-					for(int i = 0, j = start; i < length; ++i)
-					{
-						if(!enumtr.MoveNext())
-						{
-							throw new System.ArgumentException("the length of extended slice not equal to sequence length");
-						}
-
-						list[j] = enumtr.Current;
-						j += step;
-					}
-
-					// A source with more items than the slice is also rejected, after all slice
-					// slots have been written.
-					if(enumtr.MoveNext())
+				// The slice positions are start, start + step and so on for length items, e.g.
+				// start 1, step 2 and length 3 write to 1, 3 and 5. The source must yield
+				// exactly length items; a short source throws here after some slots have
+				// already been overwritten.
+				for(int i = 0, j = start; i < length; ++i)
+				{
+					if(!enumtr.MoveNext())
 					{
 						throw new System.ArgumentException("the length of extended slice not equal to sequence length");
 					}
+
+					list[j] = enumtr.Current;
+					j += step;
+				}
+
+				// A source with more items than the slice is also rejected, after all slice
+				// slots have been written.
+				if(enumtr.MoveNext())
+				{
+					throw new System.ArgumentException("the length of extended slice not equal to sequence length");
 				}
 
 				return 1;

@@ -544,24 +544,11 @@ namespace Aspose.WrpGen.Generic
                                 ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                                 : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the list is assigned to its own slice, a negative step reverses it and any
-                // other step leaves the order unchanged. The source is never enumerated here, so
-                // no enumerator invalidation can occur.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, target))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Count; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
-
-                    return 1;
+                    target = list.ToArray();
                 }
 
                 IEnumerable<MessageThreadResult> enumerable;

@@ -458,14 +458,7 @@ namespace Aspose.WrpGen.Generic
                            ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                            : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (target == _src)
-                {
-                    if (step < 0)
-                        target.Reverse();
-                    else
-                        for (var i = 0; i < target.Count; ++i)
-                            target[i] = target[i];
-                    return 1;
-                }
+                    _src = target.ToArray();
                 
                 var enumerable = _src as IEnumerable<Aspose.Email.Mapi.PropertyDescriptor>;
                 if (enumerable == null)

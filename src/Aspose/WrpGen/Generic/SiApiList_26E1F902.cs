@@ -466,19 +466,10 @@ namespace Aspose.WrpGen.Generic {
                 GCHandle li = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Amp.AmpImage> list = (List<Aspose.Email.Amp.AmpImage>)li.Target;
                 object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the list to a slice of itself is handled without enumerating the list
-                // while it is being written: a negative step reverses it in place, any other step
-                // leaves the order as it is.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if ((object)list == src) {
-                    if (step < 0) {
-                        list.Reverse();
-                    }
-                    else {
-                        for (int i = 0; i < list.Count; ++i) {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    src = list.ToArray();
                 }
                 var en1 = src as IEnumerable<Aspose.Email.Amp.AmpImage>;
                 if (en1 != null) {

@@ -505,51 +505,37 @@ namespace Aspose.WrpGen.Generic
 				object srcObj = (srcPtr->Kind == VariantKind.Object) ?
 					GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
 					((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the list is assigned to its own slice, this branch either reverses the
-				// whole list (negative step) or rewrites each item in place. It never reads from
-				// the list while writing to it.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if ((object)list == srcObj)
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
+					srcObj = list.ToArray();
+				}
+				IEnumerable<Aspose.Email.MailMessage> srcEnumerable = srcObj as IEnumerable<Aspose.Email.MailMessage>;
+				if (srcEnumerable != null)
+				{
+					srcEnumerator = srcEnumerable.GetEnumerator();
 				}
 				else
 				{
-					IEnumerable<Aspose.Email.MailMessage> srcEnumerable = srcObj as IEnumerable<Aspose.Email.MailMessage>;
-					if (srcEnumerable != null)
+					return 0;
+				}
+				if (srcEnumerator == null)
+				{
+					return 0;
+				}
+				// Indexes are not checked here. A j outside the list makes the List indexer
+				// throw, which is reported as an error.
+				for (int i = 0, j = start; i < length; i++) {
+					if (!srcEnumerator.MoveNext())
 					{
-						srcEnumerator = srcEnumerable.GetEnumerator();
-					}
-					else
-					{
-						return 0;
-					}
-					if (srcEnumerator == null)
-					{
-						return 0;
-					}
-					// Indexes are not checked here. A j outside the list makes the List indexer
-					// throw, which is reported as an error.
-					for (int i = 0, j = start; i < length; i++) {
-						if (!srcEnumerator.MoveNext())
-						{
-							throw new ArgumentException("the length of extended slice not equal to sequence length");
-						}
-						list[j] = srcEnumerator.Current;
-						j += step;
-					}
-					if (srcEnumerator.MoveNext()) {
 						throw new ArgumentException("the length of extended slice not equal to sequence length");
 					}
+					list[j] = srcEnumerator.Current;
+					j += step;
+				}
+				if (srcEnumerator.MoveNext()) {
+					throw new ArgumentException("the length of extended slice not equal to sequence length");
 				}
 				return 1;
 			}

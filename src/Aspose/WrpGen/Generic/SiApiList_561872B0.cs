@@ -214,35 +214,26 @@ public static class SiApiList_561872B0
 			var handle = GCHandle.FromIntPtr(listPtr);
 			var list = (List<MessageValidationError>)handle.Target;
 			var source = srcPtr->Kind == VarArgKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value): ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-			// Assigning a list to a slice of itself: with a negative step the whole list is
-			// reversed, otherwise each item is written back to its own slot, leaving contents
-			// unchanged. The start, length and step arguments are not used on this path.
+			// When the source is the list itself, the items are read from a copy taken before any
+			// slot is written.
 			if (list == source)
-			{
-				if (step < 0) list.Reverse();
-				else
-				for(int ii = 0; ii < list.Count; ii++)
-					list[ii] = list[ii];
-			}
-			else
-			{
-				eSrc= source is IEnumerable<MessageValidationError> eSrcG ? eSrcG.GetEnumerator():  null;
-				if (eSrc == null) return 0;
+				source = list.ToArray();
+			eSrc= source is IEnumerable<MessageValidationError> eSrcG ? eSrcG.GetEnumerator():  null;
+			if (eSrc == null) return 0;
 
-				for (int i = 0, j = start; i < length; i++)
-				{
-					// Throwing inside the loop means the slots already written keep their new
-					// values; the list is left partly updated when the source is shorter than the
-					// slice.
-					if(!eSrc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
-					list[j] = eSrc.Current;
-					j += step;
-				}
-
-				// After all `length` slots are filled, the source must be exhausted; one more
-				// element means the sizes differ, so this reports -1 through the general catch.
-				if(eSrc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
+			for (int i = 0, j = start; i < length; i++)
+			{
+				// Throwing inside the loop means the slots already written keep their new
+				// values; the list is left partly updated when the source is shorter than the
+				// slice.
+				if(!eSrc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
+				list[j] = eSrc.Current;
+				j += step;
 			}
+
+			// After all `length` slots are filled, the source must be exhausted; one more
+			// element means the sizes differ, so this reports -1 through the general catch.
+			if(eSrc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
 			
 			return 1;
 		}

@@ -507,51 +507,37 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Email.Mapi.MapiElectronicAddress> list = (List<Aspose.Email.Mapi.MapiElectronicAddress>)listHandle.Target;
                 object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
-                // When the source is the list itself, the slice is not copied item by item. A
-                // negative step reverses the whole list, and any other step keeps the items in
-                // place.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = list.ToArray();
                 }
-                else
+                IEnumerable<Aspose.Email.Mapi.MapiElectronicAddress> __option_0__ = src as IEnumerable<Aspose.Email.Mapi.MapiElectronicAddress>;
+                if (__option_0__ == null)
+                    return 0;
+
+                __enum__ = __option_0__.GetEnumerator();
+                if (__enum__ == null)
+                    return 0;
+
+                // The index starts at start and moves by step, so the caller supplies the
+                // bounds of the slice already resolved. For example, start 1, length 3 and
+                // step 2 write to indexes 1, 3 and 5.
+                for (int i = 0, index = (int)start; i < length; ++i)
                 {
-                    IEnumerable<Aspose.Email.Mapi.MapiElectronicAddress> __option_0__ = src as IEnumerable<Aspose.Email.Mapi.MapiElectronicAddress>;
-                    if (__option_0__ == null)
-                        return 0;
-
-                    __enum__ = __option_0__.GetEnumerator();
-                    if (__enum__ == null)
-                        return 0;
-
-                    // The index starts at start and moves by step, so the caller supplies the
-                    // bounds of the slice already resolved. For example, start 1, length 3 and
-                    // step 2 write to indexes 1, 3 and 5.
-                    for (int i = 0, index = (int)start; i < length; ++i)
-                    {
-                        // The source must yield exactly length items. Too few fails here, and too
-                        // many fails in the check after the loop. Items assigned before the
-                        // failure stay in the list.
-                        if (!__enum__.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                        list[index] = __enum__.Current;
-                        index += step;
-                    }
-
-                    if (__enum__.MoveNext())
+                    // The source must yield exactly length items. Too few fails here, and too
+                    // many fails in the check after the loop. Items assigned before the
+                    // failure stay in the list.
+                    if (!__enum__.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                    list[index] = __enum__.Current;
+                    index += step;
                 }
+
+                if (__enum__.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
 
                 return 1;
             }

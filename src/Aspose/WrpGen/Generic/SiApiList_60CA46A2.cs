@@ -460,55 +460,41 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = (srcPtr->Kind == VariantKind.Object ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance(srcPtr->Value))).Target);
-                // When the slice source is the list itself, a negative step gives the whole list
-                // reversed, and any other step writes each item back to its own slot, leaving the
-                // order unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if(object.ReferenceEquals(lst, srcObj))
                 {
-                    if(step < 0) //reverse all list
-                    {
-                        lst.Reverse();
-                    }
-                    else // replase to same
-                    {
-                        for(int i = 0; i < lst.Count; i++)
-                        {
-                            lst[i] = lst[i];
-                        }
-                    }
+                    srcObj = lst.ToArray();
+                }
+                if(srcObj is IEnumerable<Aspose.Email.Storage.Olm.OlmFolder> genCol)
+                {
+                    iterator = genCol.GetEnumerator();
                 }
                 else
                 {
-                    if(srcObj is IEnumerable<Aspose.Email.Storage.Olm.OlmFolder> genCol)
-                    {
-                        iterator = genCol.GetEnumerator();
-                    }
-                    else
-                    {
-                        return 0;// NotImpl
-                    }
-                    if(iterator == null)
-                    {
-                        return 0;// NotImpl
-                    }
-                    // The caller passes a resolved start, length and step; the index cur is not
-                    // checked here, so an out-of-range slot throws and is reported. For start 1,
-                    // step 2 and length 3, slots 1, 3 and 5 are written.
-                    for(int i = 0, cur = start; i < length; i++)
-                    {
-                        // The source must yield exactly length items; too few or too many throw.
-                        // Items written before a short source is found stay written.
-                        if(!(iterator.MoveNext()))
-                        {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        lst[cur] = iterator.Current;
-                        cur += step;
-                    }
-                    if(iterator.MoveNext())
+                    return 0;// NotImpl
+                }
+                if(iterator == null)
+                {
+                    return 0;// NotImpl
+                }
+                // The caller passes a resolved start, length and step; the index cur is not
+                // checked here, so an out-of-range slot throws and is reported. For start 1,
+                // step 2 and length 3, slots 1, 3 and 5 are written.
+                for(int i = 0, cur = start; i < length; i++)
+                {
+                    // The source must yield exactly length items; too few or too many throw.
+                    // Items written before a short source is found stay written.
+                    if(!(iterator.MoveNext()))
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    lst[cur] = iterator.Current;
+                    cur += step;
+                }
+                if(iterator.MoveNext())
+                {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;// Ok
             }

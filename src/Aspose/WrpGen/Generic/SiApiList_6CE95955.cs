@@ -489,56 +489,40 @@ namespace Aspose.WrpGen.Generic
 		        var inst = ((System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>)(listHdl.Target));
 		        var src = (*srcPtr).Kind == VariantArgKind.Simple ?
 		              GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-		        // When the source is the list itself, the slice is taken to cover the whole list,
-		        // so a negative step becomes an in-place reverse and a positive step leaves the
-		        // items as they are.
+		        // When the source is the list itself, the items are read from a copy taken before
+		        // any slot is written.
 		        if (object.ReferenceEquals(inst, src))
 		        {
-		            if (step < 0)
-		            {
-		                inst.Reverse();
-		            }
-		            else
-		            {
-		                for (int j = 0; j < inst.Count; j++)
-		                {
-		                    inst[j] = inst[j];
-		                }
-		            }
+		            src = inst.ToArray();
 		        }
-		        else
+		        var seq = src as System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Appointment>;
+		        if (seq != null)
 		        {
+		            enumerator = seq.GetEnumerator();
+		            if (enumerator == null) { return 0; }
+		        }
+		        if (enumerator == null)
+		        {
+		            return 0;
+		        }
+		        // Positions run start, start+step, start+2*step and so on; for example start
+		        // 1, step 2, length 3 writes indexes 1, 3 and 5, and a source with more or
+		        // fewer than three items is rejected.
+		        for (int i = 0, cur = start; i < length; i++, cur += step)
+		        {
+		            if (!enumerator.MoveNext())
 		            {
-		                var seq = src as System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Appointment>;
-		                if (seq != null)
-		                {
-		                    enumerator = seq.GetEnumerator();
-		                    if (enumerator == null) { return 0; }
-		                }
-		            }
-		            if (enumerator == null)
-		            {
-		                return 0;
-		            }
-		            // Positions run start, start+step, start+2*step and so on; for example start
-		            // 1, step 2, length 3 writes indexes 1, 3 and 5, and a source with more or
-		            // fewer than three items is rejected.
-		            for (int i = 0, cur = start; i < length; i++, cur += step)
-		            {
-		                if (!enumerator.MoveNext())
-		                {
-		                    // Items written before this throw stay written, so a length mismatch
-		                    // can leave the list partly updated.
-		                    throw new System.ArgumentException("the length of extended slice not equal to sequence length");
-		                }
-		                inst[cur] = enumerator.Current;
-		            }
-		            // The source must run out exactly when the slice does; one item left over
-		            // makes the assignment fail.
-		            if (enumerator.MoveNext())
-		            {
+		                // Items written before this throw stay written, so a length mismatch
+		                // can leave the list partly updated.
 		                throw new System.ArgumentException("the length of extended slice not equal to sequence length");
 		            }
+		            inst[cur] = enumerator.Current;
+		        }
+		        // The source must run out exactly when the slice does; one item left over
+		        // makes the assignment fail.
+		        if (enumerator.MoveNext())
+		        {
+		            throw new System.ArgumentException("the length of extended slice not equal to sequence length");
 		        }
 		        return 1;
 		    }

@@ -515,24 +515,11 @@ namespace Aspose.WrpGen.Generic
                 var gch = (System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.Email.Clients.Google.Filter>)gch.Target;
                 var obj = (*srcPtr).Kind == VariantArgKind.AsPyClass ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to a slice of itself would modify it during enumeration. This
-                // branch assumes the slice covers the whole list, so a negative step means reverse
-                // and anything else leaves the order unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    obj = list.ToArray();
                 }
 
                 var itmSrc = obj as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.Filter>;

@@ -399,22 +399,10 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-            // When the list is both the target and the source, the slice is rewritten from a copy
-            // of itself. A negative step gives the reversed order, and any other step leaves every
-            // element where it was.
+            // When the source is the list itself, the items are read from a copy taken before any
+            // slot is written.
             if ((object)listRef == srcObj) {
-                // However, this a C# exclusive scenario, e.g. list.SetItems(0, 3, 1, list)
-                if (step < 0) { // in this scenario cpython interpreter calls lockfree reverse sequence with no side action, do the same
-                    listRef.Reverse();
-                    return 1;
-                }
-
-                // fast self-overwrite
-                for (int i = 0; i < listRef.Count; i++) {
-                    var tmp = listRef[i];
-                    listRef[i] = tmp;
-                }
-                return 1;
+                srcObj = listRef.ToArray();
             }
 
             if (srcObj is IEnumerable<Aspose.Email.Amp.FormField> typedEnumerable) {

@@ -367,41 +367,32 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.Email.Clients.Google.Range>)listGCHandle.Target;
                 var src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (list == src) {
-                    if (step < 0) {
-                        list.Reverse();
-                    }
-                    else {
-                        for (int i = 0; i < list.Count; i++) {
-                            list[i] = list[i];
-                        }
+                    src = list.ToArray();
+                }
+                if (src is IEnumerable<global::Aspose.Email.Clients.Google.Range> enumerable) {
+                    enumerator = enumerable.GetEnumerator();
+                    if (enumerator == null) {
+                        return 0;
                     }
                 }
                 else {
-                    if (src is IEnumerable<global::Aspose.Email.Clients.Google.Range> enumerable) {
-                        enumerator = enumerable.GetEnumerator();
-                        if (enumerator == null) {
-                            return 0;
-                        }
-                    }
-                    else {
-                        return 0;
-                    }
-                    // Exactly length items are written at start, start+step, and so on. For
-                    // example, start 1, step 2 and length 3 writes indices 1, 3 and 5.
-                    for (int i = 0, index = start; i < length; i++) {
-                        // If the source runs out early, this throws and -1 is returned. Items
-                        // already written stay in the list.
-                        if (enumerator.MoveNext() == false) {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        list[index] = enumerator.Current;
-                        index += step;
-                    }
-                    // A source with items left over is also rejected, so the slice length and the
-                    // source length must match exactly.
-                    if (enumerator.MoveNext()) {
+                    return 0;
+                }
+                // Exactly length items are written at start, start+step, and so on. For
+                // example, start 1, step 2 and length 3 writes indices 1, 3 and 5.
+                for (int i = 0, index = start; i < length; i++) {
+                    // If the source runs out early, this throws and -1 is returned. Items
+                    // already written stay in the list.
+                    if (enumerator.MoveNext() == false) {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    list[index] = enumerator.Current;
+                    index += step;
+                }
+                // A source with items left over is also rejected, so the slice length and the
+                // source length must match exactly.
+                if (enumerator.MoveNext()) {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;
             }

@@ -391,18 +391,7 @@ namespace Aspose.WrpGen.Generic
                 object src =  srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (list == src)
                 {
-                    // Assigning a list to a full slice of itself leaves it unchanged for a forward
-                    // step. A negative step writes it back in reverse, which is the same as
-                    // reversing in place.
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                        return 1;
-                    }
-                    // Each element is assigned to itself, so the contents stay the same.
-                    for (int i = 0; i < list.Count; ++i)
-                        list[i] = list[i];
-                    return 1;
+                    src = list.ToArray();
                 }
                 IEnumerable<ErrorDetails> enumerable = src as IEnumerable<ErrorDetails>;
                 if (enumerable == null)

@@ -359,18 +359,10 @@ ExchangeHost.ReportException(exc);
                 var src = (srcPtr->Kind == VariantArgKind.Object) ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Assigning a list's slice from itself must not read entries already overwritten.
-                // Only the whole-list case is handled here, where a negative step means the list
-                // reversed and any other step leaves it as it is.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src)) {
-                    if (step < 0) {
-                        list.Reverse();
-                    } else {
-                        for (var i = 0; i < list.Count; ++i) {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    src = list.ToArray();
                 }
 
                 if ((iesrc = (src as IEnumerable<Aspose.Email.Clients.Imap.ImapQuota>)?.GetEnumerator()) == null) {

@@ -460,43 +460,33 @@ namespace Aspose.WrpGen.Generic
                     src = GenericMarshaler.ToNotNullInstance((*srcPtr).Value); 
                 else
                     src = (( ISiApiStruct )( GenericMarshaler.ToNotNullInstance((*srcPtr).Value) )).Target; 
-                // Assigning a list to its own slice cannot be enumerated while writing. When step
-                // is negative the list is reversed in place; otherwise every item is written back
-                // unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (object.ReferenceEquals(list, src))
+                    src = list.ToArray();
+                if (src is IEnumerable<Aspose.Email.Amp.Section> iguTyper) 
                 {
-                    if (step < 0)
-                        list.Reverse();
-                    else
-                        for(var i = 0; i < list.Count; i++)
-                            list[i] = list[i];
+                    tenum = iguTyper.GetEnumerator();
+                    if (tenum == null)  return  0;
+
                 }
                 else
+                    return 0;
+                var j = 0;
+                // Writes go to start, start+step, start+2*step and so on. For example, start 1
+                // with step 2 and length 3 writes to indexes 1, 3 and 5.
+                var i = start;
+                for (; j < length; j++)
                 {
-                    if (src is IEnumerable<Aspose.Email.Amp.Section> iguTyper) 
-                    {
-                        tenum = iguTyper.GetEnumerator();
-                        if (tenum == null)  return  0;
-                        
-                    }
-                    else
-                        return 0;
-                    var j = 0;
-                    // Writes go to start, start+step, start+2*step and so on. For example, start 1
-                    // with step 2 and length 3 writes to indexes 1, 3 and 5.
-                    var i = start;
-                    for (; j < length; j++)
-                    {
-                        if (!tenum.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        list[i] = tenum.Current;
-                        i += step;
-                    }
-                    // If there is one item left over, the slice and the source have different
-                    // lengths.
-                    if (tenum.MoveNext())
+                    if (!tenum.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    list[i] = tenum.Current;
+                    i += step;
                 }
+                // If there is one item left over, the slice and the source have different
+                // lengths.
+                if (tenum.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             }
             catch(PyInterruptContextException)

@@ -632,41 +632,30 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<GmailMessageInfo>)gch.Target;
 
                 object iSrc = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is the list itself, a negative step is treated as a full
-                // reversal. Any other step is treated as an identity assignment.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if ((object)list == iSrc)
+                    iSrc = list.ToArray();
+                var iSrcAsEnumerable = iSrc as IEnumerable<GmailMessageInfo>;
+                if (iSrcAsEnumerable == null)
+                    return 0;
+
+                asEnumerator = iSrcAsEnumerable.GetEnumerator();
+                if (asEnumerator == null)
+                    return 0;
+
+                for (int i = 0, j = start; i < length; ++i, j += step)
                 {
-                    if (step < 0)
-                        list.Reverse();
-                    else
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                }
-                else
-                {
-                    var iSrcAsEnumerable = iSrc as IEnumerable<GmailMessageInfo>;
-                    if (iSrcAsEnumerable == null)
-                        return 0;
-
-                    asEnumerator = iSrcAsEnumerable.GetEnumerator();
-                    if (asEnumerator == null)
-                        return 0;
-
-                    for (int i = 0, j = start; i < length; ++i, j += step)
-                    {
-                        if (!asEnumerator.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                        list[j] = asEnumerator.Current;
-                    }
-
-                    // A leftover source item means the source was longer than the slice. Items
-                    // before it have already been written, so the list is left partly updated.
-                    if (asEnumerator.MoveNext())
+                    if (!asEnumerator.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                    list[j] = asEnumerator.Current;
                 }
+
+                // A leftover source item means the source was longer than the slice. Items
+                // before it have already been written, so the list is left partly updated.
+                if (asEnumerator.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
 
                 return 1;
             }

@@ -386,24 +386,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 IList<global::Aspose.Email.Mapi.UserReaction> list = (IList<global::Aspose.Email.Mapi.UserReaction>)listHandle.Target;
                 object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the slice source is the list itself, it is handled without an enumerator,
-                // because the writes would otherwise change the sequence being read.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src))
                 {
-                    // A negative step with the list as its own source is treated as a full
-                    // reverse.
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int k = 0; k < list.Count; ++k)
-                        {
-                            list[k] = list[k];
-                        }
-                    }
-                    return 1;
+                    src = new List<global::Aspose.Email.Mapi.UserReaction>(list);
                 }
 
                 var src_iter = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.UserReaction>;

@@ -365,18 +365,10 @@ namespace Aspose.WrpGen.Generic
 					hSrc.Target :
 					((Aspose.PyGC.WrpValueTypes.ISiApiStruct)hSrc.Target).Target;
 
-				// Assigning a list to a slice of itself is handled without an enumerator. A
-				// negative step reverses the whole list. Any other step writes each item back to
-				// the same place, which leaves the content as it was.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if(object.ReferenceEquals(list, insObj))
-				{
-					if(step < 0)
-						list.Reverse();
-					else
-					for(int i=0; i<list.Count; i++)
-						list[i] = list[i];
-					return 1; // OK
-				}
+					insObj = list.ToArray();
 
                 if(insObj is System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Appointment> genEn)
 				{

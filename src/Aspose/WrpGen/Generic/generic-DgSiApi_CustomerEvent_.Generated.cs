@@ -271,33 +271,27 @@ namespace Aspose.WrpGen.Generic
                 var list = GCHandle.FromIntPtr(listPtr);
                 var target = (System.Collections.Generic.IList<Aspose.Email.PersonalInfo.CustomerEvent>)list.Target;
                 object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself: a negative step is treated as a reversal.
-                // Otherwise each element is written back in place.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if(object.ReferenceEquals(target, src))
+                    src = new System.Collections.Generic.List<Aspose.Email.PersonalInfo.CustomerEvent>(target);
+                if(src is System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.CustomerEvent> e)
+                    enumerator = e.GetEnumerator();
+                if(enumerator == null)
+                    return 0;
+                int size = length;
+                for(int t = start; size > 0; --size)
                 {
-                    if(step < 0)
-                        ReverseFromSrc(target);
-                    else for(int i = 0; i < target.Count; ++i)
-                        target[i] = target[i];
-                } else {
-                    if(src is System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.CustomerEvent> e)
-                        enumerator = e.GetEnumerator();
-                    if(enumerator == null)
-                        return 0;
-                    int size = length;
-                    for(int t = start; size > 0; --size)
-                    {
-                        if(!enumerator.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                        // Items already written stay written if a later MoveNext fails, so a
-                        // length mismatch can leave the list partly updated.
-                        target[t] = enumerator.Current;
-                        t += step;
-                    }
-                    if(enumerator.MoveNext())
+                    if(!enumerator.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                    // Items already written stay written if a later MoveNext fails, so a
+                    // length mismatch can leave the list partly updated.
+                    target[t] = enumerator.Current;
+                    t += step;
                 }
+                if(enumerator.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             } catch(PyInterruptContextException) {
                 return -1;
