@@ -531,9 +531,20 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This is not wrapped in try/catch, so an exception while reading the variant
-            // propagates to the caller.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<object> ? 1 : 0;
+            // An exception while reading the variant is reported, and -1 is returned.
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<object> ? 1 : 0;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -770,10 +770,22 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Has no try block, so an exception from ToNotNullInstance is not caught here.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is System.Collections.Generic.List<Aspose.Email.Storage.Pst.SaveResult>
-                ? 1
-                : 0;
+            // An exception from ToNotNullInstance is reported, and -1 is returned.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is System.Collections.Generic.List<Aspose.Email.Storage.Pst.SaveResult>
+                    ? 1
+                    : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

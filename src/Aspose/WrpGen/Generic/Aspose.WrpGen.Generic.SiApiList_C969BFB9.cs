@@ -495,12 +495,16 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// This method has no try block, so any exception from the marshaler reaches the host as an
-        /// uncaught exception instead of being reported.
+        /// An exception from the marshaler is reported, and -1 is returned.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Email.PersonalInfo.VCard.VCardContact> != null ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Email.PersonalInfo.VCard.VCardContact> != null ? 1 : 0;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch(System.Exception __ex__) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex__); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

@@ -483,8 +483,21 @@ public static class SiApiArray_093A8450 {
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // A null argument yields no array, so the result is 0; exceptions are not caught here.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is AccessControlRule[] ? 1 : 0;
+        // A null argument yields no array, so the result is 0; a reported exception gives -1.
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is AccessControlRule[] ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+
+            return -1;
+        }
     }
 
     /// <summary>

@@ -701,13 +701,24 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// There is no try/catch here, so any exception from the marshaler propagates out of this
-        /// method.
+        /// An exception from the marshaler is reported, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var _obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return _obj is System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor> ? 1 : 0;
+            try
+            {
+                var _obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return _obj is System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1; // error
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1; // error
+            }
         }
 
 

@@ -720,13 +720,21 @@ namespace Aspose.WrpGen.Generic {
         }
         /// <summary>
         /// IsAssignable result: 1  assignable,
-        ///                      0  unassignable.
+        ///                      0  unassignable,
+        ///                     -1  error (reported).
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This call has no catch of its own, so anything thrown while reading the handle
-            // reaches the caller.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.AmpImage>) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.AmpImage>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException pyex) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// ReInterpret object to dualgens type.

@@ -784,11 +784,23 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// No try block is used, so an exception from the marshaler is not caught here.
+		/// An exception from the marshaler is reported, and -1 is returned.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0 /*oType*/)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.MailMessage>) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.MailMessage>) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception err)
+			{
+				ExchangeHost.ReportException(err);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr iarg_0 /*obj*/, IntPtr* oarg_1 /*Ret0ret*/)

@@ -357,13 +357,17 @@ public static class SiApiList_561872B0
 	}
 
 	/// <summary>
-	/// There is no try block here, so any exception from marshalling propagates straight to the
-	/// caller.
+	/// An exception from marshalling is reported, and -1 is returned.
 	/// </summary>
 	public static int btp_IsAssignable(nint iarg_0)
 	{
-		var _ut_obj_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-		return _ut_obj_0 is List<MessageValidationError> ? 1 : 0;
+		try
+		{
+			var _ut_obj_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+			return _ut_obj_0 is List<MessageValidationError> ? 1 : 0;
+		}
+		catch(PyInterruptContextException) { return -1; }
+		catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 	}
 
 	public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

@@ -794,12 +794,23 @@ namespace Aspose.WrpGen.Generic
 
 
         /// <summary>
-        /// This is outside any try block, so an exception from fetching the instance reaches the
-        /// caller rather than being reported.
+        /// An exception from fetching the instance is reported, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Mapi.MapiElectronicAddress> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Mapi.MapiElectronicAddress> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

@@ -756,9 +756,21 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-		    // This call is not wrapped in try, so exceptions from unmarshaling reach the caller.
-		    System.Collections.Generic.List<Aspose.Email.Calendar.Appointment> src = GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>;
-		    return src != null ? 1 : 0;
+		    // An exception from unmarshaling is reported, and -1 is returned.
+		    try
+		    {
+		        System.Collections.Generic.List<Aspose.Email.Calendar.Appointment> src = GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>;
+		        return src != null ? 1 : 0;
+		    }
+		    catch (PyInterruptContextException)
+		    {
+		        return -1;
+		    }
+		    catch (System.Exception x)
+		    {
+		        ExchangeHost.ReportException(x);
+		        return -1;
+		    }
 		}
 		//-----------------------------------------------------------
 			

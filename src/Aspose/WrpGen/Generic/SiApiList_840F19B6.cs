@@ -778,14 +778,24 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Returns 1 if the argument is a List&lt;Filter&gt;, otherwise 0. There is no try block,
-        /// so exceptions from the conversion reach the caller unreported.
+        /// Returns 1 if the argument is a List&lt;Filter&gt;, otherwise 0, and -1 after an
+        /// exception from the conversion is reported.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            var objInst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            var instGec = objInst as global::System.Collections.Generic.List<global::Aspose.Email.Clients.Google.Filter>;
-            return instGec == null ? 0 : 1;
+            try
+            {
+                var objInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                var instGec = objInst as global::System.Collections.Generic.List<global::Aspose.Email.Clients.Google.Filter>;
+                return instGec == null ? 0 : 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            { return -1; }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

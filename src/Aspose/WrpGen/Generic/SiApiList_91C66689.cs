@@ -608,7 +608,18 @@ namespace Aspose.WrpGen.Generic
         }
 
         public static int btp_IsAssignable(IntPtr iarg_0)
-            => (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.FormField>) ? 1 : 0;
+        {
+            try {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.FormField>) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception __wrpgen_ex) {
+                ExchangeHost.ReportException(__wrpgen_ex);
+                return -1;
+            }
+        }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {

@@ -631,10 +631,21 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This method has no try block, so an exception from the lookup here is not reported
-            // to the host.
-            object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (obj is System.Collections.Generic.List<ErrorDetails>) ? 1 : 0;
+            // An exception from the lookup is reported to the host, and -1 is returned.
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (obj is System.Collections.Generic.List<ErrorDetails>) ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr *oarg_1)

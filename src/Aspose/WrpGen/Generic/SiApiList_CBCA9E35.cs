@@ -553,8 +553,15 @@ ExchangeHost.ReportException(exc);
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Null input is not counted as assignable here, unlike in btp_CastTo.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Clients.Imap.ImapQuota> ? 1 : 0;
+            try {
+                // Null input is not counted as assignable here, unlike in btp_CastTo.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Clients.Imap.ImapQuota> ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -708,7 +708,22 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.Section> ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.Section> ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// The direct cast throws for a different type. The error is reported and 0 is returned.

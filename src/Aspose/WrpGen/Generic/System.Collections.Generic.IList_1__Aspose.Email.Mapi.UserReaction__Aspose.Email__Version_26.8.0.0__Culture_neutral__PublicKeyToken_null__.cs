@@ -688,13 +688,23 @@ namespace Aspose.WrpGen.Generic
         /// Function called by list wrapper, people cast checker. 
         /// </summary>
         /// <param name="iarg_0">source to cast [access:readonly; struct ptr: $prmitem$]</param>
-        /// <returns>0 - no cast, 1 - OK</returns>
+        /// <returns>-1 - error seted, 0 - no cast, 1 - OK</returns>
         public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
-            // There is no exception handling here, so a failure in the conversion reaches the
-            // caller directly.
-            object src = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return src is IList<global::Aspose.Email.Mapi.UserReaction> ? 1 : 0;
+            try
+            {
+                object src = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return src is IList<global::Aspose.Email.Mapi.UserReaction> ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

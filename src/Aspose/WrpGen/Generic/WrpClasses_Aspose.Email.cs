@@ -580,9 +580,14 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return
-				Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
-					arg_0) is System.Collections.Generic.List<Aspose.Email.Calendar.Appointment> ? 1 : 0;
+			try
+			{
+				return
+					Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
+						arg_0) is System.Collections.Generic.List<Aspose.Email.Calendar.Appointment> ? 1 : 0;
+			}
+			catch(Aspose.WrpGen.Interop.PyInterruptContextException ex) { return -1; }
+			catch(System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <summary>
@@ -783,9 +788,14 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return
-				Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
-					arg_0) is System.Collections.ObjectModel.ReadOnlyCollection<string> ? 1 : 0;
+			try
+			{
+				return
+					Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
+						arg_0) is System.Collections.ObjectModel.ReadOnlyCollection<string> ? 1 : 0;
+			}
+			catch(Aspose.WrpGen.Interop.PyInterruptContextException ex) { return -1; }
+			catch(System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		unsafe public static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
