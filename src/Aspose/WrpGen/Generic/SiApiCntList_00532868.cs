@@ -410,9 +410,9 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Count;
                 }
 
-                // A negative end adds Count + 1. With Count 4, -2 becomes 3.
+                // A negative end counts from the end. With Count 4, -2 becomes 2.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;

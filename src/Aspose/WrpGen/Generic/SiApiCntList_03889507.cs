@@ -515,9 +515,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Count + 1, not Count, for a negative end. With Count 5, end -1 becomes
-                    // 5, so the last element stays in the search range.
-                    end += list_0.Count + 1;
+                    // Adds Count for a negative end. With Count 5, end -1 becomes 4, so the last
+                    // element is not searched.
+                    end += list_0.Count;
                 }
                 if (end > list_0.Count)
                 {

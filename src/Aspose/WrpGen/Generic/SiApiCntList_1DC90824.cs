@@ -373,12 +373,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = targetList.Count;
                 }
-                // A negative end is adjusted by Count + 1 rather than by Count. For example, on 5
-                // items an end of -1 becomes 5, which is larger than the result of adding Count
-                // alone.
+                // A negative end counts from the end. For example, on 5 items an end of -1
+                // becomes 4.
                 if (end < 0)
                 {
-                    end += targetList.Count + 1;
+                    end += targetList.Count;
                 }
                 if (end > targetList.Count)
                 {

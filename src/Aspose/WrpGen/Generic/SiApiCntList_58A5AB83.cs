@@ -413,14 +413,13 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0)
                         start = 0;
                 }
-                // A negative end is wrapped and then raised by one, so with 5 items -1 becomes 5
-                // and -2 becomes 4, capped at the count.
+                // A negative end is wrapped, so with 5 items -1 becomes 4 and -2 becomes 3,
+                // capped at the count.
                 if (hasEnd == 0)
                     end = _list.Count;
                 if (end < 0)
                 {
                     end += _list.Count;
-                    ++end;
                     if (end > _list.Count)
                         end = _list.Count;
                 }

@@ -465,10 +465,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end adds Count + 1. For example, with count 5, end -1 becomes 5 and
-                // so still includes the last item.
+                // A negative end adds Count. For example, with count 5, end -1 becomes 4 and
+                // so excludes the last item.
                 if (end < 0)
-                    end += (list.Count + 1);
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 

@@ -644,15 +644,15 @@ namespace Aspose.WrpGen.Generic
                     }
                 }
                 // Without an end, the search runs to the end of the list. A negative end is
-                // shifted by Count+1 and then capped. With Count 5, end -1 becomes 5 and end -3
-                // becomes 3; a negative result leaves the loop empty.
+                // shifted by Count and then capped. With Count 5, end -1 becomes 4 and end -3
+                // becomes 2; a negative result leaves the loop empty.
                 if (hasEnd == 0)
                 {
                     end = list.Count;
                 }
                 else if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                     if (end > list.Count)
                     {
                         end = list.Count;
