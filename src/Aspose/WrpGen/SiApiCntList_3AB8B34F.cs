@@ -369,9 +369,9 @@ public static class SiApiCntList_3AB8B34F
         try
         {
             var listObj = ((IList<VCardUrl>)GCHandle.FromIntPtr(listPtr).Target);
-            // Each RemoveAt shifts later items left, so targetIdx walks the shifted list; the
-            // caller's start and step must account for that.
-            for (int i = 0, targetIdx = start; i < length; i++, targetIdx += step)
+            // Each RemoveAt shifts later items left, so a positive step advances targetIdx by
+            // step - 1.
+            for (int i = 0, targetIdx = start; i < length; i++, targetIdx += step > 0 ? step - 1 : step)
             {
                 listObj.RemoveAt(targetIdx);
             }

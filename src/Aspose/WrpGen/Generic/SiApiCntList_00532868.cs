@@ -338,15 +338,15 @@ namespace Aspose.WrpGen.Generic {
         }
 
         /// <summary>
-        /// Later indices refer to the list after the earlier removals, since each RemoveAt shifts
-        /// the following items left.
+        /// Each RemoveAt shifts the following items left, so a positive step advances j by step - 1;
+        /// a negative step reaches lower items, which do not shift.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try {
                 var list = (IList<global::Aspose.Email.MailAddress>)GCHandle.FromIntPtr(listPtr).Target;
 
-                for (int i = 0, j = start; i < length; ++i, j += step) {
+                for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step) {
                     list.RemoveAt(j);
                 }
 

@@ -356,7 +356,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var list = (IList<global::Aspose.Email.Mapi.MapiContact>)GCHandle.FromIntPtr(listPtr).Target;
 
-                for (int i = 0, j = start; i < length; ++i, j += step) {
+                for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step) {
                     list.RemoveAt(j);
                 }
 

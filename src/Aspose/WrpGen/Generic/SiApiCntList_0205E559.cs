@@ -428,8 +428,7 @@ namespace Aspose.WrpGen.Generic
 		}
 		/// <summary>
 		/// Removes length items at start, start+step and so on, as computed before any removal.
-		/// Because each removal shifts later items down, the caller must pass a step adjusted for
-		/// that shift.
+		/// Because each removal shifts later items down, a positive step advances by step - 1.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -440,7 +439,7 @@ namespace Aspose.WrpGen.Generic
 				for (int i = 0; i < length; i++)
 				{
 					list.RemoveAt(num);
-					num += step;
+					num += step > 0 ? step - 1 : step;
 				}
 			}
 			catch (PyInterruptContextException)

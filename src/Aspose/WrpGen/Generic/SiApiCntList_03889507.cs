@@ -434,8 +434,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes the slice items one by one. Each RemoveAt shifts the later elements, so the
-        /// caller's step must already account for that shift. No range checks are made here.
+        /// Removes the slice items one by one. Each RemoveAt shifts the later elements, so a
+        /// positive step advances by step - 1. No range checks are made here.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -445,7 +445,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, index = start; i < length; ++i)
                 {
                     list_0.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)

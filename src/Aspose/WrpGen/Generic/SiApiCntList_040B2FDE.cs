@@ -404,7 +404,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts the later items, so the step passed in must already allow for that.
+        /// Each RemoveAt shifts the later items, so a positive step advances by step - 1.
         /// No range checks are made.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
@@ -415,7 +415,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, index = start; i < length; ++i)
                 {
                     list_0.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)

@@ -431,13 +431,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IList<MessageObjectProperty> dest = (IList<MessageObjectProperty>)handle.Target;
 
-                // Every removal shifts later items left by one. The host's step must already allow
-                // for that shift, because the code advances the index by the raw step after each
-                // RemoveAt.
+                // Every removal shifts later items left by one, so a positive step advances the
+                // index by step - 1; a negative step reaches lower items, which do not shift.
                 for (int i = 0, l = start; i < length; ++i)
                 {
                     dest.RemoveAt(l);
-                    l += step;
+                    l += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -370,7 +370,7 @@ public static class SiApiCntList_157BACCF
       while (index1 < length)
       {
         list.RemoveAt(index2);
-        index2 += step;
+        index2 += step > 0 ? step - 1 : step;
         ++index1;
       }
     }

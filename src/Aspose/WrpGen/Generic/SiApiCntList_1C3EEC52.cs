@@ -396,13 +396,12 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.Storage.Pst.RestoredItemEntry>)GCHandle.FromIntPtr(listPtr).Target;
                 int i0 = 0;
                 int index0 = start;
-                // Removal shifts the later items left, so start and step are taken as they are
-                // given and are never adjusted here; the caller must supply indices that account
-                // for earlier removals.
+                // Removal shifts the later items left, so a positive step advances the index by
+                // step - 1; a negative step reaches lower items, which do not shift.
                 while (i0 < length)
                 {
                     list.RemoveAt(index0);
-                    index0 += step;
+                    index0 += step > 0 ? step - 1 : step;
                     i0++;
                 }
             }

@@ -267,12 +267,12 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (IList<global::Aspose.Email.Clients.Graph.TaskListInfo>)GCHandle.FromIntPtr(listPtr).Target;
-                // Each removal shifts the later items down by one, so idx + step lands on the
-                // original position only if the caller's step takes that shift into account.
+                // Each removal shifts the later items down by one, so a positive step advances idx
+                // by step - 1 to land on the original position.
                 for (int i = 0, idx = start; i < length; i++)
                 {
                     target.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException) { }

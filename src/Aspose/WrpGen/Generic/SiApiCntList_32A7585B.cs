@@ -421,8 +421,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts later items one place left, so j advances over positions in the
-        /// already-shortened list. length and step must be given in those terms.
+        /// Each RemoveAt shifts later items one place left, so a positive step advances j by
+        /// step - 1 in the already-shortened list.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -432,7 +432,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, j = start; i < length; ++i)
                 {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

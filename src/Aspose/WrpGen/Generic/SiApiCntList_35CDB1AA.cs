@@ -386,9 +386,9 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(_sel);
                 IList< global::Aspose.Email.MailMessage > collection0 = (IList< global::Aspose.Email.MailMessage >)handle.Target;
-                // Each RemoveAt shifts every later element down by one, so the indices the caller
-                // passes in start, length and step must already take that shifting into account.
-                for (int i = 0, idx = start; i < length; ++i, idx += step)
+                // Each RemoveAt shifts every later element down by one, so a positive step advances
+                // idx by step - 1; a negative step reaches lower elements, which do not shift.
+                for (int i = 0, idx = start; i < length; ++i, idx += step > 0 ? step - 1 : step)
                 {
                     collection0.RemoveAt(idx);
                 }

@@ -336,15 +336,15 @@ public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
   }
 }
 /// <summary>
-/// Removes positions start, start+step, and so on after each earlier removal has shifted the list,
-/// so the host must pass positions that take this into account, such as a descending order.
+/// Removes the original positions start, start+step, and so on; each removal shifts the later
+/// items down, so a positive step advances by step - 1.
 /// </summary>
 public static void MpRemoveItems(nint listPtr, int start, int length, int step)
 {
   try
   {
     var list = (System.Collections.Generic.IList<Aspose.Email.Clients.Graph.Notebook>)GCHandle.FromIntPtr(listPtr).Target;
-    for (int i = 0, p = start; i < length; i++, p += step)
+    for (int i = 0, p = start; i < length; i++, p += step > 0 ? step - 1 : step)
     {
       list.RemoveAt(p);
     }

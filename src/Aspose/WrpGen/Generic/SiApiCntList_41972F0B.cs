@@ -335,8 +335,8 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Each RemoveAt shifts the later items down by one, and j still moves by step over the
-        /// shortened list. The host's start, length and step must be given with that in mind.
+        /// Each RemoveAt shifts the later items down by one, so a positive step moves j by
+        /// step - 1 over the shortened list.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -346,7 +346,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, j = start; i < length; i++)
                 {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

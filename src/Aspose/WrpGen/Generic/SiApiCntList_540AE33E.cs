@@ -332,9 +332,8 @@ public static void MpRemoveItems(nint listPtr, int start, int length, int step)
   try
   {
     var list = (System.Collections.Generic.IList<Aspose.Email.Storage.Pst.MessageInfo>)GCHandle.FromIntPtr(listPtr).Target;
-    // Each RemoveAt shifts later items down, so the positions the host gives must take earlier
-    // removals into account.
-    for (int i = 0, p = start; i < length; i++, p += step)
+    // Each RemoveAt shifts later items down, so a positive step advances by step - 1.
+    for (int i = 0, p = start; i < length; i++, p += step > 0 ? step - 1 : step)
     {
       list.RemoveAt(p);
     }

@@ -361,14 +361,14 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes length items one by one, each at the running index. Every removal shifts later
-        /// items down, so the start and step supplied must already allow for that shift.
+        /// items down, so a positive step advances the index by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
             {
                 IList<global::Aspose.Email.Calendar.Task> list = (IList<global::Aspose.Email.Calendar.Task>)GCHandle.FromIntPtr(listPtr).Target;
-                for (int i = 0, index = start; i < length; ++i, index += step)
+                for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                     list.RemoveAt(index);
             }
             catch (PyInterruptContextException)

@@ -341,15 +341,15 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts the later items left, so start and step have to account for the
-        /// removals already made.
+        /// Each RemoveAt shifts the later items left, so a positive step advances the index by
+        /// step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
             {
                 IList<global::Aspose.Email.EmlValidationError> list = (IList<global::Aspose.Email.EmlValidationError>)GCHandle.FromIntPtr(listPtr).Target;
-                for (int i = 0, index = start; i < length; ++i, index += step)
+                for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                     list.RemoveAt(index);
             }
             catch (PyInterruptContextException)

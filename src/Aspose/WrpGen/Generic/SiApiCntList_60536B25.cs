@@ -390,12 +390,12 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (IList<Aspose.Email.PersonalInfo.PhoneNumber>)GCHandle.FromIntPtr(listPtr).Target;
-                // Each RemoveAt shifts later items left by one before num advances by step. The
-                // positions the caller passes must already account for that shifting.
+                // Each RemoveAt shifts later items left by one, so a positive step advances num by
+                // step - 1.
                 for (int i = 0, num = start; i < length; ++i)
                 {
                     list.RemoveAt(num);
-                    num += step;
+                    num += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

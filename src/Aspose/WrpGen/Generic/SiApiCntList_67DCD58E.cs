@@ -391,12 +391,12 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle0 = GCHandle.FromIntPtr(listPtr);
                 var instance0 = (IList<DateTime>) handle0.Target;
-                // Each removal shifts the later items down by one, so the step passed in must
-                // already allow for that shift; the indices are used exactly as given.
+                // Each removal shifts the later items down by one, so a positive step advances by
+                // step - 1.
                 for (int i0 = 0, i1 = start; i0 < length; i0 ++)
                 {
                     instance0.RemoveAt(i1);
-                    i1 += step;
+                    i1 += step > 0 ? step - 1 : step;
                 }
             }
             catch(PyInterruptContextException)

@@ -390,10 +390,9 @@ namespace Aspose.WrpGen.Generic
             {
                 IList<Appointment> list = (IList<Appointment>)GCHandle.FromIntPtr(listPtr).Target;
                         
-                // RemoveAt shifts later items left, so j only matches the intended element if the
-                // caller has prepared start and step for that shift, for example by passing the
-                // indexes from highest to lowest.
-                for (Int32 i = 0, j = start; i < length; ++i, j += step)
+                // RemoveAt shifts later items left, so a positive step advances j by step - 1; a
+                // negative step reaches lower items, which do not shift.
+                for (Int32 i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(j);
                 }

@@ -336,9 +336,9 @@ public static class SiApiCntList_6D800FB1 {
     public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
         try {
             var target = (TTgtType) GCHandle.FromIntPtr(listPtr).Target;
-            // Each removal shifts later items down by one, so the indexes must already allow for
-            // earlier removals; with step 1, index start is removed length times.
-            for (int ind_2 = 0, ind_1 = start; ind_2 < length; ind_2++, ind_1 += step) {
+            // Each removal shifts later items down by one, so a positive step advances by step - 1;
+            // with step 1, index start is removed length times.
+            for (int ind_2 = 0, ind_1 = start; ind_2 < length; ind_2++, ind_1 += step > 0 ? step - 1 : step) {
                 target.RemoveAt(ind_1);
             }
         }
