@@ -560,12 +560,25 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// The result is True only when the argument is an IList of ImapMessageInfo, which is the
-        /// only kind of object the handle casts in these methods can succeed on.
+        /// only kind of object the handle casts in these methods can succeed on. A failure is
+        /// reported and gives -1.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (arg0 is IList<ImapMessageInfo>) ? IntBool.True : IntBool.False;
+            try
+            {
+                var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (arg0 is IList<ImapMessageInfo>) ? IntBool.True : IntBool.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

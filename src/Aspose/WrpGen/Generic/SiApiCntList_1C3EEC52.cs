@@ -579,9 +579,20 @@ namespace Aspose.WrpGen.Generic
         }
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // This has no exception handler, so a failure in the marshaler reaches the caller
-            // directly.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<Aspose.Email.Storage.Pst.RestoredItemEntry> ? 1 : 0;
+            // A failure in the marshaler is reported and gives -1.
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<Aspose.Email.Storage.Pst.RestoredItemEntry> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         public static unsafe int btp_TypeOf(nint* oarg_0)
         {

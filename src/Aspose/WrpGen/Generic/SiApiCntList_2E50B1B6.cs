@@ -569,9 +569,24 @@ namespace Aspose.WrpGen.Generic
             return 0;
         }
 
+        /// <summary>
+        /// A failure is reported and gives -1.
+        /// </summary>
         public static unsafe Int32 btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IList<Aspose.Email.Storage.Olm.OlmItemCategory> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IList<Aspose.Email.Storage.Olm.OlmItemCategory> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

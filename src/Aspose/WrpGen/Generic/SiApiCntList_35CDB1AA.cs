@@ -591,10 +591,21 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // There is no try block here, so an exception thrown by the marshaller propagates to
-            // the caller instead of being reported to the host.
-            object input = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (input is IList< global::Aspose.Email.MailMessage > ? 1 : 0);
+            // An exception thrown by the marshaller is reported to the host and gives -1.
+            try
+            {
+                object input = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (input is IList< global::Aspose.Email.MailMessage > ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)

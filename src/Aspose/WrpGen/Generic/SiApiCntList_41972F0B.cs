@@ -542,13 +542,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no try block here, so an exception from the marshaler reaches the caller
-        /// directly.
+        /// An exception from the marshaler is reported to the host and gives -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            var variant = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return (variant is global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.UserReaction>) ? 1 : 0;
+            try
+            {
+                var variant = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return (variant is global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.UserReaction>) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -559,12 +559,23 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// This has no try block, so anything ToVarNotNullInstance throws is passed straight to the
-		/// caller.
+		/// Anything ToVarNotNullInstance throws is reported to the host and gives -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(Interop.VariantArg* arg_0)
 		{
-			return (Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)) is System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendarExceptionInfo> ? 1 : 0;
+			try
+			{
+				return (Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)) is System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendarExceptionInfo> ? 1 : 0;
+			}
+			catch (Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exn)
+			{
+				Interop.ExchangeHost.ReportException(exn);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)

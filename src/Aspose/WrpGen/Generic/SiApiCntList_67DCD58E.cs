@@ -599,9 +599,20 @@ namespace Aspose.WrpGen.Generic
         
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // There is no try block here, so an exception goes straight to the caller instead of
-            // being reported.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<DateTime> ? 1 : 0;
+            // An exception is reported and gives -1.
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<DateTime> ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception err0)
+            {
+                ExchangeHost.ReportException(err0);
+                return -1;
+            }
         }
         
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

@@ -518,10 +518,19 @@ public static class SiApiCntList_6D800FB1 {
     }
 
     /// <summary>
-    /// No handler is present here, so a failing conversion is not reported to the host.
+    /// A failing conversion is reported to the host and gives -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg *iarg_0) {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is TTgtType ? SxpBool.True : SxpBool.False;
+        try {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is TTgtType ? SxpBool.True : SxpBool.False;
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     #endregion
