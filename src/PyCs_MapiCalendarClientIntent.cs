@@ -10,10 +10,18 @@ using CpNs_WrpMapiCale=GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpCs_MapiCale_2BE8A5CC;u
 public static unsafe int btp_CastTo(VariantArg*arg_0,int*argOut_1){try{object value=GenericMarshaler.ToVarInstance(arg_0);if(value is MapiCalendarClientIntent){MapiCalendarClientIntent intent=(MapiCalendarClientIntent)value;*argOut_1=(int)intent;return 1;}return 0;}catch(PyInterruptContextException){return -1;}catch(Exception exception){ExchangeHost.ReportException(exception);return -1;}}
 public static unsafe int btp_CastAs(nint arg_0,int*argOut_1){try{MapiCalendarClientIntent intent;object value=GenericMarshaler.ToNotNullInstance(arg_0);if(value is MapiCalendarClientIntent){intent=(MapiCalendarClientIntent)value;*argOut_1=(int)intent;return 1;}return 0;}catch(PyInterruptContextException){return -1;}catch(Exception exception){ExchangeHost.ReportException(exception);return -1;}}
 /// <summary>
-/// Unlike the other entry points, this one has no try block, so an exception from unwrapping the
-/// handle propagates to the caller unreported.
+/// A failure is reported and returns -1.
 /// </summary>
-public static int btp_IsAssignable(nint arg_0){return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarClientIntent?1:0;}
+public static int btp_IsAssignable(nint arg_0){
+    try {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarClientIntent?1:0;
+    } catch(PyInterruptContextException) {
+        return -1;
+    } catch(Exception exception) {
+        ExchangeHost.ReportException(exception);
+        return -1;
+    }
+}
 /// <summary>
 /// The cast is unchecked, so a handle of another type throws, is reported, and yields 0; the result
 /// is 1 only on success.

@@ -25,7 +25,16 @@ public static unsafe int btp_CastAs(nint arg_0,void**argOut_1){try{MapiCalendarC
 /// Checks only the runtime type, so a calendar array yields 0 here even though CastTo would accept
 /// it.
 /// </summary>
-public static int btp_IsAssignable(nint arg_0){return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarCollection?1:0;}
+public static int btp_IsAssignable(nint arg_0){
+    try {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarCollection?1:0;
+    } catch(PyInterruptContextException) {
+        return -1;
+    } catch(Exception exception) {
+        ExchangeHost.ReportException(exception);
+        return -1;
+    }
+}
 public static unsafe int btp_ReInterpretObj(nint arg_0,void**argOut_1){try{*argOut_1=GenericMarshaler.FromObjInstance((MapiCalendarCollection)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();return 1;}catch(PyInterruptContextException){return 0;}catch(Exception exception){ExchangeHost.ReportException(exception);return 0;}}
 public static unsafe int btp_TypeOf(void**argOut_0){try{*argOut_0=GenericMarshaler.FromObjInstance(typeof(MapiCalendarCollection)).ToPointer();return 1;}catch(PyInterruptContextException){return 0;}catch(Exception exception){ExchangeHost.ReportException(exception);return 0;}}
 }}

@@ -76,7 +76,16 @@ public static void set_Attachments(nint arg_self,nint arg_0){try{((MapiCalendarE
 /// </summary>
 public static unsafe int btp_CastTo(VariantArg*arg_0,void**argOut_1){try{object value=GenericMarshaler.ToVarInstance(arg_0);if(value==null){*argOut_1=GenericMarshaler.FromObjInstance(value).ToPointer();return 1;}MapiCalendarExceptionInfo info=value as MapiCalendarExceptionInfo;if((object)info!=null){*argOut_1=GenericMarshaler.FromObjInstance(info).ToPointer();return 1;}return 0;}catch(PyInterruptContextException){return -1;}catch(Exception exception){ExchangeHost.ReportException(exception);return -1;}}
 public static unsafe int btp_CastAs(nint arg_0,void**argOut_1){try{MapiCalendarExceptionInfo info=GenericMarshaler.ToNotNullInstance(arg_0) as MapiCalendarExceptionInfo;if((object)info!=null){*argOut_1=GenericMarshaler.FromObjInstance(info).ToPointer();return 1;}return 0;}catch(PyInterruptContextException){return -1;}catch(Exception exception){ExchangeHost.ReportException(exception);return -1;}}
-public static int btp_IsAssignable(nint arg_0){return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarExceptionInfo?1:0;}
+public static int btp_IsAssignable(nint arg_0){
+    try {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarExceptionInfo?1:0;
+    } catch(PyInterruptContextException) {
+        return -1;
+    } catch(Exception exception) {
+        ExchangeHost.ReportException(exception);
+        return -1;
+    }
+}
 /// <summary>
 /// Throws on a type mismatch; that is reported and 0 is returned.
 /// </summary>

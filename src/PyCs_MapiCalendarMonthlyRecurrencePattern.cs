@@ -14,9 +14,18 @@ public static unsafe int btp_CastTo(VariantArg*arg_0,void**argOut_1){try{object 
 /// </summary>
 public static unsafe int btp_CastAs(nint arg_0,void**argOut_1){try{MapiCalendarMonthlyRecurrencePattern pattern=GenericMarshaler.ToNotNullInstance(arg_0) as MapiCalendarMonthlyRecurrencePattern;if((object)pattern!=null){*argOut_1=GenericMarshaler.FromObjInstance(pattern).ToPointer();return 1;}return 0;}catch(PyInterruptContextException){return -1;}catch(Exception exception){ExchangeHost.ReportException(exception);return -1;}}
 /// <summary>
-/// No try block here, so failures while unwrapping are not reported through the host.
+/// A failure is reported and returns -1.
 /// </summary>
-public static int btp_IsAssignable(nint arg_0){return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarMonthlyRecurrencePattern?1:0;}
+public static int btp_IsAssignable(nint arg_0){
+    try {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarMonthlyRecurrencePattern?1:0;
+    } catch(PyInterruptContextException) {
+        return -1;
+    } catch(Exception exception) {
+        ExchangeHost.ReportException(exception);
+        return -1;
+    }
+}
 /// <summary>
 /// The direct cast throws on a mismatched type; that is reported and the method returns 0 instead
 /// of 1.

@@ -552,13 +552,24 @@ namespace
         }
 
         /// <summary>
-        /// Lets the host check the type behind a handle before casting; it has no try block, so a
-        /// bad handle throws straight to the caller.
+        /// A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Calendar.AppointmentFormattingOptions;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Calendar.AppointmentFormattingOptions;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
         
     }

@@ -483,12 +483,24 @@ namespace
         }
 
         /// <summary>
-        /// Type check on the handle's target; not wrapped in a try block.
+        /// A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Calendar.AppointmentIcsSaveOptions;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Calendar.AppointmentIcsSaveOptions;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
         
     }

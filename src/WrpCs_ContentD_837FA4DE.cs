@@ -306,11 +306,19 @@ namespace GarvaLin.
     }
     
     /// <summary>
-    /// No try block: any exception from the lookup propagates straight to the caller instead of
-    /// being reported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0) {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mime.ContentDisposition) ? 1 : 0;
+        try {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mime.ContentDisposition) ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     
     /// <summary>

@@ -210,10 +210,19 @@ namespace GarvaLin.
     }
     
     /// <summary>
-    /// Exceptions here are not caught or reported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0) {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mime.ContentType) ? 1 : 0;
+        try {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mime.ContentType) ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     
     /// <summary>

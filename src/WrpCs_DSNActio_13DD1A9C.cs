@@ -68,11 +68,23 @@ namespace GarvaLin.
         }
 
         /// <summary>
-        /// Unguarded, so marshaler errors propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Bounce.DSNAction ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Bounce.DSNAction ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
         }
 
         /// <summary>

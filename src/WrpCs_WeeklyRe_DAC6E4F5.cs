@@ -198,12 +198,23 @@ namespace GarvaLin.
         }
 
         /// <summary>
-        /// No try block here, so any exception from the marshaler escapes to the caller instead of
-        /// being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Calendar.Recurrences.WeeklyRecurrencePattern ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Calendar.Recurrences.WeeklyRecurrencePattern ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
         }
 
         /// <summary>

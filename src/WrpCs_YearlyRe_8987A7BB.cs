@@ -278,11 +278,23 @@ namespace GarvaLin.
         }
 
         /// <summary>
-        /// Unguarded call, so marshaler errors propagate out of this method unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Calendar.Recurrences.YearlyRecurrencePattern ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Calendar.Recurrences.YearlyRecurrencePattern ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
         }
 
         /// <summary>

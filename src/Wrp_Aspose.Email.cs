@@ -39,10 +39,19 @@ namespace GarvaLin. WrpNs_Email
         public static bool btp_IsAssignableTo(
             System.IntPtr obj)
         {
-            // The pointer is treated as a GCHandle, so it must be a live handle previously
-            // produced for the host; a zero or freed pointer makes FromIntPtr throw, and this
-            // method has no try block to catch it.
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.MailMessageCollection;
+            try
+            {
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.MailMessageCollection;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }
@@ -161,9 +170,19 @@ namespace GarvaLin. WrpNs_Email
         public static bool btp_IsAssignableTo(
             System.IntPtr obj)
         {
-            // Like the collection check, this expects a valid GCHandle pointer and has no
-            // exception guard, so the host must only pass handles it received from this bridge.
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.MailMessageSaveType;
+            try
+            {
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.MailMessageSaveType;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

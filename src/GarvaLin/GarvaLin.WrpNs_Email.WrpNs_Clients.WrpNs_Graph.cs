@@ -184,11 +184,22 @@ namespace GarvaLin
                     [return: MarshalAs(UnmanagedType.I1)]
                     public static unsafe bool btp_IsAssignableTo(IntPtr obj)
                     {
-                        // Type test used by the host to check whether a handle can stand in for a
-                        // FolderInfo. A handle whose Target is null gives false, because "is" is
-                        // false for null. There is no try block, so this method does not route
-                        // failures through ExchangeHost.
-                        return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.FolderInfo;
+                        try
+                        {
+                            // Type test used by the host to check whether a handle can stand in for a
+                            // FolderInfo. A handle whose Target is null gives false, because "is" is
+                            // false for null.
+                            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.FolderInfo;
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return false;
+                        }
+                        catch (Exception e)
+                        {
+                            ExchangeHost.ReportException(e);
+                            return false;
+                        }
                     }
                 }
             }
@@ -621,8 +632,20 @@ namespace GarvaLin
                     [return: MarshalAs(UnmanagedType.I1)]
                     public static unsafe bool btp_IsAssignableTo(IntPtr obj)
                     {
-                        // Same type test as FolderInfo's, for Identity. A null Target gives false.
-                        return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.Identity;
+                        try
+                        {
+                            // Same type test as FolderInfo's, for Identity. A null Target gives false.
+                            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.Identity;
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return false;
+                        }
+                        catch (Exception e)
+                        {
+                            ExchangeHost.ReportException(e);
+                            return false;
+                        }
                     }
                 }
             }

@@ -124,9 +124,19 @@ namespace GarvaLin
                     ///</summary>
                     public static int btp_IsAssignable(System.IntPtr iarg_0)
                     {
-                        // Has no try/catch, so any exception from the marshaler is not turned into
-                        // a host error here.
-                        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.AppendMessagesResult ? 1 : 0;
+                        try
+                        {
+                            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.AppendMessagesResult ? 1 : 0;
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     ///<summary>

@@ -146,9 +146,19 @@ namespace GarvaLin
                     ///</summary>
                     public static int btp_IsAssignable(System.IntPtr iarg_0)
                     {
-                        // There is no exception handling, so a marshaler failure is not reported
-                        // through ExchangeHost here.
-                        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.AppendMessagesFromFileResult ? 1 : 0;
+                        try
+                        {
+                            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.AppendMessagesFromFileResult ? 1 : 0;
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     ///<summary>

@@ -219,13 +219,25 @@ public static class WrpCs_Applicat_A118F1FA
 	}
 
 	/// <summary>
-	/// No try block, so resolution exceptions leave this method unreported.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	unsafe public static int btp_IsAssignable(s::IntPtr arg_0)
 
 	{
-		var variant_1 = w::GenericMarshaler.ToNotNullInstance(arg_0);
-		return variant_1 is S.Application ? 1 : 0;
+		try
+		{
+			var variant_1 = w::GenericMarshaler.ToNotNullInstance(arg_0);
+			return variant_1 is S.Application ? 1 : 0;
+		}
+		catch (w::PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (s::Exception ex)
+		{
+			w::ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	/// <summary>

@@ -367,9 +367,21 @@ namespace GarvaLin
                     ///</summary>
                     public static int btp_IsAssignable(System.IntPtr iarg_0)
                     {
-                        // Checks the runtime type only. The BackupOptions conversion used in
-                        // CastTo is not considered here.
-                        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.BackupSettings ? 1 : 0;
+                        try
+                        {
+                            // Checks the runtime type only. The BackupOptions conversion used in
+                            // CastTo is not considered here.
+                            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.BackupSettings ? 1 : 0;
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     ///<summary>

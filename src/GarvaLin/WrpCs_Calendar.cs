@@ -139,15 +139,25 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// This entry point has no try/catch, unlike the others. Any exception from the
-                    /// conversion escapes to the native caller and is not turned into a return
-                    /// code.
+                    /// A failure is reported and returns -1.
                     /// </summary>
                     public static int btp_IsAssignable(global::System.IntPtr iarg_0)
                     {
-                        // 1 means the object is this type or derives from it, and 0 means it is
-                        // not. The "is" test is false for null, so a null result gives 0.
-                        return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.CalendarInfoCollection) ? 1 : 0);
+                        try
+                        {
+                            // 1 means the object is this type or derives from it, and 0 means it is
+                            // not. The "is" test is false for null, so a null result gives 0.
+                            return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.CalendarInfoCollection) ? 1 : 0);
+                        }
+                        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     /// <summary>
@@ -300,14 +310,25 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// No try/catch: exceptions from the conversion reach the native caller
-                    /// directly.
+                    /// A failure is reported and returns -1.
                     /// </summary>
                     public static int btp_IsAssignable(global::System.IntPtr iarg_0)
                     {
-                        // 1 only when the object is a boxed CategoryPreset. A boxed int or null
-                        // gives 0.
-                        return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.CategoryPreset) ? 1 : 0);
+                        try
+                        {
+                            // 1 only when the object is a boxed CategoryPreset. A boxed int or null
+                            // gives 0.
+                            return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.CategoryPreset) ? 1 : 0);
+                        }
+                        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     /// <summary>
@@ -511,12 +532,24 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// No try/catch: conversion exceptions reach the native caller.
+                    /// A failure is reported and returns -1.
                     /// </summary>
                     public static int btp_IsAssignable(global::System.IntPtr iarg_0)
                     {
-                        // 1 only for a boxed ClassificationType. Null gives 0.
-                        return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.ClassificationType) ? 1 : 0);
+                        try
+                        {
+                            // 1 only for a boxed ClassificationType. Null gives 0.
+                            return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.ClassificationType) ? 1 : 0);
+                        }
+                        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     /// <summary>
@@ -937,13 +970,25 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// No try/catch: conversion exceptions reach the native caller.
+                    /// A failure is reported and returns -1.
                     /// </summary>
                     public static int btp_IsAssignable(global::System.IntPtr iarg_0)
                     {
-                        // 1 for a ClassificationOverride or a subclass, and 0 otherwise, including
-                        // null.
-                        return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.ClassificationOverride) ? 1 : 0);
+                        try
+                        {
+                            // 1 for a ClassificationOverride or a subclass, and 0 otherwise, including
+                            // null.
+                            return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.ClassificationOverride) ? 1 : 0);
+                        }
+                        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     /// <summary>
@@ -1278,12 +1323,24 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// No try/catch: exceptions reach the native caller.
+                    /// A failure is reported and returns -1.
                     /// </summary>
                     public static int btp_IsAssignable(global::System.IntPtr iarg_0)
                     {
-                        // 1 for a FolderInfo or a subclass, and 0 otherwise, including null.
-                        return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.FolderInfo) ? 1 : 0);
+                        try
+                        {
+                            // 1 for a FolderInfo or a subclass, and 0 otherwise, including null.
+                            return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.FolderInfo) ? 1 : 0);
+                        }
+                        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     /// <summary>
@@ -1450,13 +1507,25 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// No try/catch: exceptions reach the native caller.
+                    /// A failure is reported and returns -1.
                     /// </summary>
                     public static int btp_IsAssignable(global::System.IntPtr iarg_0)
                     {
-                        // 1 for a FolderInfoCollection or a subclass, and 0 otherwise, including
-                        // null.
-                        return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.FolderInfoCollection) ? 1 : 0);
+                        try
+                        {
+                            // 1 for a FolderInfoCollection or a subclass, and 0 otherwise, including
+                            // null.
+                            return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.FolderInfoCollection) ? 1 : 0);
+                        }
+                        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     /// <summary>

@@ -202,8 +202,19 @@ namespace GarvaLin
                     ///</summary>
                     public static int btp_IsAssignable(System.IntPtr iarg_0)
                     {
-                        // Only the runtime type is checked here, and exceptions are not caught.
-                        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ESearchOptions ? 1 : 0;
+                        try
+                        {
+                            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ESearchOptions ? 1 : 0;
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (System.Exception ex)
+                        {
+                            ExchangeHost.ReportException(ex);
+                            return -1;
+                        }
                     }
 
                     ///<summary>

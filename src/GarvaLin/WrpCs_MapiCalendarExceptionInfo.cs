@@ -575,9 +575,19 @@ namespace GarvaLin
                 [return: MarshalAs(UnmanagedType.I1)]
                 public static bool btp_IsAssignableTo(IntPtr obj)
                 {
-                    // This call is not wrapped in a try block. GCHandle.FromIntPtr throws on a
-                    // zero handle, so the caller must pass a live handle.
-                    return GCHandle.FromIntPtr(obj).Target is MapiCalendarExceptionInfo;
+                    try
+                    {
+                        return GCHandle.FromIntPtr(obj).Target is MapiCalendarExceptionInfo;
+                    }
+                    catch (PyInterruptContextException)
+                    {
+                        return false;
+                    }
+                    catch (Exception e)
+                    {
+                        ExchangeHost.ReportException(e);
+                        return false;
+                    }
                 }
             }
         }

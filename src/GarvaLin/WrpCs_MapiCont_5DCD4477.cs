@@ -412,12 +412,23 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
             }
         }
         /// <summary>
-        /// This one has no try/catch, so an exception from ToNotNullInstance, such as on a null
-        /// handle, is not turned into a sentinel or reported here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiContactElectronicAddressPropertySet) ? 1 : 0;
+            try
+            {
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiContactElectronicAddressPropertySet) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked against the real type. A mismatched object throws, is reported,

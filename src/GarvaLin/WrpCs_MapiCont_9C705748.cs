@@ -48,7 +48,18 @@ catch (PyInterruptContextException){return -1;}catch(Exception ex){ExchangeHost.
 
 
 
-public static int btp_IsAssignable(nint arg_0){ return GenericMarshaler.ToNotNullInstance(arg_0) is MapiContactPhotoImageFormat?1:0;}
+public static int btp_IsAssignable(nint arg_0){
+    try {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is MapiContactPhotoImageFormat?1:0;
+    }
+    catch(PyInterruptContextException) {
+        return -1;
+    }
+    catch(Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
+}
 
 
 

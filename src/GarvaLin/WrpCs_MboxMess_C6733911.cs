@@ -266,12 +266,23 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// This has no try block, so any exception from ToNotNullInstance propagates
-                    /// into the native caller.
+                    /// A failure is reported and returns -1.
                     /// </summary>
                     public static unsafe int btp_IsAssignable(nint arg_0)
                     {
-                        return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Mbox.MboxMessageInfo ? 1 : 0);
+                        try
+                        {
+                            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Mbox.MboxMessageInfo ? 1 : 0);
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (global::System.Exception rawExc)
+                        {
+                            ExchangeHost.ReportException(rawExc);
+                            return -1;
+                        }
                     }
 
                     /// <summary>

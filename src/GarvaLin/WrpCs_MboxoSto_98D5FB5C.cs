@@ -263,12 +263,23 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// This has no try block, so an exception here is not caught before returning
-                    /// to native code.
+                    /// A failure is reported and returns -1.
                     /// </summary>
                     public static unsafe int btp_IsAssignable(nint arg_0)
                     {
-                        return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Mbox.MboxoStorageReader ? 1 : 0);
+                        try
+                        {
+                            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Mbox.MboxoStorageReader ? 1 : 0);
+                        }
+                        catch (PyInterruptContextException)
+                        {
+                            return -1;
+                        }
+                        catch (global::System.Exception rawExc)
+                        {
+                            ExchangeHost.ReportException(rawExc);
+                            return -1;
+                        }
                     }
 
                     /// <summary>

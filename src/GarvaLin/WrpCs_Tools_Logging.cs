@@ -353,13 +353,24 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// This is a type test for the host. It reads the GCHandle target directly and
-                    /// has no try block, so an invalid handle value throws straight to the caller.
+                    /// This is a type test for the host. A failure is reported and returns false.
                     /// </summary>
                     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
                     public static bool btp_IsAssignableTo(nint obj)
                     {
-                        return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Tools.Logging.Logger;
+                        try
+                        {
+                            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Tools.Logging.Logger;
+                        }
+                        catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+                        {
+                            return false;
+                        }
+                        catch (global::System.Exception exc)
+                        {
+                            global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                            return false;
+                        }
                     }
                 }
 
@@ -709,12 +720,24 @@ namespace GarvaLin
                     }
 
                     /// <summary>
-                    /// This is the same unguarded GCHandle type test as the one on Logger.
+                    /// A failure is reported and returns false.
                     /// </summary>
                     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
                     public static bool btp_IsAssignableTo(nint obj)
                     {
-                        return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Tools.Logging.LogLevel;
+                        try
+                        {
+                            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Tools.Logging.LogLevel;
+                        }
+                        catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+                        {
+                            return false;
+                        }
+                        catch (global::System.Exception exc)
+                        {
+                            global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                            return false;
+                        }
                     }
                 }
             }

@@ -90,14 +90,25 @@ public static class WrpCs_VCardTel_D8E453E4
 	}
 
 	/// <summary>
-	/// Has no try block, so any exception thrown while resolving the handle is not turned into a
-	/// result code here.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	unsafe public static int btp_IsAssignable(s::IntPtr arg_0)
 
 	{
-		var variant_1 = w::GenericMarshaler.ToNotNullInstance(arg_0);
-		return variant_1 is S::VCardTelephoneType ? 1 : 0;
+		try
+		{
+			var variant_1 = w::GenericMarshaler.ToNotNullInstance(arg_0);
+			return variant_1 is S::VCardTelephoneType ? 1 : 0;
+		}
+		catch (w::PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (s::Exception ex)
+		{
+			w::ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	/// <summary>

@@ -85,13 +85,25 @@ public static class WrpCs_VCardVer_463304E8
 	}
 
 	/// <summary>
-	/// Not wrapped in try, so a resolution failure propagates.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	unsafe public static int btp_IsAssignable(s::IntPtr arg_0)
 
 	{
-		var variant_1 = w::GenericMarshaler.ToNotNullInstance(arg_0);
-		return variant_1 is S::VCardVersion ? 1 : 0;
+		try
+		{
+			var variant_1 = w::GenericMarshaler.ToNotNullInstance(arg_0);
+			return variant_1 is S::VCardVersion ? 1 : 0;
+		}
+		catch (w::PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (s::Exception ex)
+		{
+			w::ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	/// <summary>

@@ -776,12 +776,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// This method has no try block, so any exception from ToNotNullInstance propagates to the
-        /// caller instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is AlternateView ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is AlternateView ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception iu_Ex)
+            {
+                ExchangeHost.ReportException(iu_Ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -894,11 +905,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// No exception handling wraps this check, the same as the AlternateView version.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is AlternateViewCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is AlternateViewCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception iu_Ex)
+            {
+                ExchangeHost.ReportException(iu_Ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -85,9 +85,19 @@ namespace GarvaLin.WrpNs_Email
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // This method has no try block, so its exceptions are not converted into a return
-            // code.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.LinkedResourceCollection) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.LinkedResourceCollection) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong-type handle raises InvalidCastException, which is reported before 0 is returned.

@@ -187,8 +187,19 @@ namespace GarvaLin.WrpNs_Email
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // This method has no exception handling, unlike the other btp entry points.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.LoadOptions) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.LoadOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// A cast to the wrong type is reported to the host and gives 0.

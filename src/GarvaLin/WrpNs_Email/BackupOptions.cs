@@ -101,8 +101,19 @@ namespace WrpNs_Pst
             nint iarg_0 // PyCompRef
         )
         {
-            // Not wrapped in a try block; exceptions reach the caller.
-            return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.BackupOptions) ? 1 : default;
+            try
+            {
+                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.BackupOptions) ? 1 : default;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj
@@ -310,8 +321,19 @@ namespace WrpNs_Pst
             nint iarg_0 // PyCompRef
         )
         {
-            // Exceptions are not caught here.
-            return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.FileFormatVersion) ? 1 : default;
+            try
+            {
+                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.FileFormatVersion) ? 1 : default;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -200,8 +200,19 @@ namespace WrpNs_TgzBackup
             nint iarg_0 // PyCompRef
         )
         {
-            // No try block, so exceptions reach the caller.
-            return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult) ? 1 : default;
+            try
+            {
+                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult) ? 1 : default;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -59,13 +59,24 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// There is no try block here, so anything thrown while unwrapping the handle goes straight
-        /// to the caller instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object arg0_inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return arg0_inst is global::Aspose.Email.AttachmentCollection ? 1 : 0;
+            try
+            {
+                object arg0_inst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return arg0_inst is global::Aspose.Email.AttachmentCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -154,8 +165,20 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object arg0_inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return arg0_inst is global::Aspose.Email.AttachmentPermissionType ? 1 : 0;
+            try
+            {
+                object arg0_inst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return arg0_inst is global::Aspose.Email.AttachmentPermissionType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
@@ -275,8 +298,20 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object arg0_inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return arg0_inst is global::Aspose.Email.AttachmentProviderType ? 1 : 0;
+            try
+            {
+                object arg0_inst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return arg0_inst is global::Aspose.Email.AttachmentProviderType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
@@ -565,12 +600,24 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// Exceptions from ToNotNullInstance are not caught here and reach the caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object arg0_inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return arg0_inst is global::Aspose.Email.AttachmentBase ? 1 : 0;
+            try
+            {
+                object arg0_inst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return arg0_inst is global::Aspose.Email.AttachmentBase ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

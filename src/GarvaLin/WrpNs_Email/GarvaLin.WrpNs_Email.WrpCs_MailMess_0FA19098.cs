@@ -1553,11 +1553,16 @@ namespace GarvaLin.WrpNs_Email {
         /// <param name="iarg_0"></param>
         /// <returns></returns>
         public static int btp_IsAssignable(nint iarg_0) {
-            // This entry has no try block, so any exception from ToNotNullInstance escapes to the
-            // native caller instead of going through ReportException like every other entry here.
-            return ((GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.MailMessage)
-                        ? 1
-                        : 0);
+            try {
+                return ((GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.MailMessage)
+                            ? 1
+                            : 0);
+            } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (global::System.Exception x) {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

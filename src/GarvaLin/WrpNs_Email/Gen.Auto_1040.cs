@@ -166,11 +166,23 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     /// <summary>
-    /// Unguarded: a failure while resolving the handle is not caught or reported here.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AsposeArgumentNullException ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AsposeArgumentNullException ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
     /// <summary>
     /// Success is 1 and any failure 0, unlike the casts, which use -1 for errors.

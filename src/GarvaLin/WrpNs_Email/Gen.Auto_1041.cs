@@ -186,11 +186,23 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     /// <summary>
-    /// No exception handling: resolution errors propagate to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AsposeArgumentException ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AsposeArgumentException ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
     /// <summary>
     /// A hard cast, so a wrong-typed handle throws, is reported, and returns 0.

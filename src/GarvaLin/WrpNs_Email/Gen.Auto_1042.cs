@@ -233,11 +233,23 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     /// <summary>
-    /// Exceptions from handle resolution are not caught here.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AsposeArgumentOutOfRangeException ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AsposeArgumentOutOfRangeException ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
     /// <summary>
     /// Failure of the hard cast is reported and mapped to 0.

@@ -157,11 +157,23 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     /// <summary>
-    /// Unguarded: resolution errors escape unreported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AsposeBadServerResponceException ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AsposeBadServerResponceException ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
     /// <summary>
     /// A hard cast; a mismatch is reported and returns 0.

@@ -120,11 +120,23 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     /// <summary>
-    /// No try block: any exception from resolving the handle escapes this method unreported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AlternateViewRemovedEventArgs ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.AlternateViewRemovedEventArgs ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
     /// <summary>
     /// A wrong-typed handle makes the hard cast throw; that is reported and gives 0, while success

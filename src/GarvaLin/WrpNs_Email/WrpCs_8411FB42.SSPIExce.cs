@@ -162,12 +162,23 @@ namespace GarvaLin.WrpNs_Email
     }
 
     /// <summary>
-    /// This check has no try block, so any exception from the conversion propagates to the caller
-    /// instead of being reported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static Int32 btp_IsAssignable (nint iarg_0)
-    { // System.Object .is Aspose.Email.SSPIException
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.SSPIException) ? (Int32) 1: (Int32) 0;
+    {
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.SSPIException) ? (Int32) 1: (Int32) 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exception)
+        {
+            ExchangeHost.ReportException(exception);
+            return -1;
+        }
     }
 
     #endregion

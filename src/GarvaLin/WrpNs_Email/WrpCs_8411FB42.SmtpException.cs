@@ -233,9 +233,20 @@ namespace GarvaLin.WrpNs_Email
     }
 
     public static Int32 btp_IsAssignable (nint iarg_0)
-    { // System.Object .is Aspose.Email.SmtpException
-      // No try block here: exceptions from the conversion are not reported by this method.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.SmtpException) ? (Int32) 1: (Int32) 0;
+    {
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.SmtpException) ? (Int32) 1: (Int32) 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exception)
+        {
+            ExchangeHost.ReportException(exception);
+            return -1;
+        }
     }
 
     #endregion

@@ -170,9 +170,20 @@ namespace GarvaLin.WrpNs_Email
     }
 
     public static Int32 btp_IsAssignable (nint iarg_0)
-    { // System.Object .is Aspose.Email.TimeoutException
-      // Unguarded: any exception from the conversion escapes to the caller.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.TimeoutException) ? (Int32) 1: (Int32) 0;
+    {
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.TimeoutException) ? (Int32) 1: (Int32) 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exception)
+        {
+            ExchangeHost.ReportException(exception);
+            return -1;
+        }
     }
 
     #endregion

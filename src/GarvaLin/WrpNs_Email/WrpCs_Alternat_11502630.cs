@@ -83,9 +83,19 @@ namespace GarvaLin.WrpNs_Email
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// Has no try block, so any exception from unwrapping the handle propagates to the
-			// caller instead of being reported.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AlternateViewCollection) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AlternateViewCollection) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -122,8 +122,19 @@ namespace GarvaLin.WrpNs_Email
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// Exceptions from unwrapping are not caught here and go straight to the caller.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AlternateViewRemovedEventArgs) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AlternateViewRemovedEventArgs) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -303,9 +303,21 @@ return;
 [return: MarshalAs(UnmanagedType.I1)]
 public static bool btp_IsAssignableTo(nint obj)
 {
-// The argument is a GCHandle pointer, not a marshaled object handle; a null target yields false,
-// because "is" fails on null.
-return GCHandle.FromIntPtr(obj).Target is AlternateView;
+    try
+    {
+    // The argument is a GCHandle pointer, not a marshaled object handle; a null target yields false,
+    // because "is" fails on null.
+    return GCHandle.FromIntPtr(obj).Target is AlternateView;
+    }
+    catch (PyInterruptContextException)
+    {
+        return false;
+    }
+    catch (System.Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return false;
+    }
 }
 
 }

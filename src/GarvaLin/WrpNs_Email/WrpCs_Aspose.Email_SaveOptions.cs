@@ -159,9 +159,19 @@ namespace GarvaLin.WrpNs_Email
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(nint obj)
     {
-      // Uses the GCHandle directly with no try block; an invalid handle throws to the caller
-      // instead of reporting 0.
-      return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.SaveOptions;
+        try
+        {
+          return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.SaveOptions;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return false;
+        }
     }
   }
 }

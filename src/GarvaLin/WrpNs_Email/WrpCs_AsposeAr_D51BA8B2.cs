@@ -232,12 +232,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// This has no try block, so any exception thrown while resolving the handle is not caught
-        /// here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AsposeArgumentOutOfRangeException ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AsposeArgumentOutOfRangeException ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -181,11 +181,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// Unguarded, so a resolution failure propagates out of this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AsposeInvalidOperationException ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.AsposeInvalidOperationException ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -152,13 +152,24 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// This method has no try block, so errors from handle resolution are not reported here and
-        /// propagate.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var res = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return res is Aspose.Email.AsposeInvalidEnumArgumentException ? 1 : 0;
+            try
+            {
+                var res = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return res is Aspose.Email.AsposeInvalidEnumArgumentException ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

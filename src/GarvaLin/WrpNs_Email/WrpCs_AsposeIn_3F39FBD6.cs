@@ -160,12 +160,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// There is no try/catch here, so an exception from ToNotNullInstance propagates to the
-        /// caller instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is AsposeInvalidEnumArgumentException ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is AsposeInvalidEnumArgumentException ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -154,8 +154,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Unguarded: exceptions from ToNotNullInstance reach the caller directly.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is AsposeInvalidDataException ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is AsposeInvalidDataException ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

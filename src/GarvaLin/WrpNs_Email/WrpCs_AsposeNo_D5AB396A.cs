@@ -171,8 +171,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Not wrapped in try/catch, so errors propagate to the native caller.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is AsposeNotSupportedException ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is AsposeNotSupportedException ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -68,8 +68,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Unguarded: a null handle throws to the caller rather than giving 0.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is AttachmentPermissionType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is AttachmentPermissionType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0,

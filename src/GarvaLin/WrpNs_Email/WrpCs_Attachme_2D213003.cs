@@ -76,8 +76,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Has no handler, so any exception reaches the caller.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is AttachmentCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is AttachmentCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -205,12 +205,24 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// This is not wrapped in try, so exceptions are not reported through ExchangeHost.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			var uObj = GenericMarshaler.ToNotNullInstance(arg_0);
-			return uObj is AttachmentBase ? 1 : 0;
+			try
+			{
+				var uObj = GenericMarshaler.ToNotNullInstance(arg_0);
+				return uObj is AttachmentBase ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

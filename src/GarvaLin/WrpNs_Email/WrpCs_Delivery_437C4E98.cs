@@ -82,8 +82,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            // No exception handling: any failure of the handle lookup escapes this method.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.DeliveryNotificationOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.DeliveryNotificationOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception oNet2)
+            {
+                ExchangeHost.ReportException(oNet2);
+                return -1;
+            }
         }
 
         /// <summary>

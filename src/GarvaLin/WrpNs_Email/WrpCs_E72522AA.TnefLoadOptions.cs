@@ -88,9 +88,20 @@ namespace GarvaLin.WrpNs_Email
     }
 
     public static Int32 btp_IsAssignable (nint iarg_0)
-    { // System.Object .is Aspose.Email.TnefLoadOptions
-      // No exception handling, unlike the other entry points.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.TnefLoadOptions) ? (Int32) 1: (Int32) 0;
+    {
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.TnefLoadOptions) ? (Int32) 1: (Int32) 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exception)
+        {
+            ExchangeHost.ReportException(exception);
+            return -1;
+        }
     }
 
     #endregion

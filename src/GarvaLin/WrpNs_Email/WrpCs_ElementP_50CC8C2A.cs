@@ -131,7 +131,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.ElementProcessingException ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.ElementProcessingException ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception oNet_5)
+            {
+                ExchangeHost.ReportException(oNet_5);
+                return -1;
+            }
         }
 
         /// <summary>

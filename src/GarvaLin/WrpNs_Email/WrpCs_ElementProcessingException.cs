@@ -49,9 +49,20 @@ namespace GarvaLin.WrpNs_Email
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Expects obj to be an allocated GCHandle, and this method has no try/catch. A handle
-            // whose target is null gives false, because an is test fails on null.
-            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.ElementProcessingException;
+            try
+            {
+                // A handle whose target is null gives false, because an is test fails on null.
+                return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.ElementProcessingException;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 }

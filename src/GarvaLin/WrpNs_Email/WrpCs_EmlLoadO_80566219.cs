@@ -150,11 +150,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// No try block: any exception from resolving the handle is not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.EmlLoadOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.EmlLoadOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception oNet_5)
+            {
+                ExchangeHost.ReportException(oNet_5);
+                return -1;
+            }
         }
 
         /// <summary>

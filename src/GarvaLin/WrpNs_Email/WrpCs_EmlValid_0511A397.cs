@@ -145,7 +145,19 @@ namespace GarvaLin.WrpNs_Email
 			IntPtr arg_0
 		)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.EmlValidationError ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.EmlValidationError ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>

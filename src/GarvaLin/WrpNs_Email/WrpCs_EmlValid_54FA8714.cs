@@ -80,9 +80,19 @@ public static class WrpCs_EmlValid_54FA8714
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_chk_7147", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // There is no exception guard here, so this relies on ToNotNullInstance not throwing for
-        // the handle passed in.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlValidationErrorCollection ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlValidationErrorCollection ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_rnt_7147", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]

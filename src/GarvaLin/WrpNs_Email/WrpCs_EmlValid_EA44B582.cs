@@ -125,7 +125,19 @@ public static class WrpCs_EmlValid_EA44B582
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_chk_7149", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlValidationError ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlValidationError ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_rnt_7149", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]

@@ -66,9 +66,21 @@ namespace GarvaLin.WrpNs_Email
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Same contract as the ElementProcessingException check. It needs a live handle, and a
-            // null target yields false.
-            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.EmlValidationError;
+            try
+            {
+                // Same contract as the ElementProcessingException check. It needs a live handle, and a
+                // null target yields false.
+                return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.EmlValidationError;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 }

@@ -90,14 +90,26 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// This is not wrapped in try, so a failure in ToNotNullInstance escapes this function.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable
 		(
 			IntPtr arg_0
 		)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.EmlxLoadOptions ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.EmlxLoadOptions ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj

@@ -79,8 +79,19 @@ public static class WrpCs_EmlxLoad_5F899240
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_chk_6510", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // Without a try block, an exception from ToNotNullInstance is not caught.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlxLoadOptions ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlxLoadOptions ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_rnt_6510", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]

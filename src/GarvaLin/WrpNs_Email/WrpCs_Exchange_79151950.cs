@@ -146,8 +146,19 @@ public static class WrpCs_Exchange_79151950
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_chk_4210", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // This check runs without exception handling.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.ExchangeException ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.ExchangeException ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     [System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "wpi_rnt_4210", CallConvs=[typeof(System.Runtime.CompilerServices.CallConvCdecl)])]

@@ -68,11 +68,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// This has no try block, so an exception from the marshaler is not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is FileCompatibilityMode) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is FileCompatibilityMode) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -76,13 +76,24 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// No try block: any marshaling exception here propagates straight to the caller instead of
-        /// being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var objClr = GenericMarshaler.ToNotNullInstance(arg_0);
-            return objClr is Aspose.Email.FileCompatibilityMode ? 1 : 0;
+            try
+            {
+                var objClr = GenericMarshaler.ToNotNullInstance(arg_0);
+                return objClr is Aspose.Email.FileCompatibilityMode ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -95,12 +95,24 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// No exception handling; marshaling errors propagate.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var objClr = GenericMarshaler.ToNotNullInstance(arg_0);
-            return objClr is Aspose.Email.FileFormatInfo ? 1 : 0;
+            try
+            {
+                var objClr = GenericMarshaler.ToNotNullInstance(arg_0);
+                return objClr is Aspose.Email.FileFormatInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -155,12 +155,24 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// Unguarded: exceptions here are neither caught nor reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var objClr = GenericMarshaler.ToNotNullInstance(arg_0);
-            return objClr is Aspose.Email.GoogleClientException ? 1 : 0;
+            try
+            {
+                var objClr = GenericMarshaler.ToNotNullInstance(arg_0);
+                return objClr is Aspose.Email.GoogleClientException ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -417,9 +417,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-          // There is no try block. An exception from ToNotNullInstance reaches the caller
-          // unreported.
-          return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.HeaderType ? 1 : 0;/*true or false*/
+            try
+            {
+              return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.HeaderType ? 1 : 0;/*true or false*/
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception xlangExceptionObj)
+            {
+                ExchangeHost.ReportException(xlangExceptionObj);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -267,9 +267,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-          // There is no try block here. An exception from ToNotNullInstance goes straight out to
-          // the caller and is not reported.
-          return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.HeadersFormattingOptions ? 1 : 0;/*true or false*/
+            try
+            {
+              return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.HeadersFormattingOptions ? 1 : 0;/*true or false*/
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception xlangExceptionObj)
+            {
+                ExchangeHost.ReportException(xlangExceptionObj);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -58,9 +58,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-          // There is no try block. An exception from ToNotNullInstance goes to the caller
-          // unreported.
-          return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.HtmlFormatOptions ? 1 : 0;/*true or false*/
+            try
+            {
+              return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.HtmlFormatOptions ? 1 : 0;/*true or false*/
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)

@@ -70,11 +70,23 @@ namespace GarvaLin.WrpNs_Email
         
 
         /// <summary>
-        /// Has no try block, so lookup failures are not reported through ExchangeHost.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is HtmlFormatOptions) ? +1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is HtmlFormatOptions) ? +1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
 

@@ -111,12 +111,23 @@ namespace GarvaLin.WrpNs_Email
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>
-        /// Not wrapped in try, so a null or bad handle propagates to the caller instead of being
-        /// reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable( nint iarg_0 )
         {
-            return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.HtmlLoadOptions? 1: 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.HtmlLoadOptions? 1: 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Hard cast: a wrong type throws InvalidCastException, which is reported and yields 0.

@@ -142,11 +142,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// Any exception from the unwrap propagates, because there is no try block here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.HtmlSaveOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.HtmlSaveOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception xx)
+            {
+                ExchangeHost.ReportException(xx);
+                return -1;
+            }
         }
 
         /// <summary>

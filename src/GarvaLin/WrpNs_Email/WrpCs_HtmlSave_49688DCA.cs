@@ -149,8 +149,19 @@ namespace GarvaLin.WrpNs_Email
         }
         public static int btp_IsAssignable( nint iarg_0 )
         {
-            // Outside any try block, so failures in handle lookup reach the caller directly.
-            return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.HtmlSaveOptions? 1: 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.HtmlSaveOptions? 1: 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Throws on mismatch; the exception is reported and 0 returned.

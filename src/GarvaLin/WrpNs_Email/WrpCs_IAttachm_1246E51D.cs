@@ -90,11 +90,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// Any failure in unwrapping the variant escapes uncaught.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.IAttachment ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.IAttachment ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception xx)
+            {
+                ExchangeHost.ReportException(xx);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -94,11 +94,23 @@ namespace GarvaLin.WrpNs_Email
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>
-        /// Exceptions are not caught here and reach the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable( VariantArg* iarg_0 )
         {
-            return GenericMarshaler.ToDualGensNotNullInstance( iarg_0 ) is Aspose.Email.IMailAddress? 1: 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance( iarg_0 ) is Aspose.Email.IMailAddress? 1: 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         public static unsafe int btp_TypeOf( nint* oarg_0 )
         {

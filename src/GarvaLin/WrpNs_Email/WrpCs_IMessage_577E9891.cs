@@ -377,18 +377,29 @@ namespace GarvaLin.WrpNs_Email
         }
         
         /// <summary>
-        /// No try block here, so an exception thrown while unpacking the argument is not caught by
-        /// this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.IMessage)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.IMessage)
+                {
+                    return 1;
+                }
+            
+            
+                return 0;
             }
-            
-            
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception xobj_)
+            {
+                ExchangeHost.ReportException(xobj_);
+                return -1;
+            }
         }
         
         /// <summary>

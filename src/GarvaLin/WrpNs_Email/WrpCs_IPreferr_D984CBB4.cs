@@ -127,18 +127,27 @@ namespace GarvaLin.WrpNs_Email {
       }
     }
     /// <summary>
-    /// Exceptions are not caught here.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(Wrp.VariantArg* arg_0) {
-      return 
-      #line 1109 "Wrp_170CA0A2_Email.rhpp"
-      Wrp.GenericMarshaler.ToVarNotNullInstance(arg_0)
-      #line default
-       is 
-      #line 1106 "Wrp_170CA0A2_Email.rhpp"
-      global::Aspose.Email.IPreferredTextEncodingProvider
-      #line default
-       ? 1 : 0;
+        try {
+          return 
+          #line 1109 "Wrp_170CA0A2_Email.rhpp"
+          Wrp.GenericMarshaler.ToVarNotNullInstance(arg_0)
+          #line default
+           is 
+          #line 1106 "Wrp_170CA0A2_Email.rhpp"
+          global::Aspose.Email.IPreferredTextEncodingProvider
+          #line default
+           ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception ex) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(void** argOut_0) {
       try {

@@ -116,18 +116,29 @@ namespace GarvaLin.WrpNs_Email
         }
         
         /// <summary>
-        /// Has no try block, so an error while unpacking the argument is not converted into a
-        /// return code.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.IPreferredTextEncodingProvider)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.IPreferredTextEncodingProvider)
+                {
+                    return 1;
+                }
+            
+            
+                return 0;
             }
-            
-            
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception xobj_)
+            {
+                ExchangeHost.ReportException(xobj_);
+                return -1;
+            }
         }
         
         public unsafe static int btp_TypeOf(IntPtr* oarg_0)

@@ -99,11 +99,23 @@ namespace GarvaLin.WrpNs_Email
             catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>
-        /// Not guarded by try; errors propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable( nint iarg_0 )
         {
-            return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.ImapException? 1: 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.ImapException? 1: 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A non-ImapException throws, which is reported and returns 0.

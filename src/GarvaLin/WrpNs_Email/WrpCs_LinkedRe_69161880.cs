@@ -350,15 +350,24 @@ namespace GarvaLin.WrpNs_Email {
       }
     }
     public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-      return 
-      #line 1109 "Wrp_170CA0A2_Email.rhpp"
-      Wrp.GenericMarshaler.ToNotNullInstance(arg_0)
-      #line default
-       is 
-      #line 1106 "Wrp_170CA0A2_Email.rhpp"
-      global::Aspose.Email.LinkedResource
-      #line default
-       ? 1 : 0;
+        try {
+          return 
+          #line 1109 "Wrp_170CA0A2_Email.rhpp"
+          Wrp.GenericMarshaler.ToNotNullInstance(arg_0)
+          #line default
+           is 
+          #line 1106 "Wrp_170CA0A2_Email.rhpp"
+          global::Aspose.Email.LinkedResource
+          #line default
+           ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception ex) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// A hard cast, so a mismatch is reported and yields 0, not the -1 used by CastAs.

@@ -121,9 +121,19 @@ namespace GarvaLin.WrpNs_Email
         /// <summary>Call cascade: IsAssignable(LinkedResourceRemovedEventArgs) =&gt; btp_IsAssignable(object)</summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This check has no try block, so any exception from resolving the handle propagates
-            // to the native caller instead of being reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is LinkedResourceRemovedEventArgs ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is LinkedResourceRemovedEventArgs ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_0)
+            {
+                ExchangeHost.ReportException(exc_0);
+                return -1;
+            }
         }
         /*[Py]TF*F.F*.F*/
         // ctypeconv

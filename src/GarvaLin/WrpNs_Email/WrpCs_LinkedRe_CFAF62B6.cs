@@ -118,17 +118,29 @@ namespace GarvaLin.WrpNs_Email
         }
         
         /// <summary>
-        /// Has no try block, so errors while unpacking the argument are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.LinkedResourceRemovedEventArgs)
+            try
             {
-                return 1;
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.LinkedResourceRemovedEventArgs)
+                {
+                    return 1;
+                }
+            
+            
+                return 0;
             }
-            
-            
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception xobj_)
+            {
+                ExchangeHost.ReportException(xobj_);
+                return -1;
+            }
         }
         
         /// <summary>

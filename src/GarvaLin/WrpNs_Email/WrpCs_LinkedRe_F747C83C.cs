@@ -95,9 +95,19 @@ namespace GarvaLin.WrpNs_Email
         /// <summary>Call cascade: IsAssignable(LinkedResourceCollection) =&gt; btp_IsAssignable(object)</summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // There is no exception handling here, so a failure to resolve the handle escapes to
-            // the caller unreported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is LinkedResourceCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is LinkedResourceCollection ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_0)
+            {
+                ExchangeHost.ReportException(exc_0);
+                return -1;
+            }
         }
         /*[Py]TF*F.F*.F*/
         // ctypeconv

@@ -332,15 +332,26 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// Type check used by the host. It has no try block, so the handle must be a valid GCHandle
-        /// pointer; otherwise FromIntPtr throws across the boundary.
+        /// Type check used by the host. A failure is reported and returns false.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_LinkedResource_btp_IsAssignableTo")]
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // This is true for LinkedResource and for any subclass of it.
-            return GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET;
+            try
+            {
+                // This is true for LinkedResource and for any subclass of it.
+                return GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e___)
+            {
+                ExchangeHost.ReportException(e___);
+                return false;
+            }
         }
 
     }

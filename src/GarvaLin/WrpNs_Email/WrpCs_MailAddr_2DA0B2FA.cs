@@ -437,9 +437,19 @@ namespace GarvaLin.WrpNs_Email
         /// <summary>Call cascade: IsAssignable(MailAddress) =&gt; btp_IsAssignable(object)</summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // No try block, so exceptions from resolving the handle are not reported through the
-            // host.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is MailAddress ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is MailAddress ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_0)
+            {
+                ExchangeHost.ReportException(exc_0);
+                return -1;
+            }
         }
         /*[Py]TF*F.F*.F*/
         // ctypeconv

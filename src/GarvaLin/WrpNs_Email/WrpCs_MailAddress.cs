@@ -473,13 +473,25 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// Unguarded type check. The handle must be a valid GCHandle pointer.
+        /// A failure is reported and returns false.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_MailAddress_btp_IsAssignableTo")]
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e___)
+            {
+                ExchangeHost.ReportException(e___);
+                return false;
+            }
         }
 
     }

@@ -178,16 +178,28 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// This has no exception handling of its own, unlike the other exports in this class.
+        /// A failure is reported and returns -1.
         /// </summary>
         [DllExport]
         public static int btp_IsAssignable(
             IntPtr arg_0
             )
         {
+            try
             {
-                var __curObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                return (bool)(__curObj is Aspose.Email.MailException) ? 1 : 0;
+                {
+                    var __curObj = GenericMarshaler.ToNotNullInstance(arg_0);
+                    return (bool)(__curObj is Aspose.Email.MailException) ? 1 : 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __py_unhandled_exception)
+            {
+                ExchangeHost.ReportException(__py_unhandled_exception);
+                return -1;
             }
         }
 

@@ -186,11 +186,23 @@ namespace GarvaLin.WrpNs_Email
     }
 
     /// <summary>
-    /// Any exception from unmarshalling reaches the caller because there is no try block.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable( nint iarg_0 )
     {
-      return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.MailMessageSaveType ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.MailMessageSaveType ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception __e__)
+        {
+            ExchangeHost.ReportException(__e__);
+            return -1;
+        }
     }
 
     /// <summary>

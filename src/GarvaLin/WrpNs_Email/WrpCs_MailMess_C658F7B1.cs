@@ -94,8 +94,20 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     public static int btp_IsAssignable(nint arg_0)
-    { //BTP-service : IsAssignable
-      return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MailMessageCollection  ? 1 : 0;
+    {
+        try
+        {
+          return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MailMessageCollection  ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// There is no type check here. A mismatched object makes the cast throw, which is reported,

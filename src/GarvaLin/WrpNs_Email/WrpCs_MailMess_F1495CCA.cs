@@ -201,8 +201,20 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     public static int btp_IsAssignable(nint arg_0)
-    { //BTP-service : IsAssignable
-      return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MailMessageSaveType  ? 1 : 0;
+    {
+        try
+        {
+          return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MailMessageSaveType  ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// This relies on IsAssignable having been checked first. If the object is not a

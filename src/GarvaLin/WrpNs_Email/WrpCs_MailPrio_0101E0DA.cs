@@ -63,8 +63,20 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     public static int btp_IsAssignable(nint arg_0)
-    { //BTP-service : IsAssignable
-      return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MailPriority  ? 1 : 0;
+    {
+        try
+        {
+          return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MailPriority  ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
     { //BTP-service : ReInterpretObj. Called only when 'IsAssignable' gave true.

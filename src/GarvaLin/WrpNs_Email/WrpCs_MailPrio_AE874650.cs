@@ -62,7 +62,19 @@ namespace GarvaLin.WrpNs_Email
 
     public static int btp_IsAssignable( nint iarg_0 )
     {
-      return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.MailPriority ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.MailPriority ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception __e__)
+        {
+            ExchangeHost.ReportException(__e__);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -63,8 +63,20 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     public static int btp_IsAssignable(nint arg_0)
-    { //BTP-service : IsAssignable
-      return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MailSensitivity  ? 1 : 0;
+    {
+        try
+        {
+          return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MailSensitivity  ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// The unboxing cast throws if the object is not a MailSensitivity. The method then returns 0,

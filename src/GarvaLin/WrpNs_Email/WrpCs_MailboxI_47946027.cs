@@ -147,7 +147,19 @@ namespace GarvaLin.WrpNs_Email
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.MailboxInfo ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.MailboxInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex1)
+            {
+                ExchangeHost.ReportException(_ex1);
+                return -1;
+            }
         }
         /// <summary>
         /// This is a direct cast, so a mismatched object is reported and 0 is returned.

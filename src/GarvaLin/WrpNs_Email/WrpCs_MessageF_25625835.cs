@@ -168,11 +168,23 @@ namespace GarvaLin.WrpNs_Email
     }
 
     /// <summary>
-    /// No try block: anything thrown while unmarshalling reaches the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable( nint iarg_0 )
     {
-      return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.MessageFormat ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.MessageFormat ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception __e__)
+        {
+            ExchangeHost.ReportException(__e__);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -182,8 +182,20 @@ namespace GarvaLin.WrpNs_Email
       }
     }
     public static int btp_IsAssignable(nint arg_0)
-    { //BTP-service : IsAssignable
-      return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MessageFormat  ? 1 : 0;
+    {
+        try
+        {
+          return N_Marshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.MessageFormat  ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Valid only after IsAssignable returned 1. Otherwise the cast throws, the error is reported,

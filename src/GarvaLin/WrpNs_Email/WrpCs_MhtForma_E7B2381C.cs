@@ -71,12 +71,24 @@ public static class WrpCs_MhtForma_E7B2381C
     }
 
     /// <summary>
-    /// No try block here, so an exception from the marshaler reaches the caller unhandled.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        object v = GenericMarshaler.ToNotNullInstance(iarg_0);
-        return v is Aspose.Email.MhtFormatOptions ? (int)1 : (int)0;
+        try
+        {
+            object v = GenericMarshaler.ToNotNullInstance(iarg_0);
+            return v is Aspose.Email.MhtFormatOptions ? (int)1 : (int)0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

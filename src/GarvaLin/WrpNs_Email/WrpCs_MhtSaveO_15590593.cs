@@ -370,12 +370,24 @@ public static class WrpCs_MhtSaveO_15590593
     }
 
     /// <summary>
-    /// Unguarded, so exceptions from the marshaler are passed to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        object v = GenericMarshaler.ToNotNullInstance(iarg_0);
-        return v is Aspose.Email.MhtSaveOptions ? (int)1 : (int)0;
+        try
+        {
+            object v = GenericMarshaler.ToNotNullInstance(iarg_0);
+            return v is Aspose.Email.MhtSaveOptions ? (int)1 : (int)0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

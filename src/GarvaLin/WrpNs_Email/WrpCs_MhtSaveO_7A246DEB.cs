@@ -378,7 +378,19 @@ namespace GarvaLin.WrpNs_Email
 
         public static int btp_IsAssignable(/*[in]*/ IntPtr arg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.MhtSaveOptions ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.MhtSaveOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(/*[in]*/ IntPtr arg_0,

@@ -133,12 +133,24 @@ public static class WrpCs_MhtmlLoa_EBE8E8A5
     }
 
     /// <summary>
-    /// Exceptions from the marshaler are not caught here and reach the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        object v = GenericMarshaler.ToNotNullInstance(iarg_0);
-        return v is Aspose.Email.MhtmlLoadOptions ? (int)1 : (int)0;
+        try
+        {
+            object v = GenericMarshaler.ToNotNullInstance(iarg_0);
+            return v is Aspose.Email.MhtmlLoadOptions ? (int)1 : (int)0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

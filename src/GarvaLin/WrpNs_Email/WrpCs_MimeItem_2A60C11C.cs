@@ -127,9 +127,19 @@ namespace WrpNs_Storage
             nint iarg_0 // PyCompRef
         )
         {
-            // No try block here, so an exception from ToNotNullInstance is not caught inside this
-            // method.
-            return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.MimeItemCopyEventArgs) ? 1 : default;
+            try
+            {
+                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.MimeItemCopyEventArgs) ? 1 : default;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

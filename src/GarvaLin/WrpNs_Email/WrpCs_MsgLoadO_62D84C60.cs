@@ -295,9 +295,19 @@ namespace GarvaLin.WrpNs_Email
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // This call has no try block, so an exception from ToNotNullInstance goes straight to
-            // the native caller.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is MsgLoadOptions) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is MsgLoadOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

@@ -149,9 +149,19 @@ namespace GarvaLin.WrpNs_Email
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // There is no try block here, so exceptions are not caught or reported by this
-            // wrapper.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is MsgSaveOptions) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is MsgSaveOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

@@ -120,8 +120,19 @@ namespace WrpNs_Storage
             nint iarg_0 // PyCompRef
         )
         {
-            // An exception here is not caught and reaches the caller directly.
-            return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.NewStorageEventArgs) ? 1 : default;
+            try
+            {
+                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.NewStorageEventArgs) ? 1 : default;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

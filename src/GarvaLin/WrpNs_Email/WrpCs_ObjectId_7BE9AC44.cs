@@ -173,8 +173,19 @@ namespace GarvaLin.WrpNs_Email
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // This wrapper does not catch exceptions.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is ObjectIdentifier) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is ObjectIdentifier) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

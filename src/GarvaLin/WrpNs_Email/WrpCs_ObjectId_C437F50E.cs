@@ -142,9 +142,24 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// This call is not wrapped in try/catch.
+		/// A failure is reported and returns -1.
 		/// </summary>
-		public static int btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.ObjectIdentifier ? 1 : 0;
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.ObjectIdentifier ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
+		}
 
 		/// <summary>
 		/// On a failed hard cast the error is reported and 0 is returned.

@@ -82,8 +82,19 @@ namespace GarvaLin.WrpNs_Email
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // No try block, so any exception is left to the caller.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is ParticipationStatus) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is ParticipationStatus) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

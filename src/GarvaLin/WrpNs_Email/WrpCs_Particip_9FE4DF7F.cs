@@ -63,7 +63,22 @@ namespace GarvaLin.WrpNs_Email
 			}
 		}
 
-		public static int btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.ParticipationStatus ? 1 : 0;
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.ParticipationStatus ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
+		}
 
 		public static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
 		{

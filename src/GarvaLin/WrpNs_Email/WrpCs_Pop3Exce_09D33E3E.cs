@@ -145,9 +145,24 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// This call has no exception guard.
+		/// A failure is reported and returns -1.
 		/// </summary>
-		public static int btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Pop3Exception ? 1 : 0;
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Pop3Exception ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
+		}
 
 		/// <summary>
 		/// A wrong type is reported to the host and gives 0.

@@ -61,16 +61,24 @@ namespace GarvaLin.WrpNs_Email {
 		}
 
 		/// <summary>
-		/// No try/catch here, so any exception from ToNotNullInstance reaches the caller instead of
-		/// being reported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (obj_0 is global::Aspose.Email.ProgressEventType) {
-				return 1;
+			try {
+				var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (obj_0 is global::Aspose.Email.ProgressEventType) {
+					return 1;
+				}
+				else {
+					return 0;
+				}
 			}
-			else {
-				return 0;
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (global::System.Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
 			}
 		}
 

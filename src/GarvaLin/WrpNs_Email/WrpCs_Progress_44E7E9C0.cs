@@ -81,8 +81,19 @@ namespace GarvaLin.WrpNs_Email
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // No try block, so exceptions go to the caller.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is ProgressEventType) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is ProgressEventType) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

@@ -156,15 +156,24 @@ namespace GarvaLin.WrpNs_Email {
 		}
 
 		/// <summary>
-		/// Exceptions escape this method because it has no try/catch.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (obj_0 is global::Aspose.Email.ResourceHtmlRenderingEventArgs) {
-				return 1;
+			try {
+				var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (obj_0 is global::Aspose.Email.ResourceHtmlRenderingEventArgs) {
+					return 1;
+				}
+				else {
+					return 0;
+				}
 			}
-			else {
-				return 0;
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (global::System.Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
 			}
 		}
 

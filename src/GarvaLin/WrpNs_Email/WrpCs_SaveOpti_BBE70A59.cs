@@ -172,11 +172,17 @@ namespace GarvaLin.WrpNs_Email {
             }
         }
         /// <summary>
-        /// There is no try/catch here, so anything ToNotNullInstance throws is not turned into a
-        /// return code by this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SaveOptions ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SaveOptions ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// Here 1 means success and 0 means failure, which differs from CastTo and CastAs, where

@@ -215,12 +215,20 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// Has no try block, so an exception from the unwrap call is neither caught nor reported
-		/// here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0) {
-			var value = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return value is Aspose.Email.SaveOptions ? 1 : 0;
+			try {
+				var value = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return value is Aspose.Email.SaveOptions ? 1 : 0;
+			}
+			catch(PyInterruptContextException) {
+				return -1;
+			}
+			catch(Exception ex) {
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -170,11 +170,17 @@ namespace GarvaLin.WrpNs_Email {
             }
         }
         /// <summary>
-        /// There is no try/catch, so a failure inside ToNotNullInstance is not mapped to 0 by this
-        /// method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SecureEmailManager ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SecureEmailManager ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// An unchecked cast; returns 0 on any failure.

@@ -219,11 +219,20 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// Has no try block, so a failure while unwrapping is neither caught nor reported here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0) {
-			var value = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return value is Aspose.Email.SecureEmailManager ? 1 : 0;
+			try {
+				var value = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return value is Aspose.Email.SecureEmailManager ? 1 : 0;
+			}
+			catch(PyInterruptContextException) {
+				return -1;
+			}
+			catch(Exception ex) {
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -90,10 +90,17 @@ namespace GarvaLin.WrpNs_Email {
             }
         }
         /// <summary>
-        /// No exception handling here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SignatureOptions ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SignatureOptions ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
             try {

@@ -106,11 +106,20 @@ namespace GarvaLin.WrpNs_Email
 		}
 
 		/// <summary>
-		/// An exception here is not caught, so it is not reported to the host.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0) {
-			var value = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return value is Aspose.Email.SignatureOptions ? 1 : 0;
+			try {
+				var value = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return value is Aspose.Email.SignatureOptions ? 1 : 0;
+			}
+			catch(PyInterruptContextException) {
+				return -1;
+			}
+			catch(Exception ex) {
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public unsafe static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {

@@ -65,10 +65,17 @@ namespace GarvaLin.WrpNs_Email {
             }
         }
         /// <summary>
-        /// No exception handling here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SmimeResult ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SmimeResult ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type gives 0, which here means failure rather than "not this type".

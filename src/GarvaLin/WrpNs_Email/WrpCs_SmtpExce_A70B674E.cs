@@ -65,10 +65,20 @@ namespace GarvaLin.WrpNs_Email {
        if (heap_res != null) { *argOut_1 = GenericMarshaler.FromObjInstance(heap_res).ToPointer(); return 1; } return 0; }
      catch(PyInterruptContextException) { return -1; } catch(Exception exc) { ExchangeHost.ReportException(exc); return -1; } }
     /// <summary>
-    /// Has no try/catch, so an exception from ToNotNullInstance is not reported to the host and is
-    /// not turned into a neutral value.
+    /// A failure is reported and returns -1.
     /// </summary>
-    public static int btp_IsAssignable(IntPtr arg_0) { return (GenericMarshaler.ToNotNullInstance(arg_0) is SmtpException ? 1 : 0); }
+    public static int btp_IsAssignable(IntPtr arg_0) {
+        try {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is SmtpException ? 1 : 0);
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception exc) {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
+    }
     /// <summary>
     /// Uses a hard cast, so a wrong type throws, is reported, and returns 0 instead of the
     /// 0-without-error that CastAs gives.

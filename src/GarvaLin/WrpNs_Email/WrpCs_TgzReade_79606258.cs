@@ -282,8 +282,19 @@ namespace WrpNs_Zimbra
             nint iarg_0 // PyCompRef
         )
         {
-            // Not wrapped in a try block; exceptions reach the caller.
-            return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Zimbra.TgzReader) ? 1 : default;
+            try
+            {
+                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Zimbra.TgzReader) ? 1 : default;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

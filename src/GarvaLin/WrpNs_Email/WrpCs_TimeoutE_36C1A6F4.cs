@@ -44,9 +44,20 @@ namespace GarvaLin.WrpNs_Email {
        if (heap_res != null) { *argOut_1 = GenericMarshaler.FromObjInstance(heap_res).ToPointer(); return 1; } return 0; }
      catch(PyInterruptContextException) { return -1; } catch(Exception exc) { ExchangeHost.ReportException(exc); return -1; } }
     /// <summary>
-    /// There is no catch here, so an exception escapes to the caller unreported.
+    /// A failure is reported and returns -1.
     /// </summary>
-    public static int btp_IsAssignable(IntPtr arg_0) { return (GenericMarshaler.ToNotNullInstance(arg_0) is TimeoutException ? 1 : 0); }
+    public static int btp_IsAssignable(IntPtr arg_0) {
+        try {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is TimeoutException ? 1 : 0);
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception exc) {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
+    }
     /// <summary>
     /// A hard cast, so a mismatch is reported and returns 0, unlike CastAs, which returns 0
     /// silently.

@@ -23,9 +23,20 @@ namespace GarvaLin.WrpNs_Email {
        if (heap_res != null) { *argOut_1 = GenericMarshaler.FromObjInstance(heap_res).ToPointer(); return 1; } return 0; }
      catch(PyInterruptContextException) { return -1; } catch(Exception exc) { ExchangeHost.ReportException(exc); return -1; } }
     /// <summary>
-    /// The only helper without try/catch, so its exceptions propagate unreported.
+    /// A failure is reported and returns -1.
     /// </summary>
-    public static int btp_IsAssignable(IntPtr arg_0) { return (GenericMarshaler.ToNotNullInstance(arg_0) is TnefLoadOptions ? 1 : 0); }
+    public static int btp_IsAssignable(IntPtr arg_0) {
+        try {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is TnefLoadOptions ? 1 : 0);
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception exc) {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
+    }
     /// <summary>
     /// The hard cast reports a mismatch and returns 0.
     /// </summary>

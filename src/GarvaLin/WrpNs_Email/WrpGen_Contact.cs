@@ -89,12 +89,23 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// No try block here, so any exception from the handle lookup leaves this method unreported
-        /// by it.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.ContactFieldsSet ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.ContactFieldsSet ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception oNet2)
+            {
+                ExchangeHost.ReportException(oNet2);
+                return -1;
+            }
         }
 
         /// <summary>

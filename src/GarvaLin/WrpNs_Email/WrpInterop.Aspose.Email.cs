@@ -652,12 +652,23 @@ public static class WrpCs_Delivery_0445D212
 	}
 
 	/// <summary>
-	/// This method has no try/catch, so any exception from ToNotNullInstance reaches the caller
-	/// unreported. It never returns -1, only 1 or 0.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	public static int btp_IsAssignable(IntPtr iarg_0)
 	{
-		return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.DeliveryNotificationOptions ? 1 : 0;
+		try
+		{
+			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.DeliveryNotificationOptions ? 1 : 0;
+		}
+		catch(PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch(Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	/// <summary>
@@ -857,7 +868,19 @@ public static class WrpCs_ElementP_9F2D5DA7
 
 	public static int btp_IsAssignable(IntPtr iarg_0)
 	{
-		return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.ElementProcessingException ? 1 : 0;
+		try
+		{
+			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.ElementProcessingException ? 1 : 0;
+		}
+		catch(PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch(Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
@@ -1020,12 +1043,23 @@ public static class WrpCs_EmlLoadO_7F9E3CA7
 	}
 
 	/// <summary>
-	/// This method is not wrapped in try/catch, so any exception from marshalling reaches the
-	/// caller unreported.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	public static int btp_IsAssignable(IntPtr iarg_0)
 	{
-		return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlLoadOptions ? 1 : 0;
+		try
+		{
+			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlLoadOptions ? 1 : 0;
+		}
+		catch(PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch(Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	/// <summary>

@@ -606,11 +606,20 @@ namespace GarvaLin.WrpNs_Email
 		[return : MarshalAs(UnmanagedType.I1)]
 		public static Boolean btp_IsAssignableTo(IntPtr obj)
 		{
-			// Only the handle target's runtime type is tested; there is no try/catch here, so a
-			// zero or freed handle raises straight out of this entry point instead of going
-			// through ExchangeHost.ReportException.
-			GCHandle objFromHandle = GCHandle.FromIntPtr(obj);
-			return objFromHandle.Target is Aspose.Email.Attachment;
+			try
+			{
+				GCHandle objFromHandle = GCHandle.FromIntPtr(obj);
+				return objFromHandle.Target is Aspose.Email.Attachment;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return false;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return false;
+			}
 		}
 	} // class Attachment
 
@@ -783,8 +792,20 @@ namespace GarvaLin.WrpNs_Email
 		[return : MarshalAs(UnmanagedType.I1)]
 		public static Boolean btp_IsAssignableTo(IntPtr obj)
 		{
-			GCHandle objFromHandle = GCHandle.FromIntPtr(obj);
-			return objFromHandle.Target is Aspose.Email.AttachmentCollection;
+			try
+			{
+				GCHandle objFromHandle = GCHandle.FromIntPtr(obj);
+				return objFromHandle.Target is Aspose.Email.AttachmentCollection;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return false;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return false;
+			}
 		}
 	} // class AttachmentCollection
 

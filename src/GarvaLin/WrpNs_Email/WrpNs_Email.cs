@@ -218,10 +218,19 @@ public static class WrpCs_Progress_B2B28AFA
   /// <summary>IsAssignable -> bool IsAssignable(object toBeCasted)</summary>
   public static int btp_IsAssignable(System.IntPtr toBeCasted)
   {
-    // This method has no try/catch, unlike every other entry point. An exception from
-    // ToNotNullInstance here passes straight out to the native caller instead of being reported
-    // through ExchangeHost.
-    return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(toBeCasted) is Aspose.Email.ProgressEventHandlerInfo ? 1 : 0;
+      try
+      {
+        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(toBeCasted) is Aspose.Email.ProgressEventHandlerInfo ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception __ex__)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex__);
+          return -1;
+      }
   }
 
 
@@ -513,8 +522,19 @@ public static class WrpCs_Referenc_5789AE88
   /// <summary>IsAssignable -> bool IsAssignable(object toBeCasted)</summary>
   public static int btp_IsAssignable(System.IntPtr toBeCasted)
   {
-    // This method has no exception handling, as with the other IsAssignable methods.
-    return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(toBeCasted) is Aspose.Email.ReferenceAttachment ? 1 : 0;
+      try
+      {
+        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(toBeCasted) is Aspose.Email.ReferenceAttachment ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception __ex__)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex__);
+          return -1;
+      }
   }
 
 
@@ -630,7 +650,19 @@ public static class WrpCs_Resource_CEED4960
   /// <summary>IsAssignable -> bool IsAssignable(object toBeCasted)</summary>
   public static int btp_IsAssignable(System.IntPtr toBeCasted)
   {
-    return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(toBeCasted) is Aspose.Email.ResourceRenderingMode ? 1 : 0;
+      try
+      {
+        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(toBeCasted) is Aspose.Email.ResourceRenderingMode ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception __ex__)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex__);
+          return -1;
+      }
   }
 
 
@@ -933,7 +965,19 @@ public static class WrpCs_Resource_DB248B74
   /// <summary>IsAssignable -> bool IsAssignable(object toBeCasted)</summary>
   public static int btp_IsAssignable(System.IntPtr toBeCasted)
   {
-    return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(toBeCasted) is Aspose.Email.ResourceHtmlRenderingEventArgs ? 1 : 0;
+      try
+      {
+        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(toBeCasted) is Aspose.Email.ResourceHtmlRenderingEventArgs ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception __ex__)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex__);
+          return -1;
+      }
   }
 
 

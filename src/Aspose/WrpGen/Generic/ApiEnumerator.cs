@@ -120,13 +120,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// Returns 1 or 0 only. There is no try/catch here, so any exception from the conversion is
-		/// neither reported nor turned into a status code by this method.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.Msg.MessageObject> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.Msg.MessageObject>;
-			return val != null ? 1 : 0;
+			try
+			{
+				System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.Msg.MessageObject> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.Msg.MessageObject>;
+				return val != null ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -235,12 +246,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// No try/catch, so conversion exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			System.Collections.Generic.IEnumerator<Aspose.Email.ElementProcessingException> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.ElementProcessingException>;
-			return val != null ? 1 : 0;
+			try
+			{
+				System.Collections.Generic.IEnumerator<Aspose.Email.ElementProcessingException> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.ElementProcessingException>;
+				return val != null ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)
@@ -343,12 +366,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// No try/catch, so conversion exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			System.Collections.Generic.IEnumerator<Aspose.Email.Amp.Section> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Amp.Section>;
-			return val != null ? 1 : 0;
+			try
+			{
+				System.Collections.Generic.IEnumerator<Aspose.Email.Amp.Section> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Amp.Section>;
+				return val != null ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)
@@ -451,12 +486,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// No try/catch, so conversion exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PostalAddress> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PostalAddress>;
-			return val != null ? 1 : 0;
+			try
+			{
+				System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PostalAddress> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PostalAddress>;
+				return val != null ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)
@@ -559,12 +606,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// No try/catch, so conversion exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory>;
-			return val != null ? 1 : 0;
+			try
+			{
+				System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.OutlookCategory>;
+				return val != null ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)
@@ -667,12 +726,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// No try/catch, so conversion exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapQuotaRoot> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapQuotaRoot>;
-			return val != null ? 1 : 0;
+			try
+			{
+				System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapQuotaRoot> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapQuotaRoot>;
+				return val != null ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)
@@ -775,12 +846,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// No try/catch, so conversion exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.MessageInfo> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.MessageInfo>;
-			return val != null ? 1 : 0;
+			try
+			{
+				System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.MessageInfo> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.MessageInfo>;
+				return val != null ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)
@@ -883,12 +966,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// No try/catch, so conversion exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.CalendarInfo> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.CalendarInfo>;
-			return val != null ? 1 : 0;
+			try
+			{
+				System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.CalendarInfo> val = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.CalendarInfo>;
+				return val != null ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)

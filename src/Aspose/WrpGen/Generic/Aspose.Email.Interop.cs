@@ -118,12 +118,23 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Unlike the other entry points, this one has no try block. Any exception from reading the
-		/// argument leaves this method without being reported to the host.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<AssociatedPerson> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<AssociatedPerson> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception v_01)
+			{
+				ExchangeHost.ReportException(v_01);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This returns 1 after writing the Type object for IEnumerator&lt;AssociatedPerson&gt; to
@@ -244,11 +255,23 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<String> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<String> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception v_01)
+			{
+				ExchangeHost.ReportException(v_01);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This returns 1 after writing the IEnumerator&lt;String&gt; type, and 0 on failure.
@@ -365,11 +388,23 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<FolderInfo> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<FolderInfo> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception v_01)
+			{
+				ExchangeHost.ReportException(v_01);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This returns 1 after writing the IEnumerator&lt;FolderInfo&gt; type, and 0 on failure.
@@ -486,11 +521,23 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<PropertyDescriptor> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<PropertyDescriptor> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception v_01)
+			{
+				ExchangeHost.ReportException(v_01);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This returns 1 after writing the IEnumerator&lt;PropertyDescriptor&gt; type, and 0 on
@@ -608,11 +655,23 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<ClassificationOverride> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<ClassificationOverride> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception v_01)
+			{
+				ExchangeHost.ReportException(v_01);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This returns 1 after writing the IEnumerator&lt;ClassificationOverride&gt; type, and 0
@@ -730,11 +789,23 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<AlternateView> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<AlternateView> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception v_01)
+			{
+				ExchangeHost.ReportException(v_01);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This returns 1 after writing the IEnumerator&lt;AlternateView&gt; type, and 0 on
@@ -852,11 +923,23 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<MapiCalendarTimeZoneInfo> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<MapiCalendarTimeZoneInfo> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception v_01)
+			{
+				ExchangeHost.ReportException(v_01);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This returns 1 after writing the IEnumerator&lt;MapiCalendarTimeZoneInfo&gt; type, and 0
@@ -974,11 +1057,23 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Exceptions are not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-			return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<MapiProperty> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<MapiProperty> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception v_01)
+			{
+				ExchangeHost.ReportException(v_01);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This returns 1 after writing the IEnumerator&lt;MapiProperty&gt; type, and 0 on failure.

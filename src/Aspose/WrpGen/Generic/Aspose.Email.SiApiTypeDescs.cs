@@ -178,10 +178,20 @@ namespace Aspose.WrpGen.Generic
         /// <returns>if the instance of the variant argument is assignable to this type, returns 1 otherwise returns 0</returns>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This call sits outside any try block, so an exception thrown while reading the
-            // variant propagates to the caller instead of turning into a status code.
-            var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return obj is IEnumerable<MessageInfo> ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return obj is IEnumerable<MessageInfo> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -299,12 +309,22 @@ namespace Aspose.WrpGen.Generic
         /// <returns>if the instance of the variant argument is assignable to this type, returns 1 otherwise returns 0</returns>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This call is not wrapped in try/catch either, so an exception while reading the
-            // variant escapes to the caller.
-            var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            // This is the only member of this class beyond GetEnumerator, so the host can test
-            // assignability to IEnumerable<MailAddress> but cannot cast to it here.
-            return obj is System.Collections.Generic.IEnumerable<MailAddress> ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                // This is the only member of this class beyond GetEnumerator, so the host can test
+                // assignability to IEnumerable<MailAddress> but cannot cast to it here.
+                return obj is System.Collections.Generic.IEnumerable<MailAddress> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 

@@ -115,7 +115,19 @@ public static class SiApiEnumerator_95BB7CF6
     /// </summary>
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Mapi.MapiAttachment> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Mapi.MapiAttachment> ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>
@@ -220,7 +232,19 @@ public static class SiApiEnumerator_97F7A1E4
 
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Mapi.MapiRecipient> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Mapi.MapiRecipient> ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0)
@@ -321,7 +345,19 @@ public static class SiApiEnumerator_99E1F27F
 
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.PersonalInfo.Url> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.PersonalInfo.Url> ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0)
@@ -422,7 +458,19 @@ public static class SiApiEnumerator_9B453F68
 
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Tools.Verifications.MessageValidationError> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Tools.Verifications.MessageValidationError> ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0)
@@ -523,7 +571,19 @@ public static class SiApiEnumerator_9B91C09E
 
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Calendar.Task> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Calendar.Task> ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0)
@@ -624,7 +684,19 @@ public static class SiApiEnumerator_9CA51CC5
 
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Clients.Google.ExtendedCalendar> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Clients.Google.ExtendedCalendar> ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0)
@@ -725,7 +797,19 @@ public static class SiApiEnumerator_9DFA7BB7
 
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Clients.Imap.ImapMessageInfo> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Clients.Imap.ImapMessageInfo> ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0)
@@ -826,7 +910,19 @@ public static class SiApiEnumerator_9EDC79B3
 
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-        return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Clients.Google.Range> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Clients.Google.Range> ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0)

@@ -90,8 +90,20 @@ namespace Aspose.WrpGen.Generic
     [UnmanagedCallersOnly]
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.SequenceSetBaseValue>; if (xres != null) {return 1;}}
-      return 0;
+        try
+        {
+          {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.SequenceSetBaseValue>; if (xres != null) {return 1;}}
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <remarks>Provided for convenience of Python scripts.</remarks>
@@ -188,8 +200,20 @@ namespace Aspose.WrpGen.Generic
     [UnmanagedCallersOnly]
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.MessageThreadResult>; if (xres != null) {return 1;}}
-      return 0;
+        try
+        {
+          {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.MessageThreadResult>; if (xres != null) {return 1;}}
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <remarks>Provided for convenience of Python scripts.</remarks>
@@ -286,8 +310,20 @@ namespace Aspose.WrpGen.Generic
     [UnmanagedCallersOnly]
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Storage.Pst.RestoredItemEntry>; if (xres != null) {return 1;}}
-      return 0;
+        try
+        {
+          {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Storage.Pst.RestoredItemEntry>; if (xres != null) {return 1;}}
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <remarks>Provided for convenience of Python scripts.</remarks>
@@ -384,8 +420,20 @@ namespace Aspose.WrpGen.Generic
     [UnmanagedCallersOnly]
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.FolderInfo>; if (xres != null) {return 1;}}
-      return 0;
+        try
+        {
+          {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Graph.FolderInfo>; if (xres != null) {return 1;}}
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <remarks>Provided for convenience of Python scripts.</remarks>
@@ -482,8 +530,20 @@ namespace Aspose.WrpGen.Generic
     [UnmanagedCallersOnly]
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Storage.Olm.OlmFolder>; if (xres != null) {return 1;}}
-      return 0;
+        try
+        {
+          {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Storage.Olm.OlmFolder>; if (xres != null) {return 1;}}
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <remarks>Provided for convenience of Python scripts.</remarks>
@@ -580,8 +640,20 @@ namespace Aspose.WrpGen.Generic
     [UnmanagedCallersOnly]
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber>; if (xres != null) {return 1;}}
-      return 0;
+        try
+        {
+          {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber>; if (xres != null) {return 1;}}
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <remarks>Provided for convenience of Python scripts.</remarks>
@@ -678,8 +750,20 @@ namespace Aspose.WrpGen.Generic
     [UnmanagedCallersOnly]
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Recurrences.CalendarDay>; if (xres != null) {return 1;}}
-      return 0;
+        try
+        {
+          {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Recurrences.CalendarDay>; if (xres != null) {return 1;}}
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <remarks>Provided for convenience of Python scripts.</remarks>
@@ -777,8 +861,20 @@ namespace Aspose.WrpGen.Generic
     [UnmanagedCallersOnly]
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
-      {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Pop3.Pop3MessageInfo>; if (xres != null) {return 1;}}
-      return 0;
+        try
+        {
+          {var xres = arg_0->ToObjOneOrThrow() as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Pop3.Pop3MessageInfo>; if (xres != null) {return 1;}}
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <remarks>Provided for convenience of Python scripts.</remarks>

@@ -90,7 +90,19 @@ public static class SiApiEnumerator_C8A0057B
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiAttachment> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiAttachment> ? 1 : 0;
+        }
+        catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     /// <summary>
     /// Writes the Type object for IEnumerator&lt;MapiAttachment&gt;. Here 1 means success and 0
@@ -154,7 +166,19 @@ public static class SiApiEnumerator_C8DBDEAF
     }
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Pop3.Pop3MessageInfo> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Pop3.Pop3MessageInfo> ? 1 : 0;
+        }
+        catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(IntPtr* oarg_0)
     {
@@ -214,7 +238,19 @@ public static class SiApiEnumerator_C969BFB9
     }
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardContact> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardContact> ? 1 : 0;
+        }
+        catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(IntPtr* oarg_0)
     {
@@ -273,7 +309,19 @@ public static class SiApiEnumerator_CBCA9E35
     }
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapQuota> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapQuota> ? 1 : 0;
+        }
+        catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(IntPtr* oarg_0)
     {
@@ -332,7 +380,19 @@ public static class SiApiEnumerator_CC8959DC
     }
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Amp.Section> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Amp.Section> ? 1 : 0;
+        }
+        catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(IntPtr* oarg_0)
     {
@@ -391,7 +451,19 @@ public static class SiApiEnumerator_CCAB3E54
     }
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PostalAddress> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PostalAddress> ? 1 : 0;
+        }
+        catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(IntPtr* oarg_0)
     {
@@ -450,7 +522,19 @@ public static class SiApiEnumerator_D1DD691F
     }
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Google.ExtendedCalendar> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Google.ExtendedCalendar> ? 1 : 0;
+        }
+        catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(IntPtr* oarg_0)
     {
@@ -509,7 +593,19 @@ public static class SiApiEnumerator_D4065F11
     }
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.Url> ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.Url> ? 1 : 0;
+        }
+        catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     /// <summary>
     /// Here 1 means success and 0 failure, unlike MoveNext, where 0 means an item was produced.

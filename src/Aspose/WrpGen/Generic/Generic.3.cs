@@ -112,14 +112,25 @@ public static class SiApiEnumerator_3BC303E5
   }
 
   /// <summary>
-  /// This method has no try block. Any exception from ToVarNotNullInstance propagates to the caller
-  /// instead of being reported and mapped to a code. It returns only 1 or 0.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0)
   {
-    return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
-      is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber>)
-                ? 1 : 0;
+      try
+      {
+        return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
+          is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber>)
+                    ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
 
@@ -238,13 +249,25 @@ public static class SiApiEnumerator_3C3B7578
   }
 
   /// <summary>
-  /// Exceptions are not caught here and reach the caller.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0)
   {
-    return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
-      is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.InstantMessengerAddress>)
-                ? 1 : 0;
+      try
+      {
+        return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
+          is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.InstantMessengerAddress>)
+                    ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
 
@@ -359,13 +382,25 @@ public static class SiApiEnumerator_3F93F448
   }
 
   /// <summary>
-  /// Exceptions are not caught here and reach the caller.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0)
   {
-    return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
-      is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Smtp.SmtpFailedRecipientException>)
-                ? 1 : 0;
+      try
+      {
+        return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
+          is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Smtp.SmtpFailedRecipientException>)
+                    ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
 
@@ -479,13 +514,25 @@ public static class SiApiEnumerator_41972F0B
   }
 
   /// <summary>
-  /// Exceptions are not caught here and reach the caller.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0)
   {
-    return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
-      is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.UserReaction>)
-                ? 1 : 0;
+      try
+      {
+        return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
+          is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.UserReaction>)
+                    ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
 
@@ -599,13 +646,25 @@ public static class SiApiEnumerator_4509109B
   }
 
   /// <summary>
-  /// Exceptions are not caught here and reach the caller.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0)
   {
-    return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
-      is System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Recurrences.RecurrenceRule>)
-                ? 1 : 0;
+      try
+      {
+        return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
+          is System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Recurrences.RecurrenceRule>)
+                    ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
 
@@ -719,13 +778,25 @@ public static class SiApiEnumerator_47F42706
   }
 
   /// <summary>
-  /// Exceptions are not caught here and reach the caller.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0)
   {
-    return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
-      is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)
-                ? 1 : 0;
+      try
+      {
+        return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
+          is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)
+                    ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
 
@@ -839,13 +910,25 @@ public static class SiApiEnumerator_48AE3CA7
   }
 
   /// <summary>
-  /// Exceptions are not caught here and reach the caller.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0)
   {
-    return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
-      is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardEmail>)
-                ? 1 : 0;
+      try
+      {
+        return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
+          is System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardEmail>)
+                    ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
 
@@ -959,13 +1042,25 @@ public static class SiApiEnumerator_4B61A1AE
   }
 
   /// <summary>
-  /// Exceptions are not caught here and reach the caller.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0)
   {
-    return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
-      is System.Collections.Generic.IEnumerator<Aspose.Email.Amp.AmpImage>)
-                ? 1 : 0;
+      try
+      {
+        return (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)
+          is System.Collections.Generic.IEnumerator<Aspose.Email.Amp.AmpImage>)
+                    ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
 

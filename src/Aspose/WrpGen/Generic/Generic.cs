@@ -430,11 +430,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 when the unwrapped argument implements ICollection of Int64, and 0 otherwise.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as ICollection<System.Int64>) != null ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as ICollection<System.Int64>) != null ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

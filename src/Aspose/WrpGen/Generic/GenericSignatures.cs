@@ -261,10 +261,17 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Returns 1 only when the non-null value implements IEnumerable&lt;MessageObject&gt;,
-        /// otherwise 0. Unlike the sibling methods, it has no try/catch and no -1 result.
+        /// otherwise 0. A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0) {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObject> ? 1 : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObject> ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -396,7 +403,14 @@ namespace Aspose.WrpGen.Generic
         /// This class has no cast or TypeOf entry points.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0) {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Tools.Logging.IAppender> ? 1 : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Tools.Logging.IAppender> ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 
@@ -418,7 +432,14 @@ namespace Aspose.WrpGen.Generic
         /// Returns 1 when the non-null value implements IEnumerable&lt;MapiTask&gt;, otherwise 0.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0) {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiTask> ? 1 : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiTask> ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 
@@ -503,10 +524,17 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 or 0 only. There is no exception handler in this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0) {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiMessage> ? 1 : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiMessage> ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -545,7 +573,14 @@ namespace Aspose.WrpGen.Generic
         /// 0.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0) {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.ErrorDetails> ? 1 : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.ErrorDetails> ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 
@@ -690,10 +725,17 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 or 0 only, with no exception handler in this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg *arg_0) {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.RestoredItemEntry> ? 1 : 0;
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.RestoredItemEntry> ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -779,7 +779,19 @@ namespace Aspose.WrpGen.Generic
         }
         public unsafe static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return (((GenericMarshaler.ToNotNullInstance(iarg_0)) is List<Aspose.Email.Storage.Pst.PstItemCategory>) ? 1 : 0);
+            try
+            {
+                return (((GenericMarshaler.ToNotNullInstance(iarg_0)) is List<Aspose.Email.Storage.Pst.PstItemCategory>) ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast throws for other types. The exception is reported and 0 is returned.

@@ -485,12 +485,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so any exception from the lookup is not reported to the host
-        /// here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ExchangeFolder[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ExchangeFolder[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -81,9 +81,19 @@ internal static int[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		(nint iarg_0
 		)
 		{
-			// Returns 1 or 0 as an int flag so the result passes straight across the native
-			// boundary.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is int[] ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is int[] ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 	}

@@ -67,7 +67,16 @@ namespace Aspose.WrpGen.Generic
         /// Returns 1 only when the value is non-null and is a LogEntry[], and 0 otherwise.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is LogEntry[] ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is LogEntry[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

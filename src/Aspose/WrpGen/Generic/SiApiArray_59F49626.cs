@@ -66,9 +66,20 @@ public static class SiApiArray_59F49626
 		/* Object */ IntPtr arg_0
 	)
 	{
-		// This method has no try block, so exceptions reach the caller.
-		return (GenericMarshaler.ToNotNullInstance(arg_0) is Guid[])
-			? 1 : 0;
+		try
+		{
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is Guid[])
+				? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 }
 }

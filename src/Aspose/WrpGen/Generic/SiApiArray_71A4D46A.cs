@@ -432,11 +432,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Has no try/catch, so a failure inside ToNotNullInstance is not reported here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapMessageFlags[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapMessageFlags[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -81,7 +81,19 @@ namespace Aspose.WrpGen.Generic
     }
     public static int btp_IsAssignable(PyObjPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is Appender[] ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is Appender[] ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
   } // class SiApiArray_7B89BA98
 }

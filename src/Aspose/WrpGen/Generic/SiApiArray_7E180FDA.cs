@@ -307,7 +307,19 @@ namespace Aspose.WrpGen.Generic
     }
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is SequenceSetBaseValue[] ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is SequenceSetBaseValue[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Reinterprets with a hard cast; a wrong type is reported and returns 0.

@@ -93,12 +93,24 @@ namespace Aspose.WrpGen.Generic
      
         
         /// <summary>
-        /// Returns 1 if the instance is this array type, otherwise 0; exceptions are not caught.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
           {
-                return (GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Tools.Logging.LogEntry[] != null ? 1 : 0);
-          }
+            try
+            {
+                    return (GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Tools.Logging.LogEntry[] != null ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
 
     }
 }

@@ -620,7 +620,19 @@ namespace Aspose.WrpGen.Generic
         /// </returns>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.Subscription[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.Subscription[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

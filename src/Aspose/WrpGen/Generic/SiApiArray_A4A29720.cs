@@ -77,8 +77,20 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			bool b = ((GenericMarshaler.ToNotNullInstance(arg_0) is int[]) ? true : false);
-			return b ? 1 : 0;
+			try
+			{
+				bool b = ((GenericMarshaler.ToNotNullInstance(arg_0) is int[]) ? true : false);
+				return b ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 	}
 }

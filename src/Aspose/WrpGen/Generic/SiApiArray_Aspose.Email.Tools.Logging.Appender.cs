@@ -84,11 +84,23 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         static public int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Logging.Appender[] ) )
+            try
             {
-                return 0;
+                if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Logging.Appender[] ) )
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

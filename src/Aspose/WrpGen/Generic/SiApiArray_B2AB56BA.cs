@@ -487,12 +487,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try/catch, so any exception propagates to the caller instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is Aspose.Email.Clients.Smtp.SmtpFailedRecipientException[] ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is Aspose.Email.Clients.Smtp.SmtpFailedRecipientException[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -77,12 +77,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so failures propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objInstance is G_t_f12a1c27__c_439f56dd[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            try
+            {
+                var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objInstance is G_t_f12a1c27__c_439f56dd[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

@@ -375,12 +375,24 @@ namespace Aspose.WrpGen.Generic
     }
 
     /// <summary>
-    /// Not wrapped in try/catch, so exceptions reach the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0)
-        is ImapQuotaRoot[] ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(iarg_0)
+            is ImapQuotaRoot[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

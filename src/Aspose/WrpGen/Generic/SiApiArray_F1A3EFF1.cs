@@ -406,7 +406,19 @@ namespace Aspose.WrpGen.Generic
         
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Appointment[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Appointment[]) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

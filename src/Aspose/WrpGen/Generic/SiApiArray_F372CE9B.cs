@@ -79,7 +79,19 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is object[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is object[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

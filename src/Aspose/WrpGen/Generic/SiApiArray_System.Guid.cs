@@ -76,11 +76,23 @@ namespace Aspose.WrpGen.Generic
 
         static public int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is System.Guid[] ) )
+            try
             {
-                return 0;
+                if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is System.Guid[] ) )
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 }

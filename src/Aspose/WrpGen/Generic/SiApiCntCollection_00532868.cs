@@ -284,11 +284,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// This call is not wrapped in try/catch, so a failing conversion is not reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe Int32 btp_IsAssignable(VariantArg* iarg_0)
         {
-            return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.ICollection<Aspose.Email.MailAddress>) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.ICollection<Aspose.Email.MailAddress>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public static unsafe Int32 btp_TypeOf(System.IntPtr* oarg_0)
         {

@@ -327,9 +327,19 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // There is no try block here, so any exception from the accessor propagates to the
-            // caller instead of being reported.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.ICollection<MailAddress> ? 1/*reqOk*/ : 0/*reqFail*/;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.ICollection<MailAddress> ? 1/*reqOk*/ : 0/*reqFail*/;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -295,14 +295,25 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try/catch, so any exception thrown by the conversion escapes to the caller
-        /// instead of becoming -1.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is ICollection<Attachment>
-                ? 1 // assignable
-                : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is ICollection<Attachment>
+                    ? 1 // assignable
+                    : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -224,11 +224,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// No try block here, so any exception from the marshaler reaches the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is ICollection<Int64> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is ICollection<Int64> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

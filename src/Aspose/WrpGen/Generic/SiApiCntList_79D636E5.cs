@@ -30,6 +30,20 @@ namespace Aspose.WrpGen.Generic
         /// Inject code to check if the object is managed list instance
         /// </remarks>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
-            => GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList_MailQuery ? 1 : 0;
+        {
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList_MailQuery ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
     }
 }

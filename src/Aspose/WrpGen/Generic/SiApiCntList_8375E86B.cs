@@ -618,9 +618,19 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // There is no try/catch here, so a failure in the marshaler is not sent to
-            // ExchangeHost.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<OlmItemCategory> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<OlmItemCategory> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

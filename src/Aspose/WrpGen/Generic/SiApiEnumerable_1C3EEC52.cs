@@ -98,9 +98,19 @@ namespace Aspose.WrpGen.Generic
         }
         public unsafe static Int32 btp_IsAssignable(VariantArg* iarg_0)
         {
-            // There is no try/catch here, so any exception from the conversion is not turned into
-            // a code.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerable<global::Aspose.Email.Storage.Pst.RestoredItemEntry> twin ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerable<global::Aspose.Email.Storage.Pst.RestoredItemEntry> twin ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         public unsafe static Int32 btp_TypeOf(IntPtr* oarg_0)
         {

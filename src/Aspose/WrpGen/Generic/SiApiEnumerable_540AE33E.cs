@@ -91,8 +91,19 @@ namespace Aspose.WrpGen.Generic
         }
         public unsafe static Int32 btp_IsAssignable(VariantArg* iarg_0)
         {
-            // There is no try/catch, so exceptions from the conversion are not turned into codes.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerable<global::Aspose.Email.Storage.Pst.MessageInfo> twin ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerable<global::Aspose.Email.Storage.Pst.MessageInfo> twin ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         public unsafe static Int32 btp_TypeOf(IntPtr* oarg_0)
         {

@@ -96,13 +96,24 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Returns 1 or 0 with no try block, so conversion exceptions reach the caller rather than
-        /// becoming -1.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return arg0 is System.Collections.Generic.IEnumerable<MessageObject> ? 1 : 0;
+            try
+            {
+                var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return arg0 is System.Collections.Generic.IEnumerable<MessageObject> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// Uses 1 for success and 0 for failure, unlike the 0 and -1 convention of the other

@@ -34,13 +34,24 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Returns 1 if the argument is an IEnumerable&lt;ImapFolderInfo&gt;, else 0; with no try
-        /// block, conversion exceptions reach the caller instead of becoming -1.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return arg0 is System.Collections.Generic.IEnumerable<ImapFolderInfo> ? 1 : 0;
+            try
+            {
+                var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return arg0 is System.Collections.Generic.IEnumerable<ImapFolderInfo> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

@@ -36,13 +36,24 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Returns 1 or 0 with no try block, so conversion exceptions reach the caller rather than
-        /// becoming -1.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return arg0 is System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.Range> ? 1 : 0;
+            try
+            {
+                var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return arg0 is System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.Range> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

@@ -35,14 +35,25 @@ public static class SiApiEnumerable_AE3A5C4A
     }
 
     /// <summary>
-    /// Returns 1 or 0. There is no try block, so an exception from reading the argument is not
-    /// caught here.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerable<ErrorDetails>)
-            return 1;
-        return 0;
+        try
+        {
+            if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerable<ErrorDetails>)
+                return 1;
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 }
 }

@@ -93,14 +93,25 @@ public static class SiApiEnumerable_B3A70401
     }
 
     /// <summary>
-    /// Returns 1 or 0. There is no try block, so an exception from reading the argument is not
-    /// caught or reported here.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
     {
-        if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerable<String>)
-            return 1;
-        return 0;
+        try
+        {
+            if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerable<String>)
+                return 1;
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

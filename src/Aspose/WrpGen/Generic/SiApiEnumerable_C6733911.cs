@@ -87,11 +87,23 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// There is no try block, so exceptions thrown during conversion propagate to the caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* arg_0)
 		{
-			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Storage.Mbox.MboxMessageInfo> ? 1 : 0;
+			try
+			{
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Storage.Mbox.MboxMessageInfo> ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception e)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

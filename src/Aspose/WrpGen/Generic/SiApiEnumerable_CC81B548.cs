@@ -106,8 +106,20 @@ namespace Aspose.WrpGen.Generic
 
   public static unsafe int btp_IsAssignable(PyVariant* arg_0)
     {
-      return Marshaler.ToVarNotNullInstance(arg_0) is IEnumerable<Aspose.Email.Storage.Pst.FolderInfo> ? 1 : 0;
-    }
+      try
+      {
+          return Marshaler.ToVarNotNullInstance(arg_0) is IEnumerable<Aspose.Email.Storage.Pst.FolderInfo> ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
+  }
 
   /// <summary>
   /// 1 means success here and 0 means failure, the reverse of the other methods' 0/-1.

@@ -47,7 +47,19 @@ namespace Aspose.WrpGen.Generic
   /// </summary>
   public static unsafe int btp_IsAssignable(PyVariant* arg_0)
     {
-      return Marshaler.ToVarNotNullInstance(arg_0) is IEnumerable<Aspose.Email.Clients.Imap.ImapFolderInfo> ? 1 : 0;
-    }
+      try
+      {
+          return Marshaler.ToVarNotNullInstance(arg_0) is IEnumerable<Aspose.Email.Clients.Imap.ImapFolderInfo> ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
+  }
   }
 }

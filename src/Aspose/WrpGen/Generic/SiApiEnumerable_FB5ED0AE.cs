@@ -92,9 +92,20 @@ public unsafe static int GetEnumerator(nint arg, VariantArg* value )
 
   public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
   {
-    // Has no try block, so any exception from the conversion escapes to the caller.
-    var hostValue = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-    return (hostValue is System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Olm.OlmMessageInfo>) ? 1 : 0;
+      try
+      {
+        var hostValue = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+        return (hostValue is System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Olm.OlmMessageInfo>) ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (Exception e)
+      {
+          ExchangeHost.ReportException(e);
+          return -1;
+      }
   }
 
   public unsafe static int btp_TypeOf(nint *oarg_0)

@@ -111,8 +111,20 @@ namespace Aspose.WrpGen.Generic
 
   public static unsafe int btp_IsAssignable(PyVariant* arg_0)
     {
-      return Marshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.EmlValidationError> ? 1 : 0;
-    }
+      try
+      {
+          return Marshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.EmlValidationError> ? 1 : 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (System.Exception ex)
+      {
+          Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+          return -1;
+      }
+  }
 
   /// <summary>
   /// 1 means success and 0 means failure here, unlike the 0/-1 of the other methods.

@@ -93,9 +93,20 @@ public unsafe static int MoveNext(nint arg, nint* oarg_0 )
 
   public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
   {
-    // Exceptions from the conversion are not caught.
-    var hostValue = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-    return (hostValue is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapMessageInfo>) ? 1 : 0;
+      try
+      {
+        var hostValue = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+        return (hostValue is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Imap.ImapMessageInfo>) ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (Exception e)
+      {
+          ExchangeHost.ReportException(e);
+          return -1;
+      }
   }
 
   public unsafe static int btp_TypeOf(nint *oarg_0)

@@ -88,8 +88,20 @@ namespace Aspose.WrpGen.Generic
 
     public unsafe static int btp_IsAssignable(VariantArg* arg_0)
     {
-      object pi = GenericMarshaler.ToVarNotNullInstance(arg_0);
-      return pi is IEnumerator<ssc::ExchangeFolder> ? 1 : 0;
+        try
+        {
+          object pi = GenericMarshaler.ToVarNotNullInstance(arg_0);
+          return pi is IEnumerator<ssc::ExchangeFolder> ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0)

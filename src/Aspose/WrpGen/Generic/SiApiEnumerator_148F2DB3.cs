@@ -101,12 +101,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// There is no try/catch here, so an exception from reading the argument propagates to the
-        /// caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Clients.Graph.MessageInfo> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Clients.Graph.MessageInfo> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 1 on success and 0 on failure, which differs from the -1 failure code used by

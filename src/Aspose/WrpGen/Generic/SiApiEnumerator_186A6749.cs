@@ -97,11 +97,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// There is no exception handling, so errors propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Calendar.Recurrences.RecurrenceRule> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Calendar.Recurrences.RecurrenceRule> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// Failure is signalled by 0 instead of the -1 that the casts use.

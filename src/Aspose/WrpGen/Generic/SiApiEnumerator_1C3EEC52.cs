@@ -96,11 +96,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// This method does not catch exceptions.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Storage.Pst.RestoredItemEntry> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Storage.Pst.RestoredItemEntry> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// Failure is reported as 0 here, not -1.

@@ -111,9 +111,19 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This method has no try block, so anything thrown while converting arg_0 leaves
-            // through the native boundary uncaught.
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.ExtendedProperty>) != null ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.ExtendedProperty>) != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

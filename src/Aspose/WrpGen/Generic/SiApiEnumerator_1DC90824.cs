@@ -97,11 +97,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Exceptions from reading the argument are not caught and reach the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 0 on failure, which differs from the -1 failure code of the cast methods.

@@ -113,9 +113,19 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Nothing here is wrapped in try/catch. An exception thrown by the conversion
-            // propagates to the caller unchanged.
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.AppointmentReminder>) != null ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.AppointmentReminder>) != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -107,9 +107,19 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Because there is no exception handling, a failure in the conversion escapes directly
-            // to the native caller.
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<System.Security.Cryptography.X509Certificates.X509Certificate2>) != null ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<System.Security.Cryptography.X509Certificates.X509Certificate2>) != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -96,9 +96,19 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Has no try/catch, so any exception from the conversion is not reported to the host
-            // here.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardUrl> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardUrl> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

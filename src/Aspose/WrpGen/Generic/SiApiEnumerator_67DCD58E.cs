@@ -117,13 +117,25 @@ namespace Aspose.WrpGen.Generic
         [UnmanagedCallersOnly]
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
 
-            // Variance does not apply to DateTime as a value type, so an enumerator of any other
-            // element type never matches.
-            if (obj is global::System.Collections.Generic.IEnumerator<System.DateTime>) return 1;
+                // Variance does not apply to DateTime as a value type, so an enumerator of any other
+                // element type never matches.
+                if (obj is global::System.Collections.Generic.IEnumerator<System.DateTime>) return 1;
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         [UnmanagedCallersOnly]
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

@@ -118,12 +118,24 @@ namespace Aspose.WrpGen.Generic
         [UnmanagedCallersOnly]
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
 
-            // Returns 1 when the object implements this enumerator interface and 0 otherwise.
-            if (obj is global::System.Collections.Generic.IEnumerator<global::Aspose.Email.Clients.Imap.ImapMessageFlags>) return 1;
+                // Returns 1 when the object implements this enumerator interface and 0 otherwise.
+                if (obj is global::System.Collections.Generic.IEnumerator<global::Aspose.Email.Clients.Imap.ImapMessageFlags>) return 1;
 
-            return 0;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         [UnmanagedCallersOnly]
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

@@ -94,8 +94,19 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // Not wrapped in try/catch, so exceptions are not reported to ExchangeHost.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Clients.Graph.TaskListInfo> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Email.Clients.Graph.TaskListInfo> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

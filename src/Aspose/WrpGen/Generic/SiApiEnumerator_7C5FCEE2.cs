@@ -101,9 +101,20 @@ public static class SiApiEnumerator_7C5FCEE2
      // With operator_is
      public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
      {
-        // No try block here, so any exception from unmarshalling propagates to the caller.
-        var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
-        return _obj is IEnumerator<Aspose.Email.Mapi.MapiTask> ? 1 : 0;
+         try
+         {
+            var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
+            return _obj is IEnumerator<Aspose.Email.Mapi.MapiTask> ? 1 : 0;
+         }
+         catch(PyInterruptContextException)
+         {
+             return -1;
+         }
+         catch(Exception ex)
+         {
+             ExchangeHost.ReportException(ex);
+             return -1;
+         }
      }
 
      // typeof

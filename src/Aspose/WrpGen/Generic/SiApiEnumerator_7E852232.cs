@@ -100,10 +100,20 @@ public static class SiApiEnumerator_7E852232
      // With operator_is
      public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
      {
-        // This is not wrapped in try, so unmarshalling errors escape to the caller rather than
-        // returning a code.
-        var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
-        return _obj is IEnumerator<Aspose.Email.Clients.Activity.ExchangeItem> ? 1 : 0;
+         try
+         {
+            var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
+            return _obj is IEnumerator<Aspose.Email.Clients.Activity.ExchangeItem> ? 1 : 0;
+         }
+         catch(PyInterruptContextException)
+         {
+             return -1;
+         }
+         catch(Exception ex)
+         {
+             ExchangeHost.ReportException(ex);
+             return -1;
+         }
      }
 
      // typeof

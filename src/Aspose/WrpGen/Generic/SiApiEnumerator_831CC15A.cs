@@ -100,9 +100,20 @@ public static class SiApiEnumerator_831CC15A
      // With operator_is
      public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
      {
-        // Exceptions are not caught here, so they reach the caller directly.
-        var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
-        return _obj is IEnumerator<Aspose.Email.Storage.Pst.PstItemCategory> ? 1 : 0;
+         try
+         {
+            var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
+            return _obj is IEnumerator<Aspose.Email.Storage.Pst.PstItemCategory> ? 1 : 0;
+         }
+         catch(PyInterruptContextException)
+         {
+             return -1;
+         }
+         catch(Exception ex)
+         {
+             ExchangeHost.ReportException(ex);
+             return -1;
+         }
      }
 
      // typeof

@@ -99,9 +99,20 @@ public static class SiApiEnumerator_840F19B6
      // With operator_is
      public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
      {
-        // This method catches nothing, so exceptions propagate to the caller.
-        var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
-        return _obj is IEnumerator<Aspose.Email.Clients.Google.Filter> ? 1 : 0;
+         try
+         {
+            var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
+            return _obj is IEnumerator<Aspose.Email.Clients.Google.Filter> ? 1 : 0;
+         }
+         catch(PyInterruptContextException)
+         {
+             return -1;
+         }
+         catch(Exception ex)
+         {
+             ExchangeHost.ReportException(ex);
+             return -1;
+         }
      }
 
      // typeof

@@ -100,9 +100,20 @@ public static class SiApiEnumerator_85E0D75D
      // With operator_is
      public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
      {
-        // This is unguarded, so an exception from unmarshalling reaches the caller.
-        var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
-        return _obj is IEnumerator<Aspose.Email.Clients.Imap.ImapFolderInfo> ? 1 : 0;
+         try
+         {
+            var _obj = GenericMarshaler.ToDualGensNotNullInstance<object?>(iarg_0);
+            return _obj is IEnumerator<Aspose.Email.Clients.Imap.ImapFolderInfo> ? 1 : 0;
+         }
+         catch(PyInterruptContextException)
+         {
+             return -1;
+         }
+         catch(Exception ex)
+         {
+             ExchangeHost.ReportException(ex);
+             return -1;
+         }
      }
 
      // typeof

@@ -46,12 +46,23 @@ public static class SiApiEnumerator_8BCF511E
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
     /// <summary>
-    /// No try block here, so an exception thrown by the conversion is not turned into a status
-    /// code.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) // IEnumerator`1
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.Subscription> && true ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.Subscription> && true ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Returns 1 after writing the closed generic Type, and 0 on failure, so callers treat 0 as an

@@ -46,11 +46,23 @@ public static class SiApiEnumerator_8C9ECEC1
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
     /// <summary>
-    /// The conversion runs unguarded, so an exception escapes instead of becoming 0.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) // IEnumerator`1
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.CalendarDay> && true ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.CalendarDay> && true ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(nint* oarg_0) // IEnumerator`1
     {

@@ -45,7 +45,19 @@ public static class SiApiEnumerator_8E755D7C
     }
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) // IEnumerator`1
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.MapiCalendarTimeZoneInfo> && true ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.MapiCalendarTimeZoneInfo> && true ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Failure is signalled by 0 here, while the cast methods use -1 for failure.

@@ -43,11 +43,23 @@ public static class SiApiEnumerator_8E9C7ADE
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
     /// <summary>
-    /// An exception from the conversion is not caught here.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) // IEnumerator`1
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.MapiProperty> && true ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.MapiProperty> && true ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(nint* oarg_0) // IEnumerator`1
     {

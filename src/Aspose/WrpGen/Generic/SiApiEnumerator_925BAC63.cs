@@ -47,7 +47,19 @@ public static class SiApiEnumerator_925BAC63
     }
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) // IEnumerator`1
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.AppointmentReminder> && true ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.AppointmentReminder> && true ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// 0 signals failure here, unlike the cast methods, where 0 means no match.

@@ -43,11 +43,23 @@ public static class SiApiEnumerator_935682AB
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
     /// <summary>
-    /// The conversion is not wrapped in try, so exceptions propagate.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) // IEnumerator`1
     {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.Range> && true ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.Range> && true ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     public static unsafe int btp_TypeOf(nint* oarg_0) // IEnumerator`1
     {

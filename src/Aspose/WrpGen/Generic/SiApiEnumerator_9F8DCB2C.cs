@@ -54,11 +54,23 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// This has no try block, so an exception raised here is not reported to the host.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-		return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<DateTime>) ? 1 : 0;
+			try
+			{
+			return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<DateTime>) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)

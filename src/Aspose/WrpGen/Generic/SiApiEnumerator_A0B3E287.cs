@@ -54,8 +54,19 @@ namespace Aspose.WrpGen.Generic
 
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-		// No exception handling here; a throw from the marshaler leaves the host unprotected.
-		return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>) ? 1 : 0;
+			try
+			{
+			return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)

@@ -79,9 +79,17 @@ namespace Aspose.WrpGen.Generic {
         }
         [UnmanagedCallersOnly(CallConvs = new []{typeof(CallConvCdecl)})]
         public unsafe static int btp_IsAssignable(VariantArg *iarg_0) {
-            // There is no exception handling in this method.
-            var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return obj is IEnumerator<Aspose.Email.Clients.Graph.ClassificationOverride> s3 ? 1 : 0;
+            try {
+                var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return obj is IEnumerator<Aspose.Email.Clients.Graph.ClassificationOverride> s3 ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         [UnmanagedCallersOnly(CallConvs = new []{typeof(CallConvCdecl)})]
         public unsafe static int btp_TypeOf(nint* oarg_0) {

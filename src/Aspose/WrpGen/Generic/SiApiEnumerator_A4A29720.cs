@@ -53,7 +53,19 @@ namespace Aspose.WrpGen.Generic
 
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-		return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<int>) ? 1 : 0;
+			try
+			{
+			return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<int>) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		/// <summary>

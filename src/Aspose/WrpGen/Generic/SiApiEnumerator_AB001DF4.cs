@@ -77,9 +77,17 @@ namespace Aspose.WrpGen.Generic {
         }
         [UnmanagedCallersOnly(CallConvs = new []{typeof(CallConvCdecl)})]
         public unsafe static int btp_IsAssignable(VariantArg *iarg_0) {
-            // A conversion failure here is not caught inside this method.
-            var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return obj is IEnumerator<object> s3 ? 1 : 0;
+            try {
+                var obj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return obj is IEnumerator<object> s3 ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         [UnmanagedCallersOnly(CallConvs = new []{typeof(CallConvCdecl)})]
         public unsafe static int btp_TypeOf(nint* oarg_0) {

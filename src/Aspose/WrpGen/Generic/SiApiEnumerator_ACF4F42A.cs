@@ -53,8 +53,19 @@ namespace Aspose.WrpGen.Generic
 
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
-		// Exceptions here are not caught or reported to the host.
-		return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiContact>) ? 1 : 0;
+			try
+			{
+			return (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiContact>) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(void** argOut_0)

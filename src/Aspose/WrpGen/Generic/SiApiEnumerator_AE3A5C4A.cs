@@ -112,11 +112,20 @@ namespace Aspose.WrpGen.Generic
 
         [UnmanagedCallersOnly]
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0) {
+            try {
             
-            System.Collections.Generic.IEnumerator<T> instance0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<T>;
-            if (instance0 != null)
-                return (int)PyCastResult.Success;
-            return (int)PyCastResult.TypeMismatch;
+                System.Collections.Generic.IEnumerator<T> instance0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<T>;
+                if (instance0 != null)
+                    return (int)PyCastResult.Success;
+                return (int)PyCastResult.TypeMismatch;
+            }
+            catch(PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

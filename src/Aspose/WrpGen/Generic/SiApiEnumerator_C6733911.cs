@@ -105,7 +105,19 @@ namespace Aspose.WrpGen.Generic
 
     unsafe public static int btp_IsAssignable(VariantArg* arg_0)
     {
-      return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerator<global::Aspose.Email.Storage.Mbox.MboxMessageInfo> ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::System.Collections.Generic.IEnumerator<global::Aspose.Email.Storage.Mbox.MboxMessageInfo> ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)

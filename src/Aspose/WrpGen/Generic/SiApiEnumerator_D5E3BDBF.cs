@@ -97,11 +97,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// No try block, so anything thrown by the conversion escapes to the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Clients.Imap.ImapQuotaRoot> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Clients.Imap.ImapQuotaRoot> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

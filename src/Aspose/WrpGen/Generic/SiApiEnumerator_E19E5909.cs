@@ -95,11 +95,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Without a try block, conversion failures escape instead of becoming a status code.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Clients.Graph.FolderInfo> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.Clients.Graph.FolderInfo> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -96,11 +96,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// No exception handling, so a failing conversion escapes to the host call.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardEmail> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.PersonalInfo.VCard.VCardEmail> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -96,11 +96,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Without a try block, any exception from the conversion propagates to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.PersonalInfo.InstantMessengerAddress> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Email.PersonalInfo.InstantMessengerAddress> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

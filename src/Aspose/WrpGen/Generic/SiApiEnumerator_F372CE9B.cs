@@ -104,11 +104,25 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Any exception here is not caught in this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable
             (global::Aspose.WrpGen.Interop.VariantArg* arg_0)
-            => global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<object> ? 1 : 0;
+        {
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<object> ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception x)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Reports IEnumerator&lt;object&gt; as the type. Returns 1 on success and 0 on failure.

@@ -102,11 +102,25 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Exceptions are not caught or reported here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable
             (global::Aspose.WrpGen.Interop.VariantArg* arg_0)
-            => global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<global::Aspose.Email.PersonalInfo.Contact> ? 1 : 0;
+        {
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<global::Aspose.Email.PersonalInfo.Contact> ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception x)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Writes the enumerator Type object and returns 1, or returns 0 if that fails.

@@ -103,11 +103,25 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try/catch, so marshaler exceptions reach the native caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable
             (global::Aspose.WrpGen.Interop.VariantArg* arg_0)
-            => global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<global::Aspose.Email.Clients.Activity.ModifiedProperty> ? 1 : 0;
+        {
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<global::Aspose.Email.Clients.Activity.ModifiedProperty> ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception x)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Returns 1 after writing the Type object, or 0 if marshaling it fails.

@@ -121,9 +121,21 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			object _instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+			try
+			{
+				object _instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
 
-			return (_instance is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.PidTagPropertyDescriptor>) ? 1 : 0;
+				return (_instance is System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.PidTagPropertyDescriptor>) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -116,14 +116,27 @@ namespace Aspose.WrpGen.Generic
 		}
 		
 		/// <summary>
-		/// Yields only 1 or 0. There are no out parameters.
+		/// There are no out parameters. A failure is reported and
+		/// returns -1.
 		/// </summary>
 		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			object _instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+			try
+			{
+				object _instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
 
-			return (_instance is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Google.GmailMessageInfo>) ? 1 : 0;
+				return (_instance is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Google.GmailMessageInfo>) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

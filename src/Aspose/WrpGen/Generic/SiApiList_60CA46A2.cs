@@ -730,13 +730,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// This has no try block, so an exception from the marshaler is not reported through
-        /// ExchangeHost here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var src = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return src is List<Aspose.Email.Storage.Olm.OlmFolder> ? 1 : 0;
+            try
+            {
+                var src = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return src is List<Aspose.Email.Storage.Olm.OlmFolder> ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

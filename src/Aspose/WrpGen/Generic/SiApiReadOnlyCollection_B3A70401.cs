@@ -305,10 +305,22 @@ namespace Aspose.WrpGen.Generic
         [JapiEntry("Aspose.Email.Clients.Google.SiApiReadOnlyCollection`1[System.String]:IsAssignable")]
         static public int btp_IsAssignable(IntPtr iarg_0)
         {
-            // let's marshal our argument to .Net object
-            var iInst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            // do validation and return a value.
-            return iInst is ReadOnlyCollection<string> ? 1 : 0;
+            try
+            {
+                // let's marshal our argument to .Net object
+                var iInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                // do validation and return a value.
+                return iInst is ReadOnlyCollection<string> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -383,11 +383,23 @@ namespace Aspose.WrpGen.Generic
     {
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // The handle must refer to a non-null instance, since it is converted with the
-            // not-null marshaler.
-            object oarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            // Returns 1 or 0 rather than bool, as an integer flag for the host-facing call.
-            return (oarg_0 is Enum) ? 1 : 0;
+            try
+            {
+                // The handle must refer to a non-null instance, since it is converted with the
+                // not-null marshaler.
+                object oarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                // Returns 1 or 0 rather than bool, as an integer flag for the host-facing call.
+                return (oarg_0 is Enum) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
     }
 

@@ -27,12 +27,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Returns 1 if the marshalled argument is an IEnumerable&lt;MailAddress&gt;, else 0. The
-        /// body has no try/catch.
+        /// Returns 1 if the marshalled argument is an IEnumerable&lt;MailAddress&gt;, else 0. A
+        /// failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg *iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.MailAddress> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerable<Aspose.Email.MailAddress> ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
     }
 }

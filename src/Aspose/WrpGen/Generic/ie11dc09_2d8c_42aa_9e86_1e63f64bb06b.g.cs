@@ -96,7 +96,19 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedCallersOnly]
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Google.GoogleContactGroup> ? 01 : 0;
+			try
+			{
+				return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Google.GoogleContactGroup> ? 01 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		[UnmanagedCallersOnly]
 		public static unsafe int btp_TypeOf(nint* oarg_0)

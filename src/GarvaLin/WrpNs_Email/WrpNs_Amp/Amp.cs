@@ -138,9 +138,19 @@ public static class WrpCs_AmpMessa_2AFE7259
 
 	public static int btp_IsAssignable( nint iarg_0 )
 	{
-		// This check has no try block, so an exception from the marshaler escapes to the native
-		// caller instead of being reported.
-		return (Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpMessage) is not null ? 1 : 0;
+		try
+		{
+			return (Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpMessage) is not null ? 1 : 0;
+		}
+		catch (Ns_Y.PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			Ns_Y.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	public static unsafe int btp_ReInterpretObj( nint iarg_0, nint* oarg_1 )
@@ -382,7 +392,19 @@ public static class WrpCs_AmpTimea_5575AE49
 
 	public static int btp_IsAssignable( nint iarg_0 )
 	{
-		return (Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpTimeago) is not null ? 1 : 0;
+		try
+		{
+			return (Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpTimeago) is not null ? 1 : 0;
+		}
+		catch (Ns_Y.PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			Ns_Y.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	public static unsafe int btp_ReInterpretObj( nint iarg_0, nint* oarg_1 )
@@ -470,9 +492,19 @@ public static class WrpCs_Carousel_458B15F9
 
 	public static int btp_IsAssignable( nint iarg_0 )
 	{
-		// No try block here, unlike the other entry points, so a marshaler exception is not
-		// reported to the host.
-		return (Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Amp.CarouselType) ? 1 : 0;
+		try
+		{
+			return (Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Amp.CarouselType) ? 1 : 0;
+		}
+		catch (Ns_Y.PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			Ns_Y.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	public static unsafe int btp_ReInterpretObj( nint iarg_0, int* oarg_1 )

@@ -100,7 +100,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
 /*WP_MET*/ 	}
 /*WP_MET*/
 /*WP_MET*/ 	public static int btp_IsAssignable(IntPtr iarg_0) {
-/*WP_MET*/ 		return (GenericMarshaler.ToNotNullInstance(iarg_0) is AmpAnim ? 1 : 0);
+/*WP_MET*/ 		try {
+/*WP_MET*/ 			return (GenericMarshaler.ToNotNullInstance(iarg_0) is AmpAnim ? 1 : 0);
+/*WP_MET*/ 		} catch(PyInterruptContextException) {
+/*WP_MET*/ 			return -1;
+/*WP_MET*/ 		} catch(Exception ex) {
+/*WP_MET*/ 			ExchangeHost.ReportException(ex);
+/*WP_MET*/ 			return -1;
+/*WP_MET*/ 		}
 /*WP_MET*/ 	}
 /*WP_MET*/
 /*WP_MET*/ 	unsafe public static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {

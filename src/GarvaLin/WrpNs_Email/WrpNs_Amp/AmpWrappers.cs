@@ -342,15 +342,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
         }
         /// <summary>
-        /// Type test used by the host before casting. It needs no try block because it does not go
-        /// through GenericMarshaler.
+        /// Type test used by the host before casting. A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // obj must be a value produced by GCHandle.ToIntPtr. The `is` test is false for a null
-            // target or an unrelated type, and true for FormField and any subclass.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Amp.FormField;
+            try
+            {
+                // obj must be a value produced by GCHandle.ToIntPtr. The `is` test is false for a null
+                // target or an unrelated type, and true for FormField and any subclass.
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Amp.FormField;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
     /// <summary>
@@ -755,7 +766,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Amp.Section;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Amp.Section;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
     /// <summary>
@@ -856,7 +879,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Amp.SectionHeader;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Amp.SectionHeader;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
     /// <summary>
@@ -1080,7 +1115,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Amp.SectionValue;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Amp.SectionValue;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

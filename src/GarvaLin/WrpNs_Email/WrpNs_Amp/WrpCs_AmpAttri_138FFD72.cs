@@ -336,12 +336,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
         }
         /// <summary>
-        /// Has no try/catch, so an exception thrown by ToNotNullInstance is not caught here and
-        /// propagates to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpAttributes ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpAttributes ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// An unchecked cast: a mismatched type raises InvalidCastException, which is reported, and

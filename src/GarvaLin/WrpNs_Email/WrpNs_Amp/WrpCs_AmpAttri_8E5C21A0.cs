@@ -322,12 +322,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
 		}
 		
 		/// <summary>
-		/// This method has no try block, so an exception from ToNotNullInstance is not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			var ar = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return ar is global::Aspose.Email.Amp.AmpAttributes ? 1 : 0;
+			try
+			{
+				var ar = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return ar is global::Aspose.Email.Amp.AmpAttributes ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -152,11 +152,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
         }
         /// <summary>
-        /// No exception handling, so a failure from ToNotNullInstance propagates to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpCarousel ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpCarousel ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked, and 0 means an error here, not a mismatch.

@@ -127,12 +127,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
 		}
 		
 		/// <summary>
-		/// This method is not wrapped in a try block, so exceptions propagate from here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			var ar = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return ar is global::Aspose.Email.Amp.AmpCarousel ? 1 : 0;
+			try
+			{
+				var ar = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return ar is global::Aspose.Email.Amp.AmpCarousel ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -147,12 +147,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
 		}
 		
 		/// <summary>
-		/// This method has no try block. It returns 1 for AmpComponent and for any subclass of it.
+		/// It returns 1 for AmpComponent and for any subclass of it. A failure is reported and
+		/// returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			var ar = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return ar is global::Aspose.Email.Amp.AmpComponent ? 1 : 0;
+			try
+			{
+				var ar = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return ar is global::Aspose.Email.Amp.AmpComponent ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		/// <summary>

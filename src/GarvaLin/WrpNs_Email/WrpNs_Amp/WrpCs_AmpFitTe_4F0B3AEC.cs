@@ -101,9 +101,19 @@ return 0; }
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // Unlike the other entries, this has no try block, so a failure in ToNotNullInstance is not
-      // reported through ExchangeHost.
-      return (object)ToNotNullInstance(iarg_0) is Aspose.Email.Amp.AmpFitText ? 1 : 0;
+        try
+        {
+          return (object)ToNotNullInstance(iarg_0) is Aspose.Email.Amp.AmpFitText ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception oEx)
+        {
+            ExchangeHost.ReportException(oEx);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
     {

@@ -184,11 +184,24 @@ public static unsafe class WrpCs_AmpFitTe_DA305E44
     }
 
     /// <summary>
-    /// This entry point has no try block. An exception from ToNotNullInstance is not passed to
-    /// ExchangeHost and propagates to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
-        => GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpFitText ? 1 : 0;
+    {
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpFitText ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
+    }
 
     /// <summary>
     /// The direct cast throws when the object is not an AmpFitText. That exception is reported and

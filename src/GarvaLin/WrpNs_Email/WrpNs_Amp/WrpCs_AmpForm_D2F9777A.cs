@@ -224,10 +224,24 @@ public static unsafe class WrpCs_AmpForm_D2F9777A
     }
 
     /// <summary>
-    /// Has no try block, so failures from ToNotNullInstance propagate instead of being reported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
-        => GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpForm ? 1 : 0;
+    {
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpForm ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
+    }
 
     /// <summary>
     /// A mismatched object makes the cast throw. It is reported and 0 returned, while success

@@ -171,10 +171,24 @@ public static unsafe class WrpCs_AmpImage_4B61A1AE
     }
 
     /// <summary>
-    /// Has no try block, so exceptions here are not reported through ExchangeHost.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
-        => GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpImage ? 1 : 0;
+    {
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpImage ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
+    }
 
     /// <summary>
     /// An invalid cast is reported and yields 0, and 1 means the handle was re-wrapped as AmpImage.

@@ -90,8 +90,19 @@ return 0; }
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // This has no try block, so an exception is not reported to the host.
-      return (object)ToNotNullInstance(iarg_0) is Aspose.Email.Amp.AmpImage ? 1 : 0;
+        try
+        {
+          return (object)ToNotNullInstance(iarg_0) is Aspose.Email.Amp.AmpImage ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception oEx)
+        {
+            ExchangeHost.ReportException(oEx);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
     {

@@ -118,12 +118,24 @@ public static class WrpCs_AmpMessa_3FB4935B
     }
 
     /// <summary>
-    /// Has no try block, so a failure inside ToNotNullInstance is not caught here.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        if ( GenericMarshaler.ToNotNullInstance(arg_0) is AmpMessage) return 1;
-        return 0;
+        try
+        {
+            if ( GenericMarshaler.ToNotNullInstance(arg_0) is AmpMessage) return 1;
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     
     /// <summary>

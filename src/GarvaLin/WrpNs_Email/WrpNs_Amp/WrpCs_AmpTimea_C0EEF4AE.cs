@@ -193,12 +193,24 @@ public static class WrpCs_AmpTimea_C0EEF4AE
     }
 
     /// <summary>
-    /// Not wrapped in try, unlike the other type helpers.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        if ( GenericMarshaler.ToNotNullInstance(arg_0) is AmpTimeago) return 1;
-        return 0;
+        try
+        {
+            if ( GenericMarshaler.ToNotNullInstance(arg_0) is AmpTimeago) return 1;
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     
     /// <summary>

@@ -47,8 +47,20 @@ public static class WrpCs_Carousel_303DBCB1
 
     public static int btp_IsAssignable(nint arg_0)
     {
-        if ( GenericMarshaler.ToNotNullInstance(arg_0) is CarouselType) return 1;
-        return 0;
+        try
+        {
+            if ( GenericMarshaler.ToNotNullInstance(arg_0) is CarouselType) return 1;
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     
     /// <summary>

@@ -430,13 +430,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
         }
         /// <summary>
-        /// There is no try/catch here, so any exception from ToNotNullInstance leaves this method
-        /// unreported. It returns only 1 or 0 and never -1.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (value) is FormField ? 1 : 0;
+            try
+            {
+                object value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (value) is FormField ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked against the actual type. A non-FormField throws
@@ -542,8 +553,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (value) is FormMethod ? 1 : 0;
+            try
+            {
+                object value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (value) is FormMethod ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// The out pointer is written only after the try block succeeds, so a failed cast leaves
@@ -690,8 +713,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (value) is FormTarget ? 1 : 0;
+            try
+            {
+                object value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (value) is FormTarget ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
         {
@@ -830,8 +865,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (value) is LayoutType ? 1 : 0;
+            try
+            {
+                object value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (value) is LayoutType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
         {
@@ -970,8 +1017,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (value) is SectionHeaderType ? 1 : 0;
+            try
+            {
+                object value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (value) is SectionHeaderType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
         {

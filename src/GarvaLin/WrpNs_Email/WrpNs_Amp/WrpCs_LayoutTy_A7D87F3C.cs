@@ -50,11 +50,18 @@ return -1;
 }
 }
 /// <summary>
-/// No try block; exceptions are neither caught nor reported here.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(global::System.IntPtr iarg_0) {
-object v = GenericMarshaler.ToNotNullInstance(iarg_0);
-return v is LayoutType ? 1 : 0;
+    try {
+    object v = GenericMarshaler.ToNotNullInstance(iarg_0);
+    return v is LayoutType ? 1 : 0;
+    } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+        return -1;
+    } catch (System.Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(global::System.IntPtr iarg_0, int* oarg_1) {
 try {

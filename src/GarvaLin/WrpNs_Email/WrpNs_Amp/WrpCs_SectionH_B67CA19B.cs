@@ -173,12 +173,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
 		}
 		
 		/// <summary>
-		/// There is no try/catch, so an exception from ToNotNullInstance is not caught in this
-		/// method.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Amp.SectionHeader ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Amp.SectionHeader ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -79,12 +79,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         }
         
         /// <summary>
-        /// Returns 1 or 0 only; unlike the casts, exceptions are not caught here and pass straight
-        /// to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is SectionHeaderType ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is SectionHeaderType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         /// <summary>

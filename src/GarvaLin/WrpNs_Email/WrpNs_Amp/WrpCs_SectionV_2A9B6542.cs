@@ -172,7 +172,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
 		
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Amp.SectionValue ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Amp.SectionValue ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		/// <summary>

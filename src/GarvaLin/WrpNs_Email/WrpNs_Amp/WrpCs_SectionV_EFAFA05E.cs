@@ -178,7 +178,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is SectionValue ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is SectionValue ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
+                return -1;
+            }
         }
         
         /// <summary>

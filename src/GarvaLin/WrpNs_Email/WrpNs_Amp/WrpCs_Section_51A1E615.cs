@@ -245,11 +245,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
 		}
 		
 		/// <summary>
-		/// There is no try/catch here, unlike the other cast helpers.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Amp.Section ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Amp.Section ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		
 		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -232,9 +232,19 @@ public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 
 public static int btp_IsAssignable(System.IntPtr arg_0)
 {
-    // This is outside any try, so an exception from the handle conversion is not reported through
-    // ExchangeHost.
-    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpAccordion ? 1 : 0;
+    try
+    {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpAccordion ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 /// <summary>

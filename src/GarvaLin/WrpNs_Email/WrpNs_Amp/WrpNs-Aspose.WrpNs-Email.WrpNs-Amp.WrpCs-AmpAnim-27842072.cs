@@ -158,8 +158,19 @@ public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 
 public static int btp_IsAssignable(System.IntPtr arg_0)
 {
-    // Not wrapped in try/catch, so errors from the conversion reach the caller directly.
-    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpAnim ? 1 : 0;
+    try
+    {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Amp.AmpAnim ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)

@@ -273,12 +273,23 @@ public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 }
 
 /// <summary>
-/// There is no try/catch here, so any exception thrown while resolving the handle is not turned
-/// into a return code.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(System.IntPtr arg_0)
 {
-    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.AntiSpam.SpamAnalyzer ? 1 : 0;
+    try
+    {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.AntiSpam.SpamAnalyzer ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 /// <summary>

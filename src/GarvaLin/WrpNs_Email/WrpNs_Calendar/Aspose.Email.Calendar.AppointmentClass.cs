@@ -73,10 +73,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return
-                GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentClass object_type
-                    ? 1
-                    : 0;
+            try
+            {
+                return
+                    GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentClass object_type
+                        ? 1
+                        : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)

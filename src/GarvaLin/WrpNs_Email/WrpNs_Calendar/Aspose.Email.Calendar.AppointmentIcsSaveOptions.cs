@@ -410,16 +410,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         }
 
         /// <summary>
-        /// There is no exception handling here, so errors from resolving the handle reach the
-        /// native caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return
-                GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentIcsSaveOptions
-                    object_type
-                    ? 1
-                    : 0;
+            try
+            {
+                return
+                    GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentIcsSaveOptions
+                        object_type
+                        ? 1
+                        : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

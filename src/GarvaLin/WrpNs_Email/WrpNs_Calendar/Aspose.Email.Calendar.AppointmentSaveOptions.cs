@@ -98,15 +98,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         }
 
         /// <summary>
-        /// This is not wrapped in a try block, so a failure to resolve the handle propagates to the
-        /// caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return
-                GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentSaveOptions object_type
-                    ? 1
-                    : 0;
+            try
+            {
+                return
+                    GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentSaveOptions object_type
+                        ? 1
+                        : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -58,9 +58,19 @@ catch (Exception _ex_) {
 [DllExport(CallingConvention=CallingConvention.StdCall)]
 public static int btp_IsAssignable(nint arg_0)
 {
-	// There is no try/catch here, so an exception from ToNotNullInstance is not converted into a
-	// return code.
-	return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.AppointmentMethodType ? 1 : 0;
+	try
+	{
+		return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.AppointmentMethodType ? 1 : 0;
+	}
+	catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+	{
+		return -1;
+	}
+	catch (Exception _ex_)
+	{
+		ExchangeHost.ReportException(_ex_);
+		return -1;
+	}
 }
 
 [DllExport(CallingConvention=CallingConvention.StdCall)]

@@ -325,8 +325,19 @@ catch (Exception _ex_) {
 [DllExport(CallingConvention=CallingConvention.StdCall)]
 public static int btp_IsAssignable(nint arg_0)
 {
-	// There is no exception handling, so failures here are not mapped to a return code.
-	return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.AppointmentIcsSaveOptions ? 1 : 0;
+	try
+	{
+		return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.AppointmentIcsSaveOptions ? 1 : 0;
+	}
+	catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+	{
+		return -1;
+	}
+	catch (Exception _ex_)
+	{
+		ExchangeHost.ReportException(_ex_);
+		return -1;
+	}
 }
 
 [DllExport(CallingConvention=CallingConvention.StdCall)]

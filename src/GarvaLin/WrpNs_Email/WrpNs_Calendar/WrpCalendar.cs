@@ -332,9 +332,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo( IntPtr obj)
         {
-			// No try block here: the handle is resolved straight through GCHandle, so a zero or
-			// freed handle throws to the caller instead of being reported to the host.
-			return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Calendar.ReminderAttachment;
+            try
+            {
+    			return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Calendar.ReminderAttachment;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return false;
+            }
         }
     }
     /// <summary>
@@ -424,7 +434,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo( IntPtr obj)
         {
-			return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Calendar.ReminderAttendee;
+            try
+            {
+    			return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Calendar.ReminderAttendee;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return false;
+            }
         }
     }
     public static class WrpCs_ReminderAttendeeCollection
@@ -498,7 +520,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo( IntPtr obj)
         {
-			return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Calendar.ReminderDuration;
+            try
+            {
+    			return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Calendar.ReminderDuration;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return false;
+            }
         }
     }
     /// <summary>
@@ -699,7 +733,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo( IntPtr obj)
         {
-			return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Calendar.ReminderTrigger;
+            try
+            {
+    			return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Calendar.ReminderTrigger;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception err)
+            {
+                ExchangeHost.ReportException(err);
+                return false;
+            }
         }
     }
 }

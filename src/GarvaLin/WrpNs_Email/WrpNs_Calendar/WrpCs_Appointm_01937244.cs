@@ -82,12 +82,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         }
 
         /// <summary>
-        /// Exceptions from the marshaler propagate unreported, since there is no try block.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-            return( inst is Aspose.Email.Calendar.AppointmentReminderCollection  ) ? (1) : (0);
+            try
+            {
+                var inst = GenericMarshaler.ToNotNullInstance(arg_0);
+                return( inst is Aspose.Email.Calendar.AppointmentReminderCollection  ) ? (1) : (0);
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -176,11 +176,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
       }
     }
     /// <summary>
-    /// No try/catch here, so anything ToNotNullInstance throws reaches the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      return GenericMarshaler.ToNotNullInstance(arg_0) 
-        is Aspose.Email.Calendar.AppointmentLoadOptions ? 1 : 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance(arg_0) 
+            is Aspose.Email.Calendar.AppointmentLoadOptions ? 1 : 0;
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// A mismatched type throws and gives 0 instead of the 0 or -1 split used by CastAs.

@@ -98,9 +98,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         public static int btp_IsAssignable(
             IntPtr iarg_0)
         {
-            // This check has no try/catch, so anything thrown while resolving the handle is not
-            // caught here or sent to ExchangeHost.
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Calendar.AppointmentReminderCollection) is null) ? 0 : 1;
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Calendar.AppointmentReminderCollection) is null) ? 0 : 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception EX)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(EX);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -1478,8 +1478,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         //.NET BUILTIN HAND: is_assignable [tag=b_prt_IsAssign]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // "is" is false for null, so a null instance gives 0 if ToNotNullInstance returns one.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Appointment ? 1 : 0;
+            try
+            {
+                // "is" is false for null, so a null instance gives 0 if ToNotNullInstance returns one.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Appointment ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -44,11 +44,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
       }
     }
     /// <summary>
-    /// No try/catch; exceptions thrown by the marshaler reach the caller directly.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      return GenericMarshaler.ToNotNullInstance(arg_0) 
-        is Aspose.Email.Calendar.AppointmentStatus ? 1 : 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance(arg_0) 
+            is Aspose.Email.Calendar.AppointmentStatus ? 1 : 0;
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// An unboxing cast. A boxed value of any other type throws, is reported, and returns 0.

@@ -44,11 +44,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
       }
     }
     /// <summary>
-    /// Exceptions are not caught here and go straight to the host.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      return GenericMarshaler.ToNotNullInstance(arg_0) 
-        is Aspose.Email.Calendar.AppointmentFlags ? 1 : 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance(arg_0) 
+            is Aspose.Email.Calendar.AppointmentFlags ? 1 : 0;
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// An unboxing cast. A mismatched box throws, is reported, and returns 0.

@@ -57,11 +57,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
       }
     }
     /// <summary>
-    /// No exception guard, unlike the other entry points.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      return GenericMarshaler.ToNotNullInstance(arg_0) 
-        is Aspose.Email.Calendar.AppointmentMsgSaveOptions ? 1 : 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance(arg_0) 
+            is Aspose.Email.Calendar.AppointmentMsgSaveOptions ? 1 : 0;
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
       // A hard cast: a mismatch is reported and returns 0, the same value CastAs uses for a plain

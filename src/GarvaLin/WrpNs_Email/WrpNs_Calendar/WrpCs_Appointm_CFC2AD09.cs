@@ -44,11 +44,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
       }
     }
     /// <summary>
-    /// Exceptions are not caught and propagate to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      return GenericMarshaler.ToNotNullInstance(arg_0) 
-        is Aspose.Email.Calendar.AppointmentClass ? 1 : 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance(arg_0) 
+            is Aspose.Email.Calendar.AppointmentClass ? 1 : 0;
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// A mismatched box throws InvalidCastException, which is reported and gives 0.

@@ -75,8 +75,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         /// <param name="iarg_0">An instance of Object or any of its descendant types.</param>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // No exceptions are caught here. A failed handle resolution propagates to the caller.
-            return !(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentFlags) ? 0 : 1;
+            try
+            {
+                return !(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentFlags) ? 0 : 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>Casts instance's value without checking type compatibility.</summary>
         /// <param name="iarg_0">An instance of object, which value shall be cast.</param>

@@ -424,10 +424,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
 
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            // This method has no try/catch, so an exception from ToNotNullInstance is not reported
-            // to the host and propagates to the caller instead of yielding 0.
-            var tInst_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            return tInst_0 is Aspose.Email.Calendar.AppointmentFormattingOptions ? 1 : 0;
+            try
+            {
+                var tInst_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                return tInst_0 is Aspose.Email.Calendar.AppointmentFormattingOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

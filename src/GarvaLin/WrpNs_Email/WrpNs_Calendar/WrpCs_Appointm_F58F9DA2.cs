@@ -72,9 +72,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         /// <param name="iarg_0">An instance of Object or any of its descendant types.</param>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // There is no exception handling here, so a failed resolution propagates instead of
-            // returning 0.
-            return !(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentMethodType) ? 0 : 1;
+            try
+            {
+                return !(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.AppointmentMethodType) ? 0 : 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>Casts instance's value without checking type compatibility.</summary>
         /// <param name="iarg_0">An instance of object, which value shall be cast.</param>

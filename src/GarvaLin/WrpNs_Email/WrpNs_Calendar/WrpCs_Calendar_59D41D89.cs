@@ -281,7 +281,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
 
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ExNs_Calendar.CalendarReader ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ExNs_Calendar.CalendarReader ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception sharp_Ex_0)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(sharp_Ex_0);
+                return -1;
+            }
         }
 
         /// <summary>

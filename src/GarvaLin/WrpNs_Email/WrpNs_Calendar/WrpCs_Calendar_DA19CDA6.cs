@@ -203,8 +203,14 @@ public static class WrpCs_Calendar_DA19CDA6 {
 
   // Emits IsAssignable() wrapper for in entity Aspose.Email.Calendar.CalendarReader
   public static int btp_IsAssignable(nint iarg_0) {
-    // No try block, so any failure inside the conversion reaches the caller unchanged.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.CalendarReader ? 1 : 0;
+      try {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.CalendarReader ? 1 : 0;
+      } catch (PyInterruptContextException) {
+          return -1;
+      } catch (Exception exc) {
+          ExchangeHost.ReportException(exc);
+          return -1;
+      }
   }
 
   // Emits ReInterpretObj() wrapper for in entity Aspose.Email.Calendar.CalendarReader

@@ -114,8 +114,14 @@ public static class WrpCs_Calendar_E86B97D8 {
 
   // Emits IsAssignable() wrapper for in entity Aspose.Email.Calendar.CalendarWriter
   public static int btp_IsAssignable(nint iarg_0) {
-    // No try block, so conversion failures reach the caller.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.CalendarWriter ? 1 : 0;
+      try {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.CalendarWriter ? 1 : 0;
+      } catch (PyInterruptContextException) {
+          return -1;
+      } catch (Exception exc) {
+          ExchangeHost.ReportException(exc);
+          return -1;
+      }
   }
 
   // Emits ReInterpretObj() wrapper for in entity Aspose.Email.Calendar.CalendarWriter

@@ -49,7 +49,14 @@ public static class WrpCs_MSBusySt_F288F43C {
 
   // Emits IsAssignable() wrapper for value enumeration Aspose.Email.Calendar.MSBusyStatus
   public unsafe static int btp_IsAssignable(nint iarg_0) {
-    return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Calendar.MSBusyStatus ? 1 : 0;
+      try {
+        return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Calendar.MSBusyStatus ? 1 : 0;
+      } catch (PyInterruptContextException) {
+          return -1;
+      } catch (Exception exc) {
+          ExchangeHost.ReportException(exc);
+          return -1;
+      }
   }
 
   // Emits ReInterpretObj() wrapper for value enumeration Aspose.Email.Calendar.MSBusyStatus

@@ -47,7 +47,14 @@ public static class WrpCs_MSIntend_DAFD33A7 {
 
   // Emits IsAssignable() wrapper for value enumeration Aspose.Email.Calendar.MSIntendedStatus
   public unsafe static int btp_IsAssignable(nint iarg_0) {
-    return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Calendar.MSIntendedStatus ? 1 : 0;
+      try {
+        return GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Calendar.MSIntendedStatus ? 1 : 0;
+      } catch (PyInterruptContextException) {
+          return -1;
+      } catch (Exception exc) {
+          ExchangeHost.ReportException(exc);
+          return -1;
+      }
   }
 
   // Emits ReInterpretObj() wrapper for value enumeration Aspose.Email.Calendar.MSIntendedStatus

@@ -71,14 +71,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		}
 
 		/// <summary>
-		/// Has no try block, so exceptions propagate to the caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
-			object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (vio is ReminderAttachmentCollection) {
-				return 1;
+			try {
+				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (vio is ReminderAttachmentCollection) {
+					return 1;
+				}
+				return 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
 			}
-			return 0;
 		}
 
 		/// <summary>

@@ -71,12 +71,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
             }
         }
         /// <summary>
-        /// There is no try block here, so any exception from the handle lookup reaches the caller
-        /// instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ReminderAction ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ReminderAction ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         /// <summary>
         /// The unboxing cast throws when the object is not a ReminderAction; that is reported and

@@ -122,11 +122,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
             }
         }
         /// <summary>
-        /// With no try block, exceptions propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ReminderDuration ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ReminderDuration ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         /// <summary>
         /// The direct cast throws when the type differs; the exception is reported and the method

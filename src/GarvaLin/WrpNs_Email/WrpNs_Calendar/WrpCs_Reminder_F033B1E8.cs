@@ -253,11 +253,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
             }
         }
         /// <summary>
-        /// There is no try block, so lookup exceptions reach the host unhandled.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ReminderTrigger ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ReminderTrigger ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type makes the direct cast throw; the exception is reported and the method

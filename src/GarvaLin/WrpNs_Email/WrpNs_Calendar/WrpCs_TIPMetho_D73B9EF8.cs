@@ -47,12 +47,20 @@ public static class WrpCs_TIPMetho_D73B9EF8 {
   }
 
   /// <summary>
-  /// Like the Task version, this runs outside a try block, so exceptions are not reported to the
-  /// host.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable( nint iarg_0 ) {
-    // The 'is not null' condition detects that the value is assignable to TIPMethod
-    return ( GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Calendar.TIPMethod ) ? 1 : 0 ;
+      try {
+        // The 'is not null' condition detects that the value is assignable to TIPMethod
+        return ( GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Calendar.TIPMethod ) ? 1 : 0 ;
+      }
+      catch(PyInterruptContextException) {
+          return -1;
+      }
+      catch(Exception e) {
+          ExchangeHost.ReportException(e);
+          return -1;
+      }
   }
 
   public static unsafe int btp_ReInterpretObj( nint iarg_0, int *oarg_1 ) {

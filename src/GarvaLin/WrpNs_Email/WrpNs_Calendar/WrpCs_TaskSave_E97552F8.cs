@@ -84,11 +84,23 @@ public static class WrpCs_TaskSave_E97552F8
     }
 
     /// <summary>
-    /// This has no exception handling of its own.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.TaskSaveOptions ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.TaskSaveOptions ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -66,7 +66,19 @@ public static class WrpCs_TaskStat_C43ADE0D
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.TaskStatus ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.TaskStatus ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint iarg_0, [Out] int* oarg_1)

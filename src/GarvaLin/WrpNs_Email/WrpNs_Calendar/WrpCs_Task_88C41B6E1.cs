@@ -566,11 +566,20 @@ public static class WrpCs_Task_88C41B6E1 {
   }
 
   /// <summary>
-  /// Not wrapped in try, so whatever ToNotNullInstance throws is not reported through ExchangeHost.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable( nint iarg_0 ) {
-    // The 'is not null' condition detects that the value is assignable to Task
-    return ( GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Calendar.Task ) ? 1 : 0 ;
+      try {
+        // The 'is not null' condition detects that the value is assignable to Task
+        return ( GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Calendar.Task ) ? 1 : 0 ;
+      }
+      catch(PyInterruptContextException) {
+          return -1;
+      }
+      catch(Exception e) {
+          ExchangeHost.ReportException(e);
+          return -1;
+      }
   }
 
   /// <summary>

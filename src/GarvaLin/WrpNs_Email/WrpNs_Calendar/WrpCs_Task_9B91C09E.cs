@@ -650,10 +650,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         }
 
         /// <summary>
-        /// No try/catch here, so an exception from ToNotNullInstance is not turned into a result
-        /// code.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is Task ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Task ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Unchecked cast: a non-Task object throws, which is reported and returns 0, as does an

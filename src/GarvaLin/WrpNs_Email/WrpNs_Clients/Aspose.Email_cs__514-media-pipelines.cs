@@ -76,12 +76,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
         }
         /// <summary>
-        /// This method has no try block, so whatever ToNotNullInstance throws reaches the caller
-        /// directly instead of becoming a return code.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.PipeliningMode ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.PipeliningMode ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// This is an unconditional cast. A handle that is not a PipeliningMode raises
@@ -389,7 +400,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.PipeliningStatus ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.PipeliningStatus ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type throws inside the cast and comes back as 0 with the exception reported.
@@ -689,7 +712,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Proxy ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Proxy ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public unsafe static System.Int32 btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
         {
@@ -789,7 +824,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.SecurityOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.SecurityOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public unsafe static System.Int32 btp_ReInterpretObj(System.IntPtr iarg_0, System.Int32* oarg_1)
         {
@@ -928,7 +975,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.SocksAuthenticationMethods ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.SocksAuthenticationMethods ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// This uses the same byte narrowing as btp_CastTo. A handle of the wrong type returns 0

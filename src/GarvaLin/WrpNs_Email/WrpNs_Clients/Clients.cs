@@ -163,11 +163,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
 
         /// <summary>
-        /// This runs outside any try block. It returns false when the handle's target is not a
-        /// PageInfo, including a subclass-free mismatch of any other type.
+        /// It returns false when the handle's target is not a PageInfo, including a subclass-
+        /// free mismatch of any other type. A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(nint obj) => GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.PageInfo;
+        public static bool btp_IsAssignableTo(nint obj)
+        {
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.PageInfo;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
+        }
     }
     /// <summary>
     /// Enum members cross the boundary as plain ints. The script side compares these numbers, not
@@ -241,7 +256,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
 
         [return: MarshalAs(UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(nint obj) => GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.PipeliningStatus;
+        public static bool btp_IsAssignableTo(nint obj)
+        {
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.PipeliningStatus;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
+        }
     }
     public static class WrpCs_Proxy
     {
@@ -342,7 +372,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
 
         [return: MarshalAs(UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(nint obj) => GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Proxy;
+        public static bool btp_IsAssignableTo(nint obj)
+        {
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Proxy;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
+        }
     }
     /// <summary>
     /// SecurityOptions values cross as ints, like the pipelining modes.

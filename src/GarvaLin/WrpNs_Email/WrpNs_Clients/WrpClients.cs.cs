@@ -90,13 +90,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             }
         }
         /// <summary>
-        /// This method has no try/catch, unlike the other entry points. Anything ToNotNullInstance
-        /// throws is not passed to ReportException here. The result is 1 when the object is a
-        /// NetworkException or a subclass, otherwise 0.
+        /// The result is 1 when the object is a NetworkException or a subclass, otherwise 0. A
+        /// failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0) {
-            var w_768d4 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-            return w_768d4 is Aspose.Email.Clients.NetworkException ? 1 : 0;
+            try {
+                var w_768d4 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return w_768d4 is Aspose.Email.Clients.NetworkException ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception e_cb3cf) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_cb3cf);
+                return -1;
+            }
         }
         /// <summary>
         /// This is a hard cast, not an `as` test. An object of another type throws
@@ -329,8 +337,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             }
         }
         public static int btp_IsAssignable(nint iarg_0) {
-            var w_0e08a = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-            return w_0e08a is Aspose.Email.Clients.OAuthNetworkCredential ? 1 : 0;
+            try {
+                var w_0e08a = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return w_0e08a is Aspose.Email.Clients.OAuthNetworkCredential ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception e_cb3cf) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_cb3cf);
+                return -1;
+            }
         }
         /// <summary>
         /// Hard cast: a handle to any other type raises InvalidCastException, which is reported and
@@ -525,8 +542,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             }
         }
         public static int btp_IsAssignable(nint iarg_0) {
-            var w_a9f44 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-            return w_a9f44 is Aspose.Email.Clients.OAuthToken ? 1 : 0;
+            try {
+                var w_a9f44 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return w_a9f44 is Aspose.Email.Clients.OAuthToken ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception e_cb3cf) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_cb3cf);
+                return -1;
+            }
         }
         /// <summary>
         /// Hard cast to OAuthToken. A mismatch is reported as an error and gives 0, unlike
@@ -867,8 +893,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             }
         }
         public static int btp_IsAssignable(nint iarg_0) {
-            var w_2f135 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-            return w_2f135 is Aspose.Email.Clients.PageInfo ? 1 : 0;
+            try {
+                var w_2f135 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return w_2f135 is Aspose.Email.Clients.PageInfo ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception e_cb3cf) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_cb3cf);
+                return -1;
+            }
         }
         /// <summary>
         /// Hard cast to PageInfo. A wrong type is reported and gives 0.

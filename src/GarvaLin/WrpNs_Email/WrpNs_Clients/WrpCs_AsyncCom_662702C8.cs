@@ -99,15 +99,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
     }
 
     /// <summary>
-    /// This has no try/catch, so any exception from the lookup escapes to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static System.Int32 btp_IsAssignable(IntPtr iarg_0)
     {
-      {
-        var __gen_suspect = GenericMarshaler.ToNotNullInstance(iarg_0);
+        try
+        {
+          {
+            var __gen_suspect = GenericMarshaler.ToNotNullInstance(iarg_0);
 
-        return __gen_suspect is AsyncCommandResultEventArgs ? 1 : 0;
-      }
+            return __gen_suspect is AsyncCommandResultEventArgs ? 1 : 0;
+          }
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -71,12 +71,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
 
         /// <summary>
-        /// No try block here, so any exception from unwrapping the handle reaches the native caller
-        /// unhandled.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.AsyncCommandResults) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.AsyncCommandResults) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception eX)
+            {
+                ExchangeHost.ReportException(eX);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -135,7 +135,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.AsyncCommandResultEventArgs) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.AsyncCommandResultEventArgs) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception eX)
+            {
+                ExchangeHost.ReportException(eX);
+                return -1;
+            }
         }
 
         /// <summary>

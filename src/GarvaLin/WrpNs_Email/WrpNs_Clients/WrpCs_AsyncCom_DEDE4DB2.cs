@@ -46,11 +46,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 
     public static System.Int32 btp_IsAssignable(IntPtr iarg_0)
     {
-      {
-        var __gen_suspect = GenericMarshaler.ToNotNullInstance(iarg_0);
+        try
+        {
+          {
+            var __gen_suspect = GenericMarshaler.ToNotNullInstance(iarg_0);
 
-        return __gen_suspect is AsyncCommandResults ? 1 : 0;
-      }
+            return __gen_suspect is AsyncCommandResults ? 1 : 0;
+          }
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <summary>

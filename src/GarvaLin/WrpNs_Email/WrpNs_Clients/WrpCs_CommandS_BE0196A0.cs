@@ -102,15 +102,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
     }
 
     /// <summary>
-    /// There is no exception guard here, unlike the other helpers.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static System.Int32 btp_IsAssignable(IntPtr iarg_0)
     {
-      {
-        var __gen_suspect = GenericMarshaler.ToNotNullInstance(iarg_0);
+        try
+        {
+          {
+            var __gen_suspect = GenericMarshaler.ToNotNullInstance(iarg_0);
 
-        return __gen_suspect is CommandStatus ? 1 : 0;
-      }
+            return __gen_suspect is CommandStatus ? 1 : 0;
+          }
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

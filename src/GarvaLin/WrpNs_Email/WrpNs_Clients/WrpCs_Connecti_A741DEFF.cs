@@ -67,11 +67,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
 
         /// <summary>
-        /// Any exception escapes to the native caller, because nothing catches it.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.ConnectionState) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.ConnectionState) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception eX)
+            {
+                ExchangeHost.ReportException(eX);
+                return -1;
+            }
         }
 
         /// <summary>

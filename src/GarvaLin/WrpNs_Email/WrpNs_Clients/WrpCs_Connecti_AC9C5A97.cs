@@ -66,12 +66,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
 
         /// <summary>
-        /// Without a try block, an exception from unwrapping the handle reaches the caller
-        /// directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.ConnectionAsgmtType) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.ConnectionAsgmtType) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception eX)
+            {
+                ExchangeHost.ReportException(eX);
+                return -1;
+            }
         }
 
         /// <summary>

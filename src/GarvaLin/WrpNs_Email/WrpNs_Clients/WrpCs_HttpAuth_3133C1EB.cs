@@ -85,8 +85,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static System.Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            System.Object __T5 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (__T5 is Aspose.Email.Clients.HttpAuthenticationMethods) ? 1 : 0;
+            try
+            {
+                System.Object __T5 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (__T5 is Aspose.Email.Clients.HttpAuthenticationMethods) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex6)
+            {
+                ExchangeHost.ReportException(ex6);
+                return -1;
+            }
         }
 
 

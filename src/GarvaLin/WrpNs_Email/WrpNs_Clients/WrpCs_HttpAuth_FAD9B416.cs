@@ -56,9 +56,14 @@ public static class WrpCs_HttpAuth_FAD9B416 {
 	/// C++ entry point for the btp IsAssignable function
 	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0) {
-		// No try block here, so any exception from resolving the handle propagates to the caller
-		// unreported.
-		return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.HttpAuthenticationMethods ? 1 : 0;
+		try {
+			return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.HttpAuthenticationMethods ? 1 : 0;
+		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+			return -1;
+		} catch (System.Exception x) {
+			Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// C++ entry point for the btp ReInterpretObj function

@@ -163,8 +163,14 @@ public static class WrpCs_HttpProx_2287AFC9 {
 	/// C++ entry point for the btp IsAssignable function
 	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0) {
-		// Exceptions from resolving the handle are not caught here and reach the caller unchanged.
-		return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.HttpProxy ? 1 : 0;
+		try {
+			return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.HttpProxy ? 1 : 0;
+		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+			return -1;
+		} catch (System.Exception x) {
+			Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// C++ entry point for the btp ReInterpretObj function

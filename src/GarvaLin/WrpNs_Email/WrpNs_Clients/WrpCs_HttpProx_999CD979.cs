@@ -272,8 +272,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static System.Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            System.Object __T5 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (__T5 is Aspose.Email.Clients.HttpProxy) ? 1 : 0;
+            try
+            {
+                System.Object __T5 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (__T5 is Aspose.Email.Clients.HttpProxy) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex2)
+            {
+                ExchangeHost.ReportException(ex2);
+                return -1;
+            }
         }
 
 

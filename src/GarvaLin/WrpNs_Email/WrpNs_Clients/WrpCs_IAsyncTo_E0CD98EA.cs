@@ -81,10 +81,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public unsafe static System.Int32 btp_IsAssignable(VariantArg* iarg_0)
         {
-            // A null argument makes the non-null conversion throw, and nothing here catches it, so
-            // the exception reaches the caller.
-            System.Object __T5 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (__T5 is Aspose.Email.Clients.IAsyncTokenProvider) ? 1 : 0;
+            try
+            {
+                System.Object __T5 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (__T5 is Aspose.Email.Clients.IAsyncTokenProvider) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex11)
+            {
+                ExchangeHost.ReportException(ex11);
+                return -1;
+            }
         }
 
 

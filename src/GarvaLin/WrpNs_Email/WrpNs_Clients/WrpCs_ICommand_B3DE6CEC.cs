@@ -130,9 +130,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public unsafe static System.Int32 btp_IsAssignable(VariantArg* iarg_0)
         {
-            // No try block here, so a conversion failure propagates instead of returning a code.
-            System.Object __T5 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (__T5 is Aspose.Email.Clients.ICommand) ? 1 : 0;
+            try
+            {
+                System.Object __T5 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (__T5 is Aspose.Email.Clients.ICommand) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex3)
+            {
+                ExchangeHost.ReportException(ex3);
+                return -1;
+            }
         }
 
 

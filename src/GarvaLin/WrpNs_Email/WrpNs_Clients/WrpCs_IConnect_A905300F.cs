@@ -89,8 +89,14 @@ public static class WrpCs_IConnect_A905300F {
 	/// C++ entry point for the btp IsAssignable function
 	/// </summary>
 	public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0) {
-		// Exceptions escape unreported from this check.
-		return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Clients.IConnection ? 1 : 0;
+		try {
+			return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Clients.IConnection ? 1 : 0;
+		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+			return -1;
+		} catch (System.Exception x) {
+			Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// Exposes a pointer to the native '.NET Type' instance created from .NET metadata

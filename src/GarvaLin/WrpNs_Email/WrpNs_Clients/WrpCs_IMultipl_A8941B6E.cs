@@ -105,15 +105,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 		}
 
 		/// <summary>
-		/// No try/catch here, so an exception from the conversion is not caught inside this method.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IMultipleServicesTokenProvider)
+			try
 			{
-				return 1;
+				if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IMultipleServicesTokenProvider)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(IntPtr* oarg_0)

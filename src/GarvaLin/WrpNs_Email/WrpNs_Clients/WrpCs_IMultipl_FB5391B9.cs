@@ -87,8 +87,14 @@ public static class WrpCs_IMultipl_FB5391B9 {
 	/// C++ entry point for the btp IsAssignable function
 	/// </summary>
 	public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0) {
-		// Errors while reading the variant propagate to the caller unreported.
-		return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Clients.IMultipleServicesTokenProvider ? 1 : 0;
+		try {
+			return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Clients.IMultipleServicesTokenProvider ? 1 : 0;
+		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+			return -1;
+		} catch (System.Exception x) {
+			Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// Exposes a pointer to the native '.NET Type' instance created from .NET metadata

@@ -82,10 +82,17 @@ public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1) {
 }
 
 /// <summary>
-/// There is no try block here, so an exception from the conversion is not reported to the host.
+/// A failure is reported and returns -1.
 /// </summary>
 public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-    return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Clients.ITokenProvider ? 1 : 0;
+    try {
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Clients.ITokenProvider ? 1 : 0;
+    } catch (PyInterruptContextException) {
+        return -1;
+    } catch (Exception varExc) {
+        ExchangeHost.ReportException(varExc);
+        return -1;
+    }
 }
 
 public static unsafe int btp_TypeOf(void** argOut_0) {

@@ -103,13 +103,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			// Called without a try/catch, so an exception here is not reported through
-			// ExchangeHost.
-			if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is ITokenProvider)
+			try
 			{
-				return 1;
+				if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is ITokenProvider)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_TypeOf(IntPtr* oarg_0)

@@ -294,15 +294,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 		}
 
 		/// <summary>
-		/// Not wrapped in try/catch; conversion errors are not reported here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance(iarg_0) is MessageInfoBase)
+			try
 			{
-				return 1;
+				if (GenericMarshaler.ToNotNullInstance(iarg_0) is MessageInfoBase)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

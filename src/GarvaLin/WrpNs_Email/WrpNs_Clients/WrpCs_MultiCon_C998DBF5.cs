@@ -62,11 +62,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance(iarg_0) is MultiConnectionMode)
+			try
 			{
-				return 1;
+				if (GenericMarshaler.ToNotNullInstance(iarg_0) is MultiConnectionMode)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)

@@ -155,12 +155,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			// Any exception from the conversion is not caught inside this method.
-			if (GenericMarshaler.ToNotNullInstance(iarg_0) is NameValuePair)
+			try
 			{
-				return 1;
+				if (GenericMarshaler.ToNotNullInstance(iarg_0) is NameValuePair)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

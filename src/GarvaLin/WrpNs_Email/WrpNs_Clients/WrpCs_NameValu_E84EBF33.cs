@@ -110,10 +110,17 @@ public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1) {
 }
 
 /// <summary>
-/// No try block, so a failure inside the conversion is not reported to the host.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr arg_0) {
-    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.NameValuePair ? 1 : 0;
+    try {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.NameValuePair ? 1 : 0;
+    } catch (PyInterruptContextException) {
+        return -1;
+    } catch (Exception varExc) {
+        ExchangeHost.ReportException(varExc);
+        return -1;
+    }
 }
 
 /// <summary>

@@ -78,7 +78,14 @@ public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1) {
 }
 
 public static int btp_IsAssignable(IntPtr arg_0) {
-    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.NetworkException ? 1 : 0;
+    try {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.NetworkException ? 1 : 0;
+    } catch (PyInterruptContextException) {
+        return -1;
+    } catch (Exception varExc) {
+        ExchangeHost.ReportException(varExc);
+        return -1;
+    }
 }
 
 /// <summary>

@@ -145,12 +145,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             catch (PyInterruptContextException){ return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>
-        /// Not wrapped in try, so an exception from ToNotNullInstance or the type test propagates
-        /// to the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            var argIn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            return argIn_0 is global::Aspose.Email.Clients.OAuthNetworkCredential ? 1 : 0;
+            try {
+                var argIn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                return argIn_0 is global::Aspose.Email.Clients.OAuthNetworkCredential ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc__gen) {
+                ExchangeHost.ReportException(exc__gen);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 1 on success and 0 on failure, unlike the casts, which use -1 for errors.

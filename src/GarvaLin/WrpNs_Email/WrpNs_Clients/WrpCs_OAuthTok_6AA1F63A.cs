@@ -123,11 +123,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             catch (PyInterruptContextException){ return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>
-        /// Has no try block, so failures escape unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            var argIn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            return argIn_0 is global::Aspose.Email.Clients.OAuthToken ? 1 : 0;
+            try {
+                var argIn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                return argIn_0 is global::Aspose.Email.Clients.OAuthToken ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc__gen) {
+                ExchangeHost.ReportException(exc__gen);
+                return -1;
+            }
         }
         /// <summary>
         /// Success gives 1; any failure, including a wrong type, gives 0 after reporting.

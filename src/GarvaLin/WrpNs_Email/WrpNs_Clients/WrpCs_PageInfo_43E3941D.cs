@@ -198,11 +198,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             catch (PyInterruptContextException){ return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>
-        /// Exceptions are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            var argIn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            return argIn_0 is global::Aspose.Email.Clients.PageInfo ? 1 : 0;
+            try {
+                var argIn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                return argIn_0 is global::Aspose.Email.Clients.PageInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc__gen) {
+                ExchangeHost.ReportException(exc__gen);
+                return -1;
+            }
         }
         /// <summary>
         /// Gives 1 on success and 0 after a reported failure.

@@ -47,11 +47,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             catch (PyInterruptContextException){ return -1; } catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
         /// <summary>
-        /// Has no try block; exceptions escape unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            var argIn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            return argIn_0 is global::Aspose.Email.Clients.PipeliningMode ? 1 : 0;
+            try {
+                var argIn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                return argIn_0 is global::Aspose.Email.Clients.PipeliningMode ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The unboxing cast throws for a non-PipeliningMode object, which is reported and gives 0.

@@ -192,8 +192,19 @@ public unsafe static Int32 btp_CastAs( global::System.IntPtr arg_0
 
 public static Int32 btp_IsAssignable( global::System.IntPtr arg_0 )
 {
-    // Exceptions from the lookup are not caught here and escape to the caller.
-    return  GenericMarshaler.ToNotNullInstance( arg_0 ) is PipeliningStatus ? 1 : 0;
+    try
+    {
+        return  GenericMarshaler.ToNotNullInstance( arg_0 ) is PipeliningStatus ? 1 : 0;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(System.Exception x)
+    {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 
 public unsafe static Int32 btp_ReInterpretObj( global::System.IntPtr arg_0

@@ -65,7 +65,19 @@ public unsafe static Int32 btp_CastAs( global::System.IntPtr arg_0
 
 public static Int32 btp_IsAssignable( global::System.IntPtr arg_0 )
 {
-    return  GenericMarshaler.ToNotNullInstance( arg_0 ) is SocksAuthenticationMethods ? 1 : 0;
+    try
+    {
+        return  GenericMarshaler.ToNotNullInstance( arg_0 ) is SocksAuthenticationMethods ? 1 : 0;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(System.Exception x)
+    {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 
 public unsafe static Int32 btp_ReInterpretObj( global::System.IntPtr arg_0

@@ -166,9 +166,19 @@ return -1;
 }
 public static int btp_IsAssignable(nint iarg_0)
 {
-   // No try block here, so an exception from the marshaler is not caught or reported by this
-   // method.
-   return GM.ToNotNullInstance(iarg_0) is SocksProxy ? 1 : 0;
+    try
+    {
+       return GM.ToNotNullInstance(iarg_0) is SocksProxy ? 1 : 0;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception e_1)
+    {
+        ExchangeHost.ReportException(e_1);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
 {

@@ -63,7 +63,19 @@ return -1;
 }
 public static int btp_IsAssignable(nint iarg_0)
 {
-   return GM.ToNotNullInstance(iarg_0) is TokenType ? 1 : 0;
+    try
+    {
+       return GM.ToNotNullInstance(iarg_0) is TokenType ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception e_1)
+    {
+        ExchangeHost.ReportException(e_1);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
 {

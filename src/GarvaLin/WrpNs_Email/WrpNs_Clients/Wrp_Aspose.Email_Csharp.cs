@@ -156,11 +156,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             catch(Exception e1) { ExchangeHost.ReportException(e1); return -1; }
         }
         /// <summary>
-        /// Returns only 1 or 0. There is no try/catch around this method, unlike its neighbours.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "SocksProxy_btp_IsAssignable")]
         public static int btp_IsAssignable(nint arg_0)
-        { return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.SocksProxy ? 1 : 0; }
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.SocksProxy ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e1)
+            {
+                ExchangeHost.ReportException(e1);
+                return -1;
+            }
+        }
         /// <summary>
         /// A hard cast, not a type test. A handle of another type throws InvalidCastException,
         /// which is reported, and 0 is returned. Use CastAs when a mismatch is expected.
@@ -221,7 +235,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
         [UnmanagedCallersOnly(EntryPoint = "SocksVersion_btp_IsAssignable")]
         public static int btp_IsAssignable(nint arg_0)
-        { return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.SocksVersion ? 1 : 0; }
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.SocksVersion ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e1)
+            {
+                ExchangeHost.ReportException(e1);
+                return -1;
+            }
+        }
         /// <summary>
         /// Unboxing cast: the handle must hold exactly a SocksVersion, otherwise the exception is
         /// reported and 0 is returned.
@@ -438,7 +466,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
         [UnmanagedCallersOnly(EntryPoint = "TokenProvider_btp_IsAssignable")]
         public static int btp_IsAssignable(nint arg_0)
-        { return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.TokenProvider ? 1 : 0; }
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.TokenProvider ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e1)
+            {
+                ExchangeHost.ReportException(e1);
+                return -1;
+            }
+        }
         /// <summary>
         /// A hard cast. A wrong type is reported and gives 0, not -1.
         /// </summary>
@@ -489,7 +531,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         }
         [UnmanagedCallersOnly(EntryPoint = "TokenType_btp_IsAssignable")]
         public static int btp_IsAssignable(nint arg_0)
-        { return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.TokenType ? 1 : 0; }
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.TokenType ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e1)
+            {
+                ExchangeHost.ReportException(e1);
+                return -1;
+            }
+        }
         /// <summary>
         /// Unboxing must match TokenType exactly, otherwise the InvalidCastException is reported
         /// and 0 is returned.
@@ -570,7 +626,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
         }
         [UnmanagedCallersOnly(EntryPoint = "FailedMailMessageEventArgs_btp_IsAssignable")]
         public static int btp_IsAssignable(nint arg_0)
-        { return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Smtp.FailedMailMessageEventArgs ? 1 : 0; }
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Smtp.FailedMailMessageEventArgs ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e1)
+            {
+                ExchangeHost.ReportException(e1);
+                return -1;
+            }
+        }
         /// <summary>
         /// A hard cast. A mismatch is reported and gives 0.
         /// </summary>

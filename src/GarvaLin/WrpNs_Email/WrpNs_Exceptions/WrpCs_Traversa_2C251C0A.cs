@@ -135,8 +135,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Exceptions
         public static int btp_IsAssignable(
             nint arg_0)
         {
-            // This has no try block, so conversion exceptions propagate to the caller.
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Exceptions.TraversalAsposeException ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Exceptions.TraversalAsposeException ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary/>

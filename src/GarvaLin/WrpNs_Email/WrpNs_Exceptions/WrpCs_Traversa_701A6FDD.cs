@@ -115,8 +115,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Exceptions
         public static int btp_IsAssignable(
             nint arg_0)
         {
-            // No handling is done here, so conversion errors escape to the caller.
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Exceptions.TraversalFailureKind ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Exceptions.TraversalFailureKind ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary/>

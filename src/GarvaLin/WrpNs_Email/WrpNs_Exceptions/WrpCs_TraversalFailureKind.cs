@@ -56,9 +56,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Exceptions
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            // The handle is resolved directly through GCHandle, without the try and report
-            // wrapper, so an invalid handle throws to the caller.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Exceptions.TraversalFailureKind;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Exceptions.TraversalFailureKind;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return false;
+            }
         }
     }
 }

@@ -70,9 +70,19 @@ public static class WrpCs_Converte_0DA13C6C
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // The type test runs outside any try, so marshaling failures are not reported through the
-        // host.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.LowCode.Converter ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.LowCode.Converter ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(

@@ -100,8 +100,19 @@ public static class WrpCs_FolderOu_54458642
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // Runs outside any try block, so marshaling errors are not routed to the host.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.LowCode.FolderOutputHandler ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.LowCode.FolderOutputHandler ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(

@@ -72,9 +72,19 @@ public static class WrpCs_IOutputH_BB03E7BF
 
     public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0)
     {
-        // Unlike the other bridges, this check resolves a variant, so a Python-backed object can
-        // pass the interface test.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.LowCode.IOutputHandler ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.LowCode.IOutputHandler ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_TypeOf(nint* oarg_0)

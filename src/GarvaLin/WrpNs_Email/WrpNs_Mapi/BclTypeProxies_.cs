@@ -71,13 +71,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Unlike its neighbours this method has no try block, so any exception thrown during
-        /// conversion reaches the caller directly instead of becoming a return code.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0); // Convert value
-            return obj is global::Aspose.Email.Mapi.MapiTaskState ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0); // Convert value
+                return obj is global::Aspose.Email.Mapi.MapiTaskState ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -228,12 +239,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method has no exception handling, so conversion failures propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0); // Convert value
-            return obj is global::Aspose.Email.Mapi.MapiTaskStatus ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0); // Convert value
+                return obj is global::Aspose.Email.Mapi.MapiTaskStatus ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -376,12 +399,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method has no exception handling, so conversion failures propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0); // Convert value
-            return obj is global::Aspose.Email.Mapi.MapiTaskMode ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0); // Convert value
+                return obj is global::Aspose.Email.Mapi.MapiTaskMode ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -524,12 +559,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method has no exception handling, so conversion failures propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0); // Convert value
-            return obj is global::Aspose.Email.Mapi.MapiTaskFlags ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0); // Convert value
+                return obj is global::Aspose.Email.Mapi.MapiTaskFlags ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

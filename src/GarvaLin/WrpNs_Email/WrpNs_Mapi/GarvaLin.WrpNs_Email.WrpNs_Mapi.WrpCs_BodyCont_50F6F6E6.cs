@@ -55,11 +55,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		}
 
 		public static int btp_IsAssignable(nint arg_0) {
+			try {
 
-			if(GenericMarshaler.ToNotNullInstance(arg_0) is BodyContentType)
-				return 1;
+				if(GenericMarshaler.ToNotNullInstance(arg_0) is BodyContentType)
+					return 1;
 
-			return 0;
+				return 0;
+			}
+			catch(PyInterruptContextException) {
+				return -1;
+			}
+			catch(Exception e_) {
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -96,14 +96,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		}
 
 		/// <summary>
-		/// This has no try block, so exceptions are not reported here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
+			try {
 
-			if(GenericMarshaler.ToNotNullInstance(arg_0) is FileAccessViolationException)
-				return 1;
+				if(GenericMarshaler.ToNotNullInstance(arg_0) is FileAccessViolationException)
+					return 1;
 
-			return 0;
+				return 0;
+			}
+			catch(PyInterruptContextException) {
+				return -1;
+			}
+			catch(Exception e_) {
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -71,12 +71,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Has no try block, so any exception from unwrapping the handle is not reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            object o = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return (o is Aspose.Email.Mapi.MapiContactAddress) ? 1 : 0;
+            try
+            {
+                object o = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return (o is Aspose.Email.Mapi.MapiContactAddress) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -70,12 +70,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so an exception from the marshaler propagates to the caller
-        /// instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.MapiContactPhotoImageFormat) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.MapiContactPhotoImageFormat) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

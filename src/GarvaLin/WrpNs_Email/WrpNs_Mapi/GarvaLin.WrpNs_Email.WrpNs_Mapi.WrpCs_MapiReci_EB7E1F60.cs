@@ -291,7 +291,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiRecipient ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiRecipient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e_)
+            {
+                ExchangeHost.ReportException(e_);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

@@ -199,7 +199,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.PropertyDescriptor;
+            try
+            {
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.PropertyDescriptor;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e_)
+            {
+                ExchangeHost.ReportException(e_);
+                return false;
+            }
         }
     }
 }

@@ -147,9 +147,16 @@ return IntPtr.Zero;
 /// </summary>
 [return: MarshalAs(UnmanagedType.I1)]
 public static bool btp_IsAssignableTo(IntPtr obj) {
-// Answers whether the handle's target is a MapiRecipient, including subclasses; the host can test
-// this before calling members that cast.
-return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiRecipient;
+    try {
+    // Answers whether the handle's target is a MapiRecipient, including subclasses; the host can test
+    // this before calling members that cast.
+    return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiRecipient;
+    } catch (PyInterruptContextException) {
+        return false;
+    } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return false;
+    }
 }
 }
 }

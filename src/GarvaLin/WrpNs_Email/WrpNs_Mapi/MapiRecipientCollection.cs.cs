@@ -40,7 +40,14 @@ ExchangeHost.ReportException(e);
 }}
 [return: MarshalAs(UnmanagedType.I1)]
 public static bool btp_IsAssignableTo(IntPtr obj) {
-return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiRecipientCollection;
+    try {
+    return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiRecipientCollection;
+    } catch (PyInterruptContextException) {
+        return false;
+    } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return false;
+    }
 }
 }
 }

@@ -79,12 +79,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         }
 
         /// <summary>
-        /// Has no try block, so any exception from unwrapping the handle reaches the caller
-        /// directly instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) 
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is OutlookMessageFormat ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is OutlookMessageFormat ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -214,7 +214,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static int btp_IsAssignable(IntPtr iarg_0) 
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is PidLidPropertyDescriptor ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is PidLidPropertyDescriptor ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

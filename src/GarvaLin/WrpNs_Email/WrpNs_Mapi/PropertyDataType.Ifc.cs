@@ -72,11 +72,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         }
 
         /// <summary>
-        /// Any exception escapes to the caller, because there is no try block.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) 
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is PropertyDataType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is PropertyDataType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

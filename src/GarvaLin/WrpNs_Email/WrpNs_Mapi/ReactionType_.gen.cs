@@ -49,13 +49,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Has no try block, so a failure while resolving the handle is not reported to the host
-        /// and is not turned into 0.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var o = GenericMarshaler.ToNotNullInstance(arg_0);
-            return o is Aspose.Email.Mapi.ReactionType ? 1 : 0;
+            try
+            {
+                var o = GenericMarshaler.ToNotNullInstance(arg_0);
+                return o is Aspose.Email.Mapi.ReactionType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -305,12 +305,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// No try block, so a failure inside ToNotNullInstance reaches the host unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var o = GenericMarshaler.ToNotNullInstance(arg_0);
-            return o is Aspose.Email.Mapi.ReferenceAttachmentOptions ? 1 : 0;
+            try
+            {
+                var o = GenericMarshaler.ToNotNullInstance(arg_0);
+                return o is Aspose.Email.Mapi.ReferenceAttachmentOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

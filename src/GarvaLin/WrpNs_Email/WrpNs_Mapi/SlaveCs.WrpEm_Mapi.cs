@@ -285,10 +285,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         /// <param name="iarg_0">Call argument. In the marshaled form, setup by calling party.</param>
         public static int btp_IsAssignable(nint iarg_0) {
-            // There is no try block here, so any exception from resolving the handle propagates to
-            // the host instead of being reported and turned into 0.
-            var obj_ = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj_ is Aspose.Email.Mapi.MapiNote ? 1 : 0;
+            try {
+                var obj_ = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj_ is Aspose.Email.Mapi.MapiNote ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e_) {
+                ExchangeHost.ReportException(e_);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -449,9 +456,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         /// <param name="iarg_0">Call argument. In the marshaled form, setup by calling party.</param>
         public static int btp_IsAssignable(nint iarg_0) {
-            // No try block: resolution errors go straight to the host.
-            var obj_ = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj_ is Aspose.Email.Mapi.MapiObjectProperty ? 1 : 0;
+            try {
+                var obj_ = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj_ is Aspose.Email.Mapi.MapiObjectProperty ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e_) {
+                ExchangeHost.ReportException(e_);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -547,8 +562,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         /// <param name="iarg_0">Call argument. In the marshaled form, setup by calling party.</param>
         public static int btp_IsAssignable(nint iarg_0) {
-            var obj_ = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj_ is Aspose.Email.Mapi.MapiObjectType ? 1 : 0;
+            try {
+                var obj_ = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj_ is Aspose.Email.Mapi.MapiObjectType ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e_) {
+                ExchangeHost.ReportException(e_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -57,9 +57,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This method has no try block. An exception from ToNotNullInstance is not caught or
-            // reported here and leaves the method directly.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is NoteColor ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is NoteColor ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
@@ -193,8 +203,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block. Exceptions from the marshaler are neither caught nor reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is NoteSaveFormat ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is NoteSaveFormat ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
@@ -519,8 +540,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block. Exceptions from the marshaler leave the method unreported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is OleDocumentFormat ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is OleDocumentFormat ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -612,8 +644,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block, so exceptions are not reported from here.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is OutlookMessageFormat ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is OutlookMessageFormat ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
@@ -871,8 +914,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // No try block. Marshaler exceptions leave the method without being reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is PidLidPropertyDescriptor ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is PidLidPropertyDescriptor ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

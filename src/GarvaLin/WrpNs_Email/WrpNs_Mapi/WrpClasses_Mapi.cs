@@ -305,13 +305,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This has no try/catch, unlike every other entry point here. Any exception from
-        /// ToNotNullInstance therefore propagates to the native caller instead of being reported
-        /// through ExchangeHost.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is ASemMapi.MapiPropertyStream) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is ASemMapi.MapiPropertyStream) ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

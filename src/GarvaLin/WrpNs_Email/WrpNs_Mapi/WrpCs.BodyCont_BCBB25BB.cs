@@ -68,9 +68,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-			// Not wrapped in a try block, so any exception from the conversion escapes to the
-			// caller instead of being reported here.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.BodyContentType ? 1 : 0;
+            try
+            {
+    			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.BodyContentType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

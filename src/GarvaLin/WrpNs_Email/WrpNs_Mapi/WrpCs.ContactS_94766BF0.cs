@@ -162,7 +162,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.ContactSaveOptions ? 1 : 0;
+            try
+            {
+    			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.ContactSaveOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

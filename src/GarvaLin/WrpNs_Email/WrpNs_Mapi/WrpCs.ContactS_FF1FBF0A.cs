@@ -66,7 +66,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.ContactSaveFormat ? 1 : 0;
+            try
+            {
+    			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.ContactSaveFormat ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

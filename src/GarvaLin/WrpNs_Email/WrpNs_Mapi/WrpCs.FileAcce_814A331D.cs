@@ -106,8 +106,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-			// Any exception thrown by the conversion is not caught here and escapes to the caller.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.FileAccessViolationException ? 1 : 0;
+            try
+            {
+    			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.FileAccessViolationException ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

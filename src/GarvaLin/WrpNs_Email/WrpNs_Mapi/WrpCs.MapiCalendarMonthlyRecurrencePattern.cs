@@ -114,12 +114,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
         }
         /// <summary>
-        /// There is no try block here, so a null or invalid handle lets the exception escape to the
-        /// caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarMonthlyRecurrencePattern ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarMonthlyRecurrencePattern ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_var__)
+            {
+                ExchangeHost.ReportException(exc_var__);
+                return -1;
+            }
         }
         /// <summary>
         /// This is an unchecked reinterpretation. A wrong type raises InvalidCastException, which

@@ -73,11 +73,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
         }
         /// <summary>
-        /// There is no exception handling here, so a null handle throws straight into the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarRecurrenceCalendarType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarRecurrenceCalendarType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_var__)
+            {
+                ExchangeHost.ReportException(exc_var__);
+                return -1;
+            }
         }
         /// <summary>
         /// A handle holding anything other than this enum makes the unbox throw. The exception is

@@ -73,7 +73,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarTimeZoneFlags ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarTimeZoneFlags ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_var__)
+            {
+                ExchangeHost.ReportException(exc_var__);
+                return -1;
+            }
         }
         /// <summary>
         /// Unboxing a different type throws, which makes the result 0 after reporting. A null

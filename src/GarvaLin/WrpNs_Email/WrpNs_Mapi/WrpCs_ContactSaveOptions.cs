@@ -27,15 +27,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This type check runs directly on the GC handle and has no exception handling, so the
-        /// handle must be valid.
+        /// A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            // The check returns true for subclasses as well, because the "is" test accepts derived
-            // types.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.ContactSaveOptions;
+            try
+            {
+                // The check returns true for subclasses as well, because the "is" test accepts derived
+                // types.
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.ContactSaveOptions;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 }

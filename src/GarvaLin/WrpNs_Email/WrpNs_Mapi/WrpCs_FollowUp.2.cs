@@ -638,12 +638,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
         }
         /// <summary>
-        /// This method has no try/catch, so anything thrown by ToNotNullInstance is not reported to
-        /// the host. Only an exact or derived FollowUpOptions gives 1.
+        /// Only an exact or derived FollowUpOptions gives 1. A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
-        { // FollowUpOptions
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is FollowUpOptions) ? 1 : 0;
+        {
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is FollowUpOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// Uses a hard cast rather than "as", so a wrong type throws InvalidCastException. The

@@ -409,12 +409,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// There is no try/catch here. An exception from ToNotNullInstance, such as a null handle,
-        /// is not turned into a return code.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Mapi.FollowUpOptions) != null ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Mapi.FollowUpOptions) != null ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

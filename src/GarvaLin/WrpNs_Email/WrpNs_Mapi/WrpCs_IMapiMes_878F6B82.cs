@@ -186,13 +186,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
         
         /// <summary>
-        /// This has no try/catch, so an exception from the conversion is not caught or reported
-        /// here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Mapi.IMapiMessageItem) 
-                        ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Mapi.IMapiMessageItem) 
+                            ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception unhandled)
+            {
+                ExchangeHost.ReportException(unhandled);
+                return -1;
+            }
         }
         
         public static unsafe int btp_TypeOf(System.IntPtr* oarg_0)

@@ -133,9 +133,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This method has no try/catch. Any exception from the marshaler propagates to the
-            // native caller instead of being reported.
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Mapi.IMapiMessageItem) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Mapi.IMapiMessageItem) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -172,12 +172,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
         
         /// <summary>
-        /// Exceptions from the conversion propagate because this has no handler.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Mapi.INamedPropertyTagProvider) 
-                        ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Mapi.INamedPropertyTagProvider) 
+                            ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception unhandled)
+            {
+                ExchangeHost.ReportException(unhandled);
+                return -1;
+            }
         }
         
         public static unsafe int btp_TypeOf(System.IntPtr* oarg_0)

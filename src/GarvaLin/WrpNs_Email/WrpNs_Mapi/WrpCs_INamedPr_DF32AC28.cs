@@ -121,9 +121,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This method is not inside try/catch. A marshaler exception here is not reported
-            // through ExchangeHost.
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Mapi.INamedPropertyTagProvider) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Mapi.INamedPropertyTagProvider) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -156,9 +156,19 @@ public static class WrpCs_MailConversionOptions {
     [return: MarshalAs(UnmanagedType.I1)]
     public static Bool btp_IsAssignableTo(nint obj)
     {
-      // Type test for the host's isinstance check. obj must be a live GCHandle pointer, because
-      // FromIntPtr on a zero or freed handle throws, and this method has no try block to catch it.
-      return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MailConversionOptions;
+        try
+        {
+          return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MailConversionOptions;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return false;
+        }
     }// btp_IsAssignableTo
 }// WrpCs_MailConversionOptions
 }

@@ -579,10 +579,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method has no try or catch, so an exception from ToNotNullInstance escapes to the
-        /// native caller instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(nint arg_0) { return GenericMarshaler.ToNotNullInstance(arg_0) is MapiAttachment ? 1 : 0; }
+        public static int btp_IsAssignable(nint arg_0) {
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is MapiAttachment ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// ReInterpretObj uses a hard cast, so a mismatched object makes it report an invalid cast

@@ -87,10 +87,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Not wrapped in try, so exceptions from unwrapping the handle escape to the caller
-        /// unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(nint arg_0) { return GenericMarshaler.ToNotNullInstance(arg_0) is MapiAttachmentPropertyStream ? 1 : 0; }
+        public static int btp_IsAssignable(nint arg_0) {
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is MapiAttachmentPropertyStream ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// 1 for success, or 0 after a cast failure has been reported.

@@ -99,12 +99,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method has no exception handling, so the handle must not be null.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var srcobj_0a81f11d_1 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return srcobj_0a81f11d_1 is MapiAttachmentPropertyStream ? 1 : 0;
+            try
+            {
+                var srcobj_0a81f11d_1 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return srcobj_0a81f11d_1 is MapiAttachmentPropertyStream ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -303,9 +303,19 @@ public static class WrpCs_MapiAttachment {
     [return: MarshalAs(UnmanagedType.I1)]
     public static Bool btp_IsAssignableTo(nint obj)
     {
-      // Same handle rule as the other type test: obj must be a valid GCHandle pointer, because
-      // this check has no error handling.
-      return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiAttachment;
+        try
+        {
+          return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiAttachment;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return false;
+        }
     }// btp_IsAssignableTo
 }// WrpCs_MapiAttachment
 }

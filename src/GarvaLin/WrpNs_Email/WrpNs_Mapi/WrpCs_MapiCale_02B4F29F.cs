@@ -133,12 +133,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method does not catch exceptions, so the caller must not pass a null handle.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var srcobj_0a81f11d_1 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return srcobj_0a81f11d_1 is MapiCalendarIcsSaveOptions ? 1 : 0;
+            try
+            {
+                var srcobj_0a81f11d_1 = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return srcobj_0a81f11d_1 is MapiCalendarIcsSaveOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

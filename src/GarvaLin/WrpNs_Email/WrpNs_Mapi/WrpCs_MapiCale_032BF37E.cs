@@ -191,13 +191,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method has no try/catch, so any exception from ToNotNullInstance propagates out of
-        /// it, unlike every other entry point.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable
         (nint iarg_0)
         {
-	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is MapiCalendarSaveOptions)?1:0;
+            try
+            {
+    	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is MapiCalendarSaveOptions)?1:0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception vexc)
+            {
+                ExchangeHost.ReportException(vexc);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -174,9 +174,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Not wrapped in try, so an exception escapes unreported to the native caller.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(nint arg_0) { return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarIcsSaveOptions ? 1 : 0; }
+        public static int btp_IsAssignable(nint arg_0) {
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is MapiCalendarIcsSaveOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Returns 0 after a reported invalid cast when the handle holds some other type.

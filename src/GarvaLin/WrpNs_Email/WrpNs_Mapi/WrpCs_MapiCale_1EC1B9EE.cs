@@ -67,7 +67,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         public static int btp_IsAssignable
         (nint iarg_0)
         {
-	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is MapiCalendarRecurrencePatternType)?1:0;
+            try
+            {
+    	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is MapiCalendarRecurrencePatternType)?1:0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception vexc)
+            {
+                ExchangeHost.ReportException(vexc);
+                return -1;
+            }
         }
         
         public unsafe static int btp_ReInterpretObj

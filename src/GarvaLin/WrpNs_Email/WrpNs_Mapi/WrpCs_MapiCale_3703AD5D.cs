@@ -340,12 +340,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method is not wrapped in try/catch, so exceptions are not reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable
         (nint iarg_0)
         {
-	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is MapiCalendarTimeZoneRule)?1:0;
+            try
+            {
+    	        return (GenericMarshaler.ToNotNullInstance(iarg_0) is MapiCalendarTimeZoneRule)?1:0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception vexc)
+            {
+                ExchangeHost.ReportException(vexc);
+                return -1;
+            }
         }
         
         public unsafe static int btp_ReInterpretObj

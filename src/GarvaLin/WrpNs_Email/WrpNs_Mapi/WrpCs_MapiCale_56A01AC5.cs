@@ -416,14 +416,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// There is no try/catch here. Any exception from ToNotNullInstance propagates straight to
-        /// the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         
         {
-            return !(GenericMarshaler.ToNotNullInstance(
-                iarg_0) is MapiCalendarRecurrencePattern) ? 0 : 1;
+            try
+            {
+                return !(GenericMarshaler.ToNotNullInstance(
+                    iarg_0) is MapiCalendarRecurrencePattern) ? 0 : 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception host_xcptn)
+            {
+                ExchangeHost.ReportException(host_xcptn);
+                return -1;
+            }
         }
         /// <summary>
         /// This is a hard cast with no type test. A wrong type throws and returns 0, so 0 here

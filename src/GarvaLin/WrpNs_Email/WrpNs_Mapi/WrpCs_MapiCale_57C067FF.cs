@@ -207,13 +207,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so resolution errors propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         
         {
-            return !(GenericMarshaler.ToNotNullInstance(
-                iarg_0) is MapiCalendarAttendees) ? 0 : 1;
+            try
+            {
+                return !(GenericMarshaler.ToNotNullInstance(
+                    iarg_0) is MapiCalendarAttendees) ? 0 : 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception host_xcptn)
+            {
+                ExchangeHost.ReportException(host_xcptn);
+                return -1;
+            }
         }
         /// <summary>
         /// Hard cast: a wrong type throws, is reported, and returns 0.

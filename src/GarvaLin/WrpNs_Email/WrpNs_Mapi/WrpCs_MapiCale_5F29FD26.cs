@@ -348,12 +348,23 @@ return -1;
 }
 }
 /// <summary>
-/// This method has no try block, so an exception from the marshaler goes straight back across the
-/// boundary.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarTimeZoneInfo ? 1 : 0;
+    try
+    {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarTimeZoneInfo ? 1 : 0;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception x)
+    {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
 {

@@ -76,8 +76,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static int btp_IsAssignable( IntPtr arg_0
         )
     {
-      // There is no try block here, so a marshaler exception reaches the native caller unreported.
-      return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiCalendarRecurrenceFrequency ? 1 : 0;
+        try
+        {
+          return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiCalendarRecurrenceFrequency ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+            return -1;
+        }
     } // btp_IsAssignable
 
     /// ReInterpret prototype:

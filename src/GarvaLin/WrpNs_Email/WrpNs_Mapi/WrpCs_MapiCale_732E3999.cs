@@ -67,7 +67,19 @@ return -1;
 }
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarDayOfWeek ? 1 : 0;
+    try
+    {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarDayOfWeek ? 1 : 0;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception x)
+    {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
 {

@@ -58,11 +58,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
       }
     }
     /// <summary>
-    /// Has no try block, so any exception from the marshaler leaves this method instead of being
-    /// reported to the host.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr iarg_0) {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarRecurrenceFrequency) ? 1 : 0;
+        try {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarRecurrenceFrequency) ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// Casts without checking the type first, so a wrong object throws, the exception is reported,

@@ -76,7 +76,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
       }
     }
     public static int btp_IsAssignable(System.IntPtr iarg_0) {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarMsgSaveOptions) ? 1 : 0;
+        try {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarMsgSaveOptions) ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// The cast is unchecked, so a mismatched object is reported as an error, not refused quietly.

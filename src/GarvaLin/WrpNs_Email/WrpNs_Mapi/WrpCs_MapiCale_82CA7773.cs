@@ -225,10 +225,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
       }
     }
     /// <summary>
-    /// Has no try block, so marshaler exceptions escape instead of being reported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr iarg_0) {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarYearlyAndMonthlyRecurrencePattern) ? 1 : 0;
+        try {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendarYearlyAndMonthlyRecurrencePattern) ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// An unchecked cast, so a wrong type throws, is reported, and the method returns 0.

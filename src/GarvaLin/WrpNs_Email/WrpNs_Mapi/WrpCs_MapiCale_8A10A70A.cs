@@ -292,13 +292,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method has no try/catch, so any exception from resolving the handle propagates to
-        /// the native caller instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var aNotNullInstance = GenericMarshaler.ToNotNullInstance(arg_0) as MapiCalendarRecurrencePattern;
-            return aNotNullInstance != null ? 1 : 0;
+            try
+            {
+                var aNotNullInstance = GenericMarshaler.ToNotNullInstance(arg_0) as MapiCalendarRecurrencePattern;
+                return aNotNullInstance != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -72,12 +72,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Any exception from this method is not caught and reaches the native caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var aNotNullInstance = GenericMarshaler.ToNotNullInstance(arg_0) as MapiCalendarMsgSaveOptions;
-            return aNotNullInstance != null ? 1 : 0;
+            try
+            {
+                var aNotNullInstance = GenericMarshaler.ToNotNullInstance(arg_0) as MapiCalendarMsgSaveOptions;
+                return aNotNullInstance != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

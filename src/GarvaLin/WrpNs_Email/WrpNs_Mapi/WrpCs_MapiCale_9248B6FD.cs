@@ -1182,9 +1182,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		[System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable")]
 		public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			// Returns 1 if the object is a MapiCalendar or a subclass of it, and 0 otherwise.
-			// Unlike the other entry points, this body has no try/catch.
-			return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendar ? 1 : 0;
+			try
+			{
+				// Returns 1 if the object is a MapiCalendar or a subclass of it, and 0 otherwise.
+				return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiCalendar ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception vx_exc)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(vx_exc);
+				return -1;
+			}
 		}
 		// Re-interpret from Python to .NET
 		[System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "btp_ReInterpretObj")]

@@ -238,13 +238,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This method is outside any try/catch, so a failure to resolve the handle propagates to
-        /// the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var aNotNullInstance = GenericMarshaler.ToNotNullInstance(arg_0) as MapiCalendarTimeZoneRule;
-            return aNotNullInstance != null ? 1 : 0;
+            try
+            {
+                var aNotNullInstance = GenericMarshaler.ToNotNullInstance(arg_0) as MapiCalendarTimeZoneRule;
+                return aNotNullInstance != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -1564,16 +1564,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
 
 		/// <summary>
-		/// This is the only entry point without a try/catch. Any exception from ToNotNullInstance,
-		/// such as one for a null handle, is not turned into a return code or reported through
-		/// ExchangeHost. Results are 1 for a MapiCalendar, or a subclass of it, and 0 for anything
-		/// else.
+		/// Results are 1 for a MapiCalendar, or a subclass of it, and 0 for anything else. A
+		/// failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable (nint arg_0)
 		{
+			try
 			{
-				object __var = GenericMarshaler.ToNotNullInstance (arg_0);
-				return __var is Aspose.Email.Mapi.MapiCalendar ? 1 : 0;
+				{
+					object __var = GenericMarshaler.ToNotNullInstance (arg_0);
+					return __var is Aspose.Email.Mapi.MapiCalendar ? 1 : 0;
+				}
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
 			}
 		}
 

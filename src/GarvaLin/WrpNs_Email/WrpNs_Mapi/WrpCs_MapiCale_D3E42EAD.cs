@@ -377,12 +377,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Has no try block. Anything ToNotNullInstance throws, such as on a null handle, is not
-        /// caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiCalendarTimeZoneInfo ? 1 : 0;
+            try
+            {
+                    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiCalendarTimeZoneInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_)
+            {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -176,9 +176,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool btp_IsAssignableTo(IntPtr obj)
 		{
-			// Type-check callback: the host passes a raw GCHandle and asks whether its target can
-			// be treated as MapiCalendarAttendees; subclasses also count.
-			return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiCalendarAttendees;
+			try
+			{
+				// Type-check callback: the host passes a raw GCHandle and asks whether its target can
+				// be treated as MapiCalendarAttendees; subclasses also count.
+				return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiCalendarAttendees;
+			}
+			catch (PyInterruptContextException)
+			{
+				return false;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return false;
+			}
 		}
 	}
 }

@@ -229,9 +229,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool btp_IsAssignableTo(IntPtr obj)
 		{
-			// The same handle-type callback as for attendees, here checking for
-			// MapiCalendarEventRecurrence.
-			return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiCalendarEventRecurrence;
+			try
+			{
+				// The same handle-type callback as for attendees, here checking for
+				// MapiCalendarEventRecurrence.
+				return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiCalendarEventRecurrence;
+			}
+			catch (PyInterruptContextException)
+			{
+				return false;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return false;
+			}
 		}
 	}
 }

@@ -266,12 +266,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         }
 
         /// <summary>
-        /// Type test used by the host before casting a handle; it expects a GCHandle pointer, and
-        /// unlike the property methods it has no try/catch.
+        /// A failure is reported and returns false.
         /// </summary>
         [return:MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj) {
-            return GCHandle.FromIntPtr(obj).Target is MapiCalendarRecurrencePattern ? true : false;
+            try {
+                return GCHandle.FromIntPtr(obj).Target is MapiCalendarRecurrencePattern ? true : false;
+            } catch(PyInterruptContextException) {
+                return false;
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

@@ -192,11 +192,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         }
 
         /// <summary>
-        /// This is not wrapped in try/catch, so the host must pass only a valid GCHandle pointer.
+        /// A failure is reported and returns false.
         /// </summary>
         [return:MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj) {
-            return GCHandle.FromIntPtr(obj).Target is MapiCalendarTimeZoneInfo ? true : false;
+            try {
+                return GCHandle.FromIntPtr(obj).Target is MapiCalendarTimeZoneInfo ? true : false;
+            } catch(PyInterruptContextException) {
+                return false;
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

@@ -31,7 +31,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         [return:MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj) {
-            return GCHandle.FromIntPtr(obj).Target is MapiCalendarTimeZoneInfoCollection ? true : false;
+            try {
+                return GCHandle.FromIntPtr(obj).Target is MapiCalendarTimeZoneInfoCollection ? true : false;
+            } catch(PyInterruptContextException) {
+                return false;
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

@@ -789,12 +789,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // This check has no try/catch, so any exception from the conversion reaches the host
-      // directly instead of being reported and swallowed like in the other functions.
-      if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactPersonalInfoPropertySet))
-        return 0;
-      // Returns 1 for this type and for any subclass, since "is" accepts derived instances.
-      return 1;
+        try
+        {
+          if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactPersonalInfoPropertySet))
+            return 0;
+          // Returns 1 for this type and for any subclass, since "is" accepts derived instances.
+          return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -207,13 +207,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Has no try/catch, so any exception from resolving the handle propagates to the caller
-        /// instead of being reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Returns 1 for this type or any subclass of it, 0 otherwise.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is NSNamespace.MapiContactPhysicalAddressPropertySet ? 1 : 0;
+            try
+            {
+                // Returns 1 for this type or any subclass of it, 0 otherwise.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is NSNamespace.MapiContactPhysicalAddressPropertySet ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -783,11 +783,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This entry point has no try/catch, unlike every other one in the class. Any exception
-        /// from ToNotNullInstance is not reported through ExchangeHost and leaves this method. It
-        /// returns 1 or 0 only, never -1.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(IntPtr iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactTelephonePropertySet ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactTelephonePropertySet ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// The result codes differ from the cast methods: 1 means success and 0 means failure, and

@@ -592,15 +592,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		}
 
 		/// <summary>
-		/// Returns 1 only for a non-null MapiContact, including subclasses. This method has no try
-		/// block, so an exception from the marshaler escapes to the caller unreported.
+		/// Returns 1 only for a non-null MapiContact, including subclasses. A failure is reported
+		/// and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiContact)) {
-				return 0;
+			try
+			{
+				if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiContact)) {
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -167,10 +167,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         }
         
         public static int btp_IsAssignable(nint arg_0) {
-            // No try block here, so an exception from ToNotNullInstance is not caught or reported
-            // by this method.
-            return (((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Email.Mapi.MapiContactPhysicalAddressPropertySet) 
-                        ? 1 : 0);
+            try {
+                return (((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Email.Mapi.MapiContactPhysicalAddressPropertySet) 
+                            ? 1 : 0);
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {

@@ -76,15 +76,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		}
 
 		/// <summary>
-		/// This method has no try block, so a marshaler exception propagates to the host instead of
-		/// being reported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiContactPhoto)) {
-				return 0;
+			try
+			{
+				if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiContactPhoto)) {
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>

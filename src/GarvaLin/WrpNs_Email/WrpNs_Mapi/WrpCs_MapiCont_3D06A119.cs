@@ -69,7 +69,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(nint iarg_0)
-            => GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactPropertySet ? 1 : 0;
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactPropertySet ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

@@ -176,11 +176,23 @@ namespace  GarvaLin.WrpNs_Email.WrpNs_Mapi
  }
 
  /// <summary>
- /// This has no try block, so an exception from ToNotNullInstance is not caught here.
+ /// A failure is reported and returns -1.
  /// </summary>
  public static Int32 btp_IsAssignable(IntPtr iarg_0)
  {
-   return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactOtherPropertySet ? 1 : 0;
+     try
+     {
+       return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactOtherPropertySet ? 1 : 0;
+     }
+     catch(PyInterruptContextException)
+     {
+         return -1;
+     }
+     catch(Exception ex)
+     {
+         ExchangeHost.ReportException(ex);
+         return -1;
+     }
  }
 
  /// <summary>

@@ -50,11 +50,23 @@ namespace  GarvaLin.WrpNs_Email.WrpNs_Mapi
  }
 
  /// <summary>
- /// Exceptions are not caught here and propagate to the caller.
+ /// A failure is reported and returns -1.
  /// </summary>
  public static Int32 btp_IsAssignable(IntPtr iarg_0)
  {
-   return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactSaveOptions ? 1 : 0;
+     try
+     {
+       return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactSaveOptions ? 1 : 0;
+     }
+     catch(PyInterruptContextException)
+     {
+         return -1;
+     }
+     catch(Exception ex)
+     {
+         ExchangeHost.ReportException(ex);
+         return -1;
+     }
  }
 
  /// <summary>

@@ -169,11 +169,23 @@ namespace  GarvaLin.WrpNs_Email.WrpNs_Mapi
  }
 
  /// <summary>
- /// This is not wrapped in try, so exceptions reach the caller unhandled.
+ /// A failure is reported and returns -1.
  /// </summary>
  public static Int32 btp_IsAssignable(IntPtr iarg_0)
  {
-   return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactProfessionalPropertySet ? 1 : 0;
+     try
+     {
+       return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiContactProfessionalPropertySet ? 1 : 0;
+     }
+     catch(PyInterruptContextException)
+     {
+         return -1;
+     }
+     catch(Exception ex)
+     {
+         ExchangeHost.ReportException(ex);
+         return -1;
+     }
  }
 
  /// <summary>

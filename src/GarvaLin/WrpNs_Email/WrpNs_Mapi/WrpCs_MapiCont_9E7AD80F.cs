@@ -391,12 +391,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		}
 		
 		/// <summary>
-		/// This has no try/catch, so any exception from ToNotNullInstance propagates to the caller
-		/// rather than being reported to the host and mapped to a status code.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.MapiContactNamePropertySet ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.MapiContactNamePropertySet ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception theException)
+			{
+				ExchangeHost.ReportException(theException);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -763,10 +763,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         
         public static unsafe int btp_IsAssignable(global::System.IntPtr argIn_0)
         {
-            // Unlike the other entry points this has no try/catch, so an exception from
-            // ToNotNullInstance is not passed to ExchangeHost.ReportException and no error code is
-            // returned. Results are only 1 (the object is a MapiContact) or 0 (it is not).
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(argIn_0) is global::Aspose.Email.Mapi.MapiContact ? (int)1 : (int)0;
+            try
+            {
+                // Results are only 1 (the object is a MapiContact) or 0 (it is not).
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(argIn_0) is global::Aspose.Email.Mapi.MapiContact ? (int)1 : (int)0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         
         /// <summary>

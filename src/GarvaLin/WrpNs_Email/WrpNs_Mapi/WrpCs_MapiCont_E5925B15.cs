@@ -465,11 +465,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
       }
     }
     /// <summary>
-    /// Answers only 1 or 0. This method has no try/catch, so unlike its neighbours it has no error
-    /// sentinel of its own.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0) {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is MapiContactTelephonePropertySet ? 1 : 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is MapiContactTelephonePropertySet ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception exc__) {
+            ExchangeHost.ReportException(exc__);
+            return -1;
+        }
     }
     /// <summary>
     /// The hard cast throws InvalidCastException when arg_0 wraps another type. That exception is

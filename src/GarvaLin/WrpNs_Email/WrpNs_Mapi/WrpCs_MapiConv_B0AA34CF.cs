@@ -447,12 +447,23 @@ public static class WrpCs_MapiConv_B0AA34CF
     }
 
     /// <summary>
-    /// There is no try block here, so any failure in resolving the handle propagates straight to
-    /// the caller rather than being reported and turned into 0.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiConversionOptions ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiConversionOptions ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception __ex__)
+        {
+            ExchangeHost.ReportException(__ex__);
+            return -1;
+        }
     }
 
     /// <summary>

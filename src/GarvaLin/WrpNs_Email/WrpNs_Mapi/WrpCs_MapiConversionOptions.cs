@@ -362,9 +362,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // The "is" test is false for a null target. GCHandle.FromIntPtr fails on a zero
-            // pointer, and that exception is not caught here.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiConversionOptions;
+            try
+            {
+                // The "is" test is false for a null target.
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiConversionOptions;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 }

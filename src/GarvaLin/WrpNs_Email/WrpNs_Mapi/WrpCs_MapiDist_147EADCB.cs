@@ -54,9 +54,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
             }
         }
         public static int btp_IsAssignable(nint arg_0) {
-            var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            return varSrc1 is aTy_Efc.MapiDistributionListMember
-            ? 1 : 0;
+            try {
+                var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
+                return varSrc1 is aTy_Efc.MapiDistributionListMember
+                ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (aTy_SdCg.Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// A direct cast, so a mismatched object throws inside the try and returns 0 instead of

@@ -325,12 +325,23 @@ public static class WrpCs_MapiDist_48054504
     }
 
     /// <summary>
-    /// There is no try block here, so a failure while resolving the handle reaches the caller
-    /// directly.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiDistributionListMember ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiDistributionListMember ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception __ex__)
+        {
+            ExchangeHost.ReportException(__ex__);
+            return -1;
+        }
     }
 
     /// <summary>

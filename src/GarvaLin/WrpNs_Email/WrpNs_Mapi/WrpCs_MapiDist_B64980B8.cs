@@ -107,11 +107,23 @@ public static class WrpCs_MapiDist_B64980B8
     }
 
     /// <summary>
-    /// Without a try block, any exception escapes to the caller instead of being reported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiDistributionListMemberCollection ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiDistributionListMemberCollection ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception __ex__)
+        {
+            ExchangeHost.ReportException(__ex__);
+            return -1;
+        }
     }
 
     /// <summary>

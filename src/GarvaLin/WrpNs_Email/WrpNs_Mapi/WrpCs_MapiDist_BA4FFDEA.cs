@@ -56,12 +56,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
             }
         }
         /// <summary>
-        /// There is no try block, so exceptions from unwrapping escape to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            return varSrc1 is aTy_Efc.MapiDistributionListMemberCollection
-            ? 1 : 0;
+            try {
+                var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
+                return varSrc1 is aTy_Efc.MapiDistributionListMemberCollection
+                ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (aTy_SdCg.Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {

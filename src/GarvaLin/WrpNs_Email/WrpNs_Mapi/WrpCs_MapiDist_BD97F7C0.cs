@@ -51,13 +51,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
             }
         }
         /// <summary>
-        /// This one has no try block, so any exception from unwrapping the handle propagates to the
-        /// native caller instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            return varSrc1 is aTy_Efc.MapiDistributionListEntryIdType
-            ? 1 : 0;
+            try {
+                var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
+                return varSrc1 is aTy_Efc.MapiDistributionListEntryIdType
+                ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (aTy_SdCg.Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked against the runtime type; an object of another type throws inside

@@ -141,11 +141,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
 		public static unsafe int btp_IsAssignable(nint arg_0 )
 		{
-			// This has no try block, so an exception from ToNotNullInstance is not caught here.
-			if ((GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.Email.Mapi.MapiDistributionListSaveOptions))
-				return (int)1;
+			try
+			{
+				if ((GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.Email.Mapi.MapiDistributionListSaveOptions))
+					return (int)1;
 
-			return (int)0;
+				return (int)0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(nint arg_0 , void** argOut_1 )

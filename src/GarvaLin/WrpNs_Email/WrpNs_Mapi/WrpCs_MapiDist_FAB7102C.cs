@@ -86,11 +86,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
 		public static unsafe int btp_IsAssignable(nint arg_0 )
 		{
-			// There is no try block, so exceptions propagate to the caller.
-			if ((GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.Email.Mapi.MapiDistributionListContactAddressType))
-				return (int)1;
+			try
+			{
+				if ((GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.Email.Mapi.MapiDistributionListContactAddressType))
+					return (int)1;
 
-			return (int)0;
+				return (int)0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(nint arg_0 , int* argOut_1 )

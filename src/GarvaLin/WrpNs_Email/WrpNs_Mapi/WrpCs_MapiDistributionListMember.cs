@@ -253,7 +253,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiDistributionListMember;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiDistributionListMember;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 }

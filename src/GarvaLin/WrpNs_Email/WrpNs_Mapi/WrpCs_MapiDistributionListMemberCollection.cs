@@ -34,7 +34,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiDistributionListMemberCollection;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiDistributionListMemberCollection;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 }

@@ -357,11 +357,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Has no try block, so exceptions are not reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiElectronicAddress ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiElectronicAddress ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __vex__)
+            {
+                ExchangeHost.ReportException(__vex__);
+                return -1;
+            }
         }
 
         /// <summary>

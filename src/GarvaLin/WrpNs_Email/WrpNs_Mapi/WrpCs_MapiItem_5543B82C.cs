@@ -38,11 +38,23 @@ catch (PyInterruptContextException) { return -1; }
 catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
 }
 /// <summary>
-/// Not wrapped in try, so an exception from the marshaler reaches the caller unreported.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiItemType ? 1 : 0;
+    try
+    {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiItemType ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception e)
+    {
+        ExchangeHost.ReportException(e);
+        return -1;
+    }
 }
 /// <summary>
 /// Unlike CastAs, a wrong type throws here and is reported, giving 0 rather than a quiet mismatch.

@@ -38,11 +38,23 @@ catch (PyInterruptContextException) { return -1; }
 catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
 }
 /// <summary>
-/// Has no try block, so marshaler exceptions are not reported to the host here.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiJournalFlags ? 1 : 0;
+    try
+    {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiJournalFlags ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception e)
+    {
+        ExchangeHost.ReportException(e);
+        return -1;
+    }
 }
 /// <summary>
 /// A failed cast is reported and gives 0, the same code used for a caught interrupt.

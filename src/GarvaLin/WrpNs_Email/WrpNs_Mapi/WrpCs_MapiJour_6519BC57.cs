@@ -382,8 +382,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
 		public static Int32 btp_IsAssignable(nint arg_0)
 		{
-			// Not wrapped in try, so any exception from the lookup reaches the caller directly.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is MapiJournal) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is MapiJournal) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe Int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -38,11 +38,23 @@ catch (PyInterruptContextException) { return -1; }
 catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
 }
 /// <summary>
-/// Has no try, unlike its neighbours; exceptions from the marshaler propagate.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiJournalDocumentStatus ? 1 : 0;
+    try
+    {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiJournalDocumentStatus ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception e)
+    {
+        ExchangeHost.ReportException(e);
+        return -1;
+    }
 }
 /// <summary>
 /// Throws on a wrong type inside the try, so the caller sees 0 and a reported exception.

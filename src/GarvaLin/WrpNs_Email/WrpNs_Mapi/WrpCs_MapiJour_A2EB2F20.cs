@@ -64,7 +64,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
 		public static Int32 btp_IsAssignable(nint arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is MapiJournalFlags) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is MapiJournalFlags) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe Int32 btp_ReInterpretObj(nint arg_0, Int32* argOut_1)

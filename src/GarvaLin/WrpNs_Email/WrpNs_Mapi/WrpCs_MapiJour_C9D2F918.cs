@@ -178,11 +178,23 @@ catch (PyInterruptContextException) { return -1; }
 catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
 }
 /// <summary>
-/// Has no try block, so an exception from the marshaler is not reported.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiJournal ? 1 : 0;
+    try
+    {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiJournal ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception e)
+    {
+        ExchangeHost.ReportException(e);
+        return -1;
+    }
 }
 /// <summary>
 /// A wrong type throws inside the try and is reported, returning 0.

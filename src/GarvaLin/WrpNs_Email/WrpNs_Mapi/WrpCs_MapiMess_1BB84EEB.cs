@@ -1635,12 +1635,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// Has no try block, so an exception from ToNotNullInstance is not caught here. It returns
-        /// 1 only for a MapiMessage.
+        /// It returns 1 only for a MapiMessage. A failure is reported and returns -1.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiMessage ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiMessage ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception _xx)
+            {
+                ExchangeHost.ReportException(_xx);
+                return -1;
+            }
         }
 
         /// <summary>

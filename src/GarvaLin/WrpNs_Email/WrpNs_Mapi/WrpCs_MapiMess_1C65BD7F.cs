@@ -76,11 +76,21 @@ public static class WrpCs_MapiMess_1C65BD7F
      [UnmanagedCallersOnly(CallConvs = new Type[] {  typeof(System.Runtime.CompilerServices.CallConvCdecl)  })]
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-        // This has no try block, so an exception from resolving the handle is not turned into a
-        // return code here.
-        object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-        var is_obj = obj is MapiMessageFlags;
-        return is_obj ? 1 : 0;
+        try
+        {
+            object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+            var is_obj = obj is MapiMessageFlags;
+            return is_obj ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     
      [UnmanagedCallersOnly(CallConvs = new Type[] {  typeof(System.Runtime.CompilerServices.CallConvCdecl)  })]

@@ -110,8 +110,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
 		public static Int32 btp_IsAssignable(nint arg_0)
 		{
-			// Has no try block, so a failing lookup is not reported through the host.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is MapiMessageParseException) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is MapiMessageParseException) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe Int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)

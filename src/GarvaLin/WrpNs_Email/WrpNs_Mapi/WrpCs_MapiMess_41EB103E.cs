@@ -117,14 +117,25 @@ public static class WrpCs_MapiMess_41EB103E
 	}
 
 	/// <summary>
-	/// This export has no try block, so any exception from ToNotNullInstance is not caught before
-	/// it reaches the boundary.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	[UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_0")]
 	public static int btp_IsAssignable(DtorHandle iarg_0)
 	{
-		object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
-		return (instance is SelfType) ? (1) : (0);
+		try
+		{
+			object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+			return (instance is SelfType) ? (1) : (0);
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	/// <summary>

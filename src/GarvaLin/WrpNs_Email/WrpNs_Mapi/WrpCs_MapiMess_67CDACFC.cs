@@ -964,16 +964,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This has no try/catch, unlike its neighbours. Any exception from ToNotNullInstance,
-        /// including on a null handle, propagates straight to the native caller. Callers must pass
-        /// a live, non-null handle.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            switch(GenericMarshaler.ToNotNullInstance(arg_0)) {
-                case MapiMessage _:
-                    return 1;
-                default:
-                    return 0;
+            try {
+                switch(GenericMarshaler.ToNotNullInstance(arg_0)) {
+                    case MapiMessage _:
+                        return 1;
+                    default:
+                        return 0;
+                }
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
             }
         }
 

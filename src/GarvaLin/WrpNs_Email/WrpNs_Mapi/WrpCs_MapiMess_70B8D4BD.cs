@@ -55,12 +55,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
          }
       }
       /// <summary>
-      /// Not wrapped in try/catch, so an exception from unboxing the handle propagates to the
-      /// caller instead of becoming a return code.
+      /// A failure is reported and returns -1.
       /// </summary>
       public static int btp_IsAssignable(IntPtr arg_0) {
-         object tmpObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-         return tmpObj is Aspose.Email.Mapi.MapiMessageFlags ? 1 : 0;
+          try {
+             object tmpObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+             return tmpObj is Aspose.Email.Mapi.MapiMessageFlags ? 1 : 0;
+          } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+              return -1;
+          } catch (Exception e) {
+              Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+              return -1;
+          }
       }
       /// <summary>
       /// Unlike the casts above, failure here returns 0, not -1, and an object of another type

@@ -472,11 +472,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
          }
       }
       /// <summary>
-      /// No try/catch here: an exception from unboxing escapes to the caller instead of being
-      /// reported.
+      /// A failure is reported and returns -1.
       /// </summary>
       public static int btp_IsAssignable(IntPtr arg_0) {
-         return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiMessageItemBase ? 1 : 0;
+          try {
+             return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiMessageItemBase ? 1 : 0;
+          } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+              return -1;
+          } catch (Exception e) {
+              Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+              return -1;
+          }
       }
       /// <summary>
       /// Unlike the casts, failure returns 0, and a handle of the wrong type throws

@@ -192,10 +192,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
         public static unsafe int btp_IsAssignable(IntPtr arg_0) 
         {
-            // This has no try block, so an exception from ToNotNullInstance, such as one for a
-            // zero handle, would escape into unmanaged code; callers must pass a valid non-zero
-            // handle.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiMessageReader ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiMessageReader ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

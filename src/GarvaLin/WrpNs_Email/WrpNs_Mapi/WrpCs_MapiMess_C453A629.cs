@@ -114,9 +114,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
         public static unsafe int btp_IsAssignable(IntPtr arg_0) 
         {
-            // There is no exception guard, so the handle must be valid and non-zero when this is
-            // called.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiMessagePropertyStream ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiMessagePropertyStream ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -821,12 +821,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Lets the Python side check an object's type before passing it to methods that cast
-            // to MapiMessageItemBase.
-            object obj_net = GCHandle.FromIntPtr(obj).Target;
+            try
+            {
+                // Lets the Python side check an object's type before passing it to methods that cast
+                // to MapiMessageItemBase.
+                object obj_net = GCHandle.FromIntPtr(obj).Target;
 
-            // Type test only; it never throws on a wrong type and simply returns false.
-            return obj_net is Aspose.Email.Mapi.MapiMessageItemBase;
+                // Type test only; it never throws on a wrong type and simply returns false.
+                return obj_net is Aspose.Email.Mapi.MapiMessageItemBase;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
 		#endregion
 	}

@@ -294,9 +294,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
         public static unsafe int btp_IsAssignable(IntPtr arg_0) 
         {
-            // This has no exception guard; an invalid handle lets the exception escape across the
-            // boundary.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiNamedProperty ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiNamedProperty ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

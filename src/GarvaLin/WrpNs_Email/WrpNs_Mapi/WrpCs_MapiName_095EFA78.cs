@@ -214,13 +214,25 @@ public static class WrpCs_MapiName_095EFA78
 	}
 
 	/// <summary>
-	/// No try block, so an exception from ToNotNullInstance is not caught here.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	[UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_3")]
 	public static int btp_IsAssignable(DtorHandle iarg_0)
 	{
-		object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
-		return (instance is SelfType) ? (1) : (0);
+		try
+		{
+			object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+			return (instance is SelfType) ? (1) : (0);
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 
 	/// <summary>

@@ -224,9 +224,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
         public static unsafe int btp_IsAssignable(IntPtr arg_0) 
         {
-            // This has no try block, so the handle must be valid, or the exception leaves managed
-            // code.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiNamedPropertyMappingStorage ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiNamedPropertyMappingStorage ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -377,7 +377,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         //bool IsAssignableFrom(object) P:Aspose.Email.Mapi.MapiNote
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiNote) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiNote) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         //MapiNote ReInterpretObj(object) P:Aspose.Email.Mapi.MapiNote

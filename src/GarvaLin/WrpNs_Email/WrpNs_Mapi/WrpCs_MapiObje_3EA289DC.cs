@@ -154,7 +154,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         //bool IsAssignableFrom(object) P:Aspose.Email.Mapi.MapiObjectProperty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiObjectProperty) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiObjectProperty) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         //MapiObjectProperty ReInterpretObj(object) P:Aspose.Email.Mapi.MapiObjectProperty

@@ -57,7 +57,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         //bool IsAssignableFrom(object) P:Aspose.Email.Mapi.MapiObjectType VT:True INH:System.Enum
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiObjectType) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiObjectType) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         //MapiObjectType ReInterpretObj(object) P:Aspose.Email.Mapi.MapiObjectType VT:True INH:System.Enum

@@ -389,12 +389,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This has no try/catch, so any exception from ToNotNullInstance escapes to the caller
-        /// instead of being reported through ExchangeHost.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiPropertyCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiPropertyCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e_92A830B0)
+            {
+                ExchangeHost.ReportException(e_92A830B0);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -553,14 +553,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		}
 
 		/// <summary>
-		/// No try block here, so any exception from ToNotNullInstance is not reported through
-		/// ExchangeHost.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		[DllExport]
 		public static Int32 btp_IsAssignable(IntPtr arg_0)
 		{
-			object arg_0_o = GenericMarshaler.ToNotNullInstance(arg_0);
-			return arg_0_o is Aspose.Email.Mapi.MapiPropertyContainer ? 1 : 0;
+			try
+			{
+				object arg_0_o = GenericMarshaler.ToNotNullInstance(arg_0);
+				return arg_0_o is Aspose.Email.Mapi.MapiPropertyContainer ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exception)
+			{
+				ExchangeHost.ReportException(exception);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -528,7 +528,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 
       public static CS_Num btp_IsAssignable(nint iarg_0) {
-         return (GenericMarshaler.ToNotNullInstance(iarg_0) is MapiProperty) ? 1 : 0;
+          try {
+             return (GenericMarshaler.ToNotNullInstance(iarg_0) is MapiProperty) ? 1 : 0;
+          }
+          catch (PyInterruptContextException) {
+              return -1;
+          }
+          catch (Exception _xpt) {
+              ExchangeHost.ReportException(_xpt);
+              return -1;
+          }
       }
 
 

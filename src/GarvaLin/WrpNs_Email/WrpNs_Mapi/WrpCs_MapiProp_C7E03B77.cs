@@ -70,13 +70,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This has no try, so an exception thrown while reading the handle escapes an
-        /// UnmanagedCallersOnly method and is not reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "WrpCsFu_MapiProp_C7E03B77_0000_is_assignable")]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiPropertyType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiPropertyType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

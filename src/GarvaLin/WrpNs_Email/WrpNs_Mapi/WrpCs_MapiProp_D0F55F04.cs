@@ -696,12 +696,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// This has no try, so a failing handle conversion throws out of an unmanaged entry point.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "WrpCsFu_MapiProp_D0F55F04_is_assignable")]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiPropertyContainer ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiPropertyContainer ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -472,12 +472,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		}
 
 		/// <summary>
-		/// Has no try block, so any exception from ToNotNullInstance propagates straight to the
-		/// native caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is GarvaLin_WrpNs_Email_WrpNs_Mapi::MapiProperty ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is GarvaLin_WrpNs_Email_WrpNs_Mapi::MapiProperty ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex_)
+			{
+				ExchangeHost.ReportException(ex_);
+				return -1;
+			}
 		}
 
 		/// <summary>

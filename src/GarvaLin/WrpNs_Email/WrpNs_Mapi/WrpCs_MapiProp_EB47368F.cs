@@ -49,7 +49,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
 		public static Int32 btp_IsAssignable(IntPtr arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is GarvaLin_WrpNs_Email_WrpNs_Mapi::MapiPropertyType ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is GarvaLin_WrpNs_Email_WrpNs_Mapi::MapiPropertyType ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex_)
+			{
+				ExchangeHost.ReportException(ex_);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -135,11 +135,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     }
 
     /// <summary>
-    /// Not wrapped in try, so an exception from ToNotNullInstance reaches the caller directly.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiRecipientCollection ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiRecipientCollection ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception _e_)
+        {
+            ExchangeHost.ReportException(_e_);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -71,11 +71,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     }
 
     /// <summary>
-    /// Not guarded by try, so marshaling errors go straight to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiRecipientPropertyStream ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiRecipientPropertyStream ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception _e_)
+        {
+            ExchangeHost.ReportException(_e_);
+            return -1;
+        }
     }
 
     /// <summary>

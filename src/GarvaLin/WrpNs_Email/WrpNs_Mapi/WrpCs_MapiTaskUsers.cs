@@ -153,9 +153,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Has no try/catch, unlike the other members, so an invalid handle throws straight out
-            // of this call instead of being reported.
-            return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiTaskUsers);
+            try
+            {
+                return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.MapiTaskUsers);
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception _ex)
+            {
+                ExchangeHost.ReportException(_ex);
+                return false;
+            }
         }
     }
 }

@@ -66,7 +66,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiTaskPriority ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mapi.MapiTaskPriority ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception _e_)
+        {
+            ExchangeHost.ReportException(_e_);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -69,11 +69,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         } // method End(#2)
 
         /// <summary>
-        /// This has no error handling, so exceptions from the handle lookup reach the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiTaskOwnership ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiTaskOwnership ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception wrpReport_Hcf3f)
+            {
+                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -52,11 +52,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 		}
 		/// <summary>
-		/// Any exception from the lookup propagates, because this method has no try block.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(System.IntPtr iarg_0) {
-			System.Object __cs = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return ((__cs is MapiTaskPriority) ? (1) : (0));
+			try {
+				System.Object __cs = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return ((__cs is MapiTaskPriority) ? (1) : (0));
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (System.Exception __e) {
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Unlike CastAs, this casts without checking the type, so a mismatch throws and is

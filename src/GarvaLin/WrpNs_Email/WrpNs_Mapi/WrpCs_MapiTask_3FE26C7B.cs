@@ -254,8 +254,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 		}
 		public static Int32 btp_IsAssignable(System.IntPtr iarg_0) {
-			System.Object __cs = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return ((__cs is MapiTaskUsers) ? (1) : (0));
+			try {
+				System.Object __cs = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return ((__cs is MapiTaskUsers) ? (1) : (0));
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (System.Exception __ex) {
+				ExchangeHost.ReportException(__ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Casts without checking the type, so a mismatch is reported and returns 0 rather than -1.

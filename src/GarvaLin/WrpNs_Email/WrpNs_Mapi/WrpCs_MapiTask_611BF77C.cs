@@ -656,11 +656,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		}
 
 		/// <summary>
-		/// This method has no try/catch, so anything ToNotNullInstance throws on a bad or null
-		/// handle reaches the caller instead of being reported to the host.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			return GenericMarshaler.ToNotNullInstance(arg_0) is ApHlpRef.MapiTask ? 1 : 0;
+			try {
+				return GenericMarshaler.ToNotNullInstance(arg_0) is ApHlpRef.MapiTask ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -51,11 +51,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 		}
 		/// <summary>
-		/// Exceptions are not caught here and go straight to the caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(System.IntPtr iarg_0) {
-			System.Object __cs = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return ((__cs is MapiTaskAcceptanceState) ? (1) : (0));
+			try {
+				System.Object __cs = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return ((__cs is MapiTaskAcceptanceState) ? (1) : (0));
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (System.Exception __e) {
+				ExchangeHost.ReportException(__e);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Casts without checking the type, so a mismatch is reported and returns 0.

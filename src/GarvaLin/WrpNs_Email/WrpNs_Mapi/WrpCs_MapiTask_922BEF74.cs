@@ -72,13 +72,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
         
         /// <summary>
-        /// No try block here, so any exception thrown while resolving the handle is not caught
-        /// inside this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new []{ typeof(CallConvStdcall) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SdkType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SdkType ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         // Conversion module: Aspose.Email.Mapi.MapiTaskOwnership -> GarvaLin.WrpNs_Email.WrpNs_Mapi

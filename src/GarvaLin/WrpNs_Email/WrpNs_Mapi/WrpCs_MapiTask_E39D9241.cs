@@ -337,13 +337,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
         
         /// <summary>
-        /// Has no try block, so an exception from resolving the handle is not caught inside this
-        /// method.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new []{ typeof(CallConvStdcall) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SdkType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SdkType ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         // Conversion to object: Aspose.Email.Mapi.MapiTaskUsers -> GarvaLin.WrpNs_Email.WrpNs_Mapi

@@ -70,16 +70,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		}
 
 		/// <summary>
-		/// No try block here, so a failure in ToNotNullInstance propagates to the caller instead of
-		/// being reported to the host.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.MapiCalendarOverrideFlags))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.MapiCalendarOverrideFlags))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception value)
+			{
+				ExchangeHost.ReportException(value);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -223,11 +234,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.MapiCalendarState))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.MapiCalendarState))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception value)
+			{
+				ExchangeHost.ReportException(value);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
@@ -472,11 +495,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.MapiCalendarWeeklyRecurrencePattern))
+			try
 			{
-				return 0;
+				if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.MapiCalendarWeeklyRecurrencePattern))
+				{
+					return 0;
+				}
+				return 1;
 			}
-			return 1;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception value)
+			{
+				ExchangeHost.ReportException(value);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

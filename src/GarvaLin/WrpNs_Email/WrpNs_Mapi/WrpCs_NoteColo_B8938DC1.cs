@@ -84,11 +84,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     #region Functions for IsAssignable and ReInterpretObj
 
     /// <summary>
-    /// Has no try/catch, so marshalling exceptions propagate to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.NoteColor) ? 1 : 0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.NoteColor) ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -49,8 +49,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Has no try/catch, so an invalid handle throws out of this call.
-            return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.PidNamePropertyDescriptor);
+            try
+            {
+                return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.PidNamePropertyDescriptor);
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception _ex)
+            {
+                ExchangeHost.ReportException(_ex);
+                return false;
+            }
         }
     }
 }

@@ -81,9 +81,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Has no exception handling, unlike the other members, so an invalid handle throws to
-            // the caller.
-            return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.PidTagPropertyDescriptor);
+            try
+            {
+                return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.PidTagPropertyDescriptor);
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception _ex)
+            {
+                ExchangeHost.ReportException(_ex);
+                return false;
+            }
         }
     }
 }

@@ -68,11 +68,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         }
 
         /// <summary>
-        /// There is no try block, so exceptions from resolving the handle are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is PropertyDataType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is PropertyDataType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, Int32* argOut_1)

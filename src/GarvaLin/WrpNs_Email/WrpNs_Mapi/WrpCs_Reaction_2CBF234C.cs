@@ -116,8 +116,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		/// </param>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-		  	// As with the other IsAssignable entry points, an exception here is not caught.
-		  	return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.ReactionType ? 1 : 0;
+			try
+			{
+			  	return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.ReactionType ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -617,7 +617,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		/// </param>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-		  	return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.ReferenceAttachmentOptions ? 1 : 0;
+			try
+			{
+			  	return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.ReferenceAttachmentOptions ? 1 : 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception xe)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(xe);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -88,12 +88,23 @@ public static class WrpCs_WebDavCo_73BD0391
   }
 
   /// <summary>
-  /// No try block here, so any exception from unwrapping reaches the native caller instead of being
-  /// reported.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static int btp_IsAssignable(nint arg_0)
   {
-    return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.WebDavContactSaveOptions ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.WebDavContactSaveOptions ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (Exception ex)
+      {
+          ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
   public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

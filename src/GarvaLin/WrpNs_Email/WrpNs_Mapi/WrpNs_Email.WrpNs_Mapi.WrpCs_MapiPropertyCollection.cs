@@ -401,16 +401,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
         }
         /// <summary>
-        /// There is no try/catch here, unlike the other entry points, so an exception from
-        /// ToNotNullInstance reaches the native caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (obj is Aspose.Email.Mapi.MapiPropertyCollection) return 1;
+                if (obj is Aspose.Email.Mapi.MapiPropertyCollection) return 1;
 
-            return 0;
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// An unconditional cast. 1 means success, and a wrong type throws InvalidCastException,

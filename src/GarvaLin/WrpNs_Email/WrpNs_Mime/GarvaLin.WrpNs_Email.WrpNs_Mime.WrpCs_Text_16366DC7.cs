@@ -122,15 +122,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime {
 		}
 
 		/// <summary>
-		/// This has no try block, so any exception from the marshaler propagates to the caller
-		/// unreported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
+			try {
 
-			if(GenericMarshaler.ToNotNullInstance(arg_0) is MediaTypeNames.Text)
-				return 1;
+				if(GenericMarshaler.ToNotNullInstance(arg_0) is MediaTypeNames.Text)
+					return 1;
 
-			return 0;
+				return 0;
+			}
+			catch(PyInterruptContextException) {
+				return -1;
+			}
+			catch(Exception e_) {
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -132,14 +132,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime {
 		}
 
 		/// <summary>
-		/// This has no exception guard, unlike the other entry points.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
+			try {
 
-			if(GenericMarshaler.ToNotNullInstance(arg_0) is TrackingStringDictionary)
-				return 1;
+				if(GenericMarshaler.ToNotNullInstance(arg_0) is TrackingStringDictionary)
+					return 1;
 
-			return 0;
+				return 0;
+			}
+			catch(PyInterruptContextException) {
+				return -1;
+			}
+			catch(Exception e_) {
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1) {

@@ -54,11 +54,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime {
 		}
 
 		public static int btp_IsAssignable(nint arg_0) {
+			try {
 
-			if(GenericMarshaler.ToNotNullInstance(arg_0) is TransferEncoding)
-				return 1;
+				if(GenericMarshaler.ToNotNullInstance(arg_0) is TransferEncoding)
+					return 1;
 
-			return 0;
+				return 0;
+			}
+			catch(PyInterruptContextException) {
+				return -1;
+			}
+			catch(Exception e_) {
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		/// <summary>

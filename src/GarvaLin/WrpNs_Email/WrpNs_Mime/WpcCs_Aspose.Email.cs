@@ -153,13 +153,24 @@ public static class WrpCs_Text_50838EEC
         }
     }
     /// <summary>
-    /// There is no try/catch here, so any exception from ToNotNullInstance propagates to the caller
-    /// unreported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        var _CSOBJ = GenericMarshaler.ToNotNullInstance(iarg_0);
-        return ((_CSOBJ is Aspose.Email.Mime.MediaTypeNames.Text) ? 1 : 0);
+        try
+        {
+            var _CSOBJ = GenericMarshaler.ToNotNullInstance(iarg_0);
+            return ((_CSOBJ is Aspose.Email.Mime.MediaTypeNames.Text) ? 1 : 0);
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception _EXC)
+        {
+            ExchangeHost.ReportException(_EXC);
+            return -1;
+        }
     }
     /// <summary>
     /// Unchecked reinterpretation: a wrong type throws InvalidCastException, which is reported, and
@@ -352,8 +363,20 @@ public static class WrpCs_Tracking_7FD6DF7D
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-        var _CSOBJ = GenericMarshaler.ToNotNullInstance(iarg_0);
-        return ((_CSOBJ is Aspose.Email.Mime.TrackingStringDictionary) ? 1 : 0);
+        try
+        {
+            var _CSOBJ = GenericMarshaler.ToNotNullInstance(iarg_0);
+            return ((_CSOBJ is Aspose.Email.Mime.TrackingStringDictionary) ? 1 : 0);
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception _EXC)
+        {
+            ExchangeHost.ReportException(_EXC);
+            return -1;
+        }
     }
     /// <summary>
     /// An invalid cast is reported, and 0 is returned.
@@ -449,8 +472,20 @@ public static class WrpCs_Transfer_95A62756
     }
     public static int btp_IsAssignable(nint iarg_0)
     {
-        var _CSOBJ = GenericMarshaler.ToNotNullInstance(iarg_0);
-        return ((_CSOBJ is Aspose.Email.Mime.TransferEncoding) ? 1 : 0);
+        try
+        {
+            var _CSOBJ = GenericMarshaler.ToNotNullInstance(iarg_0);
+            return ((_CSOBJ is Aspose.Email.Mime.TransferEncoding) ? 1 : 0);
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception _EXC)
+        {
+            ExchangeHost.ReportException(_EXC);
+            return -1;
+        }
     }
     public unsafe static int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
     {

@@ -58,10 +58,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
         }
 
         /// <summary>
-        /// No exception handling is done here, so marshaling errors reach the caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint self) {
-            return (GenericMarshaler.ToNotNullInstance(self) is MediaTypeNames.Application) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(self) is MediaTypeNames.Application) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -466,11 +466,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime {
         public static int btp_IsAssignable(
             System.IntPtr arg_0) 
         {
-            // There is no try block here. An exception from ToNotNullInstance is not reported and
-            // propagates to the native caller.
-            object self = GenericMarshaler.ToNotNullInstance(arg_0);
-            return self is Aspose.Email.Mime.ContentDisposition ? 1 : 0;
+            try
+            {
+                object self = GenericMarshaler.ToNotNullInstance(arg_0);
+                return self is Aspose.Email.Mime.ContentDisposition ? 1 : 0;
 
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__)
+            {
+                ExchangeHost.ReportException(e__);
+                return -1;
+            }
         }
 
         // MethodDef: btp_ReInterpretObj

@@ -321,10 +321,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime {
         public static int btp_IsAssignable(
             System.IntPtr arg_0) 
         {
-            // Not wrapped in try, so any failure escapes to the native caller unreported.
-            object self = GenericMarshaler.ToNotNullInstance(arg_0);
-            return self is Aspose.Email.Mime.ContentType ? 1 : 0;
+            try
+            {
+                object self = GenericMarshaler.ToNotNullInstance(arg_0);
+                return self is Aspose.Email.Mime.ContentType ? 1 : 0;
 
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__)
+            {
+                ExchangeHost.ReportException(e__);
+                return -1;
+            }
         }
 
         // MethodDef: btp_ReInterpretObj

@@ -217,11 +217,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
         }
         
         /// <summary>
-        /// Checks the object behind a GC handle without any catch. An invalid handle throws
-        /// straight to the caller, so obj must be a live GCHandle.
+        /// A failure is reported and returns false.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining), EditorBrowsable(EditorBrowsableState.Never)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(IntPtr obj) => GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mime.ContentType;
+        public static bool btp_IsAssignableTo(IntPtr obj)
+        {
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mime.ContentType;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (System.Exception wrp_ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_ex);
+                return false;
+            }
+        }
     }
 }

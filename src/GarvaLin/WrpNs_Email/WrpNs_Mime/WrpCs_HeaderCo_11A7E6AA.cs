@@ -304,10 +304,19 @@ public static unsafe Int32 btp_CastAs(IntPtr arg_0, void** argOut_1) {
 	}
 }
 /// <summary>
-/// This method has no try block, so any exception from the conversion is not caught here.
+/// A failure is reported and returns -1.
 /// </summary>
 public static Int32 btp_IsAssignable(IntPtr arg_0) {
-	return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mime.HeaderCollection) ? 1 : 0;
+	try {
+		return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mime.HeaderCollection) ? 1 : 0;
+	}
+	catch (PyInterruptContextException) {
+		return -1;
+	}
+	catch (Exception exc) {
+		ExchangeHost.ReportException(exc);
+		return -1;
+	}
 }
 /// <summary>
 /// The cast is unchecked against the type; an object of the wrong type throws, which is reported,

@@ -357,10 +357,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
         }
         
         /// <summary>
-        /// Type test used by the host before a cast. It has no catch, so the handle must be valid.
+        /// Type test used by the host before a cast. A failure is reported and returns false.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining), EditorBrowsable(EditorBrowsableState.Never)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(IntPtr obj) => GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mime.HeaderCollection;
+        public static bool btp_IsAssignableTo(IntPtr obj)
+        {
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mime.HeaderCollection;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (System.Exception wrp_ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_ex);
+                return false;
+            }
+        }
     }
 }

@@ -125,13 +125,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
         }
 
         /// <summary>
-        /// No try/catch; an exception during unwrapping is not turned into a reported error.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_IsAssignable))]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var iarg_0_obj = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Mime.MimeException;
-            return iarg_0_obj != null ? 1 : 0;
+            try
+            {
+                var iarg_0_obj = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Mime.MimeException;
+                return iarg_0_obj != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         // ==========================================

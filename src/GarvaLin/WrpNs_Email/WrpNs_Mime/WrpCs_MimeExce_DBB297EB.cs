@@ -78,10 +78,19 @@ public static unsafe Int32 btp_CastAs(IntPtr arg_0, void** argOut_1) {
 	}
 }
 /// <summary>
-/// Any exception from the non-null conversion escapes this method, because it has no handler.
+/// A failure is reported and returns -1.
 /// </summary>
 public static Int32 btp_IsAssignable(IntPtr arg_0) {
-	return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mime.MimeException) ? 1 : 0;
+	try {
+		return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mime.MimeException) ? 1 : 0;
+	}
+	catch (PyInterruptContextException) {
+		return -1;
+	}
+	catch (Exception exc) {
+		ExchangeHost.ReportException(exc);
+		return -1;
+	}
 }
 /// <summary>
 /// An object of a different type fails the cast, is reported and returns 0.

@@ -106,10 +106,19 @@ public static unsafe Int32 btp_CastAs(IntPtr arg_0, void** argOut_1) {
 	}
 }
 /// <summary>
-/// There is no exception handling here, unlike the other entry points.
+/// A failure is reported and returns -1.
 /// </summary>
 public static Int32 btp_IsAssignable(IntPtr arg_0) {
-	return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mime.MimeHeader) ? 1 : 0;
+	try {
+		return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Mime.MimeHeader) ? 1 : 0;
+	}
+	catch (PyInterruptContextException) {
+		return -1;
+	}
+	catch (Exception exc) {
+		ExchangeHost.ReportException(exc);
+		return -1;
+	}
 }
 public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
 	try {

@@ -490,16 +490,27 @@ if (iargval_0 is EmailAddress) {
 		}
 
 		/// <summary>
-		/// Type test only, with no try block, so an exception from ToNotNullInstance is not caught
-		/// here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(IntPtr iarg_0)
 		/* WrpGen.Interop entry point 'EmailAddress#btp_IsAssignable' */
 		{
-			// Argument marshaling of 'iarg_0' from PyObjArg to Object
-			object iargval_0;
-			iargval_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return iargval_0 is EmailAddress ? 1 : 0; // cast result to int32
+			try
+			{
+				// Argument marshaling of 'iarg_0' from PyObjArg to Object
+				object iargval_0;
+				iargval_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return iargval_0 is EmailAddress ? 1 : 0; // cast result to int32
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -353,15 +353,27 @@ if (iargval_0 is EventCategory) {
 		}
 
 		/// <summary>
-		/// Type test without exception handling.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(IntPtr iarg_0)
 		/* WrpGen.Interop entry point 'EventCategory#btp_IsAssignable' */
 		{
-			// Argument marshaling of 'iarg_0' from PyObjArg to Object
-			object iargval_0;
-			iargval_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return iargval_0 is EventCategory ? 1 : 0; // cast result to int32
+			try
+			{
+				// Argument marshaling of 'iarg_0' from PyObjArg to Object
+				object iargval_0;
+				iargval_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return iargval_0 is EventCategory ? 1 : 0; // cast result to int32
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -213,15 +213,27 @@ if (iargval_0 is EventList) {
 		}
 
 		/// <summary>
-		/// Type test; exceptions are not caught.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(IntPtr iarg_0)
 		/* WrpGen.Interop entry point 'EventList#btp_IsAssignable' */
 		{
-			// Argument marshaling of 'iarg_0' from PyObjArg to Object
-			object iargval_0;
-			iargval_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return iargval_0 is EventList ? 1 : 0; // cast result to int32
+			try
+			{
+				// Argument marshaling of 'iarg_0' from PyObjArg to Object
+				object iargval_0;
+				iargval_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return iargval_0 is EventList ? 1 : 0; // cast result to int32
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

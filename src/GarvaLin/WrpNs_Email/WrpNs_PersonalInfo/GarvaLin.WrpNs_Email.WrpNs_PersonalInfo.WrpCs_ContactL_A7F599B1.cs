@@ -70,11 +70,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
     }
 
     /// <summary>
-    /// Has no try/catch, so an exception from the conversion is neither caught nor reported here.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is ContactLoadFormat ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is ContactLoadFormat ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

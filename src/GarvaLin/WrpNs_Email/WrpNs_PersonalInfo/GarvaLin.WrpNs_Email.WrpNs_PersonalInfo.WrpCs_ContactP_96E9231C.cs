@@ -151,11 +151,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
     }
 
     /// <summary>
-    /// Has no try/catch, so conversion exceptions propagate to the caller unreported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is ContactPhoto ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is ContactPhoto ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

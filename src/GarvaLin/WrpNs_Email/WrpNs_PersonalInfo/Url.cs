@@ -384,10 +384,17 @@ public static class WrpCs_UrlCateg_2E8F8BB0 {
     ///     Assignment rule provider for <see cref="Aspose.Email.PersonalInfo.UrlCategory" />.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0) {
-        // This runs outside any try block, unlike the other providers. Any exception from the
-        // marshaler therefore leaves this entry point instead of becoming a return code. It gives
-        // 1 only for a UrlCategory instance.
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.UrlCategory ? 1 : 0;
+        try {
+            // It gives 1 only for a UrlCategory instance.
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.UrlCategory ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>
@@ -715,11 +722,23 @@ public static class WrpCs_UrlList_141DF00B
     }
 
     /// <summary>
-    /// This has no try block, so a marshaler exception is not turned into a return code.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.UrlList ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.UrlList ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// A wrong type throws on the cast and ends as a reported exception with result 0, not a silent
@@ -1062,8 +1081,19 @@ public static class WrpCs_Url_8E6E4478
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // Like the other IsAssignable providers, this runs outside try/catch.
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.Url ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.Url ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// The cast throws for a non-Url object, and the catch turns that into 0 after reporting it.

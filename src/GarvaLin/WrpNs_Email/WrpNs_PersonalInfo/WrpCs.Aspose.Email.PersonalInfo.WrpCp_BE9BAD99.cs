@@ -280,13 +280,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// This has no try/catch, unlike every other entry point. An exception from
-        /// ToNotNullInstance is not reported through ExchangeHost and is not turned into a return
-        /// code.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.AssociatedPersonsList ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.AssociatedPersonsList ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -142,9 +142,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 
         public static Int32 btp_IsAssignable(nint arg_0)
         {
-            // No try/catch here, so exceptions from ToNotNullInstance are neither reported nor
-            // turned into 0.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.AssociatedPerson ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.AssociatedPerson ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -72,12 +72,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
             }
         }
         /// <summary>
-        /// Has no try/catch, so an exception from the marshaler escapes to the caller instead of
-        /// being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.PersonalInfo.Gender ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.PersonalInfo.Gender ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception __exc__)
+            {
+                ExchangeHost.ReportException(__exc__);
+                return -1;
+            }
         }
         /// <summary>
         /// Unboxes without a type check; a wrong type throws, is reported, and gives 0. Here 0

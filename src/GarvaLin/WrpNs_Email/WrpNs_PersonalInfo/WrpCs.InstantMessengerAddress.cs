@@ -298,11 +298,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
             }
         }
         /// <summary>
-        /// Unlike the other members, any exception here is not reported but escapes to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.PersonalInfo.InstantMessengerAddress ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.PersonalInfo.InstantMessengerAddress ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception __exc__)
+            {
+                ExchangeHost.ReportException(__exc__);
+                return -1;
+            }
         }
         /// <summary>
         /// A checked cast as in the category wrapper: a type mismatch yields 0 after the exception

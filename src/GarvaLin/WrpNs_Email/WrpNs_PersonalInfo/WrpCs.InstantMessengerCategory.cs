@@ -598,11 +598,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
             }
         }
         /// <summary>
-        /// Has no exception handling, so a failure in the marshaler propagates to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.PersonalInfo.InstantMessengerCategory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.PersonalInfo.InstantMessengerCategory ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception __exc__)
+            {
+                ExchangeHost.ReportException(__exc__);
+                return -1;
+            }
         }
         /// <summary>
         /// This is a checked cast; a wrong type is reported and gives 0, while a null reference

@@ -276,7 +276,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.PersonalInfo.UrlList) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.PersonalInfo.UrlList) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>`ObjectType::ReInterpretObj` service (ID: SRV:13) entry point.</summary>

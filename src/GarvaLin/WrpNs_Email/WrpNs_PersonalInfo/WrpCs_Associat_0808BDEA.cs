@@ -207,13 +207,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// This has no try block, so anything thrown by ToNotNullInstance propagates to the caller
-        /// instead of being reported. The result is 1 only when the instance is an AssociatedPerson
-        /// or a subtype.
+        /// The result is 1 only when the instance is an AssociatedPerson or a subtype. A failure is
+        /// reported and returns -1.
         /// </summary>
         public static unsafe Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.AssociatedPerson ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.AssociatedPerson ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -823,9 +823,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
             IntPtr arg_0		// p_var.Val	0    0      In        "Arbitrary instance" -> "Arbitrary instance"
         )
         {
-            // This method has no try block. Any exception raised by ToNotNullInstance leaves this
-            // method without the ExchangeHost reporting that the other entry points apply.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is AssociatedPersonCategory ? 1 : 0);
+            try
+            {
+                // Any exception raised by ToNotNullInstance leaves this method without the
+                // ExchangeHost reporting that the other entry points apply.
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is AssociatedPersonCategory ? 1 : 0);
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         // This method allows some python runtimes to convert a wrapper to dotnet object to exact wrapper for dotnet class.

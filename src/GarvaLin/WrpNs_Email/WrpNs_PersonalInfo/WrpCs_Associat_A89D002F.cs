@@ -467,13 +467,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// There is no try block, so an exception from ToNotNullInstance is not reported and
-        /// escapes to the caller. The result is 1 for AssociatedPersonCategory or a subtype,
-        /// otherwise 0.
+        /// The result is 1 for AssociatedPersonCategory or a subtype, otherwise 0. A failure
+        /// is reported and returns -1.
         /// </summary>
         public static unsafe Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.AssociatedPersonCategory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.AssociatedPersonCategory ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -642,11 +642,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		}
 
 		/// <summary>
-		/// Not wrapped in try/catch, so any exception from ToNotNullInstance is not caught here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0) is AssociatedPersonsList) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0) is AssociatedPersonsList) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -142,11 +142,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		}
 
 		/// <summary>
-		/// Has no exception handler, unlike the other entry points.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0) is ContactPhoto) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0) is ContactPhoto) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

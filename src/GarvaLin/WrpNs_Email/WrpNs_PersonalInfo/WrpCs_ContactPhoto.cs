@@ -64,9 +64,14 @@ public static class WrpCs_ContactPhoto {
     /// </summary>
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj) {
-        // Assumes the pointer is a GCHandle made by this marshaler; it is outside any try block,
-        // so a bad handle throws into the host.
-        return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.ContactPhoto;
+        try {
+            return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.ContactPhoto;
+        } catch (PyInterruptContextException) {
+            return false;
+        } catch (Exception ex_0) {
+            ExchangeHost.ReportException(ex_0);
+            return false;
+        }
     }
 
 }

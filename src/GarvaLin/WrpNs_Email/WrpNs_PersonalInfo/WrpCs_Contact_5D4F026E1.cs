@@ -1917,14 +1917,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 
         /// <summary>
         /// Returns 1 when the handle's object is a Contact or a type derived from it, and 0
-        /// otherwise. Unlike the other helpers, it has no try block.
+        /// otherwise. A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            object inst = GenericMarshaler.ToNotNullInstance(iarg_0);
+            try
+            {
+                object inst = GenericMarshaler.ToNotNullInstance(iarg_0);
 
-            return (inst is Aspose.Email.PersonalInfo.Contact) ? 1 : 0;
+                return (inst is Aspose.Email.PersonalInfo.Contact) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

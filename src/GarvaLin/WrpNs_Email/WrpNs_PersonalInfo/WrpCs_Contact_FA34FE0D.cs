@@ -1406,8 +1406,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         /// This must agree with btp_CastAs: it gives 1 exactly for the values that method returns 1
         /// for, so a MapiContact gives 0 here too. There is no -1 result in this method.
         /// </summary>
-        public static int btp_IsAssignable(nint arg_0) =>
-            Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.Contact ? 1 : 0;
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.Contact ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
         /// <summary>
         /// Two-way result, unlike the btp_Cast* methods. It gives 1 on success and 0 on every
         /// failure. A handle that is not a Contact makes the hard cast throw InvalidCastException,

@@ -118,7 +118,14 @@ public static class WrpCs_CustomerEvent {
 
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj) {
-        return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.CustomerEvent;
+        try {
+            return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.CustomerEvent;
+        } catch (PyInterruptContextException) {
+            return false;
+        } catch (Exception ex_0) {
+            ExchangeHost.ReportException(ex_0);
+            return false;
+        }
     }
 
 }

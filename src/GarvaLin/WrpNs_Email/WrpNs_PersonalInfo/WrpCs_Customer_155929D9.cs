@@ -176,12 +176,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		}
 
 		/// <summary>
-		/// Not wrapped in try, unlike the other calls, so exceptions from conversion reach the
-		/// caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is CustomerEvent ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is CustomerEvent ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -258,12 +258,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// This has no try/catch, so any exception from ToNotNullInstance would escape into the
-        /// host. Keep it outside any path that can throw, or wrap it like the others.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.CustomerEvent ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.CustomerEvent ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

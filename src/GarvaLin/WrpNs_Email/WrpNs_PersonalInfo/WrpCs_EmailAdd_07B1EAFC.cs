@@ -258,11 +258,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		}
 
 		/// <summary>
-		/// No try block, so conversion errors escape here instead of being reported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is EmailAddressCategory ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is EmailAddressCategory ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				return -1;
+			}
 		}
 
 		/// <summary>

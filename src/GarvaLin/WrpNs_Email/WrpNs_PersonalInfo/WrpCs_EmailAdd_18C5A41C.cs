@@ -339,12 +339,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// This method has no exception guard, unlike its siblings. An exception from
-        /// ToNotNullInstance would cross into native code.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.EmailAddress ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.EmailAddress ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -337,12 +337,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// This has no try/catch. Whatever ToNotNullInstance throws goes straight to the caller
-        /// across the native boundary.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.EmailAddressList ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.EmailAddressList ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -232,12 +232,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		}
 
 		/// <summary>
-		/// Has no try block, so any exception thrown while converting the handle reaches the caller
-		/// directly instead of being reported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is EmailAddressList ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is EmailAddressList ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				return -1;
+			}
 		}
 
 		/// <summary>

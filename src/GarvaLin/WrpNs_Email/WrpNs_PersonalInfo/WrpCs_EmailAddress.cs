@@ -167,7 +167,14 @@ public static class WrpCs_EmailAddress {
 
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj) {
-        return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.EmailAddress;
+        try {
+            return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.EmailAddress;
+        } catch (PyInterruptContextException) {
+            return false;
+        } catch (Exception ex_0) {
+            ExchangeHost.ReportException(ex_0);
+            return false;
+        }
     }
 
 }

@@ -198,11 +198,18 @@ public static class WrpCs_EmailAddressCategory {
     }
 
     /// <summary>
-    /// Unguarded like the other type checks; an invalid handle throws straight to the host.
+    /// A failure is reported and returns false.
     /// </summary>
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj) {
-        return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.EmailAddressCategory;
+        try {
+            return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.EmailAddressCategory;
+        } catch (PyInterruptContextException) {
+            return false;
+        } catch (Exception ex_0) {
+            ExchangeHost.ReportException(ex_0);
+            return false;
+        }
     }
 
 }

@@ -155,13 +155,20 @@ return default(nint);
 }
 }
 /// <summary>
-/// Used by the host to test a handle's type before casting. There is no try block, so a bad handle
-/// throws straight out of this method.
+/// Used by the host to test a handle's type before casting. A failure is reported and returns
+/// false.
 /// </summary>
 [return: MarshalAs(UnmanagedType.I1)]
 public static bool btp_IsAssignableTo(nint obj) {
-object inst = GCHandle.FromIntPtr(obj).Target;
-return inst is Wrp.EventCategory;
+    try {
+    object inst = GCHandle.FromIntPtr(obj).Target;
+    return inst is Wrp.EventCategory;
+    } catch (PyInterruptContextException) {
+        return false;
+    } catch (Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return false;
+    }
 }
 }
 }

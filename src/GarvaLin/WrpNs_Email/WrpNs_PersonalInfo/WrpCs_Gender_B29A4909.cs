@@ -74,15 +74,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
         
         /// <summary>
-        /// This has no try block, so any exception from unwrapping the handle reaches the caller
-        /// directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            Object casted_gens = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (casted_gens is Gender)
-                return 1;
-            return 0;
+            try
+            {
+                Object casted_gens = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (casted_gens is Gender)
+                    return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception bare_expt_ptr_)
+            {
+                ExchangeHost.ReportException(bare_expt_ptr_);
+                return -1;
+            }
         }
         
         /// <summary>

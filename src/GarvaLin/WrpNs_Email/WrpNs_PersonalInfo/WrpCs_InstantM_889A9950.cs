@@ -459,9 +459,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
   /// </summary>
   public static int btp_IsAssignable(nint arg_0)
   {
-   // This runs outside any try block, so anything thrown while converting arg_0 propagates
-   // straight to the caller instead of being reported to Python.
-   return GenericMarshaler.ToNotNullInstance(arg_0) is InstantMessengerList ? 1 : 0;
+      try
+      {
+       return GenericMarshaler.ToNotNullInstance(arg_0) is InstantMessengerList ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (Exception ex)
+      {
+          ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
   #endregion
   #region ExpFacade_ReInterpretObj

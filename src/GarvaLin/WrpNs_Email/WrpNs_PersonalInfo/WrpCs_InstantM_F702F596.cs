@@ -481,15 +481,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// This has no try block, so any exception from ToNotNullInstance propagates to the caller
-        /// instead of being reported to the host; the result is only 1 or 0.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(
             nint iarg_0)
         {
-            return
-(GenericMarshaler.ToNotNullInstance(iarg_0)
-                    as global::Aspose.Email.PersonalInfo.InstantMessengerList) != null ? 1 : 0;
+            try
+            {
+                return
+    (GenericMarshaler.ToNotNullInstance(iarg_0)
+                        as global::Aspose.Email.PersonalInfo.InstantMessengerList) != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

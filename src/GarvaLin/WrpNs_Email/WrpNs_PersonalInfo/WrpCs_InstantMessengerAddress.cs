@@ -167,8 +167,15 @@ ReportException(x);
 }
 [return: MarshalAs(UnmanagedType.I1)]
 public static bool btp_IsAssignableTo(nint obj) {
-object inst = GCHandle.FromIntPtr(obj).Target;
-return inst is Wrp.InstantMessengerAddress;
+    try {
+    object inst = GCHandle.FromIntPtr(obj).Target;
+    return inst is Wrp.InstantMessengerAddress;
+    } catch (PyInterruptContextException) {
+        return false;
+    } catch (Exception ex) {
+        ExchangeHost.ReportException(ex);
+        return false;
+    }
 }
 }
 }

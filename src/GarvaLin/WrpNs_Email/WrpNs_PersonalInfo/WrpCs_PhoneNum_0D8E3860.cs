@@ -807,20 +807,30 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// Type test with no try/catch. Any exception from ToNotNullInstance, such as the one for a
-        /// null handle, propagates to the caller unreported, so callers must pass a non-null
-        /// handle.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is PhoneNumberCategory)
+            try
             {
-                return 1;
-            }
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is PhoneNumberCategory)
+                {
+                    return 1;
+                }
 
-            else
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
             {
-                return 0;
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
             }
         }
 

@@ -814,12 +814,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// This method has no exception handling, unlike its neighbours, so a failure in
-        /// ToNotNullInstance reaches the caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.PhoneNumberCategory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.PhoneNumberCategory ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception _error_)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_error_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -326,12 +326,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// This method has no try/catch, so any exception from ToNotNullInstance propagates to the
-        /// caller instead of being reported. The result is only ever 1 or 0.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.PhoneNumber ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.PhoneNumber ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception _error_)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_error_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -199,16 +199,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			}
 		}
 		/// <summary>
-		/// Has no try block, so any exception thrown by ToNotNullInstance goes straight to the
-		/// caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public unsafe static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.PostalAddressList)
+			try
 			{
-				return 1;
+				if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.PostalAddressList)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e2)
+			{
+				ExchangeHost.ReportException(e2);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Uses an unchecked cast: a wrong type throws and gives 0, and 0 is also what an interrupt

@@ -547,15 +547,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			}
 		}
 		/// <summary>
-		/// Not wrapped in try, so exceptions from the marshaler reach the caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public unsafe static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.PostalAddress)
+			try
 			{
-				return 1;
+				if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.PostalAddress)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e2)
+			{
+				ExchangeHost.ReportException(e2);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Returns 1 only when the handle really holds a PostalAddress; any other type throws and

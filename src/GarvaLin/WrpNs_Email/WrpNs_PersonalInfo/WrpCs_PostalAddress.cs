@@ -520,10 +520,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(System.IntPtr obj)
         {
-            // No try block here: a handle that is zero or already freed makes GCHandle.FromIntPtr
-            // throw straight to the caller. A live handle to any object of another type simply
-            // returns false.
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.PostalAddress;
+            try
+            {
+                // A live handle to any object of another type simply returns false.
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.PostalAddress;
+            }
+            catch(PyInterruptContextException)
+            {
+                return false;
+            }
+            catch(System.Exception ex_cs)
+            {
+                ExchangeHost.ReportException(ex_cs);
+                return false;
+            }
         }
     }
 }

@@ -208,9 +208,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(System.IntPtr obj)
         {
-            // Throws when the handle is zero or already freed, because there is no try block to
-            // catch it.
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.PostalAddressCategory;
+            try
+            {
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.PostalAddressCategory;
+            }
+            catch(PyInterruptContextException)
+            {
+                return false;
+            }
+            catch(System.Exception ex_cs)
+            {
+                ExchangeHost.ReportException(ex_cs);
+                return false;
+            }
         }
     }
 }

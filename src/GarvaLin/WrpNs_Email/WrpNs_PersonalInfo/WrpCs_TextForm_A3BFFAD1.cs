@@ -59,11 +59,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		}
 		public unsafe static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.TextFormat)
+			try
 			{
-				return 1;
+				if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.TextFormat)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e2)
+			{
+				ExchangeHost.ReportException(e2);
+				return -1;
+			}
 		}
 		public unsafe static int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)
 		{

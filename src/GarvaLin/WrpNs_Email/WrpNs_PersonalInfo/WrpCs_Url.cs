@@ -294,9 +294,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // This type test has no try/catch, unlike the other entry points. It assumes obj is a
-            // valid GCHandle pointer and must not be given zero or a stale handle.
-            return GCHandle.FromIntPtr(obj).Target is Url;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Url;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

@@ -393,12 +393,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		]
 		public static int btp_IsAssignable(nint arg_0)
 		{
+			try
+			{
 			
-			// There is no try block, so an exception from the not-null conversion is not caught in
-			// this method.
-			return (_sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.UrlCategory)
-			? 1
-			: 0;
+				return (_sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.UrlCategory)
+				? 1
+				: 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception __ex__)
+			{
+				ExchangeHost.ReportException(__ex__);
+				return -1;
+			}
 		}
 		[
 		CPythonProtocolSectionPropagatorAttribute(PyTypeProtocol.PyTruthTypeProtocol),

@@ -443,9 +443,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // There is no error guard here. The caller must pass a live, non-zero GCHandle
-            // pointer, otherwise FromIntPtr throws straight across the boundary.
-            return GCHandle.FromIntPtr(obj).Target is UrlCategory;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is UrlCategory;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

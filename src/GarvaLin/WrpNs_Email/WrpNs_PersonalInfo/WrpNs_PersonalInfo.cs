@@ -402,12 +402,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// Returns only 1 or 0. There is no try block here, so anything ToNotNullInstance throws is
-        /// not turned into a sentinel.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is EmailAddressCategory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is EmailAddressCategory ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_x)
+            {
+                ExchangeHost.ReportException(e_x);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -703,12 +714,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// No exception handling here, so exceptions from ToNotNullInstance are not converted to a
-        /// sentinel.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is EventCategory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is EventCategory ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_x)
+            {
+                ExchangeHost.ReportException(e_x);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -939,7 +961,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is EventList ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is EventList ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_x)
+            {
+                ExchangeHost.ReportException(e_x);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -1046,11 +1080,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         /// <summary>
-        /// Returns 1 or 0 only. There is no exception handling around ToNotNullInstance.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is FileAsMapping ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is FileAsMapping ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_x)
+            {
+                ExchangeHost.ReportException(e_x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -615,6 +615,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         }
 
         [return: MarshalAs(UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(nint obj) => GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.PhoneNumberCategory;
+        public static bool btp_IsAssignableTo(nint obj)
+        {
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.PhoneNumberCategory;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e_)
+            {
+                ExchangeHost.ReportException(e_);
+                return false;
+            }
+        }
     }
 }

@@ -107,9 +107,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage
             }
         }
         /// <summary>
-        /// An exception here reaches the host directly, since there is no catch.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(global::System.IntPtr arg_0) { return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.MboxToPstConversionOptions ? (int)1 : (int)0; }
+        public static int btp_IsAssignable(global::System.IntPtr arg_0) {
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.MboxToPstConversionOptions ? (int)1 : (int)0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception x) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
+        }
         /// <summary>
         /// A wrong type is reported and gives 0; success always gives 1.
         /// </summary>

@@ -136,11 +136,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage
 			}
 		}
 		/// <summary>
-		/// Not wrapped in a try block, so conversion exceptions escape unreported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is MboxToPstConversionOptions ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is MboxToPstConversionOptions ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The cast is unchecked; a mismatched type is reported and 0 is returned.

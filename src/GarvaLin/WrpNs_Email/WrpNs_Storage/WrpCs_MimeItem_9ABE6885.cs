@@ -64,9 +64,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage
             }
         }
         /// <summary>
-        /// There is no exception handling, so failures pass straight out to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(global::System.IntPtr arg_0) { return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.MimeItemCopyEventArgs ? (int)1 : (int)0; }
+        public static int btp_IsAssignable(global::System.IntPtr arg_0) {
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.MimeItemCopyEventArgs ? (int)1 : (int)0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception x) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
+        }
         /// <summary>
         /// A hard cast is used, so a mismatch is reported as an error with result 0.
         /// </summary>

@@ -72,8 +72,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage
 		
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			// No try block: an exception from the unwrap would escape to the native caller.
-			return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.NewStorageEventArgs ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.NewStorageEventArgs ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex)
+			{
+				ExchangeHost.ReportException(__ex);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -209,9 +209,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools
         /// is
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // This is not inside a try block, so an exception thrown by the null check escapes to
-            // the native caller instead of being reported.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is ForwardMessageBuilder ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is ForwardMessageBuilder ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception__)
+            {
+                ExchangeHost.ReportException(exception__);
+                return -1;
+            }
         }
         
         /// reinterpret_cast
@@ -320,9 +330,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools
         /// is
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // The enum check also runs outside any try block, so a null argument is not caught
-            // here.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is OriginalMessageAdditionMode ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is OriginalMessageAdditionMode ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception__)
+            {
+                ExchangeHost.ReportException(exception__);
+                return -1;
+            }
         }
         
         /// reinterpret_cast
@@ -563,7 +583,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools
         /// is
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is ReplyMessageBuilder ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is ReplyMessageBuilder ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception__)
+            {
+                ExchangeHost.ReportException(exception__);
+                return -1;
+            }
         }
         
         /// reinterpret_cast
@@ -816,7 +848,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools
         /// is
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is ResponseMessageBuilder ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is ResponseMessageBuilder ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception__)
+            {
+                ExchangeHost.ReportException(exception__);
+                return -1;
+            }
         }
         
         /// reinterpret_cast
@@ -993,9 +1037,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
         /// is
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // Like the other type tests, this has no exception handling, so a null argument is not
-            // reported through the host.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is DomainValidatingEventArgs ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is DomainValidatingEventArgs ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception__)
+            {
+                ExchangeHost.ReportException(exception__);
+                return -1;
+            }
         }
         
         /// reinterpret_cast

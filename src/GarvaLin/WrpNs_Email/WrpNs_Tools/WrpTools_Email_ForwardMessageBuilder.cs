@@ -127,11 +127,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools
          }
       }
       /// <summary>
-      /// Has no try block, so an exception from the marshaler is not reported through the host.
+      /// A failure is reported and returns -1.
       /// </summary>
       public static int btp_IsAssignable(IntPtr iarg_0)
       {
-         return GenericMarshaler.ToNotNullInstance(iarg_0) is ForwardMessageBuilder ? 1 : 0;
+          try
+          {
+             return GenericMarshaler.ToNotNullInstance(iarg_0) is ForwardMessageBuilder ? 1 : 0;
+          }
+          catch (PyInterruptContextException)
+          {
+              return -1;
+          }
+          catch (Exception e)
+          {
+              ExchangeHost.ReportException(e);
+              return -1;
+          }
       }
       /// <summary>
       /// A hard cast: a wrong type throws and returns 0, where CastAs would return 0 without

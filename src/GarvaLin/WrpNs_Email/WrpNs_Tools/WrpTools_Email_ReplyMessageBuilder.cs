@@ -151,11 +151,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools
          }
       }
       /// <summary>
-      /// Has no try block, so exceptions are not reported through the host.
+      /// A failure is reported and returns -1.
       /// </summary>
       public static int btp_IsAssignable(IntPtr iarg_0)
       {
-         return GenericMarshaler.ToNotNullInstance(iarg_0) is ReplyMessageBuilder ? 1 : 0;
+          try
+          {
+             return GenericMarshaler.ToNotNullInstance(iarg_0) is ReplyMessageBuilder ? 1 : 0;
+          }
+          catch (PyInterruptContextException)
+          {
+              return -1;
+          }
+          catch (Exception e)
+          {
+              ExchangeHost.ReportException(e);
+              return -1;
+          }
       }
       /// <summary>
       /// The hard cast throws on a wrong type, which gives a return of 0 with the error reported.

@@ -49,11 +49,17 @@ return 0;
 }
 }
 /// <summary>
-/// This has no try block, so any exception from ToNotNullInstance reaches the caller unreported
-/// instead of being turned into a return code.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(System.IntPtr iarg_0) {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.ByDayCollection ? 1 : 0;
+    try {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.ByDayCollection ? 1 : 0;
+    } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+        return -1;
+    } catch (System.Exception xcp01) {
+        ExchangeHost.ReportException(xcp01);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
 // The direct cast throws InvalidCastException on a type mismatch. That exception is reported and 0
@@ -116,7 +122,14 @@ return 0;
 }
 }
 public static int btp_IsAssignable(System.IntPtr iarg_0) {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.ByDay ? 1 : 0;
+    try {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.ByDay ? 1 : 0;
+    } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+        return -1;
+    } catch (System.Exception xcp01) {
+        ExchangeHost.ReportException(xcp01);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
 try { *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Email.Calendar.Recurrences.ByDay)GenericMarshaler.ToObjInstance(iarg_0)); return 1;
@@ -171,7 +184,14 @@ return 0;
 }
 }
 public static int btp_IsAssignable(System.IntPtr iarg_0) {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.ByNumberCollection ? 1 : 0;
+    try {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.ByNumberCollection ? 1 : 0;
+    } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+        return -1;
+    } catch (System.Exception xcp01) {
+        ExchangeHost.ReportException(xcp01);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
 try { *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Email.Calendar.Recurrences.ByNumberCollection)GenericMarshaler.ToObjInstance(iarg_0)); return 1;
@@ -344,7 +364,14 @@ return 0;
 }
 }
 public static int btp_IsAssignable(System.IntPtr iarg_0) {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.CalendarRecurrence ? 1 : 0;
+    try {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.CalendarRecurrence ? 1 : 0;
+    } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+        return -1;
+    } catch (System.Exception xcp01) {
+        ExchangeHost.ReportException(xcp01);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
 try { *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(iarg_0)); return 1;
@@ -384,7 +411,14 @@ return 0;
 }
 }
 public static int btp_IsAssignable(System.IntPtr iarg_0) {
-return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.CalendarMonth ? 1 : 0;
+    try {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.CalendarMonth ? 1 : 0;
+    } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+        return -1;
+    } catch (System.Exception xcp01) {
+        ExchangeHost.ReportException(xcp01);
+        return -1;
+    }
 }
 public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, int* oarg_1) {
 // The unboxing cast throws when the object is not exactly a boxed CalendarMonth. The exception is

@@ -144,8 +144,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences {
     }
 
     public static int btp_IsAssignable(nint iarg_0) {
-      // Called outside any try block, so errors from resolving the handle reach the caller.
-      return GenericMarshaler.ToNotNullInstance( @iarg_0) is Aspose.Email.Calendar.Recurrences.RecurrencePattern? 1: 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance( @iarg_0) is Aspose.Email.Calendar.Recurrences.RecurrencePattern? 1: 0;
+        } catch(PyInterruptContextException) {
+            return -1;
+        } catch(Exception px) {
+            ExchangeHost.ReportException(px);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1) {

@@ -282,8 +282,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences {
     }
 
     public static int btp_IsAssignable(nint iarg_0) {
-      // Has no exception handling, unlike the other entry points in this class.
-      return GenericMarshaler.ToNotNullInstance( @iarg_0) is Aspose.Email.Calendar.Recurrences.RecurrenceRule? 1: 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance( @iarg_0) is Aspose.Email.Calendar.Recurrences.RecurrenceRule? 1: 0;
+        } catch(PyInterruptContextException) {
+            return -1;
+        } catch(Exception px) {
+            ExchangeHost.ReportException(px);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1) {

@@ -89,9 +89,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         }
 
         /// <summary>
-        /// Not wrapped in try/catch; exceptions from the marshaler escape to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static Int32 btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.ByDayCollection ? 1 : 0;
+        public static Int32 btp_IsAssignable(IntPtr arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.ByDayCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {

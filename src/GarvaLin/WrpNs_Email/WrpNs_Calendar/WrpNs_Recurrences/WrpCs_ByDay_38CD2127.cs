@@ -141,12 +141,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         }
 
         /// <summary>
-        /// No try block here: any exception from the conversion goes straight out to the native
-        /// caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.ByDay ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.ByDay ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex_)
+            {
+                ExchangeHost.ReportException(_ex_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -114,8 +114,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
 
         public static Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            // Not guarded by try, so conversion exceptions reach the caller.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.ByNumberCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.ByNumberCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex_)
+            {
+                ExchangeHost.ReportException(_ex_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -416,13 +416,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
         }
         /// <summary>
-        /// Unlike the other members, this has no try/catch. An invalid handle makes
-        /// GCHandle.FromIntPtr throw straight out to the caller.
+        /// A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is CalendarRecurrence;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is CalendarRecurrence;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
         #endregion
     }

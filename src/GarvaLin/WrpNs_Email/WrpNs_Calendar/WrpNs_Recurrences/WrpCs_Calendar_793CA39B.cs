@@ -445,8 +445,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
 
         public static Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            // Unguarded type test; conversion exceptions propagate.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.CalendarRecurrence ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.CalendarRecurrence ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex_)
+            {
+                ExchangeHost.ReportException(_ex_);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -66,8 +66,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
 
         public static Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            // No try block surrounds this check.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.CalendarDay ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Recurrences.CalendarDay ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex_)
+            {
+                ExchangeHost.ReportException(_ex_);
+                return -1;
+            }
         }
 
         /// <summary>

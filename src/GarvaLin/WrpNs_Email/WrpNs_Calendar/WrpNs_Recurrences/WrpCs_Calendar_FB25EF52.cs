@@ -62,9 +62,20 @@ public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
 /* Wrapper func typecheck 2 */
 public static int btp_IsAssignable(nint iarg_0)
 {
-    // No try block here, so an exception from the marshaler is not reported to the host.
-    object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-    return (obj is Aspose.Email.Calendar.Recurrences.CalendarDay) ? 1 : 0;
+    try
+    {
+        object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+        return (obj is Aspose.Email.Calendar.Recurrences.CalendarDay) ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception x)
+    {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 
 /* Wrapper to reinterpret object from/to Uncommon Enum */

@@ -156,11 +156,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         }
 
         /// <summary>
-        /// This check has no try/catch, so anything ToNotNullInstance throws is not reported
-        /// through ExchangeHost.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg0)
-        { return (GenericMarshaler.ToNotNullInstance(arg0) is C_NS_Calendar_Recur::DailyRecurrencePattern) ? 1 : 0; }
+        {
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg0) is C_NS_Calendar_Recur::DailyRecurrencePattern) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_Any)
+            {
+                ExchangeHost.ReportException(e_Any);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Uses a hard cast, so a wrong type throws InvalidCastException, which is reported, and

@@ -53,7 +53,19 @@ public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
 /* Wrapper func typecheck 5 */
 public static int btp_IsAssignable(nint iarg_0)
 {
-    return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.DateCollection) ? 1 : 0;
+    try
+    {
+        return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.DateCollection) ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception x)
+    {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 
 /* Wrapper to reinterpret object from/to Common/Generic class/interface */

@@ -67,10 +67,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so exceptions escape to the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg0)
-        { return (GenericMarshaler.ToNotNullInstance(arg0) is C_NS_Calendar_Recur::DateCollection) ? 1 : 0; }
+        {
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg0) is C_NS_Calendar_Recur::DateCollection) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_Any)
+            {
+                ExchangeHost.ReportException(e_Any);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// A wrong type triggers a reported InvalidCastException and a return of 0.

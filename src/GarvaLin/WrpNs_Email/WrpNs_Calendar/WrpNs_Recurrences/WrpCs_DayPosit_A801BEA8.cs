@@ -60,9 +60,20 @@ public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
 /* Wrapper func typecheck 10 */
 public static int btp_IsAssignable(nint iarg_0)
 {
-    // No exception handling here, unlike the other wrappers.
-    object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-    return (obj is Aspose.Email.Calendar.Recurrences.DayPosition) ? 1 : 0;
+    try
+    {
+        object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+        return (obj is Aspose.Email.Calendar.Recurrences.DayPosition) ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception x)
+    {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 
 /* Wrapper to reinterpret object from/to Uncommon Enum */

@@ -66,7 +66,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         }
 
         public static int btp_IsAssignable(IntPtr arg0)
-        { return (GenericMarshaler.ToNotNullInstance(arg0) is C_NS_Calendar_Recur::EndType) ? 1 : 0; }
+        {
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg0) is C_NS_Calendar_Recur::EndType) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_Any)
+            {
+                ExchangeHost.ReportException(e_Any);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// A hard unbox, so a mismatched value is reported and the method returns 0.

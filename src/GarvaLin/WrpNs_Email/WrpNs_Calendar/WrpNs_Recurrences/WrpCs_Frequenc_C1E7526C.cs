@@ -60,9 +60,20 @@ public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
 /* Wrapper func typecheck 20 */
 public static int btp_IsAssignable(nint iarg_0)
 {
-    // Not guarded by try, so exceptions pass through to the caller.
-    object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-    return (obj is Aspose.Email.Calendar.Recurrences.Frequency) ? 1 : 0;
+    try
+    {
+        object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+        return (obj is Aspose.Email.Calendar.Recurrences.Frequency) ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception x)
+    {
+        ExchangeHost.ReportException(x);
+        return -1;
+    }
 }
 
 /* Wrapper to reinterpret object from/to Uncommon Enum */

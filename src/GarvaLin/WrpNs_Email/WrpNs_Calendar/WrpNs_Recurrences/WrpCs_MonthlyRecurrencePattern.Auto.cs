@@ -229,10 +229,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         }
 
         /// <summary>
-        /// There is no exception guard, so a throw from the marshaler propagates unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg0)
-        { return (GenericMarshaler.ToNotNullInstance(arg0) is C_NS_Calendar_Recur::MonthlyRecurrencePattern) ? 1 : 0; }
+        {
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg0) is C_NS_Calendar_Recur::MonthlyRecurrencePattern) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e_Any)
+            {
+                ExchangeHost.ReportException(e_Any);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// A mismatched type returns 0 after reporting, unlike btp_CastAs, which returns 0 without

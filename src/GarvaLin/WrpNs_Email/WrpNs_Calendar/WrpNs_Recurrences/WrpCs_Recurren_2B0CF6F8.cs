@@ -120,9 +120,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         /// <summary>Tests if the object stored in the given handle is assignable to this type.</summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // There is no try block here. The result is 1 only when the stored object is a
-            // RecurrenceRuleCollection, and 0 otherwise.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is RecurrenceRuleCollection) ? 1 : 0;
+            try
+            {
+                // The result is 1 only when the stored object is a RecurrenceRuleCollection,
+                // and 0 otherwise.
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is RecurrenceRuleCollection) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception expn)
+            {
+                ExchangeHost.ReportException(expn);
+                return -1;
+            }
         }
 
         /// <summary>Adjusts an existing handle according to this type (used for generic variance).</summary>

@@ -450,9 +450,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         /// <summary>Tests if the object stored in the given handle is assignable to this type.</summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This returns 1 only for a RecurrenceRule instance, including derived types, since it
-            // uses the is test.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is RecurrenceRule) ? 1 : 0;
+            try
+            {
+                // This returns 1 only for a RecurrenceRule instance, including derived types, since it
+                // uses the is test.
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is RecurrenceRule) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception expn)
+            {
+                ExchangeHost.ReportException(expn);
+                return -1;
+            }
         }
 
         /// <summary>Adjusts an existing handle according to this type (used for generic variance).</summary>

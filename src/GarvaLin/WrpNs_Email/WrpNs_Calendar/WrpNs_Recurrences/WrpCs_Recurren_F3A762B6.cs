@@ -214,8 +214,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         /// <summary>Tests if the object stored in the given handle is assignable to this type.</summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // A string handle yields 0 here even though CastTo can convert it.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is RecurrencePattern) ? 1 : 0;
+            try
+            {
+                // A string handle yields 0 here even though CastTo can convert it.
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is RecurrencePattern) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception expn)
+            {
+                ExchangeHost.ReportException(expn);
+                return -1;
+            }
         }
 
         /// <summary>Adjusts an existing handle according to this type (used for generic variance).</summary>

@@ -174,13 +174,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
         }
         /// <summary>
-        /// Has no exception handling. An invalid handle throws to the caller. The type test matches
-        /// any RecurrencePattern subclass.
+        /// The type test matches any RecurrencePattern subclass. A failure is reported and returns
+        /// false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is RecurrencePattern;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is RecurrencePattern;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
         #endregion
     }

@@ -55,12 +55,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// Has no try block, so any exception from resolving the handle escapes to the caller
-        /// instead of going to ExchangeHost.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0) {
-            var v = (GenericMarshaler.ToNotNullInstance(arg_0));
-            return (v is Aspose.Email.Clients.Activity.ActivityAzureActiveDirectoryEventType _v3) ? 1 : 0;
+            try {
+                var v = (GenericMarshaler.ToNotNullInstance(arg_0));
+                return (v is Aspose.Email.Clients.Activity.ActivityAzureActiveDirectoryEventType _v3) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception __ex__) {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
         /// <summary>
         /// Casts without a type check; a handle holding another type throws, and the exception is

@@ -53,11 +53,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// Returns only 1 or 0; exceptions are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0) {
-            var v = (GenericMarshaler.ToNotNullInstance(arg_0));
-            return (v is Aspose.Email.Clients.Activity.AddOnType _v3) ? 1 : 0;
+            try {
+                var v = (GenericMarshaler.ToNotNullInstance(arg_0));
+                return (v is Aspose.Email.Clients.Activity.AddOnType _v3) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception __ex__) {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
         /// <summary>
         /// Unchecked cast: a handle holding a different type throws, and that is reported with a

@@ -234,11 +234,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// Does no exception handling; a failure while resolving the handle reaches the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0) {
-            var v = (GenericMarshaler.ToNotNullInstance(arg_0));
-            return (v is Aspose.Email.Clients.Activity.AttachmentData _v3) ? 1 : 0;
+            try {
+                var v = (GenericMarshaler.ToNotNullInstance(arg_0));
+                return (v is Aspose.Email.Clients.Activity.AttachmentData _v3) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception __ex__) {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
         /// <summary>
         /// Cast without a type test; a mismatch throws, which is reported with a return of 0.

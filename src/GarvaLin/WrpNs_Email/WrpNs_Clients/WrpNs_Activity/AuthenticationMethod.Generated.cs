@@ -44,8 +44,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         public static int btp_IsAssignable(System.IntPtr arg_0) {
-            var v = (GenericMarshaler.ToNotNullInstance(arg_0));
-            return (v is Aspose.Email.Clients.Activity.AuthenticationMethod _v3) ? 1 : 0;
+            try {
+                var v = (GenericMarshaler.ToNotNullInstance(arg_0));
+                return (v is Aspose.Email.Clients.Activity.AuthenticationMethod _v3) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception __ex__) {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, int* argOut_1) {
             try {

@@ -228,11 +228,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// Exceptions from resolving the handle are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0) {
-            var v = (GenericMarshaler.ToNotNullInstance(arg_0));
-            return (v is Aspose.Email.Clients.Activity.ContentInfo _v3) ? 1 : 0;
+            try {
+                var v = (GenericMarshaler.ToNotNullInstance(arg_0));
+                return (v is Aspose.Email.Clients.Activity.ContentInfo _v3) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception __ex__) {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
         /// <summary>
         /// A mismatched type throws inside the cast and is reported with a return of 0.

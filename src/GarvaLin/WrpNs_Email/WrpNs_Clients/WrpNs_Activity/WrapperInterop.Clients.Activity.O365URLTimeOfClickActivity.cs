@@ -349,10 +349,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		}
 		
 		/// <summary>
-		/// Has no exception guard, unlike the other virtual table entries.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity)?1:0;
+			try {
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity)?1:0;
+			}
+			catch (PyInterruptContextException) {
+				return -1;
+			}
+			catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -346,11 +346,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
         }
 
         /// <summary>
-        /// Has no try block, so exceptions from the unmarshalling leave this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-            var boxed = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return boxed is IActivityClient ? 1 : 0;
+            try {
+                var boxed = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return boxed is IActivityClient ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /* TypeOf */

@@ -50,11 +50,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
         }
 
         /// <summary>
-        /// Has no exception handling, so failures leave this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0) {
-            var boxed = GenericMarshaler.ToNotNullInstance(arg_0);
-            return boxed is IdentityType ? 1 : 0;
+            try {
+                var boxed = GenericMarshaler.ToNotNullInstance(arg_0);
+                return boxed is IdentityType ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -335,13 +335,24 @@ return -1;
 }
 }
 /// <summary>
-/// This method has no try block. If the handle is null or invalid, the exception would escape to
-/// the native caller, so only pass handles that are known to be live.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr arg_0)
 {
-var o = GenericMarshaler.ToNotNullInstance(arg_0);
-return o is ExchangeMetadata ? 1 : 0;
+    try
+    {
+    var o = GenericMarshaler.ToNotNullInstance(arg_0);
+    return o is ExchangeMetadata ? 1 : 0;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception exception)
+    {
+        ExchangeHost.ReportException(exception);
+        return -1;
+    }
 }
 /// <summary>
 /// The cast is unchecked. A wrong type throws InvalidCastException, which is reported, and the

@@ -268,13 +268,24 @@ return -1;
 }
 }
 /// <summary>
-/// This method is not guarded by a try block, so a null handle throws straight to the native
-/// caller.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr arg_0)
 {
-var o = GenericMarshaler.ToNotNullInstance(arg_0);
-return o is ExchangeAdminActivity ? 1 : 0;
+    try
+    {
+    var o = GenericMarshaler.ToNotNullInstance(arg_0);
+    return o is ExchangeAdminActivity ? 1 : 0;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception exception)
+    {
+        ExchangeHost.ReportException(exception);
+        return -1;
+    }
 }
 /// <summary>
 /// The cast is unchecked. A mismatch is reported as an exception and 0 is returned.

@@ -149,12 +149,24 @@ return -1;
 }
 }
 /// <summary>
-/// This method has no exception guard. Callers must pass a non-null, valid handle.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(IntPtr arg_0)
 {
-var o = GenericMarshaler.ToNotNullInstance(arg_0);
-return o is ExtendedProperty ? 1 : 0;
+    try
+    {
+    var o = GenericMarshaler.ToNotNullInstance(arg_0);
+    return o is ExtendedProperty ? 1 : 0;
+    }
+    catch(PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch(Exception exception)
+    {
+        ExchangeHost.ReportException(exception);
+        return -1;
+    }
 }
 /// <summary>
 /// Returns 1 on success and 0 on failure. A failure reports an exception to the host.

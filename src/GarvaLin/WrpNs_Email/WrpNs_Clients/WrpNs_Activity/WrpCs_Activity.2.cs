@@ -584,12 +584,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         /// <summary>
-        /// There is no try/catch here, so any exception from resolving the handle propagates out of
-        /// this native entry point instead of being reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            var tmp = GenericMarshaler.ToNotNullInstance(arg_0);
-            return tmp is WrpSc_Rec ? 1 : 0;
+            try {
+                var tmp = GenericMarshaler.ToNotNullInstance(arg_0);
+                return tmp is WrpSc_Rec ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -697,8 +705,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         public static int btp_IsAssignable(nint arg_0) {
-            var tmp = GenericMarshaler.ToNotNullInstance(arg_0);
-            return tmp is WrpSc_ResStat ? 1 : 0;
+            try {
+                var tmp = GenericMarshaler.ToNotNullInstance(arg_0);
+                return tmp is WrpSc_ResStat ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -838,11 +855,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         /// <summary>
-        /// As with the other btp_IsAssignable methods, exceptions are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            var tmp = GenericMarshaler.ToNotNullInstance(arg_0);
-            return tmp is WrpSc_Scope ? 1 : 0;
+            try {
+                var tmp = GenericMarshaler.ToNotNullInstance(arg_0);
+                return tmp is WrpSc_Scope ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -188,12 +188,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// This method has no try/catch, so an exception from ToNotNullInstance is not reported
-        /// here and is left to the caller. It returns 1 only for an ObjectName instance.
+        /// It returns 1 only for an ObjectName instance. A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ObjectName ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ObjectName ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// Casts without a type test. A handle to another type throws InvalidCastException, which
@@ -309,13 +320,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// This method has no exception handling, so any exception from ToNotNullInstance goes back
-        /// to the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return
-                GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.OperationResult ? 1 : 0;
+            try
+            {
+                return
+                    GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.OperationResult ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// Unboxes without a type test. A boxed value of another type throws, which is reported,
@@ -465,12 +487,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// This method has no try/catch, so exceptions reach the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return
-                GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ProjectAction ? 1 : 0;
+            try
+            {
+                return
+                    GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ProjectAction ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// A mismatched boxed type throws during unboxing, is reported, and the method returns 0.
@@ -619,12 +653,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// This method has no try/catch, so exceptions reach the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return
-                GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ProjectEntity ? 1 : 0;
+            try
+            {
+                return
+                    GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ProjectEntity ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// A mismatched boxed type throws during unboxing, is reported, and the method returns 0.
@@ -773,12 +819,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// This method has no try/catch, so exceptions reach the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return
-                GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.RecordType ? 1 : 0;
+            try
+            {
+                return
+                    GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.RecordType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// A mismatched boxed type throws during unboxing, is reported, and the method returns 0.

@@ -283,11 +283,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             catch (Exception t) { ExchangeHost.ReportException(t); return -1; }
         }
         /// <summary>
-        /// Not wrapped in try/catch; failures resolving the handle are not reported here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ActivityClient) ? (int)1 : (int)0;
+            try
+            {
+                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ActivityClient) ? (int)1 : (int)0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception t)
+            {
+                ExchangeHost.ReportException(t);
+                return -1;
+            }
         }
         /// <summary>
         /// A hard cast, so a mismatched object is reported and gives 0 rather than a null handle.

@@ -399,15 +399,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
             }
         }
         /// <summary>
-        /// This has no try/catch, so any exception thrown while unwrapping arg_0 escapes into the
-        /// host instead of being reported through ReportException.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0) {
-            return
-#nullable disable
-            Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
-#nullable restore
-            is Aspose.Email.Clients.Activity.ExchangeMailboxAuditGroupActivity ? 1 : 0;
+            try {
+                return
+    #nullable disable
+                Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+    #nullable restore
+                is Aspose.Email.Clients.Activity.ExchangeMailboxAuditGroupActivity ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked for the host: a handle of another type throws

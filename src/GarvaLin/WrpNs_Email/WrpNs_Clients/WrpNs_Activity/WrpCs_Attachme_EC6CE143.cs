@@ -254,12 +254,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.AttachmentData)
-            { 
-                return 1;
-            }
+            try
+            {
+                if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.AttachmentData)
+                { 
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception excCs6854)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                return -1;
+            }
         }
 
         /// <summary>

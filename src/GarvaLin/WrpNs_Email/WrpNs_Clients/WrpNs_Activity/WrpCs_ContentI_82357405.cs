@@ -251,16 +251,28 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         /// <summary>
-        /// No try/catch, so a marshaler exception is not turned into a return code.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ContentInfo)
-            { 
-                return 1;
-            }
+            try
+            {
+                if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ContentInfo)
+                { 
+                    return 1;
+                }
 
-            return 0;
+                return 0;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(System.Exception excCs6854)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                return -1;
+            }
         }
 
         /// <summary>

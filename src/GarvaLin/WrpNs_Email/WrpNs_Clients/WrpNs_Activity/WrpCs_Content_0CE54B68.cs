@@ -326,11 +326,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
             }
         }
         /// <summary>
-        /// There is no try block here, so any exception from ToNotNullInstance propagates straight
-        /// to the unmanaged caller rather than being reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0) {
-            return (((GenericMarshaler.ToNotNullInstance(arg_0) is Content) ? 1 : 0));
+            try {
+                return (((GenericMarshaler.ToNotNullInstance(arg_0) is Content) ? 1 : 0));
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// This performs a hard cast, so a handle to a non-Content object throws

@@ -551,11 +551,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         /// <summary>
-        /// No try block here, so any exception from the conversion is not caught at this boundary.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Content)? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Content)? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -47,11 +47,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
             }
         }
         /// <summary>
-        /// This has no exception handler, so a failure in ToNotNullInstance reaches the caller
-        /// unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0) {
-            return (((GenericMarshaler.ToNotNullInstance(arg_0) is CredentialType) ? 1 : 0));
+            try {
+                return (((GenericMarshaler.ToNotNullInstance(arg_0) is CredentialType) ? 1 : 0));
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// The unbox cast requires the object to be exactly a boxed CredentialType, otherwise it

@@ -47,11 +47,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
             }
         }
         /// <summary>
-        /// No try block surrounds this call, so an exception from ToNotNullInstance is neither
-        /// caught nor reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0) {
-            return (((GenericMarshaler.ToNotNullInstance(arg_0) is DataCenterSecurityEventType) ? 1 : 0));
+            try {
+                return (((GenericMarshaler.ToNotNullInstance(arg_0) is DataCenterSecurityEventType) ? 1 : 0));
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// The unbox cast throws for anything that is not a boxed DataCenterSecurityEventType. It

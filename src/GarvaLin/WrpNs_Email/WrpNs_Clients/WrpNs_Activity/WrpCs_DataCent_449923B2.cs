@@ -58,11 +58,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         /// <summary>
-        /// This check runs without a try block, so exceptions are not trapped at this boundary.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.DataCenterSecurityEventType)? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.DataCenterSecurityEventType)? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

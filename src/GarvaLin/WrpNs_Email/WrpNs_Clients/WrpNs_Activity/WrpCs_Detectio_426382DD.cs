@@ -45,11 +45,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
             }
         }
         /// <summary>
-        /// This is unguarded by a try block, so exceptions here propagate to the unmanaged caller
-        /// without being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr arg_0) {
-            return (((GenericMarshaler.ToNotNullInstance(arg_0) is DetectionType) ? 1 : 0));
+            try {
+                return (((GenericMarshaler.ToNotNullInstance(arg_0) is DetectionType) ? 1 : 0));
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// The direct unbox fails for any object that is not a boxed DetectionType. The failure is

@@ -71,14 +71,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         /// <summary>
-        /// There is no exception guard around the handle lookup here.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Activity.Endpoint
-                ? (int)1
-                : (int)0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Activity.Endpoint
+                    ? (int)1
+                    : (int)0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

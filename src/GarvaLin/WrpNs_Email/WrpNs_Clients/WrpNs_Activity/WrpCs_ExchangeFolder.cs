@@ -109,9 +109,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            // Has no try/catch: an invalid or freed handle makes GCHandle.FromIntPtr throw
-            // straight to the caller instead of reporting to the host. A null target gives false.
-            return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.ExchangeFolder);
+            try
+            {
+                // A null target gives false.
+                return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.ExchangeFolder);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

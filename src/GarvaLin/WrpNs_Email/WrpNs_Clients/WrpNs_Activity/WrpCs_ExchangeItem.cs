@@ -180,9 +180,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            // Called without exception handling, so a bad handle throws to the caller; a handle to
-            // a subclass of ExchangeItem also yields true.
-            return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.ExchangeItem);
+            try
+            {
+                return (GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.ExchangeItem);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

@@ -320,13 +320,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		}
 
 		/// <summary>
-		/// Has no try block, so anything thrown by the conversion reaches the native caller
-		/// directly.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr iarg_0)
 		{
-			var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return obj is Aspose.Email.Clients.Activity.ExchangeMailboxAuditActivity ? 1 : 0;
+			try
+			{
+				var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return obj is Aspose.Email.Clients.Activity.ExchangeMailboxAuditActivity ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		/// <summary>

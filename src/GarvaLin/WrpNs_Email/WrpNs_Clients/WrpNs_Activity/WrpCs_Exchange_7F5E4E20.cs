@@ -533,13 +533,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             }
         }
         /// <summary>
-        /// This method has no try/catch. Any exception from ToNotNullInstance reaches the caller
-        /// unhandled, unlike every other entry point in this class.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable( // Implements OpIsAssignable for instance-of-type
             [In] IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is a.ExchangeMailboxActivity ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is a.ExchangeMailboxActivity ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         #endregion
         

@@ -622,14 +622,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			// This method has no try block, so an exception thrown by ToNotNullInstance, for
-			// example on a null handle, escapes to the native caller and is not reported through
-			// ExchangeHost.
-			if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Clients.Activity.ExchangeMailboxActivity) != null)
+			try
 			{
-				return 1;
+				if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Clients.Activity.ExchangeMailboxActivity) != null)
+				{
+					return 1;
+				}
+				return 0;
 			}
-			return 0;
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

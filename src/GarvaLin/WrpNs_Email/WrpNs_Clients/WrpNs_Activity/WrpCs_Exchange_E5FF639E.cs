@@ -293,11 +293,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
              }
         }
         /// <summary>
-        /// This has no try block, so an exception from ToNotNullInstance is not caught here, unlike
-        /// every other entry point.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint iarg_0) {
-           return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ExchangeMailboxAuditGroupActivity) ? 1 : 0;
+            try {
+               return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ExchangeMailboxAuditGroupActivity) ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Unlike CastAs, a type mismatch throws here and is reported, and this returns 0 for both

@@ -115,11 +115,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
              }
         }
         /// <summary>
-        /// This has no exception handling, so a null or unknown handle makes the exception leave
-        /// this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint iarg_0) {
-           return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ExchangeFolder) ? 1 : 0;
+            try {
+               return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ExchangeFolder) ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 0 on a type mismatch and on any error; the mismatch is reported as an

@@ -208,10 +208,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
              }
         }
         /// <summary>
-        /// This has no try block; an exception thrown while resolving the handle leaves the method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint iarg_0) {
-           return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ExchangeAdminActivity) ? 1 : 0;
+            try {
+               return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ExchangeAdminActivity) ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Here a wrong type throws InvalidCastException and returns 0, which matches the error

@@ -69,10 +69,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         public static int
         btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return
-                global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Activity.FileVerdict ?
-                1 :
-                0;
+            try
+            {
+                return
+                    global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Activity.FileVerdict ?
+                    1 :
+                    0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int

@@ -465,12 +465,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         public static unsafe int
         btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
-            // As with CastAs, a null input gives 0. There is no try block, so marshaller
-            // exceptions escape.
-            return
-                global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Activity.IActivityClient ?
-                1 :
-                0;
+            try
+            {
+                // As with CastAs, a null input gives 0.
+                return
+                    global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Activity.IActivityClient ?
+                    1 :
+                    0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int

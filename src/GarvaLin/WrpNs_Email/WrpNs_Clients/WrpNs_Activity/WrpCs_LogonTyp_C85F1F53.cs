@@ -70,8 +70,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		/// syn general casting
 		public static int btp_IsAssignable(IntPtr iarg_0) 
 		{
-			// This has no catch, so marshaling errors are not turned into a 0 result.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is LogonType ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is LogonType ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// syn re-interpret cast [: LogonType]

@@ -70,9 +70,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		/// syn general casting
 		public static int btp_IsAssignable(IntPtr iarg_0) 
 		{
-			// There is no exception handling, unlike the sibling methods, so errors reach the
-			// caller.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is MemberRoleType ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is MemberRoleType ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// syn re-interpret cast [: MemberRoleType]

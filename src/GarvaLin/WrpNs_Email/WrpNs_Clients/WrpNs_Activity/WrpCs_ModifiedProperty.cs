@@ -129,9 +129,19 @@ public static class WrpCs_ModifiedProperty {
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj)
     {
-        // This runs without a try block, so an invalid handle throws straight to the caller
-        // instead of being reported.
-        return GCHandle.FromIntPtr(obj).Target is Clients.Activity.ModifiedProperty;
+        try
+        {
+            return GCHandle.FromIntPtr(obj).Target is Clients.Activity.ModifiedProperty;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception x_e)
+        {
+            ExchangeHost.ReportException(x_e);
+            return false;
+        }
     }
 }
 }

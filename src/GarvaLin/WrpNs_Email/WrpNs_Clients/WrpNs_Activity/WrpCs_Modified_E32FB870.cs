@@ -200,8 +200,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		/// syn general casting
 		public static int btp_IsAssignable(IntPtr iarg_0) 
 		{
-			// There is no try block, so marshaling errors propagate to the caller.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is ModifiedProperty ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is ModifiedProperty ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception x)
+			{
+				ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// syn re-interpret cast [: ModifiedProperty]

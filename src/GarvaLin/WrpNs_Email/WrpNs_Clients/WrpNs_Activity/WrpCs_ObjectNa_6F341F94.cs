@@ -167,11 +167,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
     }
     
     /// <summary>
-    /// This has no try block, so an exception thrown by the conversion is not reported to the host
-    /// the way the other entry points report it.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0) {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ObjectName ? 1 : 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ObjectName ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     
     /// <summary>

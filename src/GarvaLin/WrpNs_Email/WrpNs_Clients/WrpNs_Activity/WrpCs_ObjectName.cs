@@ -87,9 +87,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            // No try block here, so an invalid handle makes GCHandle.FromIntPtr throw straight to
-            // the caller.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.ObjectName;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.ObjectName;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
         #endregion Overloaded Methods
 

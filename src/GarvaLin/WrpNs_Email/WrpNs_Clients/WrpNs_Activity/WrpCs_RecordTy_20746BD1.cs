@@ -61,10 +61,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
     }
     
     /// <summary>
-    /// No try block, so exceptions are not reported the way the other entry points report them.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0) {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.RecordType ? 1 : 0;
+        try {
+          return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.RecordType ? 1 : 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     
     /// <summary>

@@ -80,17 +80,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		public static int btp_IsAssignable(
 			 nint arg_0
 			)
-		{	
-			// No try block here: an exception from the lookup is neither caught nor reported by
-			// this method.
-			object targ = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-			if (targ is global::Aspose.Email.Clients.Activity.SharePointAuditOperation)
+		{
+			try
 			{
-				return Aspose.WrpGen.Interop.TypeConversionResult.Convertible;
+				object targ = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+				if (targ is global::Aspose.Email.Clients.Activity.SharePointAuditOperation)
+				{
+					return Aspose.WrpGen.Interop.TypeConversionResult.Convertible;
+				}
+				else
+				{
+					return Aspose.WrpGen.Interop.TypeConversionResult.NotConvertible;
+				}
 			}
-			else
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return Aspose.WrpGen.Interop.TypeConversionResult.NotConvertible;
+				return -1;
+			}
+			catch (System.Exception e)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
 			}
 		}
 		

@@ -495,14 +495,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		}
 
 		/// <summary>
-		/// No try block here, so any exception from ToNotNullInstance is not caught in this method.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		[UnmanagedCallersOnly]
         public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-            var selfInst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return selfInst is global::Aspose.Email.Clients.Activity.SharePointMetadata ? 1 : 0;
-		}
+            try
+            {
+                var selfInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return selfInst is global::Aspose.Email.Clients.Activity.SharePointMetadata ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception lastErr)
+            {
+                ExchangeHost.ReportException(lastErr);
+                return -1;
+            }
+        }
 
 		/// <summary>
 		/// Uses a direct cast rather than as, so a wrong type throws InvalidCastException, which is

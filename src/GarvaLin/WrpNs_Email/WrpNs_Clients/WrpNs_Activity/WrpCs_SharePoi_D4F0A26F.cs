@@ -59,9 +59,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		[UnmanagedCallersOnly]
         public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-            var selfInst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return selfInst is global::Aspose.Email.Clients.Activity.SharePointAuditOperation ? 1 : 0;
-		}
+            try
+            {
+                var selfInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return selfInst is global::Aspose.Email.Clients.Activity.SharePointAuditOperation ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception lastErr)
+            {
+                ExchangeHost.ReportException(lastErr);
+                return -1;
+            }
+        }
 
 		[UnmanagedCallersOnly]
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)

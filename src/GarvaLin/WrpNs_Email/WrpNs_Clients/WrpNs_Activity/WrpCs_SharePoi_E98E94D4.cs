@@ -600,10 +600,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		public static int btp_IsAssignable(
 			 nint arg_0
 			)
-		{	
-			// Exceptions from the lookup are not caught here, unlike in the other helpers.
-			var _this = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Activity.SharePointMetadata;
-			return _this != null ? Aspose.WrpGen.Interop.TypeConversionResult.Convertible : Aspose.WrpGen.Interop.TypeConversionResult.NotConvertible;
+		{
+			try
+			{
+				var _this = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Activity.SharePointMetadata;
+				return _this != null ? Aspose.WrpGen.Interop.TypeConversionResult.Convertible : Aspose.WrpGen.Interop.TypeConversionResult.NotConvertible;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception e)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 		
 		/// <include file='doc\WrpCs_SharePoi_E98E94D4.cs.xml' path='doc/type[@name="WrpCs_SharePoi_E98E94D4"]/method[@name="btp_ReInterpretObj"]/*' />	

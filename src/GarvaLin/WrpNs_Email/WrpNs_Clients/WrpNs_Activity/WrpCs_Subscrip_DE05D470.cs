@@ -194,9 +194,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		[UnmanagedCallersOnly]
         public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-            var selfInst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return selfInst is global::Aspose.Email.Clients.Activity.Subscription ? 1 : 0;
-		}
+            try
+            {
+                var selfInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return selfInst is global::Aspose.Email.Clients.Activity.Subscription ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception lastErr)
+            {
+                ExchangeHost.ReportException(lastErr);
+                return -1;
+            }
+        }
 
 		/// <summary>
 		/// Direct cast: a wrong type is reported and the method returns 0, while success writes the

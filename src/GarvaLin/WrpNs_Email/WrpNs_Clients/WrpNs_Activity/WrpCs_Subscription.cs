@@ -165,9 +165,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo (IntPtr obj)
         {
-            // obj must be a GCHandle made from an IntPtr; the test is true for Subscription and
-            // any subclass.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.Subscription;
+            try
+            {
+                // obj must be a GCHandle made from an IntPtr; the test is true for Subscription and
+                // any subclass.
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.Subscription;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (System.Exception exOther)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exOther);
+                return false;
+            }
         }
     }
 }

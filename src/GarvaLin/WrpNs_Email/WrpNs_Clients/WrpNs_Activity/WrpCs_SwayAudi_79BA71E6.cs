@@ -68,13 +68,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         /// <summary>
-        /// Has no try block, so any exception from the marshaler propagates to the caller instead
-        /// of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-            return( inst is Aspose.Email.Clients.Activity.SwayAuditOperation  ) ? (1) : (0);
+            try
+            {
+                var inst = GenericMarshaler.ToNotNullInstance(arg_0);
+                return( inst is Aspose.Email.Clients.Activity.SwayAuditOperation  ) ? (1) : (0);
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -222,8 +222,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo (IntPtr obj)
         {
-            // True for Webhook and any subclass; obj must be a GCHandle made from an IntPtr.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.Webhook;
+            try
+            {
+                // True for Webhook and any subclass; obj must be a GCHandle made from an IntPtr.
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Activity.Webhook;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (System.Exception exOther)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exOther);
+                return false;
+            }
         }
     }
 }

@@ -64,12 +64,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         }
 
         /// <summary>
-        /// No try block, so exceptions here reach the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-            return( inst is Aspose.Email.Clients.Activity.WebhookStatus  ) ? (1) : (0);
+            try
+            {
+                var inst = GenericMarshaler.ToNotNullInstance(arg_0);
+                return( inst is Aspose.Email.Clients.Activity.WebhookStatus  ) ? (1) : (0);
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         /// <summary>

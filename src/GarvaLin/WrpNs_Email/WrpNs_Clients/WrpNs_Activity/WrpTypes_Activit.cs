@@ -394,13 +394,24 @@ public static class WrpCs_O365Emai_B065CA78
 		}
 	}
 	/// <summary>
-	/// This is the only method here without a try block, so any exception thrown by
-	/// ToNotNullInstance propagates directly to the caller.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	public static int btp_IsAssignable(nint iarg_0)
 	{
-		if(ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.O365EmailMessageActivity) return 1;
-		else return 0;
+		try
+		{
+			if(ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.O365EmailMessageActivity) return 1;
+			else return 0;
+		}
+		catch(PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch(Exception ex)
+		{
+			Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// This uses a hard cast, so a wrong type throws InvalidCastException, which is reported and
@@ -706,12 +717,24 @@ public static class WrpCs_O365URLT_86193B2B
 		}
 	}
 	/// <summary>
-	/// This has no try block, so exceptions from ToNotNullInstance reach the caller unhandled.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	public static int btp_IsAssignable(nint iarg_0)
 	{
-		if(ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) return 1;
-		else return 0;
+		try
+		{
+			if(ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) return 1;
+			else return 0;
+		}
+		catch(PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch(Exception ex)
+		{
+			Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	/// <summary>
 	/// A type mismatch throws inside the hard cast and returns 0 after the error is reported.

@@ -98,9 +98,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         /// </returns>
         public static int btp_IsAssignable(IntPtr arg_0) 
         {
-            // There is no try block, so any exception from ToNotNullInstance reaches the caller
-            // directly.
-            return ((GenericMarshaler.ToNotNullInstance(arg_0) is MemberRoleType) ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0) is MemberRoleType) ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -236,9 +236,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         /// </returns>
         public static int btp_IsAssignable(IntPtr arg_0) 
         {
-            // There is no try block, so exceptions from ToNotNullInstance reach the caller
-            // directly.
-            return ((GenericMarshaler.ToNotNullInstance(arg_0) as Notification) != null ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0) as Notification) != null ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

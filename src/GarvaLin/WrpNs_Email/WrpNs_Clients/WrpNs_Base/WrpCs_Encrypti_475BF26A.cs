@@ -46,7 +46,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Base
         }
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Base.EncryptionProtocols) ? (int)1 : (int)0;
+            try
+            {
+                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Base.EncryptionProtocols) ? (int)1 : (int)0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception t)
+            {
+                ExchangeHost.ReportException(t);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, int* argOut_1)
         {

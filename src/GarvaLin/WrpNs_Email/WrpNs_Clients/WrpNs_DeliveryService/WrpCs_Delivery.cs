@@ -61,12 +61,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
         }
         
         /// <summary>
-        /// Has no try block, so an exception from the conversion is neither caught nor reported and
-        /// reaches the native caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is DeliveryServiceOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is DeliveryServiceOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         unsafe public static int btp_ReInterpretObj(IntPtr arg_0, void* *argOut_1)

@@ -56,7 +56,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is DeliveryServiceOptions;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is DeliveryServiceOptions;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 }

@@ -102,7 +102,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
 
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.DeliveryServiceClientFactory) ? 1 : 0;
+			try
+			{
+				return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.DeliveryServiceClientFactory) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception x)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>

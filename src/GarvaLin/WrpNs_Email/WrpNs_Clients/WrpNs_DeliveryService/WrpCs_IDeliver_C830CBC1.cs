@@ -59,12 +59,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
         }
         
         /// <summary>
-        /// Not wrapped in try, so a conversion exception is not reported and reaches the native
-        /// caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         unsafe public static int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IDeliveryServiceClient ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IDeliveryServiceClient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         /// <summary>

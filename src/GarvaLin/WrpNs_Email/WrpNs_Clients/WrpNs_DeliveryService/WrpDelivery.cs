@@ -141,11 +141,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
         }
 
         /// <summary>
-        /// This method has no try/catch. Anything ToNotNullInstance throws is not turned into a
-        /// sentinel here.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(IntPtr iarg_0) =>
-            GenericMarshaler.ToNotNullInstance(iarg_0) is DeliveryServiceOptions ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is DeliveryServiceOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// A hard cast: a wrong type throws, gets reported, and returns 0. In this family of
@@ -308,11 +321,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
         }
 
         /// <summary>
-        /// This method has no exception handling. A null or unconvertible variant propagates to the
-        /// caller rather than giving 0.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static unsafe int btp_IsAssignable(VariantArg* iarg_0) =>
-            GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IDeliveryServiceClient != null ? 1 : 0;
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IDeliveryServiceClient != null ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {
@@ -395,8 +421,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
             }
         }
 
-        public static int btp_IsAssignable(IntPtr iarg_0) =>
-            GenericMarshaler.ToNotNullInstance(iarg_0) is SendGridRegion ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is SendGridRegion ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// The unboxing cast throws if the object is not exactly a boxed SendGridRegion. That case
@@ -610,8 +650,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
             }
         }
 
-        public static int btp_IsAssignable(IntPtr iarg_0) =>
-            GenericMarshaler.ToNotNullInstance(iarg_0) is SendGridClient ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is SendGridClient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
@@ -814,8 +868,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
             }
         }
 
-        public static int btp_IsAssignable(IntPtr iarg_0) =>
-            GenericMarshaler.ToNotNullInstance(iarg_0) is SendGridClientOptions ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is SendGridClientOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {

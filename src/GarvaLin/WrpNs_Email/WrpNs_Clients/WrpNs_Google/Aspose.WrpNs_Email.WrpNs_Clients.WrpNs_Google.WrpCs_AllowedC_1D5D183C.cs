@@ -64,7 +64,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Google.AllowedConferenceSolutionTypes) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Google.AllowedConferenceSolutionTypes) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -181,9 +181,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This has no try block, so exceptions from ToNotNullInstance propagate to the caller
-            // unreported.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Google.BaseDataObject) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Google.BaseDataObject) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -159,11 +159,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         }
 
         /// <summary>
-        /// No try block here, so an exception from ToNotNullInstance is not caught or reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.ColorsInfo ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.ColorsInfo ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

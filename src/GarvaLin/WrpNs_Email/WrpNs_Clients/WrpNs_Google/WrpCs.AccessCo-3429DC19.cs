@@ -188,8 +188,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 		public static Int32 btp_IsAssignable(
 			IntPtr arg_0
 		) {
-			var input = GenericMarshaler.ToNotNullInstance(arg_0);
-			return input is AccessControlRule ? 1 : 0;
+			try {
+				var input = GenericMarshaler.ToNotNullInstance(arg_0);
+				return input is AccessControlRule ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception __pyExceptionTx) {
+				ExchangeHost.ReportException(__pyExceptionTx);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(

@@ -49,13 +49,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 		}
 
 		/// <summary>
-		/// Unguarded: an exception from resolving a null or invalid handle escapes to the caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(
 			IntPtr arg_0
 		) {
-			var input = GenericMarshaler.ToNotNullInstance(arg_0);
-			return input is AccessRole ? 1 : 0;
+			try {
+				var input = GenericMarshaler.ToNotNullInstance(arg_0);
+				return input is AccessRole ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception __pyExceptionTx) {
+				ExchangeHost.ReportException(__pyExceptionTx);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -139,13 +139,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 		}
 
 		/// <summary>
-		/// Unguarded type test; exceptions from resolving the handle are not reported here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(
 			IntPtr arg_0
 		) {
-			var input = GenericMarshaler.ToNotNullInstance(arg_0);
-			return input is AclScope ? 1 : 0;
+			try {
+				var input = GenericMarshaler.ToNotNullInstance(arg_0);
+				return input is AclScope ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception __pyExceptionTx) {
+				ExchangeHost.ReportException(__pyExceptionTx);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(

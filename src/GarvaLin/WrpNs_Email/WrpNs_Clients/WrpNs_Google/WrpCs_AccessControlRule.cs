@@ -210,9 +210,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            // obj must be a live GCHandle. The check only tests the type of its target and reports
-            // no error, since this method has no try block.
-            return ((GCHandle) obj).Target is AccessControlRule;
+            try
+            {
+                return ((GCHandle) obj).Target is AccessControlRule;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
 
     }

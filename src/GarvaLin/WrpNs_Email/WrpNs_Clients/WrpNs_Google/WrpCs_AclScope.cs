@@ -132,14 +132,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         }
 
         /// <summary>
-        /// Single-byte bool result for the host's type test. It runs outside any try block.
+        /// Single-byte bool result for the host's type test. A failure is reported and
+        /// returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            // The cast needs a valid GCHandle. This test only distinguishes AclScope targets from
-            // other types.
-            return ((GCHandle) obj).Target is AclScope;
+            try
+            {
+                // This test only distinguishes AclScope targets from other types.
+                return ((GCHandle) obj).Target is AclScope;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
 
     }

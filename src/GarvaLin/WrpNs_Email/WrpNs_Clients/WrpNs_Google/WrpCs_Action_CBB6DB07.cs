@@ -205,9 +205,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// No try block here, so any exception from ToNotNullInstance propagates straight to
-			// the caller.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.Action ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.Action ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		// Reinterprets an object as the type.
 

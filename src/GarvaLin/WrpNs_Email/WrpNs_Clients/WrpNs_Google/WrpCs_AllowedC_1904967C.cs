@@ -69,9 +69,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// Called outside any try block, so a failure in ToNotNullInstance reaches the caller
-			// unhandled.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AllowedConferenceSolutionTypes ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AllowedConferenceSolutionTypes ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		// Reinterprets an object as the type.
 

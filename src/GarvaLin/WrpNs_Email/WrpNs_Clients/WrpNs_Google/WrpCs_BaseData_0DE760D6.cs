@@ -164,9 +164,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// True for derived data-object types too, since "is" checks assignability and not the
-			// exact type.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.BaseDataObject ? 1 : 0;
+			try
+			{
+				// True for derived data-object types too, since "is" checks assignability and not the
+				// exact type.
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.BaseDataObject ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		// Reinterprets an object as the type.
 

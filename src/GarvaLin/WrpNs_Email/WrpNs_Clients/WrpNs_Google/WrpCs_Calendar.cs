@@ -319,7 +319,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            return ((GCHandle) obj).Target is Calendar;
+            try
+            {
+                return ((GCHandle) obj).Target is Calendar;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
 
     }

@@ -401,12 +401,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		}
 
 		/// <summary>
-		/// Not wrapped in try/catch, so any exception from the conversion is not reported to the
-		/// host.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.Calendar ? 1 : 0;
+			try
+			{
+				return ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.Calendar ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex_652)
+			{
+				ExchangeHost.ReportException(ex_652);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -146,11 +146,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		}
 
 		/// <summary>
-		/// Called without exception handling, so conversion failures are not reported to the host.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.ColorsInfo ? 1 : 0;
+			try
+			{
+				return ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.ColorsInfo ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex_673)
+			{
+				ExchangeHost.ReportException(ex_673);
+				return -1;
+			}
 		}
 
 		/// <summary>

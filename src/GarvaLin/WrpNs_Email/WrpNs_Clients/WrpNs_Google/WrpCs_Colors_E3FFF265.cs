@@ -175,11 +175,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		}
 
 		/// <summary>
-		/// No exception handling here, unlike the other exports.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.Colors ? 1 : 0;
+			try
+			{
+				return ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.Colors ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex_681)
+			{
+				ExchangeHost.ReportException(ex_681);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

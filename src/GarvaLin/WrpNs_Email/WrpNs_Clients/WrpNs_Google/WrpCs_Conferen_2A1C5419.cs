@@ -124,11 +124,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		}
 
 		/// <summary>
-		/// Not guarded by try/catch, so exceptions are not reported to the host.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.ConferenceProperties ? 1 : 0;
+			try
+			{
+				return ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.ConferenceProperties ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex_691)
+			{
+				ExchangeHost.ReportException(ex_691);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

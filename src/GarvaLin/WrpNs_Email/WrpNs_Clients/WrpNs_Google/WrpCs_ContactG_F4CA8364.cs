@@ -88,13 +88,22 @@ public static class WrpCs_ContactG_F4CA8364
     }
 
     /// <summary>
-    /// No try block, so an exception from ToNotNullInstance leaves this method unhandled.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr iarg_0) {
-        if ((((((object)(GenericMarshaler.ToNotNullInstance(iarg_0)))) is ContactGroupCollection))) {
-            return 1;
+        try {
+            if ((((((object)(GenericMarshaler.ToNotNullInstance(iarg_0)))) is ContactGroupCollection))) {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception e_misc) {
+            ExchangeHost.ReportException(e_misc);
+            return -1;
+        }
     }
 
     /// <summary>

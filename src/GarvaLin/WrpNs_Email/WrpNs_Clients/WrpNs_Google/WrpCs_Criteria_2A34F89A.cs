@@ -422,16 +422,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         }
 
         /// <summary>
-        /// This method has no try/catch, so an exception from ToNotNullInstance is not reported and
-        /// reaches the native caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.Criteria))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.Criteria))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -148,13 +148,22 @@ public static class WrpCs_ErrorDet_3747F1CD
     }
 
     /// <summary>
-    /// Not wrapped in try, so marshaler exceptions escape this method.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr iarg_0) {
-        if ((((((object)(GenericMarshaler.ToNotNullInstance(iarg_0)))) is ErrorDetails))) {
-            return 1;
+        try {
+            if ((((((object)(GenericMarshaler.ToNotNullInstance(iarg_0)))) is ErrorDetails))) {
+                return 1;
+            }
+            return 0;
         }
-        return 0;
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception e_misc) {
+            ExchangeHost.ReportException(e_misc);
+            return -1;
+        }
     }
 
     /// <summary>

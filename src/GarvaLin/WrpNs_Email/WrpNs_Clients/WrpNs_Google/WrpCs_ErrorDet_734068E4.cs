@@ -183,16 +183,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         }
 
         /// <summary>
-        /// There is no exception handling here, so a failure in ToNotNullInstance is not reported
-        /// and goes straight to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.ErrorDetails))
+            try
             {
-                return 0;
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.ErrorDetails))
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -274,9 +274,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         public static int btp_IsAssignable(
             nint arg_0)
         {
-            // No try block here, so any failure in the handle conversion propagates to the caller
-            // instead of being reported.
-            return (PyGenMar.ToNotNullInstance(arg_0) is clsFreadbusyGrInfo) ? 1 : 0;
+            try
+            {
+                return (PyGenMar.ToNotNullInstance(arg_0) is clsFreadbusyGrInfo) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

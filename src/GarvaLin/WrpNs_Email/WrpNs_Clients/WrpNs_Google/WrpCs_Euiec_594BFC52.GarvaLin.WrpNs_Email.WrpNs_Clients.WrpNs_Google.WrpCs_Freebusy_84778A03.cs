@@ -262,8 +262,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         public static int btp_IsAssignable(
             nint arg_0)
         {
-            // Exceptions from the handle conversion are not caught here.
-            return (PyGenMar.ToNotNullInstance(arg_0) is clsFreebusyCalInfo) ? 1 : 0;
+            try
+            {
+                return (PyGenMar.ToNotNullInstance(arg_0) is clsFreebusyCalInfo) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -462,12 +462,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
             }
         }
         /// <summary>
-        /// There is no try block here, so an exception from ToNotNullInstance, such as a null
-        /// handle, is not caught at this point.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.ExtendedCalendar)) ? 1 : 0;
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.ExtendedCalendar)) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast throws on a type mismatch, which gives 0 after reporting; callers should

@@ -537,14 +537,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		}
 
 		/// <summary>
-		/// This has no try block, so anything ToNotNullInstance throws is not turned into a
-		/// reported error here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			var _0 = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (_0 is ExtendedCalendar) return 1;
-			return 0;
+			try
+			{
+				var _0 = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (_0 is ExtendedCalendar) return 1;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception sysExc)
+			{
+				ExchangeHost.ReportException(sysExc);
+				return -1;
+			}
 		}
 
 		/// <summary>

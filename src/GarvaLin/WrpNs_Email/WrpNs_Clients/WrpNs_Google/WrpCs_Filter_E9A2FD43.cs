@@ -214,13 +214,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		}
 
 		/// <summary>
-		/// This has no try block, so ToNotNullInstance failures propagate straight to the caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			var _0 = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (_0 is Filter) return 1;
-			return 0;
+			try
+			{
+				var _0 = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (_0 is Filter) return 1;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception sysExc)
+			{
+				ExchangeHost.ReportException(sysExc);
+				return -1;
+			}
 		}
 
 		/// <summary>

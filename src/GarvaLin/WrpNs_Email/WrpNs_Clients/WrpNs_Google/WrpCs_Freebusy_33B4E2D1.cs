@@ -132,12 +132,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 		}
 
 		/// <summary>
-		/// There is no try block here either, so a failure inside ToNotNullInstance propagates to
-		/// the caller unreported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.FreebusyResponse ? (int)1 : (int)0);
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.FreebusyResponse ? (int)1 : (int)0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -194,11 +194,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
             }
         }
         /// <summary>
-        /// Has no try block, so lookup exceptions are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.FreebusyResponse)) ? 1 : 0;
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.FreebusyResponse)) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// A hard cast, so a mismatch is reported and 0 is returned instead of a handle.

@@ -269,12 +269,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         // Class 'FreebusyGroupInfo' - assignability
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This method has no try block, so any exception from the marshaler propagates to the
-            // caller instead of being reported.
-            Object g_oBareValue = GenericMarshaler.ToNotNullInstance(iarg_0);
-            FreebusyGroupInfo g_oReference = g_oBareValue as FreebusyGroupInfo;
-            int g_iRvo = g_oReference != null ? 1 : 0;
-            return g_iRvo;
+            try
+            {
+                Object g_oBareValue = GenericMarshaler.ToNotNullInstance(iarg_0);
+                FreebusyGroupInfo g_oReference = g_oBareValue as FreebusyGroupInfo;
+                int g_iRvo = g_oReference != null ? 1 : 0;
+                return g_iRvo;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception g_oE)
+            {
+                ExchangeHost.ReportException(g_oE);
+                return -1;
+            }
         }
 
         // Class 'FreebusyGroupInfo' - reinterpretation of given object

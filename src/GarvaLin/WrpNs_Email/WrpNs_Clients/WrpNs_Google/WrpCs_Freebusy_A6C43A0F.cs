@@ -524,12 +524,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         // Class 'FreebusyQuery' - assignability
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This method has no try block, so marshaler exceptions propagate instead of being
-            // reported to the host.
-            Object g_oBareValue = GenericMarshaler.ToNotNullInstance(iarg_0);
-            FreebusyQuery g_oReference = g_oBareValue as FreebusyQuery;
-            int g_iRvo = g_oReference != null ? 1 : 0;
-            return g_iRvo;
+            try
+            {
+                Object g_oBareValue = GenericMarshaler.ToNotNullInstance(iarg_0);
+                FreebusyQuery g_oReference = g_oBareValue as FreebusyQuery;
+                int g_iRvo = g_oReference != null ? 1 : 0;
+                return g_iRvo;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception g_oE)
+            {
+                ExchangeHost.ReportException(g_oE);
+                return -1;
+            }
         }
 
         // Class 'FreebusyQuery' - reinterpretation of given object

@@ -369,8 +369,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         public static int btp_IsAssignable(
             nint arg_0)
         {
-            // Runs without a try block, so failures propagate to the caller.
-            return (PyGenMar.ToNotNullInstance(arg_0) is clsGadget) ? 1 : 0;
+            try
+            {
+                return (PyGenMar.ToNotNullInstance(arg_0) is clsGadget) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -154,13 +154,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
             }
         }
         /// <summary>
-        /// Has no try block, so any exception thrown by the conversion propagates to the caller
-        /// unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is Wrp::GmailMessageInfo) return 1;
-            return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Wrp::GmailMessageInfo) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
         /// <summary>
         /// Returns 1 on success and 0 on failure; a wrong type surfaces as a reported cast

@@ -134,11 +134,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         }
 
         /// <summary>
-        /// Exceptions from ToNotNullInstance reach the caller unhandled.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Email.Clients.Google.GoogleContactGroup ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Email.Clients.Google.GoogleContactGroup ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

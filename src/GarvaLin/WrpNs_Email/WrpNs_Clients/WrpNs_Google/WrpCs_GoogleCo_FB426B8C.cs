@@ -137,12 +137,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
             }
         }
         /// <summary>
-        /// Not wrapped in try, so exceptions from the conversion reach the caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(iarg_0) is Wrp::GoogleContactGroup) return 1;
-            return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Wrp::GoogleContactGroup) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type raises a cast exception that is reported, giving a return of 0.

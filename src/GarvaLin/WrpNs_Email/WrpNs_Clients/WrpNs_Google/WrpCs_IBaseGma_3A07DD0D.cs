@@ -170,11 +170,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         }
 
         /// <summary>
-        /// Variant input like CastAs; no try block, so exceptions are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* arg_0)
         {
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0)) is Aspose.Email.Clients.Google.IBaseGmailClient ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToVarNotNullInstance(arg_0)) is Aspose.Email.Clients.Google.IBaseGmailClient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -65,12 +65,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
             }
         }
         /// <summary>
-        /// Exceptions here are not caught or reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Wrp::IGmailClientAsync) return 1;
-            return 0;
+            try
+            {
+                if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Wrp::IGmailClientAsync) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex__)
+            {
+                ExchangeHost.ReportException(__ex__);
+                return -1;
+            }
         }
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)
         {

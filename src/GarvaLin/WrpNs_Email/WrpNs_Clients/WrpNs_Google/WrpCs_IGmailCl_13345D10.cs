@@ -1173,12 +1173,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         }
 
         /// <summary>
-        /// This has no try/catch, so anything thrown by the conversion is not turned into a return
-        /// code here. It returns 1 or 0 only.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.IGmailClient ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.IGmailClient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

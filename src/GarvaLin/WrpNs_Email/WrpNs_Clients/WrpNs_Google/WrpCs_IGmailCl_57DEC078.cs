@@ -672,9 +672,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This method has no try/catch, so anything thrown by ToVarNotNullInstance passes
-            // straight out of the entry point instead of being reported to the host.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Clients.Google.IGmailClient ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Email.Clients.Google.IGmailClient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         // typeof

@@ -66,14 +66,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
         }
 
         /// <summary>
-        /// Returns 1 or 0 with no try block, so an exception from resolving the handle escapes to
-        /// the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0)
-                    is Aspose.Email.Clients.Google.NotificationMethod)
-                ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0)
+                        is Aspose.Email.Clients.Google.NotificationMethod)
+                    ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -132,14 +132,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
             }
         }
         /// <summary>
-        /// The host calls this to check a handle's type before casting it. It reads the GCHandle
-        /// target directly and has no try block, so an invalid handle throws here without being
-        /// reported.
+        /// The host calls this to check a handle's type before casting it. A failure is reported
+        /// and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Range;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Range;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 }

@@ -58,9 +58,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0)
-                    is Aspose.Email.Clients.Google.ReminderMethods)
-                ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0)
+                        is Aspose.Email.Clients.Google.ReminderMethods)
+                    ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static int btp_ReInterpretObj(nint iarg_0, int* oarg_1)

@@ -66,12 +66,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		}
 
 		/// <summary>
-		/// Has no try block, so any exception thrown while resolving the handle propagates to the
-		/// caller unreported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.NotificationMethod) ? 1 : 0;
+			try
+			{
+				return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.NotificationMethod) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception x)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -222,7 +233,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.NotificationType) ? 1 : 0;
+			try
+			{
+				return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.NotificationType) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception x)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -482,7 +505,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.Range) ? 1 : 0;
+			try
+			{
+				return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.Range) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception x)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -646,7 +681,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.Reminders) ? 1 : 0;
+			try
+			{
+				return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.Reminders) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception x)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		unsafe public static int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -740,7 +787,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.ReminderMethods) ? 1 : 0;
+			try
+			{
+				return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.ReminderMethods) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception x)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		unsafe public static int btp_ReInterpretObj(System.IntPtr arg_0, int* argOut_1)
@@ -873,7 +932,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.SizeComparison) ? 1 : 0;
+			try
+			{
+				return (ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.SizeComparison) ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception x)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+				return -1;
+			}
 		}
 
 		unsafe public static int btp_ReInterpretObj(System.IntPtr arg_0, int* argOut_1)

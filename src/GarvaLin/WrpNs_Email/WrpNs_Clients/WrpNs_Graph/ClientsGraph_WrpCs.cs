@@ -287,12 +287,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 		}
 
 		/// <summary>
-		/// This has no try/catch, so anything ToNotNullInstance throws propagates out of this entry
-		/// point. Every other entry point in the file reports exceptions through ExchangeHost
-		/// instead.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CalendarInfo ? 1 : 0;
+			try {
+				return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CalendarInfo ? 1 : 0;
+			}
+			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			}
+			catch(global::System.Exception ex) {
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -375,7 +382,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 		}
 
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CalendarColor ? 1 : 0;
+			try {
+				return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CalendarColor ? 1 : 0;
+			}
+			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			}
+			catch(global::System.Exception ex) {
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>
@@ -483,7 +499,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 		}
 
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CalendarRoleType ? 1 : 0;
+			try {
+				return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CalendarRoleType ? 1 : 0;
+			}
+			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			}
+			catch(global::System.Exception ex) {
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, int* argOut_1) {
@@ -580,7 +605,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 		}
 
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CategoryPreset ? 1 : 0;
+			try {
+				return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CategoryPreset ? 1 : 0;
+			}
+			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			}
+			catch(global::System.Exception ex) {
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, int* argOut_1) {
@@ -691,7 +725,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 		}
 
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CalendarInfoCollection ? 1 : 0;
+			try {
+				return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.CalendarInfoCollection ? 1 : 0;
+			}
+			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			}
+			catch(global::System.Exception ex) {
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

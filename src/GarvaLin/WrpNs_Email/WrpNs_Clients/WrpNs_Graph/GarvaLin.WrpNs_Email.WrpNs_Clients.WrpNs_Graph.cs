@@ -1161,12 +1161,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         }
 
         /// <summary>
-        /// This method has no try block, so anything thrown by the conversion is not reported and
-        /// would escape to the host. Any change that adds work here should also add the same catch
-        /// pattern the other methods use.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0) {
-            return ((ToDualGensNotNullInstance(iarg_0)) is Aspose.Email.Clients.Graph.IGraphClient) ? 1 : 0;
+            try {
+                return ((ToDualGensNotNullInstance(iarg_0)) is Aspose.Email.Clients.Graph.IGraphClient) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception e) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -56,14 +56,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 		}
 
 		/// <summary>
-		/// No try block here, so any exception from resolving the handle propagates to the caller
-		/// instead of being reported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static Int32 btp_IsAssignable(
 			IntPtr arg_0
 		) {
-			var input = GenericMarshaler.ToNotNullInstance(arg_0);
-			return input is WellknownTaskListName ? 1 : 0;
+			try {
+				var input = GenericMarshaler.ToNotNullInstance(arg_0);
+				return input is WellknownTaskListName ? 1 : 0;
+			} catch (PyInterruptContextException) {
+				return -1;
+			} catch (Exception __pyExceptionTx) {
+				ExchangeHost.ReportException(__pyExceptionTx);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -68,10 +68,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         }
 
         /// <summary>
-        /// Unguarded: exceptions from handle resolution reach the caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is BaseRestObject ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is BaseRestObject ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -80,7 +80,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         #region Method: IsAssignable
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.BaseRestObject ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.BaseRestObject ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception error)
+            {
+                ExchangeHost.ReportException(error);
+                return -1;
+            }
         }
         #endregion
 

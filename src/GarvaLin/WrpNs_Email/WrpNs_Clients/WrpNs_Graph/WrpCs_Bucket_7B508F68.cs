@@ -192,15 +192,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
 
         /// <summary>
-        /// No try block here, so an exception from the conversion reaches the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            if (PyGmr.ToNotNullInstance(iarg_0) is Bucket)
+            try
             {
-                return 1;
+                if (PyGmr.ToNotNullInstance(iarg_0) is Bucket)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_PyIdsEx)
+            {
+                ExchangeHost.ReportException(ex_PyIdsEx);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -157,10 +157,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         }
 
         /// <summary>
-        /// No try block, so exceptions are not routed through ReportException.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Bucket ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Bucket ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

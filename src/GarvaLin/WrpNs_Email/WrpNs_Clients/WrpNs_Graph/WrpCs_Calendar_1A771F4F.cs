@@ -64,15 +64,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
 
         /// <summary>
-        /// No try block, so exceptions escape to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            if (PyGmr.ToNotNullInstance(iarg_0) is CalendarColor)
+            try
             {
-                return 1;
+                if (PyGmr.ToNotNullInstance(iarg_0) is CalendarColor)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_PyIdsEx)
+            {
+                ExchangeHost.ReportException(ex_PyIdsEx);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -185,7 +185,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return (System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.ClassificationOverride);
+            try
+            {
+                return (System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.ClassificationOverride);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception x_0)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x_0);
+                return false;
+            }
         }
     }
 }

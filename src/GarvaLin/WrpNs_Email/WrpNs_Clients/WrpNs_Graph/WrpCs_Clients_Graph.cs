@@ -289,11 +289,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            // This method has no try/catch, so any exception from GCHandle.FromIntPtr goes
-            // straight to the native caller. The handle must therefore be a live, non-zero
-            // GCHandle. A handle whose target is null gives false, because "is" never matches
-            // null.
-            return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Clients.Graph.OutlookCategory;
+            try
+            {
+                // A handle whose target is null gives false, because "is" never matches null.
+                return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Clients.Graph.OutlookCategory;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch(Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
     public static unsafe class WrpCs_ResourceType
@@ -521,9 +530,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            // The same preconditions apply as for OutlookCategory: the handle must be live and
-            // non-zero, because no exception is caught here.
-            return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Clients.Graph.Thumbnail;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Clients.Graph.Thumbnail;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch(Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
     public static unsafe class WrpCs_ThumbnailSet
@@ -644,7 +663,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Clients.Graph.ThumbnailSet;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Clients.Graph.ThumbnailSet;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch(Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
     /// <summary>
@@ -690,9 +721,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            // A null target gives false, and a zero handle throws past this method, because there
-            // is no try/catch.
-            return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Clients.Graph.UpdateSettings;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Clients.Graph.UpdateSettings;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch(Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
     public static unsafe class WrpCs_UserRole

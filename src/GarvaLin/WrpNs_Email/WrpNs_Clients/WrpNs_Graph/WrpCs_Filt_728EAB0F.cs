@@ -370,11 +370,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [DllExport()]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            // Returns 1 when the object is a GraphClient and 0 when it is not. Unlike the other
-            // type helpers, this one has no try block, so a failure inside ToNotNullInstance is
-            // not passed to ExchangeHost.ReportException.
-            return (obj is global::Aspose.Email.Clients.Graph.GraphClient) ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                // Returns 1 when the object is a GraphClient and 0 when it is not.
+                return (obj is global::Aspose.Email.Clients.Graph.GraphClient) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception pyExc)
+            {
+                ExchangeHost.ReportException(pyExc);
+                return -1;
+            }
         }
 
         [DllExport()]
@@ -533,10 +543,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [DllExport()]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // As with the GraphClient version, there is no try block here. Errors raised by
-            // ToNotNullInstance escape without being reported.
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (obj is global::Aspose.Email.Clients.Graph.GraphMessagePageInfo) ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (obj is global::Aspose.Email.Clients.Graph.GraphMessagePageInfo) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception pyExc)
+            {
+                ExchangeHost.ReportException(pyExc);
+                return -1;
+            }
         }
 
         [DllExport()]
@@ -686,9 +706,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [DllExport()]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // As in the other classes, this helper has no try block and no error reporting.
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (obj is global::Aspose.Email.Clients.Graph.GraphQueryBuilder) ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (obj is global::Aspose.Email.Clients.Graph.GraphQueryBuilder) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception pyExc)
+            {
+                ExchangeHost.ReportException(pyExc);
+                return -1;
+            }
         }
 
         [DllExport()]
@@ -919,9 +950,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [DllExport()]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // As in the other classes, this helper has no try block and no error reporting.
-            object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (obj is global::Aspose.Email.Clients.Graph.IdentitySet) ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (obj is global::Aspose.Email.Clients.Graph.IdentitySet) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception pyExc)
+            {
+                ExchangeHost.ReportException(pyExc);
+                return -1;
+            }
         }
 
         [DllExport()]

@@ -88,10 +88,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         /// <returns>1=yes, 0=no</returns>
         public static rt_Int32 btp_IsAssignable(nint arg_0 )
         {
-            // Nothing here is wrapped in try/catch, so exceptions are not converted into a return
-            // code.
-            object o1 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            return (o1 is Aspose.Email.Clients.Graph.FolderInfoCollection) ? 1 : 0;
+            try
+            {
+                object o1 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                return (o1 is Aspose.Email.Clients.Graph.FolderInfoCollection) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         ///<summary>Type-probing support</summary>

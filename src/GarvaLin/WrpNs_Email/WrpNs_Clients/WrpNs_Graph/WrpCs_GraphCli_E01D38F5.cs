@@ -393,12 +393,24 @@ public static unsafe class WrpCs_GraphCli_E01D38F5
 		}
 
 	/// <summary>
-	/// No try block, so any exception from resolving the handle is not caught here.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	public static int btp_IsAssignable(nint iarg_0)
 		{
-		return GenericMarshaler.ToNotNullInstance(iarg_0) is GraphClient ? 1 : 0;
+		try
+		{
+			return GenericMarshaler.ToNotNullInstance(iarg_0) is GraphClient ? 1 : 0;
 		}
+		catch(PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch(Exception exc_)
+		{
+			ExchangeHost.ReportException(exc_);
+			return -1;
+		}
+	}
 
 	/// <summary>
 	/// A hard cast: a wrong type throws, is reported, and yields 0 rather than -1.

@@ -87,12 +87,24 @@ public static unsafe class WrpCs_GraphQue_1A5609E6
 		}
 
 	/// <summary>
-	/// Exceptions thrown while resolving the handle are not caught here.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	public static int btp_IsAssignable(nint iarg_0)
 		{
-		return GenericMarshaler.ToNotNullInstance(iarg_0) is GraphQueryBuilder ? 1 : 0;
+		try
+		{
+			return GenericMarshaler.ToNotNullInstance(iarg_0) is GraphQueryBuilder ? 1 : 0;
 		}
+		catch(PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch(Exception exc_)
+		{
+			ExchangeHost.ReportException(exc_);
+			return -1;
+		}
+	}
 
 	public static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
 		{

@@ -67,7 +67,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [UnmanagedCallersOnly(EntryPoint = "G12_545DE9CA30AA8468F2076F43F7C1E46DE903954A")]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is GraphRetryDelayStrategy) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is GraphRetryDelayStrategy) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         [UnmanagedCallersOnly(EntryPoint = "G13_545DE9CA30AA8468F2076F43F7C1E46DE903954A")]

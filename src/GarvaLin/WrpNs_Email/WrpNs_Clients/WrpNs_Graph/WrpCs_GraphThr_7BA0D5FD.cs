@@ -182,12 +182,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
 
         /// <summary>
-        /// There is no try block, so an exception from the marshaler would cross into native code.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "G195_79CEA6EDC75922B673E7EF9E45A4F50E12191AF6")]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is GraphThrottlingException) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is GraphThrottlingException) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         [UnmanagedCallersOnly(EntryPoint = "G196_79CEA6EDC75922B673E7EF9E45A4F50E12191AF6")]

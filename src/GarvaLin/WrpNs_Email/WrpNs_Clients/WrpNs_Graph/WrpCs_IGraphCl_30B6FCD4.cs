@@ -2119,7 +2119,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
     public static unsafe int btp_IsAssignable
     (
       VariantArg* arg_0
-    ) => GenericMarshaler.ToVarNotNullInstance(arg_0) is IGraphClient ? 1 : 0;
+    )
+    {
+        try
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IGraphClient ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (global::System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
 
     /// <summary>Method to return System.Type for IGraphClient.</summary>
     public static unsafe int btp_TypeOf(void** argOut_0)

@@ -78,9 +78,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
         public static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // There is no try block here, so an exception from the marshaler goes straight back to
-            // the caller instead of being reported.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IGraphClientAsync ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IGraphClientAsync ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static int btp_TypeOf(nint* oarg_0)

@@ -190,12 +190,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
 
         /// <summary>
-        /// There is no try block, so an exception from the marshaler would cross into native code.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "G39_D3347FEEF7BE449815518629C2DBBF6F9EB5F35A")]
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is IdentitySet) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is IdentitySet) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

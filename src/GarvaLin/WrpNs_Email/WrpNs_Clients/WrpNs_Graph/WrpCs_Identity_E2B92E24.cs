@@ -198,10 +198,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         // ObjTypeProvider<Aspose.Email.Clients.Graph.Identity>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This method has no try/catch, so an exception from ToNotNullInstance is not reported
-            // to the host and escapes to the native caller.
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.Identity) return 1;
-            return 0;
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Graph.Identity) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         #endregion

@@ -200,9 +200,19 @@ public static class WrpCs_Identity_F3F1D2C7
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // This has no try/catch, so any exception from the marshaler reaches the native caller
-        // directly instead of being reported to the host.
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is /*CLR*/ Identity ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is /*CLR*/ Identity ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

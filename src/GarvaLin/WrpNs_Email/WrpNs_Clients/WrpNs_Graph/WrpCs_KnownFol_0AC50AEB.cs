@@ -592,9 +592,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This method has no try block, so an exception from ToNotNullInstance propagates out
-            // of the export instead of being reported as in the other entries.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is KnownFolders ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is KnownFolders ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exceptionInstance)
+            {
+                ExchangeHost.ReportException(exceptionInstance);
+                return -1;
+            }
         }
 
         /// <summary>

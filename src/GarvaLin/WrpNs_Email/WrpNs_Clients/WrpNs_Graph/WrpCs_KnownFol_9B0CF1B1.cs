@@ -486,11 +486,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
         }
         /// <summary>
-        /// Unguarded: a failed unwrap throws back to the caller instead of returning 0.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is KnownFolders ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is KnownFolders ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -92,8 +92,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Null and unwrap failures are not caught here. They throw to the caller.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is MessageInfoCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MessageInfoCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

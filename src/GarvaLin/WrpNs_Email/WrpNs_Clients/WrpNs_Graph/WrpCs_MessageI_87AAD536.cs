@@ -127,9 +127,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This export is unguarded, so exceptions propagate to the caller instead of being
-            // reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is MessageInfoCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is MessageInfoCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exceptionInstance)
+            {
+                ExchangeHost.ReportException(exceptionInstance);
+                return -1;
+            }
         }
 
         /// <summary>

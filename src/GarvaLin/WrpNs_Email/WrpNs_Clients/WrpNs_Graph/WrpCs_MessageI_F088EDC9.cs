@@ -96,8 +96,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Unguarded: marshaler exceptions are not caught and reach the caller.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is MessageInfo ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MessageInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -34,9 +34,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Checks the object's type without casting. GCHandle.FromIntPtr throws on a zero
-            // handle, and this method has no try block to catch it.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.MessageInfo;
+            try
+            {
+                // Checks the object's type without casting.
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.MessageInfo;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 }

@@ -91,13 +91,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
         #endregion
         /// <summary>
-        /// Marshalled as one byte for the host; a zero handle throws out of GCHandle.FromIntPtr
-        /// uncaught.
+        /// A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.NotebookLinks;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Graph.NotebookLinks;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 }

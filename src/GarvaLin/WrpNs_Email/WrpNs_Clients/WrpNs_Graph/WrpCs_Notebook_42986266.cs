@@ -91,9 +91,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // There is no try block, so exceptions from unwrapping the handle are left to the
-            // caller.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is NotebookCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is NotebookCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -127,8 +127,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // No try block: exceptions from the conversion are not caught or reported here.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is NotebookCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is NotebookCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exceptionInstance)
+            {
+                ExchangeHost.ReportException(exceptionInstance);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -168,12 +168,24 @@ public static class WrpCs_Notebook_D7944CD0
     }
 
     /// <summary>
-    /// This has no try/catch, so an exception from ToNotNullInstance is not caught here. The result
-    /// is 1 for NotebookLinks and its subclasses, otherwise 0.
+    /// The result is 1 for NotebookLinks and its subclasses, otherwise 0. A failure is reported and
+    /// returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.NotebookLinks) ? 1 : 0;
+        try
+        {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.NotebookLinks) ? 1 : 0;
+        }
+        catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (global::System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

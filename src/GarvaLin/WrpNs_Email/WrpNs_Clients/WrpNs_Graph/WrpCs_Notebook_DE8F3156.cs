@@ -213,8 +213,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Unguarded: an exception from the conversion leaves this export directly.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is NotebookLinks ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is NotebookLinks ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exceptionInstance)
+            {
+                ExchangeHost.ReportException(exceptionInstance);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -553,14 +553,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 		}
 
 		/// <summary>
-		/// There is no try/catch here, so any exception from ToNotNullInstance propagates to the
-		/// native caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			object var = GenericMarshaler.ToNotNullInstance(arg_0);
-			bool isInstance = (var is Aspose.Email.Clients.Graph.Notebook);
-			return isInstance ? 1 : 0;
+			try
+			{
+				object var = GenericMarshaler.ToNotNullInstance(arg_0);
+				bool isInstance = (var is Aspose.Email.Clients.Graph.Notebook);
+				return isInstance ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

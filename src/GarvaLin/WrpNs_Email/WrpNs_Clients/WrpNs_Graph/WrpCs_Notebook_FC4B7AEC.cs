@@ -515,11 +515,23 @@ public static class WrpCs_Notebook_FC4B7AEC
     }
 
     /// <summary>
-    /// No exception handling here. A throw from ToNotNullInstance propagates to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-        return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.Notebook) ? 1 : 0;
+        try
+        {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.Notebook) ? 1 : 0;
+        }
+        catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (global::System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

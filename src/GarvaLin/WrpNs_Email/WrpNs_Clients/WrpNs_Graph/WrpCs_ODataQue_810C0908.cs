@@ -274,11 +274,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
 
         /// <summary>
-        /// This has no try/catch, so an exception from ToNotNullInstance is not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return Convert.ToInt32(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.ODataQueryBuilder);
+            try
+            {
+                return Convert.ToInt32(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.ODataQueryBuilder);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         /// <summary>

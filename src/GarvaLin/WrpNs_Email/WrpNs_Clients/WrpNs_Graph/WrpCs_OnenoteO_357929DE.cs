@@ -293,13 +293,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 		}
 
 		/// <summary>
-		/// Not guarded by try/catch, so exceptions from unwrapping reach the caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			object var = GenericMarshaler.ToNotNullInstance(arg_0);
-			bool isInstance = (var is Aspose.Email.Clients.Graph.OnenoteOperation);
-			return isInstance ? 1 : 0;
+			try
+			{
+				object var = GenericMarshaler.ToNotNullInstance(arg_0);
+				bool isInstance = (var is Aspose.Email.Clients.Graph.OnenoteOperation);
+				return isInstance ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

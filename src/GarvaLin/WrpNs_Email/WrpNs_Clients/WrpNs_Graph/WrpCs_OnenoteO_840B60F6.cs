@@ -170,11 +170,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
 
         /// <summary>
-        /// No try/catch here, so exceptions are not turned into a result code.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return Convert.ToInt32(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.OnenoteOperation);
+            try
+            {
+                return Convert.ToInt32(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Graph.OnenoteOperation);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         /// <summary>

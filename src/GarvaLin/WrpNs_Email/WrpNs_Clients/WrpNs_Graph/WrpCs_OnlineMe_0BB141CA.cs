@@ -68,9 +68,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			object var = GenericMarshaler.ToNotNullInstance(arg_0);
-			bool isInstance = (var is Aspose.Email.Clients.Graph.OnlineMeetingProvider);
-			return isInstance ? 1 : 0;
+			try
+			{
+				object var = GenericMarshaler.ToNotNullInstance(arg_0);
+				bool isInstance = (var is Aspose.Email.Clients.Graph.OnlineMeetingProvider);
+				return isInstance ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -485,9 +485,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         /// <param name="iarg_0">The native (variant) handle passed in Python.</param>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // There is no try/catch here, so any exception from resolving the handle goes straight
-            // to the caller instead of being reported.
-            return (GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Clients.Graph.OutlookCategory)? BitPacking.RET_VALUE_TRUE : BitPacking.RET_VALUE_FALSE;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Clients.Graph.OutlookCategory)? BitPacking.RET_VALUE_TRUE : BitPacking.RET_VALUE_FALSE;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         //-----------------------------------------------------------------------

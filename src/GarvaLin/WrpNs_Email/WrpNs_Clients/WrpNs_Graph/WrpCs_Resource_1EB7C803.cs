@@ -67,8 +67,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         
         public static int btp_IsAssignable(nint arg_0)
         {
-            var result = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Graph.ResourceType;
-            return result ? 1 : 0;
+            try
+            {
+                var result = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Graph.ResourceType;
+                return result ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -101,14 +101,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         /// <returns>RET_VALUE_TRUE if iarg_0 is of the expected type, otherwise RET_VALUE_FALSE.</returns>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // No try/catch wraps this, so an exception while resolving the handle is not reported
-            // here.
-            switch( GenericMarshaler.ToNotNullInstance( iarg_0 ) )
+            try
             {
-                case Aspose.Email.Clients.Graph.ResourceType in0cast_v:
-                    return BitPacking.RET_VALUE_TRUE;
+                switch( GenericMarshaler.ToNotNullInstance( iarg_0 ) )
+                {
+                    case Aspose.Email.Clients.Graph.ResourceType in0cast_v:
+                        return BitPacking.RET_VALUE_TRUE;
+                }
+                return BitPacking.RET_VALUE_FALSE;
             }
-            return BitPacking.RET_VALUE_FALSE;
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         //-----------------------------------------------------------------------
         //  $native_enum_cast:Aspose.Email$Clients$Graph$ResourceType$(Aspose.Email$Clients$Graph$ResourceType$)

@@ -428,9 +428,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         /// <param name="iarg_0">The native (variant) handle passed in Python.</param>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // There is no exception handling here, so a failure to resolve the handle goes
-            // straight to the caller.
-            return (GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Clients.Graph.TaskListInfo)? BitPacking.RET_VALUE_TRUE : BitPacking.RET_VALUE_FALSE;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance( iarg_0 ) is Aspose.Email.Clients.Graph.TaskListInfo)? BitPacking.RET_VALUE_TRUE : BitPacking.RET_VALUE_FALSE;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         //-----------------------------------------------------------------------

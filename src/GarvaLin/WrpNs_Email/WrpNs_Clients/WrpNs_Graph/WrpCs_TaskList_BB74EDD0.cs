@@ -94,13 +94,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
         
         /// <summary>
-        /// This has no try/catch, so an exception from ToNotNullInstance reaches the caller
-        /// unhandled.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var result = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Graph.TaskListInfoCollection;
-            return result ? 1 : 0;
+            try
+            {
+                var result = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Graph.TaskListInfoCollection;
+                return result ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -361,12 +361,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 
 
         /// <summary>
-        /// This is the only entry without a try block, so any exception from ToNotNullInstance
-        /// escapes to the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.Thumbnail) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.Thumbnail) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
 

@@ -363,11 +363,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
 
         /// <summary>
-        /// No try/catch here, so any exception from ToNotNullInstance leaves this method unhandled.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Graph.Thumbnail) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Graph.Thumbnail) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// Unchecked cast: a wrong type throws, is reported and gives 0, unlike CastAs, which

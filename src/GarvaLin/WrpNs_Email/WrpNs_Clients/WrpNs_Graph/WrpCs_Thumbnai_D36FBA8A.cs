@@ -274,8 +274,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // There is no try block here, so exceptions reach the caller directly.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.ThumbnailSet) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.ThumbnailSet) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
 

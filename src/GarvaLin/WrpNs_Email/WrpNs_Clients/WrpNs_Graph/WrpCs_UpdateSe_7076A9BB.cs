@@ -134,8 +134,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            // Not wrapped in try/catch, unlike the other entry points here.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Graph.UpdateSettings) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Graph.UpdateSettings) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type throws, is reported and yields 0.

@@ -131,8 +131,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This method is unguarded, so exceptions are not converted into a report.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.UpdateSettings) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.UpdateSettings) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
 

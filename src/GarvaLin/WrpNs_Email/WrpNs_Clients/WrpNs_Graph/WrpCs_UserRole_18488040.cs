@@ -73,8 +73,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // There is no try block, so exceptions escape to the caller.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.UserRole) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.UserRole) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
 

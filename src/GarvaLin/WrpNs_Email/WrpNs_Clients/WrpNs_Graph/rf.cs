@@ -65,12 +65,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         }
 
         /// <summary>
-        /// No try/catch here, so anything ToNotNullInstance throws propagates to the caller instead
-        /// of being reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.WellknownTaskListName ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Graph.WellknownTaskListName ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception excp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excp);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -406,11 +417,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         }
 
         /// <summary>
-        /// Unguarded: exceptions from resolving the handle propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AccessControlRule ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AccessControlRule ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception excp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excp);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -513,7 +536,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AccessRole ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AccessRole ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception excp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excp);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
@@ -652,7 +687,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AclScopeType ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AclScopeType ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception excp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excp);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
@@ -907,7 +954,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AclScope ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Google.AclScope ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception excp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excp);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -133,11 +133,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap  {
 		public static IntPtr get_IsRead() { try { return GenericMarshaler.FromObjInstance(ImapMessageFlags.IsRead); } catch (PyInterruptContextException) { return default; } catch (Exception ex) { ExchangeHost.ReportException(ex); return default; } }
 		public static IntPtr get_Empty() { try { return GenericMarshaler.FromObjInstance(ImapMessageFlags.Empty); } catch (PyInterruptContextException) { return default; } catch (Exception ex) { ExchangeHost.ReportException(ex); return default; } }
 		/// <summary>
-		/// Unlike the other members this has no try/catch, so obj must be a live GCHandle pointer;
-		/// IntPtr.Zero or a freed handle makes GCHandle.FromIntPtr throw straight out to the
-		/// caller. A handle whose target is null or another type gives false.
+		/// A handle whose target is null or another type gives false. A failure is reported and
+		/// returns false.
 		/// </summary>
-		[return: MarshalAs(U.I1)] public static Boolean btp_IsAssignableTo(IntPtr obj) => GCHandle.FromIntPtr(obj).Target is ImapMessageFlags;
+		[return: MarshalAs(U.I1)] public static Boolean btp_IsAssignableTo(IntPtr obj) { try { return GCHandle.FromIntPtr(obj).Target is ImapMessageFlags; } catch (PyInterruptContextException) { return false; } catch (Exception ex) { ExchangeHost.ReportException(ex); return false; } }
 	}
 	/// <summary>
 	/// Flag state is exposed in two ways: as one flags object through get_Flags, and as separate
@@ -179,6 +178,6 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap  {
 		/// This has the same contract as the flags check: it must not be called with IntPtr.Zero or
 		/// a freed handle, and it returns false for a null target.
 		/// </summary>
-		[return: MarshalAs(U.I1)] public static Boolean btp_IsAssignableTo(IntPtr obj) => GCHandle.FromIntPtr(obj).Target is ImapMessageInfo;
+		[return: MarshalAs(U.I1)] public static Boolean btp_IsAssignableTo(IntPtr obj) { try { return GCHandle.FromIntPtr(obj).Target is ImapMessageInfo; } catch (PyInterruptContextException) { return false; } catch (Exception ex) { ExchangeHost.ReportException(ex); return false; } }
 	}
 }

@@ -121,9 +121,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // A type test only, with no exception handling, so it must not be given input that
-            // makes ToNotNullInstance throw.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.AppendMessagesFromMessageObjectResult ? 1 : 0;    /*C#*/
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.AppendMessagesFromMessageObjectResult ? 1 : 0;    /*C#*/
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvCdecl) })]

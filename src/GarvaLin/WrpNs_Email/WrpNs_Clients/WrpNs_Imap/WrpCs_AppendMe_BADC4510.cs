@@ -82,10 +82,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     }
 
     /// <summary>
-    /// Exceptions are not caught and reach the native caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Imap.AppendMessagesFromMessageObjectResult != null ? 1 : 0);
+        try {
+          return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Imap.AppendMessagesFromMessageObjectResult != null ? 1 : 0);
+        }
+        catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+            return -1;
+        }
+        catch (global::System.Exception x) {
+            global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <summary>

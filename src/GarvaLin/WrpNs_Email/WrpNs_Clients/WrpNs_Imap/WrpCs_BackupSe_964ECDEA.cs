@@ -223,10 +223,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     }
 
     /// <summary>
-    /// Exceptions from ToNotNullInstance reach the caller, since there is no try block.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Imap.BackupSettings != null ? 1 : 0);
+        try {
+          return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Imap.BackupSettings != null ? 1 : 0);
+        }
+        catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+            return -1;
+        }
+        catch (global::System.Exception x) {
+            global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {

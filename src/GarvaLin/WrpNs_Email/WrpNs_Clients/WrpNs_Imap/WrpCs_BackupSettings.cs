@@ -235,8 +235,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            // Takes nint where Pop3MessageInfo takes IntPtr; the two are the same type in C#.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.BackupSettings;
+            try
+            {
+                // Takes nint where Pop3MessageInfo takes IntPtr; the two are the same type in C#.
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.BackupSettings;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 }

@@ -299,14 +299,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         }
         
         /// <summary>
-        /// Type test with no try block, so any marshalling exception here reaches the host
-        /// unhandled.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static   int btp_IsAssignable(
             global::System.IntPtr arg_0
         )
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.BaseSearchConditions ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.BaseSearchConditions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

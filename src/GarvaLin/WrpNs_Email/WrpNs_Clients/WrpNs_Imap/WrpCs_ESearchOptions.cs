@@ -104,7 +104,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.ESearchOptions;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.ESearchOptions;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 }

@@ -69,11 +69,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         }
 
         /// <summary>
-        /// Not wrapped in try/catch; unwrap failures propagate out of this method.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.IAsyncImapClient) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.IAsyncImapClient) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)

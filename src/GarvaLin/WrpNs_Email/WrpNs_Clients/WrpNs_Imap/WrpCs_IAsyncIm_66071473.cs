@@ -88,13 +88,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         }
         
         /// <summary>
-        /// Variant-based test with no try block; exceptions are not reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe  int btp_IsAssignable(
             global::Aspose.WrpGen.Interop.VariantArg* arg_0
         )
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.IAsyncImapClient ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.IAsyncImapClient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -87,11 +87,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         }
 
         /// <summary>
-        /// Exceptions from the unwrap are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.IImapMonitoringState) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.IImapMonitoringState) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)

@@ -113,13 +113,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         }
         
         /// <summary>
-        /// No try block, so exceptions reach the host unhandled.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe  int btp_IsAssignable(
             global::Aspose.WrpGen.Interop.VariantArg* arg_0
         )
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.IImapMonitoringState ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.IImapMonitoringState ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -159,13 +159,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         }
         
         /// <summary>
-        /// Not guarded by try, so exceptions propagate.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static   int btp_IsAssignable(
             global::System.IntPtr arg_0
         )
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapAttachmentInfo ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapAttachmentInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

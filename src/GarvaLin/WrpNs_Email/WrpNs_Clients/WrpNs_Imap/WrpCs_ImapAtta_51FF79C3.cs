@@ -96,11 +96,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         /// <summary>An exported method</summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            // This method has no try/catch, so an exception from ToNotNullInstance is not reported
-            // to the host here.
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapAttachmentInfoCollection
-                ? 1
-                : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapAttachmentInfoCollection
+                    ? 1
+                    : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ___x)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(___x);
+                return -1;
+            }
         }
 
         /// <summary>An exported method</summary>

@@ -72,8 +72,18 @@ public static class WrpCs_ImapAttachmentInfo
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj)
     {
-        // Reads the handle target directly with no try block, so a bad handle is not reported
-        // through the host.
-        return GCHandle.FromIntPtr(obj).Target is ImapAttachmentInfo;
+        try
+        {
+            return GCHandle.FromIntPtr(obj).Target is ImapAttachmentInfo;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return false;
+        }
     }
 }

@@ -1022,9 +1022,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This answers 1 or 0 only. It does not write a handle, so the caller still needs one
-            // of the cast entry points to get a usable pointer.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapClient ? 1 : 0;
+            try
+            {
+                // It does not write a handle, so the caller still needs one of the cast entry points
+                // to get a usable pointer.
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapClient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -654,11 +654,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 		}
 
 		/// <summary>
-		/// No try/catch here, so any exception from ToNotNullInstance goes straight to the caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapClient ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapClient ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex__)
+			{
+				ExchangeHost.ReportException(ex__);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -67,7 +67,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapCommandResult ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapCommandResult ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex__)
+			{
+				ExchangeHost.ReportException(ex__);
+				return -1;
+			}
 		}
 
 		public static int btp_ReInterpretObj(System.IntPtr iarg_0, int* oarg_1)

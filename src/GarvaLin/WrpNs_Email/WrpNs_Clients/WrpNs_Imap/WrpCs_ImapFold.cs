@@ -120,7 +120,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapFolderInfoCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapFolderInfoCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -504,7 +516,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapFolderInfo ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapFolderInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -630,7 +654,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapFolderInfoCollectionBase ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapFolderInfoCollectionBase ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

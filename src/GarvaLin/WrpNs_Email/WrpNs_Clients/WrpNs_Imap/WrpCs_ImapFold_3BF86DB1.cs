@@ -103,9 +103,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			// Returns 1 for instances of this base collection type or any type derived from it,
-			// because "is" also matches subclasses.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapFolderInfoCollectionBase ? 1 : 0;
+			try
+			{
+				// Returns 1 for instances of this base collection type or any type derived from it,
+				// because "is" also matches subclasses.
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapFolderInfoCollectionBase ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex__)
+			{
+				ExchangeHost.ReportException(ex__);
+				return -1;
+			}
 		}
 
 		/// <summary>

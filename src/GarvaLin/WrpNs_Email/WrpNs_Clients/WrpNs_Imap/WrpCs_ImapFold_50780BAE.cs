@@ -436,8 +436,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     // btp_IsAssignable
     unsafe public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      // Not wrapped in try, so an exception from ToNotNullInstance is not caught here.
-      return (GenericMarshaler.ToNotNullInstance( iarg_0 ) is ImapFolderInfo) ? 1 : 0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance( iarg_0 ) is ImapFolderInfo) ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     // btp_ReInterpretObj

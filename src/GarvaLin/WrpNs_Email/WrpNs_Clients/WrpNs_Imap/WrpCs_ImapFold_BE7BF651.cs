@@ -144,8 +144,19 @@ GenericMarshaler.ToTwinOrgnInstance<IEnumerable<ImapFolderInfo>, WrpEnumerable_8
     // btp_IsAssignable
     unsafe public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      // No try here, so an exception from ToNotNullInstance is not caught in this method.
-      return (GenericMarshaler.ToNotNullInstance( iarg_0 ) is ImapFolderInfoCollection) ? 1 : 0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance( iarg_0 ) is ImapFolderInfoCollection) ? 1 : 0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception exc)
+        {
+            ExchangeHost.ReportException(exc);
+            return -1;
+        }
     }
 
     // btp_ReInterpretObj

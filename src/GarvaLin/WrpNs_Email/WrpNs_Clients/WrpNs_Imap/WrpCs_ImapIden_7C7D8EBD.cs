@@ -483,16 +483,27 @@ public static class WrpCs_ImapIden_7C7D8EBD
     }
 
     /// <summary>
-    /// This has no try/catch, so an exception thrown while reading the handle is not reported and
-    /// is not turned into a sentinel.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ImapIdentificationInfo))
+        try
         {
-            return 0;
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ImapIdentificationInfo))
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

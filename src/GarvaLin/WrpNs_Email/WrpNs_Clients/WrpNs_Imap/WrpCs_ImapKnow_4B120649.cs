@@ -69,15 +69,27 @@ public static class WrpCs_ImapKnow_4B120649
     }
 
     /// <summary>
-    /// No exception handling here; a failure while reading the handle propagates unreported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ImapKnownAuthenticationType))
+        try
         {
-            return 0;
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ImapKnownAuthenticationType))
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

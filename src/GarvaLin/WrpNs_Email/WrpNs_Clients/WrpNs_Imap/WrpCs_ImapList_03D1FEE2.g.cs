@@ -30,7 +30,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             catch (PyInterruptContextException) { return -1; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
         }
-        public static int btp_IsAssignable(nint iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is ImapListFields ? 1 : 0; }
+        public static int btp_IsAssignable(nint iarg_0) {
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is ImapListFields ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
         public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
         {
             try { *oarg_1 = (int)(ImapListFields)GenericMarshaler.ToObjInstance(iarg_0); return 1; }

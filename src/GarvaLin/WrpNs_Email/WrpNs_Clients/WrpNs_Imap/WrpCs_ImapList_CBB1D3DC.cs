@@ -70,15 +70,27 @@ public static class WrpCs_ImapList_CBB1D3DC
     }
 
     /// <summary>
-    /// Has no try/catch, unlike its siblings, so an exception here is not reported to the host.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ImapListFields))
+        try
         {
-            return 0;
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ImapListFields))
+            {
+                return 0;
+            }
+            return 1;
         }
-        return 1;
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

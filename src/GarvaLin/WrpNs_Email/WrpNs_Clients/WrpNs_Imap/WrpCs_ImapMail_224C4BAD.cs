@@ -259,12 +259,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         }
 
         /// <summary>
-        /// Has no try block, so any exception from unwrapping the handle is not reported through
-        /// ExchangeHost.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return Convert.ToInt32(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapMailboxInfo);
+            try
+            {
+                return Convert.ToInt32(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapMailboxInfo);
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -93,8 +93,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This has no try block, so exceptions from ToNotNullInstance escape this method.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapMessageInfoCollectionBase ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapMessageInfoCollectionBase ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

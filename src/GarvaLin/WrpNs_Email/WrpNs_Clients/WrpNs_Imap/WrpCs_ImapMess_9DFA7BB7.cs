@@ -338,12 +338,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
         }
         /// <summary>
-        /// This runs outside any try block, so an exception from ToNotNullInstance, for example on
-        /// a null handle, propagates straight to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapMessageInfo ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapMessageInfo ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// Uses a hard cast, so a wrong type ends in the catch and returns 0; here 0 means failure,

@@ -393,15 +393,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 
 #region Pyrxy_is_assignable
         /// <summary>
-        /// This runs without a try block, so any exception from ToNotNullInstance reaches the
-        /// caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is
-                        ImapMessageInfo)
-                       ? 1
-                       : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is
+                            ImapMessageInfo)
+                           ? 1
+                           : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 #endregion Pyrxy_is_assignable
 

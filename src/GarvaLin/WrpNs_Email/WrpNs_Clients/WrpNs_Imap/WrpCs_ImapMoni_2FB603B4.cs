@@ -143,14 +143,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 
 #region Pyrxy_is_assignable
         /// <summary>
-        /// Any exception from ToNotNullInstance is not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is
-                        ImapMonitoringErrorEventArgs)
-                       ? 1
-                       : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is
+                            ImapMonitoringErrorEventArgs)
+                           ? 1
+                           : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 #endregion Pyrxy_is_assignable
 

@@ -126,12 +126,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
         }
         /// <summary>
-        /// This has no try block, so any exception from the conversion escapes to the caller
-        /// unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ImapMonitoringErrorEventArgs ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ImapMonitoringErrorEventArgs ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_)
+            {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked, so a wrong type fails with 0 and a reported exception instead of

@@ -138,9 +138,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     // Tests is [in] object instance is assignable to this class 
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // Has no try/catch, so any failure while resolving the handle reaches the caller directly
-      // instead of being reported to the host.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapNamespace) ? 1 : 0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapNamespace) ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception __e)
+        {
+            ExchangeHost.ReportException(__e);
+            return -1;
+        }
     }
 
     // Summary:

@@ -69,11 +69,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
         }
         /// <summary>
-        /// This has no try block, so conversion failures are not reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ImapNamespaceType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ImapNamespaceType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_)
+            {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
         /// <summary>
         /// Unboxing a value of the wrong type throws, which leads to a return of 0 and a reported

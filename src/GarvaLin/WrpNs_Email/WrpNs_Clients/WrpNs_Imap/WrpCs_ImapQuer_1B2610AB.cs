@@ -324,11 +324,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
         }
         /// <summary>
-        /// This has no try block, so exceptions are not reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ImapQueryBuilder ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ImapQueryBuilder ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_)
+            {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type throws inside the cast; this reports it and returns 0.

@@ -142,12 +142,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             
         }
         /// <summary>
-        /// This check has no try block, so any exception from ToNotNullInstance propagates straight
-        /// to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapQuotaRoot ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapQuotaRoot ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast throws on a wrong type, so a mismatch gives 0 here, the same as an error,

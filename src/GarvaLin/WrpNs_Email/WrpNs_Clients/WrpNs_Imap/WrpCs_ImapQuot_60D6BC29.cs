@@ -131,8 +131,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     // Tests is [in] object instance is assignable to this class 
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // No error handling, so failures to resolve the handle reach the caller.
-      return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapQuotaRoot) ? 1 : 0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapQuotaRoot) ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception __e)
+        {
+            ExchangeHost.ReportException(__e);
+            return -1;
+        }
     }
 
     // Summary:

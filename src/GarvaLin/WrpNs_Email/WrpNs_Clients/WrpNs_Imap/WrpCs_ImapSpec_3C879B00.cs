@@ -64,7 +64,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapSpecialFolderTypes ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.ImapSpecialFolderTypes ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         /// <summary>
         /// Unboxing a value of another type throws and is reported, returning 0.

@@ -92,7 +92,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 		[WrpMemberReflAttribute("btp_IsAssignable")]
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ListFoldersOptions ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ListFoldersOptions ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 

@@ -137,11 +137,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 			return 0;
 		}
 		/// <summary>
-		/// There is no try block here, so any failure in the conversion goes straight out to the
-		/// caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Imap.MessageThreadResult is null ? 0 : 1;
+			try {
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Imap.MessageThreadResult is null ? 0 : 1;
+			} catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch(global::System.Exception ex__) {
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This is a hard cast, so an object of the wrong type ends in the catch and returns 0. The

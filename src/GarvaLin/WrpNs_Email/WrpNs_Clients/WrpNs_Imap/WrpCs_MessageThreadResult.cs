@@ -148,9 +148,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // GCHandle.FromIntPtr throws on a zero handle; this method has no catch, so that
-            // exception is not routed through ReportException.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.MessageThreadResult;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.MessageThreadResult;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

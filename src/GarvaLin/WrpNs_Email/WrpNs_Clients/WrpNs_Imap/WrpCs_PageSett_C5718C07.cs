@@ -97,11 +97,18 @@ return 0;
 }
 }
 /// <summary>
-/// No try/catch, so errors are not routed to ExchangeHost.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(nint iarg_0) {
-object srcObj = GenericMarshaler.ToNotNullInstance(iarg_0);
-return (srcObj is global::Aspose.Email.Clients.Imap.PageSettingsAsync) ? 1 : 0;
+    try {
+    object srcObj = GenericMarshaler.ToNotNullInstance(iarg_0);
+    return (srcObj is global::Aspose.Email.Clients.Imap.PageSettingsAsync) ? 1 : 0;
+    } catch (PyInterruptContextException) {
+        return -1;
+    } catch (System.Exception pyEx) {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(pyEx);
+        return -1;
+    }
 }
 /// <summary>
 /// A failed cast is reported and yields 0.

@@ -79,10 +79,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 			return 0;
 		}
 		/// <summary>
-		/// There is no try block, so exceptions from the conversion go straight to the caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
-			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Imap.PageSettingsAsync is null ? 0 : 1;
+			try {
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Imap.PageSettingsAsync is null ? 0 : 1;
+			} catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			} catch(global::System.Exception ex__) {
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// This is a hard cast, so a failure is reported and the method returns 0.

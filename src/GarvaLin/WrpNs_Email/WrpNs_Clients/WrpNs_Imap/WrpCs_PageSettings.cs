@@ -160,13 +160,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
         }
         /// <summary>
-        /// Type test only; a zero handle makes GCHandle.FromIntPtr throw, and there is no catch
-        /// here.
+        /// A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.PageSettings;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.PageSettings;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

@@ -198,11 +198,18 @@ return 0;
 }
 }
 /// <summary>
-/// Unguarded, so exceptions propagate instead of being reported.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(nint iarg_0) {
-object srcObj = GenericMarshaler.ToNotNullInstance(iarg_0);
-return (srcObj is global::Aspose.Email.Clients.Imap.RangeSeqSet) ? 1 : 0;
+    try {
+    object srcObj = GenericMarshaler.ToNotNullInstance(iarg_0);
+    return (srcObj is global::Aspose.Email.Clients.Imap.RangeSeqSet) ? 1 : 0;
+    } catch (PyInterruptContextException) {
+        return -1;
+    } catch (System.Exception pyEx) {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(pyEx);
+        return -1;
+    }
 }
 /// <summary>
 /// A wrong type throws on the cast and is reported, and the result is 0.

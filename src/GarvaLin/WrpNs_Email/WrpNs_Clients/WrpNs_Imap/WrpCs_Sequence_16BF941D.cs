@@ -100,12 +100,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
 		}
 		
 		/// <summary>
-		/// Runs outside a try block, so a failure to resolve the handle is not reported through the
-		/// host.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.SequenceSetBaseValue ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.SequenceSetBaseValue ? 1 : 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception __py_caught_ex__)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(__py_caught_ex__);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -135,14 +135,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     }
     
     /// <summary>
-    /// This method has no try block, so anything thrown by ToNotNullInstance goes straight to the
-    /// caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0) {
-      if ((GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.SequenceSetField)) {
-        return 1;
-      }
-      return 0;
+        try {
+          if ((GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.SequenceSetField)) {
+            return 1;
+          }
+          return 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     
     /// <summary>

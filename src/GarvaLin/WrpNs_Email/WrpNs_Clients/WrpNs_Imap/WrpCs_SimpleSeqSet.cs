@@ -93,9 +93,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // The handle must be a valid GC handle; this only tests the runtime type of its target
-            // and raises nothing for a mismatch.
-            return (System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.SimpleSeqSet);
+            try
+            {
+                return (System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Imap.SimpleSeqSet);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception x_0)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x_0);
+                return false;
+            }
         }
     }
 }

@@ -177,9 +177,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         /// <summary>ExunWrap for cast-assignability test: [SortConditions from System.Object or SortConditions]</summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // This check has no try block, so any exception from the marshaler escapes to the host
-            // unhandled.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is SortConditions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is SortConditions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>ExunWrap for cast-reinterpretation operator: [SortConditions to SortConditions]</summary>

@@ -53,10 +53,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     }
     
     public static int btp_IsAssignable(System.IntPtr arg_0) {
-      if ((GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.SortingKey)) {
-        return 1;
-      }
-      return 0;
+        try {
+          if ((GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.SortingKey)) {
+            return 1;
+          }
+          return 0;
+        }
+        catch (PyInterruptContextException) {
+            return -1;
+        }
+        catch (System.Exception x) {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
     
     public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, int* argOut_1) {

@@ -125,8 +125,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         /// <summary>ExunWrap for cast-assignability test: [ThreadSearchConditions from System.Object or ThreadSearchConditions]</summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // No exception handling wraps this test, unlike the other entry points.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is ThreadSearchConditions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is ThreadSearchConditions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>ExunWrap for cast-reinterpretation operator: [ThreadSearchConditions to ThreadSearchConditions]</summary>

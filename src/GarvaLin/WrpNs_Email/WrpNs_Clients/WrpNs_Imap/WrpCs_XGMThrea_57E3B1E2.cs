@@ -90,11 +90,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
             }
         }
         /// <summary>
-        /// This has no try block, so an exception thrown by the marshaler is not reported through
-        /// the host here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is XGMThreadSearchConditions ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is XGMThreadSearchConditions ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception e000) {
+                ExchangeHost.ReportException(e000);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast throws on a wrong type; that exception is reported and the method returns

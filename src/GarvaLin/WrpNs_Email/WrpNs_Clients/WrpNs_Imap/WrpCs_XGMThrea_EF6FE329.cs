@@ -125,9 +125,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         /// <summary>ExunWrap for cast-assignability test: [XGMThreadSearchConditions from System.Object or XGMThreadSearchConditions]</summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // This test has no try block, so marshaler exceptions are not turned into a result
-            // code.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is XGMThreadSearchConditions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is XGMThreadSearchConditions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>ExunWrap for cast-reinterpretation operator: [XGMThreadSearchConditions to XGMThreadSearchConditions]</summary>

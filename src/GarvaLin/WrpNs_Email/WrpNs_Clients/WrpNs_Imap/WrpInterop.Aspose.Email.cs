@@ -249,11 +249,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(nint obj) {
-      // The handle must be a valid GCHandle pointer; this method has no try block, so an invalid
-      // handle throws straight to the caller instead of being reported.
-      object target = System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target;
-      // The check also succeeds for subclasses, and a null target yields false.
-      return target is global::Aspose.Email.Clients.Imap.ImapNamespace;
+        try {
+          object target = System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target;
+          // The check also succeeds for subclasses, and a null target yields false.
+          return target is global::Aspose.Email.Clients.Imap.ImapNamespace;
+        } catch (wrp::PyInterruptContextException) {
+            return false;
+        } catch (Exception exc) {
+            wrp::ExchangeHost.ReportException(exc);
+            return false;
+        }
     }
   }
   
@@ -537,8 +542,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(nint obj) {
-      object target = System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target;
-      return target is global::Aspose.Email.Clients.Imap.ImapQuota;
+        try {
+          object target = System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target;
+          return target is global::Aspose.Email.Clients.Imap.ImapQuota;
+        } catch (wrp::PyInterruptContextException) {
+            return false;
+        } catch (Exception exc) {
+            wrp::ExchangeHost.ReportException(exc);
+            return false;
+        }
     }
   }
   
@@ -584,8 +596,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(nint obj) {
-      object target = System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target;
-      return target is global::Aspose.Email.Clients.Imap.ImapQuotaRoot;
+        try {
+          object target = System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target;
+          return target is global::Aspose.Email.Clients.Imap.ImapQuotaRoot;
+        } catch (wrp::PyInterruptContextException) {
+            return false;
+        } catch (Exception exc) {
+            wrp::ExchangeHost.ReportException(exc);
+            return false;
+        }
     }
   }
   

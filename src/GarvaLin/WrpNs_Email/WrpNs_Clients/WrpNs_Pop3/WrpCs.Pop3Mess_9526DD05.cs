@@ -130,12 +130,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
         #endregion
         #region InterfaceCastMethod: T_IsAssignable
         /// <summary>
-        /// Exceptions are not caught.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            return obj0 is Pop3MessageInfo ? 1 : 0;
+            try
+            {
+                var obj0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                return obj0 is Pop3MessageInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         #endregion
         #region InterfaceCastMethod: T_ReInterpretObj

@@ -93,15 +93,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 
 
         /// <summary>
-        /// Unguarded by try/catch: an exception from ToVarNotNullInstance escapes instead of
-        /// becoming 0.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(
             global::Aspose.WrpGen.Interop.VariantArg* arg_0)  // MethodArgument, ByValue
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(
-                    arg_0) is global::Aspose.Email.Clients.Pop3.IAsyncPop3Client ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(
+                        arg_0) is global::Aspose.Email.Clients.Pop3.IAsyncPop3Client ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e_)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_);
+                return -1;
+            }
         }
 
 

@@ -65,11 +65,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
             }
         }
         /// <summary>
-        /// Not wrapped in try, so marshaler errors go up to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Clients.Pop3.IAsyncPop3Client ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.Email.Clients.Pop3.IAsyncPop3Client ? 1 : 0;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         public static unsafe int btp_TypeOf(System.IntPtr* oarg_0)
         {

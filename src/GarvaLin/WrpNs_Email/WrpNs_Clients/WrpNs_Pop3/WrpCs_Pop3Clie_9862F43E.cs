@@ -1408,15 +1408,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 		//ExStart:Pop3Client.btp_IsAssignable
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// This method has no try/catch, so any exception from resolving the handle, such as a
-			// null or stale handle, propagates out of the native entry point instead of being
-			// reported to the host.
-			var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-			// Only the type test matters here; the pattern variable is never read.
-			if (obj is Pop3Client d0)
-				return 1;
+			try
+			{
+				var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+				// Only the type test matters here; the pattern variable is never read.
+				if (obj is Pop3Client d0)
+					return 1;
 
-			return 0;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception _exception)
+			{
+				ExchangeHost.ReportException(_exception);
+				return -1;
+			}
 		}
 		//ExEnd:Pop3Client.btp_IsAssignable
 

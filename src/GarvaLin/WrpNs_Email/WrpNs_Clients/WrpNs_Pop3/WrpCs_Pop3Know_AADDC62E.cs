@@ -81,14 +81,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
         }
 
         /// <summary>
-        /// There is no try/catch here, so anything ToNotNullInstance throws propagates to the
-        /// caller. The result is 1 for a match and 0 otherwise.
+        /// The result is 1 for a match and 0 otherwise. A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            var argUnBox_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-            var isassignable_0_0 = argUnBox_0 is global::Aspose.Email.Clients.Pop3.Pop3KnownAuthenticationType;
-            return isassignable_0_0 ? 1 : 0;
+            try
+            {
+                var argUnBox_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                var isassignable_0_0 = argUnBox_0 is global::Aspose.Email.Clients.Pop3.Pop3KnownAuthenticationType;
+                return isassignable_0_0 ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

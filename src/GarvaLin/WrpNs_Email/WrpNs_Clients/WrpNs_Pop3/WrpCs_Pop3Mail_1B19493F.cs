@@ -153,13 +153,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
         }
 
         /// <summary>
-        /// There is no try/catch, so errors propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            var argUnBox_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-            var isassignable_0_0 = argUnBox_0 is global::Aspose.Email.Clients.Pop3.Pop3MailboxInfo;
-            return isassignable_0_0 ? 1 : 0;
+            try
+            {
+                var argUnBox_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                var isassignable_0_0 = argUnBox_0 is global::Aspose.Email.Clients.Pop3.Pop3MailboxInfo;
+                return isassignable_0_0 ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -52,9 +52,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Tests the target of a raw GCHandle rather than going through GenericMarshaler; a
-            // null target gives false.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Pop3.Pop3MessageInfo;
+            try
+            {
+                // Tests the target of a raw GCHandle rather than going through GenericMarshaler; a
+                // null target gives false.
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Pop3.Pop3MessageInfo;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 }

@@ -78,9 +78,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
         }
 
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            // This has no try/catch, so any exception from unwrapping the handle propagates to the
-            // caller. Unlike the cast entry points, it never reports an error.
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Clients.Smtp.MailMessageEventArgs) != null) ? 1 : 0;
+            try {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Clients.Smtp.MailMessageEventArgs) != null) ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
@@ -167,9 +172,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
         }
 
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0) {
-            // This is the same as the other IsAssignable: there is no exception guard, and null
-            // input goes to the not-null unwrapper.
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Aspose.Email.Clients.Smtp.IMailTransferAgent) != null) ? 1 : 0;
+            try {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Aspose.Email.Clients.Smtp.IMailTransferAgent) != null) ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(System.IntPtr* oarg_0) {
@@ -230,7 +240,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
         }
 
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0) {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Aspose.Email.Clients.Smtp.IAsyncSmtpClient) != null) ? 1 : 0;
+            try {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Aspose.Email.Clients.Smtp.IAsyncSmtpClient) != null) ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(System.IntPtr* oarg_0) {
@@ -332,7 +349,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
         }
 
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Clients.Smtp.SendMessagesResult) != null) ? 1 : 0;
+            try {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Clients.Smtp.SendMessagesResult) != null) ? 1 : 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {

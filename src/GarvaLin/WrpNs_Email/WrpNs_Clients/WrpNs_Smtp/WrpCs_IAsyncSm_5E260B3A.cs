@@ -59,11 +59,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp {
         }
         // wrapper
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0) {
-            // This method has no try block, so any exception from the conversion escapes to the
-            // native caller instead of being reported.
-            object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
-            bool res = (object)instance is Aspose.Email.Clients.Smtp.IAsyncSmtpClient;
-            return (res) ? 1 : 0;
+            try {
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
+                bool res = (object)instance is Aspose.Email.Clients.Smtp.IAsyncSmtpClient;
+                return (res) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception aspose_wrap_ex_1) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(aspose_wrap_ex_1);
+                return -1;
+            }
         }
         // wrapper
         public static unsafe int btp_TypeOf(void** argOut_0) {

@@ -110,10 +110,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp {
         }
         // wrapper
         public static int btp_IsAssignable(IntPtr arg_0) {
-            // No exception handling, so a failed conversion escapes to the caller.
-            object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            bool res = (object)instance is Aspose.Email.Clients.Smtp.SendMessagesResult;
-            return (res) ? 1 : 0;
+            try {
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                bool res = (object)instance is Aspose.Email.Clients.Smtp.SendMessagesResult;
+                return (res) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception aspose_wrap_ex_1) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(aspose_wrap_ex_1);
+                return -1;
+            }
         }
         // wrapper
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {

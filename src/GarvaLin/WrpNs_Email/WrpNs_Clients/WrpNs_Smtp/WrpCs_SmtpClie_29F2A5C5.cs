@@ -994,15 +994,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
         }
 
         /// <summary>
-        /// This method has no try block, so an exception from ToNotNullInstance is not reported to
-        /// the host and propagates to the caller, unlike every other entry point in this class.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(
             nint arg_0)
         {
-            var nativeInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+            try
+            {
+                var nativeInstance = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            return (nativeInstance is global::Aspose.Email.Clients.Smtp.SmtpClient) ? 1 : 0;
+                return (nativeInstance is global::Aspose.Email.Clients.Smtp.SmtpClient) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception error)
+            {
+                ExchangeHost.ReportException(error);
+                return -1;
+            }
         }
 
         /// <summary>

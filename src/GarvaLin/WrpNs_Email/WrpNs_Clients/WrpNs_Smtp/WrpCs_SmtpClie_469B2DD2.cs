@@ -1457,7 +1457,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 		[UnmanagedCallersOnly]
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is SmtpClient ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is SmtpClient ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		[UnmanagedCallersOnly]

@@ -57,13 +57,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
         }
 
         /// <summary>
-        /// This method has no try block, so an exception from the handle conversion reaches the
-        /// caller instead of being reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            object Obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return Obj is SmtpDeliveryMethod ? 1 : 0;
+            try
+            {
+                object Obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return Obj is SmtpDeliveryMethod ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

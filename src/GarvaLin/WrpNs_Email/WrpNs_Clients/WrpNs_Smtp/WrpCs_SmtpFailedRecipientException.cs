@@ -122,9 +122,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Not wrapped in try/catch, so the handle must be a valid allocated GCHandle; a zero
-            // or freed handle throws straight across the boundary.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Smtp.SmtpFailedRecipientException;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Clients.Smtp.SmtpFailedRecipientException;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return false;
+            }
         }
     }
 }

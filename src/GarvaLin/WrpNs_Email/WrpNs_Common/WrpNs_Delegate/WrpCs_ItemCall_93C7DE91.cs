@@ -131,11 +131,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Common.WrpNs_Delegate
         }
 
         /// <summary>
-        /// There is no exception handling here, unlike in the other entry points.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Common.Delegate.ItemCallbackArgs) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Common.Delegate.ItemCallbackArgs) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception eX)
+            {
+                ExchangeHost.ReportException(eX);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -490,12 +490,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
         }
         
         /// <summary>
-        /// This method has no try/catch, unlike its neighbours. An exception from ToNotNullInstance
-        /// therefore propagates to the caller instead of being reported through ExchangeHost.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectProperty) ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectProperty) ? 1 : 0);
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(global::System.Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         
         /// <summary>
@@ -774,11 +785,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
         }
         
         /// <summary>
-        /// No try/catch here, so exceptions escape unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0) is MessageObject) ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0) is MessageObject) ? 1 : 0);
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(global::System.Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
@@ -886,7 +909,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
         
         public static int btp_IsAssignable(nint arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectLoadFormat) ? 1 : 0);
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectLoadFormat) ? 1 : 0);
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(global::System.Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -31,7 +31,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.Msg.CustomAttachmentStorage;
+            try
+            {
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.Mapi.Msg.CustomAttachmentStorage;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e_)
+            {
+                ExchangeHost.ReportException(e_);
+                return false;
+            }
         }
     }
 }

@@ -70,11 +70,23 @@ public static class WrpCs_CustomAt_854FA8FA
   }
 
   /// <summary>
-  /// Exceptions from unwrapping escape to the caller because this check has no try block.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static int btp_IsAssignable(nint arg_0)
   {
-    return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.Msg.CustomAttachmentStorage ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.Msg.CustomAttachmentStorage ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (Exception ex)
+      {
+          ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
   public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -71,11 +71,23 @@ public static class WrpCs_IMessage_B19A5004
   }
 
   /// <summary>
-  /// No exception handling: a null or bad variant throws straight to the native caller.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static unsafe int btp_IsAssignable(VariantArg* arg_0)
   {
-    return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.Mapi.Msg.IMessageObjectPropertyContainer ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.Mapi.Msg.IMessageObjectPropertyContainer ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (Exception ex)
+      {
+          ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
   public static unsafe int btp_TypeOf(void** argOut_0)

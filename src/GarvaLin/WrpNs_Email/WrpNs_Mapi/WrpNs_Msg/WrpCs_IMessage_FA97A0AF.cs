@@ -110,11 +110,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
         }
 
         /// <summary>
-        /// No exception handling here, so marshaler errors reach the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.Msg.IMessageObjectPropertyContainer ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.Msg.IMessageObjectPropertyContainer ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_0)
+            {
+                ExchangeHost.ReportException(ex_0);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

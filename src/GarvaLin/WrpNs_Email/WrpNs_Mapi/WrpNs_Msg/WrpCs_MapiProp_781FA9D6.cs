@@ -72,7 +72,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.Msg.MapiPropertyFlags ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Mapi.Msg.MapiPropertyFlags ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_0)
+            {
+                ExchangeHost.ReportException(ex_0);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -56,8 +56,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
         /// <summary>Checks if instance represents type `Aspose.Email.Mapi.Msg.MapiType` so that it can be casted to using <c>btp_ReInterpretObj</c>.</summary>
         /// <param name="iarg_0">Interop-safe representation of passed instance.</param>
         /// <returns>True if there is actual *assignable* value. False if passed *real* object has different runtime type.</returns>
-        public static int btp_IsAssignable(nint iarg_0) =>
-            GenericMarshaler.ToNotNullInstance(iarg_0) is MapiType ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MapiType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
 
         /// <summary>Casts value encoded in instance as type `Aspose.Email.Mapi.Msg.MapiType` and returns it.</summary>
         /// <param name="iarg_0">Interop-safe representation of passed instance.</param>

@@ -51,7 +51,19 @@ public static class WrpCs_MapiType_CB1F79F2
 
   public static int btp_IsAssignable(nint arg_0)
   {
-    return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.Msg.MapiType ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.Msg.MapiType ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (Exception ex)
+      {
+          ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
   public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)

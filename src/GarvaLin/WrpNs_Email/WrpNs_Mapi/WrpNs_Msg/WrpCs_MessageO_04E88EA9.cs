@@ -69,11 +69,23 @@ public static class WrpCs_MessageO_04E88EA9
   }
 
   /// <summary>
-  /// Exceptions are not caught here; a bad handle throws into the caller.
+  /// A failure is reported and returns -1.
   /// </summary>
   public static int btp_IsAssignable(nint arg_0)
   {
-    return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.Msg.MessageObjectAttachmentsCollection ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Mapi.Msg.MessageObjectAttachmentsCollection ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+          return -1;
+      }
+      catch (Exception ex)
+      {
+          ExchangeHost.ReportException(ex);
+          return -1;
+      }
   }
 
   public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -334,7 +334,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
         /// <returns>
         /// True if there is actual *assignable* value. False if passed *real* object has different runtime type.
         /// </returns>
-        public static int btp_IsAssignable(nint iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is MessageObjectProperty ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MessageObjectProperty ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// Casts value encoded in instance as type `Aspose.Email.Mapi.Msg.MessageObjectProperty` and returns it.

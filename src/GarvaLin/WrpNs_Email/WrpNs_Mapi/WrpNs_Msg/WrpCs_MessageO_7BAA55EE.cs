@@ -319,15 +319,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
 		/// <returns>1 if the instance is assignable to Aspose.Email.Mapi.Msg.MessageObject, 0 otherwise.</returns>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// This has no try block, so an exception from resolving the handle reaches the caller
-			// instead of being reported.
-			var tr = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Mapi.Msg.MessageObject;
-			if (tr != null)
+			try
 			{
-				return 1;
-			}
+				var tr = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Mapi.Msg.MessageObject;
+				if (tr != null)
+				{
+					return 1;
+				}
 
-			return 0;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 

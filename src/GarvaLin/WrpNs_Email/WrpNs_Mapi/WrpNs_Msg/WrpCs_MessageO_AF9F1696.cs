@@ -113,11 +113,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
     }
     /// <summary>
-    /// Has no try block, so a failure in ToNotNullInstance is not caught here.
+    /// A failure is reported and returns -1.
     /// </summary>
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectPropertiesCollection)?1:0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectPropertiesCollection)?1:0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// Uses a hard cast, so a value of the wrong type lands in the catch and returns 0; here 0

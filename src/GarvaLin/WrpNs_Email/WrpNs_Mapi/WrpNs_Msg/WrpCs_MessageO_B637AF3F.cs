@@ -85,7 +85,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     }
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectRecipientsCollection)?1:0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectRecipientsCollection)?1:0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// The cast can throw on a wrong type; that failure returns 0 rather than the -1 used by CastTo

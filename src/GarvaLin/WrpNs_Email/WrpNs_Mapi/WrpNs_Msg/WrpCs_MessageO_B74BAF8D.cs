@@ -108,14 +108,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// No exception handling here; resolution failures reach the caller.
-			var tr = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Mapi.Msg.MessageObjectAttachmentsCollection;
-			if (tr != null)
+			try
 			{
-				return 1;
-			}
+				var tr = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Mapi.Msg.MessageObjectAttachmentsCollection;
+				if (tr != null)
+				{
+					return 1;
+				}
 
-			return 0;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 

@@ -87,14 +87,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			var tg = GenericMarshaler.ToNotNullInstance(iarg_0);
-			// No try block, so resolving the handle may throw to the caller.
-			if (tg is Aspose.Email.Mapi.Msg.MessageObjectSaveFormat)
+			try
 			{
-				return 1;
-			}
+				var tg = GenericMarshaler.ToNotNullInstance(iarg_0);
+				if (tg is Aspose.Email.Mapi.Msg.MessageObjectSaveFormat)
+				{
+					return 1;
+				}
 
-			return 0;
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 

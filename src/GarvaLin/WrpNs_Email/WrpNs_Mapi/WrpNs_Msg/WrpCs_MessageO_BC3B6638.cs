@@ -106,11 +106,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
     }
     /// <summary>
-    /// No exception handling; a failing conversion propagates out of this entry point.
+    /// A failure is reported and returns -1.
     /// </summary>
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectPropertyComparerById)?1:0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectPropertyComparerById)?1:0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void**  argOut_1)
     {

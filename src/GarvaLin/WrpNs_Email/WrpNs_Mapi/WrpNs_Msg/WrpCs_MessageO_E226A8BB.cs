@@ -60,7 +60,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     }
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectSaveFormat)?1:0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectSaveFormat)?1:0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     public unsafe static int btp_ReInterpretObj(IntPtr arg_0, Int32*  argOut_1)
     {

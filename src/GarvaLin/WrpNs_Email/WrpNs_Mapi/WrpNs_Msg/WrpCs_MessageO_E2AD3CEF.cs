@@ -179,11 +179,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
     }
     /// <summary>
-    /// Not wrapped in try; an exception from the conversion escapes to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectAttachmentEntity)?1:0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(arg_0) is MessageObjectAttachmentEntity)?1:0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void**  argOut_1)
     {

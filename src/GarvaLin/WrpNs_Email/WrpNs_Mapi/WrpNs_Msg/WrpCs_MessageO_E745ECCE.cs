@@ -96,9 +96,19 @@ public static class WrpCs_MessageO_E745ECCE
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // Not wrapped in try, so any failure inside the marshaler is not reported through the host
-        // here.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.Msg.MessageObjectPropertyComparerById ? 1 : 0;
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.Msg.MessageObjectPropertyComparerById ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception ex)
+        {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(

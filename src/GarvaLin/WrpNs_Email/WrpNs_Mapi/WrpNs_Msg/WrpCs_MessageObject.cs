@@ -163,9 +163,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg {
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj) {
-            // GCHandle.FromIntPtr throws on a zero or invalid handle, and this method has no
-            // catch, so callers must pass a live handle.
-            return GCHandle.FromIntPtr(obj).Target is MessageObject;
+            try {
+                return GCHandle.FromIntPtr(obj).Target is MessageObject;
+            }
+            catch (PyInterruptContextException) {
+                return false;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return false;
+            }
         }
     }
 }

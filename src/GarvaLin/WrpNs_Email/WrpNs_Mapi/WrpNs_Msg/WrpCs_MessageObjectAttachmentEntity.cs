@@ -102,8 +102,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg {
 
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj) {
-            // The type test has no try/catch, so the handle must be valid.
-            return GCHandle.FromIntPtr(obj).Target is MessageObjectAttachmentEntity;
+            try {
+                return GCHandle.FromIntPtr(obj).Target is MessageObjectAttachmentEntity;
+            }
+            catch (PyInterruptContextException) {
+                return false;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return false;
+            }
         }
     }
 }

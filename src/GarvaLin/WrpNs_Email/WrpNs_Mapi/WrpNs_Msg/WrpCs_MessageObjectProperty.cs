@@ -342,8 +342,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg {
 
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj) {
-            // Same type test as the other classes, with no exception guard.
-            return GCHandle.FromIntPtr(obj).Target is MessageObjectProperty;
+            try {
+                return GCHandle.FromIntPtr(obj).Target is MessageObjectProperty;
+            }
+            catch (PyInterruptContextException) {
+                return false;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return false;
+            }
         }
     }
 }

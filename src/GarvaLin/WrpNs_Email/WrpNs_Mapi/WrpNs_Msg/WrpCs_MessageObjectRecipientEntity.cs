@@ -43,11 +43,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg {
         }
 
         /// <summary>
-        /// One-byte bool type test. The handle must be live, since no catch is present.
+        /// One-byte bool type test. A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj) {
-            return GCHandle.FromIntPtr(obj).Target is MessageObjectRecipientEntity;
+            try {
+                return GCHandle.FromIntPtr(obj).Target is MessageObjectRecipientEntity;
+            }
+            catch (PyInterruptContextException) {
+                return false;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return false;
+            }
         }
     }
 }

@@ -58,7 +58,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     }
     public unsafe static int btp_IsAssignable(IntPtr arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is NamedPropertyKind)?1:0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(arg_0) is NamedPropertyKind)?1:0;
+        }
+        catch(PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
     /// <summary>
     /// The unbox throws when the handle holds another type; that is reported and returns 0.

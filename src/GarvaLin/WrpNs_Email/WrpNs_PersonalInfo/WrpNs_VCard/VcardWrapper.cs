@@ -405,12 +405,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         /// <summary>
-        /// This entry has no try/catch. Any exception from ToNotNullInstance, such as one raised
-        /// for a null handle, reaches the caller instead of being reported and turned into 0.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is VCardExplanatoryInfo ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is VCardExplanatoryInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception wrp_ex)
+            {
+                ExchangeHost.ReportException(wrp_ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -714,12 +725,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         /// <summary>
-        /// This also has no exception handling, so a null or invalid handle sends an exception out
-        /// to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is VCardFullName ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is VCardFullName ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception wrp_ex)
+            {
+                ExchangeHost.ReportException(wrp_ex);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -846,12 +868,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         /// <summary>
-        /// This has no try/catch, unlike every other entry in this class, so errors from
-        /// ToNotNullInstance are not turned into 0.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is VCardEmailCollection ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is VCardEmailCollection ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception wrp_ex)
+            {
+                ExchangeHost.ReportException(wrp_ex);
+                return -1;
+            }
         }
 
         /// <summary>

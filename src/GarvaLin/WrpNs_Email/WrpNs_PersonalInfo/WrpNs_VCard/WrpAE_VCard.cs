@@ -215,10 +215,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            // Runtime type test the host uses before treating a handle as this type. Subclasses
-            // also match, and a handle that isn't a valid GCHandle throws here, because this
-            // method has no try block.
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardSound;
+            try
+            {
+                // Runtime type test the host uses before treating a handle as this type.
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardSound;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 
@@ -477,7 +487,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 
@@ -515,7 +537,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumberCollection;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumberCollection;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 
@@ -888,7 +922,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardUrl;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardUrl;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 
@@ -922,7 +968,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         [return: MarshalAs(UnmanagedType.I1)]
         public static Boolean btp_IsAssignableTo(IntPtr obj)
         {
-            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardUrlCollection;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardUrlCollection;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return false;
+            }
         }
     }
 

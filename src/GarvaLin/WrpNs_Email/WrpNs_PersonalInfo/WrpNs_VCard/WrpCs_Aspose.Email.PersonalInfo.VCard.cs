@@ -124,10 +124,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static global::System.Boolean btp_IsAssignableTo(global::System.IntPtr obj) {
-            // This has no try/catch, so exceptions are not reported through ExchangeHost here.
-            // GCHandle.FromIntPtr throws for IntPtr.Zero, so obj must be a live handle. A handle
-            // whose Target is null gives false, because "is" fails on null.
-            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardEmail;
+            try {
+                // A handle whose Target is null gives false, because "is" fails on null.
+                return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardEmail;
+            } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return false;
+            } catch (System.Exception ex) {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 
@@ -148,9 +153,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static global::System.Boolean btp_IsAssignableTo(global::System.IntPtr obj) {
-            // Same rule as the other type checks: obj must be a valid GCHandle pointer, and the
-            // result is one byte.
-            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardEmailCollection;
+            try {
+                return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardEmailCollection;
+            } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return false;
+            } catch (System.Exception ex) {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 
@@ -389,12 +399,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
         }
 
         /// <summary>
-        /// The result is a one-byte bool. obj must be a non-zero GCHandle pointer, because
-        /// FromIntPtr throws outside any catch here.
+        /// A failure is reported and returns false.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static global::System.Boolean btp_IsAssignableTo(global::System.IntPtr obj) {
-            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardExplanatoryInfo;
+            try {
+                return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardExplanatoryInfo;
+            } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return false;
+            } catch (System.Exception ex) {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 
@@ -485,7 +501,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static global::System.Boolean btp_IsAssignableTo(global::System.IntPtr obj) {
-            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardFullName;
+            try {
+                return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardFullName;
+            } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return false;
+            } catch (System.Exception ex) {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 
@@ -544,11 +567,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
         }
 
         /// <summary>
-        /// One-byte bool result, and obj must be a valid non-zero GCHandle pointer.
+        /// A failure is reported and returns false.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static global::System.Boolean btp_IsAssignableTo(global::System.IntPtr obj) {
-            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardGeo;
+            try {
+                return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.VCard.VCardGeo;
+            } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return false;
+            } catch (System.Exception ex) {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

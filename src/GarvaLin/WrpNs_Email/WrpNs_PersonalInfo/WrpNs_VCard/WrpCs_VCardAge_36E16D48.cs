@@ -186,9 +186,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 
     public static int btp_IsAssignable(nint value)
     {
-      // This entry has no try block, so anything ToNotNullInstance throws is not reported to the
-      // host.
-      return GenericMarshaler.ToNotNullInstance(value) is VCardAgent ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(value) is VCardAgent ? 1 : 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint value, nint* retptr)

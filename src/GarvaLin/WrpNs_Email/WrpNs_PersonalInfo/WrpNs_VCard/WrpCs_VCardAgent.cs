@@ -174,9 +174,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Like the other type tests this has no try/catch, so obj must be a live, non-zero
-            // GCHandle.
-            return GCHandle.FromIntPtr(obj).Target is VCardAgent;
+            try
+            {
+                return GCHandle.FromIntPtr(obj).Target is VCardAgent;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return false;
+            }
         }
     }
 }

@@ -849,11 +849,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         /// <summary>
-        /// Has no try/catch, so an exception from ToNotNullInstance is not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(objkey: iarg_0) is VCardContact ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(objkey: iarg_0) is VCardContact ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         // -----------------------------------------------------------------

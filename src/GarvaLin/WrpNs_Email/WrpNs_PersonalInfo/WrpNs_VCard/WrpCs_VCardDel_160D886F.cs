@@ -322,14 +322,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
         }
 
         /// <summary>
-        /// No try block is used, so any exception from unmarshaling escapes this method. Returns 1
-        /// only when the object is this type or derives from it.
+        /// Returns 1 only when the object is this type or derives from it. A failure is reported
+        /// and returns -1.
         /// </summary>
         public static int btp_IsAssignable(
             nint arg_0
         ) {
-            object val = GenericMarshaler.ToNotNullInstance(arg_0);
-            return !(val is Aspose.Email.PersonalInfo.VCard.VCardDeliveryAddress) ? 0 : 1;
+            try {
+                object val = GenericMarshaler.ToNotNullInstance(arg_0);
+                return !(val is Aspose.Email.PersonalInfo.VCard.VCardDeliveryAddress) ? 0 : 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception x) {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

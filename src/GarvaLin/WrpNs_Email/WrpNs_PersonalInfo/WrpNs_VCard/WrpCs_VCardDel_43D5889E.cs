@@ -62,8 +62,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
         }
 
         public static int btp_IsAssignable (nint iarg_0) {
-            // No exception handling here, so a null handle lets the exception leave this method.
-            return GenericMarshaler.ToNotNullInstance (objkey: iarg_0) is VCardDeliveryAddressCollection ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance (objkey: iarg_0) is VCardDeliveryAddressCollection ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         // handle reinterpretation operations for ReInterpretType

@@ -69,12 +69,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
     }
 
     /// <summary>
-    /// Has no try block, so any exception from the marshaler escapes to the caller instead of
-    /// becoming a status code.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is VCardDeliveryAddressType ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(iarg_0) is VCardDeliveryAddressType ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -63,8 +63,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
         public static int btp_IsAssignable(
             nint arg_0
         ) {
-            object val = GenericMarshaler.ToNotNullInstance(arg_0);
-            return !(val is Aspose.Email.PersonalInfo.VCard.VCardDeliveryAddressType) ? 0 : 1;
+            try {
+                object val = GenericMarshaler.ToNotNullInstance(arg_0);
+                return !(val is Aspose.Email.PersonalInfo.VCard.VCardDeliveryAddressType) ? 0 : 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception x) {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

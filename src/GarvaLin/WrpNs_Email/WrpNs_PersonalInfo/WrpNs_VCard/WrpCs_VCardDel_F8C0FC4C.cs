@@ -81,13 +81,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
         }
 
         /// <summary>
-        /// Exceptions from unmarshaling are not caught here and pass straight to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(
             nint arg_0
         ) {
-            object val = GenericMarshaler.ToNotNullInstance(arg_0);
-            return !(val is Aspose.Email.PersonalInfo.VCard.VCardDeliveryAddressCollection) ? 0 : 1;
+            try {
+                object val = GenericMarshaler.ToNotNullInstance(arg_0);
+                return !(val is Aspose.Email.PersonalInfo.VCard.VCardDeliveryAddressCollection) ? 0 : 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception x) {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(

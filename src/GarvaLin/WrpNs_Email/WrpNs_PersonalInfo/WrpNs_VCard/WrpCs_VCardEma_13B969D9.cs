@@ -165,11 +165,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
     }
 
     /// <summary>
-    /// Exceptions from the marshaler escape this method because there is no try block.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0) is VCardEmail ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(iarg_0) is VCardEmail ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

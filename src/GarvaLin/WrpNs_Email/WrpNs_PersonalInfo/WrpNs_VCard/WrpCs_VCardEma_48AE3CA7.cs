@@ -140,14 +140,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard {
         }
 
         /// <summary>
-        /// Returns 1 for this type or any subclass of it. Errors during unmarshaling are not caught
-        /// here.
+        /// Returns 1 for this type or any subclass of it. A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(
             nint arg_0
         ) {
-            object val = GenericMarshaler.ToNotNullInstance(arg_0);
-            return !(val is Aspose.Email.PersonalInfo.VCard.VCardEmail) ? 0 : 1;
+            try {
+                object val = GenericMarshaler.ToNotNullInstance(arg_0);
+                return !(val is Aspose.Email.PersonalInfo.VCard.VCardEmail) ? 0 : 1;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception x) {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

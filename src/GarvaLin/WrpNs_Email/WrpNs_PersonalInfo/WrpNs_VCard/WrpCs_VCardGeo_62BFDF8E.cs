@@ -167,11 +167,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so it assumes the handle resolves without throwing.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.PersonalInfo.VCard.VCardGeo ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.PersonalInfo.VCard.VCardGeo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

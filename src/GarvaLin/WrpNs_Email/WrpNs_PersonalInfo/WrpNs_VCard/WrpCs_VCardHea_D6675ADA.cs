@@ -157,8 +157,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         //ProtoTc btp_IsAssignable(PyObj iarg_0)
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // No try block, so any exception from the lookup escapes to the caller unreported.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is VCardHeaderInfo ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is VCardHeaderInfo ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         //ProtoTc btp_ReInterpretObj(PyObj iarg_0, VCardHeaderInfo* oarg_1)

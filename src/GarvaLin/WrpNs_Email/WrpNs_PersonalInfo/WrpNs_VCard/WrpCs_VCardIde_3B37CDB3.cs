@@ -316,8 +316,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         //ProtoTc btp_IsAssignable(PyObj iarg_0)
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // This call has no try block, so exceptions reach the caller directly.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is VCardIdentificationInfo ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is VCardIdentificationInfo ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         //ProtoTc btp_ReInterpretObj(PyObj iarg_0, VCardIdentificationInfo* oarg_1)

@@ -185,18 +185,30 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         /// <summary>
-        /// Has no exception handling, so a failed conversion is not reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var var_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            return
-                (var_0 is Aspose.Email.PersonalInfo.VCard.VCardLabel)
-                ?
-                1
-                :
-                0
-            ;
+            try
+            {
+                var var_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                return
+                    (var_0 is Aspose.Email.PersonalInfo.VCard.VCardLabel)
+                    ?
+                    1
+                    :
+                    0
+                ;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -305,10 +305,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		// type assignable
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			// No try block here, so any exception from resolving the handle is not reported
-			// through ExchangeHost.
-			var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-			return (inst is NsEmail::VCardOrganization) ? 1 : 0;
+			try
+			{
+				var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
+				return (inst is NsEmail::VCardOrganization) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		// reinterpret host object

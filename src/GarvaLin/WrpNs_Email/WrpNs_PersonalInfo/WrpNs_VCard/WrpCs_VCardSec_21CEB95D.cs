@@ -301,11 +301,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		}
 
 		/// <summary>
-		/// No try block, so any exception from the conversion leaves this method uncaught.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardSecurity ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardSecurity ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e_)
+			{
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		/// <summary>

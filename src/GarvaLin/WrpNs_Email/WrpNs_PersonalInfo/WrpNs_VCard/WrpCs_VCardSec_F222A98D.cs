@@ -310,9 +310,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         /// <returns>RETURN TYPE System.Int32</returns>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // This method has no try block. An exception from ToNotNullInstance therefore
-            // propagates unhandled, and a caller must pass a valid non-null handle.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is VCardSecurity ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is VCardSecurity ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err_2_)
+            {
+                ExchangeHost.ReportException(err_2_);
+                return -1;
+            }
         }
 
         /// <summary>Bridge Thunk Method for ReInterpret()</summary>

@@ -84,8 +84,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         /// <returns>RETURN TYPE System.Int32</returns>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // There is no try block here, so a bad or null handle lets the exception escape.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is VCardSoundType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is VCardSoundType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception err_)
+            {
+                ExchangeHost.ReportException(err_);
+                return -1;
+            }
         }
 
         /// <summary>Bridge Thunk Method for ReInterpret()</summary>

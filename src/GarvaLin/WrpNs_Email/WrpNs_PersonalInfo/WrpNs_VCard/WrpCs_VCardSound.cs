@@ -252,8 +252,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			// Not wrapped in try, so conversion errors escape to the caller.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardSound ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardSound ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e_)
+			{
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		public static int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
@@ -370,7 +381,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardSoundType ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardSoundType ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e_)
+			{
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		public static int btp_ReInterpretObj(System.IntPtr iarg_0, int* oarg_1)

@@ -179,8 +179,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			// Has no try block; exceptions from the conversion propagate out.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e_)
+			{
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		public static int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
@@ -294,7 +305,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardTelephoneType ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.VCard.VCardTelephoneType ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e_)
+			{
+				ExchangeHost.ReportException(e_);
+				return -1;
+			}
 		}
 
 		public static int btp_ReInterpretObj(System.IntPtr iarg_0, int* oarg_1)

@@ -829,7 +829,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.VCard.VCardContact) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.VCard.VCardContact) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e__4)
+            {
+                ExchangeHost.ReportException(e__4);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {

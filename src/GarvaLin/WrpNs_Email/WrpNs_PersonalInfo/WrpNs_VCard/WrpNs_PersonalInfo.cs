@@ -46,11 +46,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         /// <summary>
-        /// Nothing here catches exceptions, so a failure inside ToNotNullInstance propagates
-        /// straight to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint self) {
-            return (GenericMarshaler.ToNotNullInstance(self) is VCardTelephoneNumberCollection) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(self) is VCardTelephoneNumberCollection) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -93,7 +101,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         public static int btp_IsAssignable(nint self) {
-            return (GenericMarshaler.ToNotNullInstance(self) is VCardUrlCollection) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(self) is VCardUrlCollection) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint self, nint* otp) {
@@ -126,7 +143,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         public static int btp_IsAssignable(nint self) {
-            return (GenericMarshaler.ToNotNullInstance(self) is VCardUrlType) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(self) is VCardUrlType) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint self, int* otp) {
@@ -210,7 +236,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         public static int btp_IsAssignable(nint self) {
-            return (GenericMarshaler.ToNotNullInstance(self) is VCardUrl) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(self) is VCardUrl) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint self, nint* otp) {
@@ -242,7 +277,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         public static int btp_IsAssignable(nint self) {
-            return (GenericMarshaler.ToNotNullInstance(self) is VCardValueLocation) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(self) is VCardValueLocation) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint self, int* otp) {
@@ -285,7 +329,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         public static int btp_IsAssignable(nint self) {
-            return (GenericMarshaler.ToNotNullInstance(self) is VCardVersion) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(self) is VCardVersion) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint self, int* otp) {

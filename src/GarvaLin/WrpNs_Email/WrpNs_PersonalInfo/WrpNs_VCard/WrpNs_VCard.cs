@@ -220,19 +220,29 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
 
         /// <summary>
-        /// This check has no try/catch, unlike every other entry point here, so an exception from
-        /// GCHandle.FromIntPtr (for example on a zero or already freed handle) is not passed to
-        /// ExchangeHost.ReportException and reaches the host unreported.
+        /// A failure is reported and returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            // The handle is read as-is and only the target's runtime type is tested, so a null
-            // target yields false rather than an error.
-            var target = GCHandle.FromIntPtr(obj).Target;
-            // Returns true for the exact type and for any subclass, because the "is" test accepts
-            // derived types.
-            return target is global::Aspose.Email.PersonalInfo.VCard.VCardIdentificationInfo;
+            try
+            {
+                // The handle is read as-is and only the target's runtime type is tested, so a null
+                // target yields false rather than an error.
+                var target = GCHandle.FromIntPtr(obj).Target;
+                // Returns true for the exact type and for any subclass, because the "is" test accepts
+                // derived types.
+                return target is global::Aspose.Email.PersonalInfo.VCard.VCardIdentificationInfo;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 
@@ -425,8 +435,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            var target = GCHandle.FromIntPtr(obj).Target;
-            return target is global::Aspose.Email.PersonalInfo.VCard.VCardOrganization;
+            try
+            {
+                var target = GCHandle.FromIntPtr(obj).Target;
+                return target is global::Aspose.Email.PersonalInfo.VCard.VCardOrganization;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 
@@ -601,8 +623,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            var target = GCHandle.FromIntPtr(obj).Target;
-            return target is global::Aspose.Email.PersonalInfo.VCard.VCardPhoto;
+            try
+            {
+                var target = GCHandle.FromIntPtr(obj).Target;
+                return target is global::Aspose.Email.PersonalInfo.VCard.VCardPhoto;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 
@@ -1206,8 +1240,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(nint obj)
         {
-            var target = GCHandle.FromIntPtr(obj).Target;
-            return target is global::Aspose.Email.PersonalInfo.VCard.VCardSecurity;
+            try
+            {
+                var target = GCHandle.FromIntPtr(obj).Target;
+                return target is global::Aspose.Email.PersonalInfo.VCard.VCardSecurity;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return false;
+            }
         }
     }
 }

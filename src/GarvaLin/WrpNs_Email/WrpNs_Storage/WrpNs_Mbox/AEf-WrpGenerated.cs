@@ -576,10 +576,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // This type test reads the GCHandle target directly, outside any try block. A handle
-            // that is zero or already freed throws straight across the native boundary instead of
-            // being reported to the host.
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.PersonalInfo.AssociatedPerson;
+            try
+            {
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.PersonalInfo.AssociatedPerson;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception x)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return false;
+            }
         }
     }
 
@@ -1297,9 +1306,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Same direct handle check as on AssociatedPerson: there is no try/catch here, so an
-            // invalid handle is not turned into a neutral false.
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.PersonalInfo.AssociatedPersonCategory;
+            try
+            {
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.PersonalInfo.AssociatedPersonCategory;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception x)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return false;
+            }
         }
     }
 

@@ -112,7 +112,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Mbox
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Storage.Mbox.MboxLoadOptions;
+            try
+            {
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Storage.Mbox.MboxLoadOptions;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex_)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
+                return false;
+            }
         }
     }
     

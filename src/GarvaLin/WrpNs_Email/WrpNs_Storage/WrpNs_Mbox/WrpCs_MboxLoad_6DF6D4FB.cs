@@ -155,11 +155,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Mbox
         }
 
         /// <summary>
-        /// Unguarded, so conversion exceptions propagate.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0)) is MboxLoadOptions) ? 1 : 0;
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0)) is MboxLoadOptions) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -177,11 +177,23 @@ try {
 }
 
 /// <summary>
-/// This has no try block, so any exception from the marshaler leaves this method directly.
+/// A failure is reported and returns -1.
 /// </summary>
 public static int btp_IsAssignable(nint iarg_0)
 {
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is MboxMessageInfo ? 1 : 0;
+    try
+    {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is MboxMessageInfo ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 /// <summary>

@@ -191,11 +191,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Mbox
     }
 
     /// <summary>
-    /// Not wrapped in try, so errors from the handle lookup reach the caller directly.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Mbox.MboxSaveOptions ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Mbox.MboxSaveOptions ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

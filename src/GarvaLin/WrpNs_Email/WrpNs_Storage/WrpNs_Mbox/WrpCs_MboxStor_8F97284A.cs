@@ -415,12 +415,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Mbox
 
 
     /// <summary>
-    /// There is no try block here, so whatever ToNotNullInstance throws reaches the caller
-    /// unreported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return (GenericMarshaler.ToNotNullInstance(arg_0) is MboxStorageReader) ? 1 : 0;
+        try
+        {
+          return (GenericMarshaler.ToNotNullInstance(arg_0) is MboxStorageReader) ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e0)
+        {
+            ExchangeHost.ReportException(e0);
+            return -1;
+        }
     }
 
 

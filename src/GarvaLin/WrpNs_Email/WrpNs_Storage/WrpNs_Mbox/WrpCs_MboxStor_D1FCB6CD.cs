@@ -136,8 +136,8 @@ nint iarg_0,nint*oarg_1){try{if(GenericMarshaler.ToNotNullInstance(iarg_0) is
 Aspose.Email.Storage.Mbox.MboxStorageReader s__x0){*oarg_1=GenericMarshaler.FromObjInstance
 (s__x0);return 1;}return 0;}catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 {return -1;}catch(Exception x__){ExchangeHost.ReportException(x__);return -1;
-}}public static int btp_IsAssignable(nint iarg_0){return GenericMarshaler.ToNotNullInstance
-(iarg_0) is Aspose.Email.Storage.Mbox.MboxStorageReader?1:0;}public static unsafe 
+}}public static int btp_IsAssignable(nint iarg_0){try{return GenericMarshaler.ToNotNullInstance
+(iarg_0) is Aspose.Email.Storage.Mbox.MboxStorageReader?1:0;}catch(Aspose.WrpGen.Interop.PyInterruptContextException){return -1;}catch(Exception x__){ExchangeHost.ReportException(x__);return -1;}}public static unsafe 
 int btp_ReInterpretObj(nint iarg_0,nint*oarg_1){try{*oarg_1=GenericMarshaler.
 FromObjInstance((Aspose.Email.Storage.Mbox.MboxStorageReader)GenericMarshaler
 .ToObjInstance(iarg_0));return 1;}catch(Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -175,9 +175,19 @@ try {
 
 public static int btp_IsAssignable(nint iarg_0)
 {
-    // ToNotNullInstance is called outside any try block, so its exceptions are not reported
-    // through ExchangeHost.
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is MboxoStorageReader ? 1 : 0;
+    try
+    {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is MboxoStorageReader ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

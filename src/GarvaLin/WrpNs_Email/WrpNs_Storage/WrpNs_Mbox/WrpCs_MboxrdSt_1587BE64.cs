@@ -120,7 +120,19 @@ try {
 
 public static int btp_IsAssignable(nint iarg_0)
 {
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is MboxrdStorageWriter ? 1 : 0;
+    try
+    {
+        return GenericMarshaler.ToNotNullInstance(iarg_0) is MboxrdStorageWriter ? 1 : 0;
+    }
+    catch (PyInterruptContextException)
+    {
+        return -1;
+    }
+    catch (Exception ex)
+    {
+        ExchangeHost.ReportException(ex);
+        return -1;
+    }
 }
 
 /// <summary>

@@ -223,11 +223,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Mbox
     }
 
     /// <summary>
-    /// No try block, so any failure in ToNotNullInstance escapes to the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Mbox.MboxrdStorageWriter ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Mbox.MboxrdStorageWriter ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -186,8 +186,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Mbox
 
 		public	static int btp_IsAssignable (nint iarg_0)
 		{
-			// This has no try block, so an exception from the handle lookup is not caught here.
-			return GenericMarshaler.ToNotNullInstance (iarg_0) is Aspose.Email.Storage.Mbox.MboxrdStorageReader ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance (iarg_0) is Aspose.Email.Storage.Mbox.MboxrdStorageReader ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __x)
+			{
+				ExchangeHost.ReportException(__x);
+				return -1;
+			}
 		}
 
 		public	static unsafe int btp_ReInterpretObj (nint iarg_0, nint* oarg_1)

@@ -135,9 +135,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Nsf
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // The IntPtr is treated as a GCHandle, so obj must be a handle this layer issued and
-            // has not yet freed.
-            return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Storage.Nsf.NsfLoadOptions;
+            try
+            {
+                return System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.Email.Storage.Nsf.NsfLoadOptions;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception ex_)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
+                return false;
+            }
         }
     }
 }

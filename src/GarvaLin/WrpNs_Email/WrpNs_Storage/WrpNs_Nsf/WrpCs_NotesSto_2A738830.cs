@@ -198,11 +198,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Nsf
         }
 
         /// <summary>
-        /// Exceptions are not caught here and reach the host unchanged.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is NotesStorageFacility ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is NotesStorageFacility ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_G)
+            {
+                ExchangeHost.ReportException(ex_G);
+                return -1;
+            }
         }
 
         /// <summary>

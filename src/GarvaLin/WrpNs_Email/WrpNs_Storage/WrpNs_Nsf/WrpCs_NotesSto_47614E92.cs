@@ -161,11 +161,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Nsf
         }
 
         /// <summary>
-        /// No exception guard, so a failing conversion escapes to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Email.Storage.Nsf.NotesStorageFacility) ? 1 : 0;
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Email.Storage.Nsf.NotesStorageFacility) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

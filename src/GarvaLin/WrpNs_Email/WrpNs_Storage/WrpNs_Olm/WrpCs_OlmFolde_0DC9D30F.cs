@@ -363,9 +363,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Olm
         /// </returns>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Nothing here is caught, so an exception from the marshaler goes unhandled back to
-            // the host.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Storage.Olm.OlmFolder) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Storage.Olm.OlmFolder) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -93,8 +93,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Olm
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Unguarded: a throw from ToNotNullInstance is not caught.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Olm.OlmItemCategory ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Olm.OlmItemCategory ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         #endregion
         #region ReInterpretObj

@@ -200,8 +200,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Olm
         /// </returns>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // There is no try block, so exceptions are not turned into a return code here.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Storage.Olm.OlmItemCategory) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Storage.Olm.OlmItemCategory) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

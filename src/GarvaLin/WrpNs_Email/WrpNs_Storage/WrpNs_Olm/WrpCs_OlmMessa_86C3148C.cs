@@ -294,8 +294,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Olm
         /// </returns>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // This is not wrapped in try, so marshaler exceptions are not converted to 0.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Storage.Olm.OlmMessageInfo) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Storage.Olm.OlmMessageInfo) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -414,11 +414,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Olm
         }
 
         /// <summary>
-        /// No try block here, so any exception from ToNotNullInstance reaches the caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is OlmStorage ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is OlmStorage ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex_G)
+            {
+                ExchangeHost.ReportException(ex_G);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -343,11 +343,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Olm
         }
 
         /// <summary>
-        /// Has no try block, so an exception thrown by ToNotNullInstance is not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return ((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Email.Storage.Olm.OlmStorage) ? 1 : 0;
+            try
+            {
+                return ((GenericMarshaler.ToNotNullInstance(arg_0)) is Aspose.Email.Storage.Olm.OlmStorage) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
         }
 
         /// <summary>

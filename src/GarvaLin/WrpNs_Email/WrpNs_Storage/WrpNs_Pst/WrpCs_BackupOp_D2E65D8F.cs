@@ -47,8 +47,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 		
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			// No try block, so unwrap exceptions are not caught here.
-			return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.BackupOptions ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.BackupOptions ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex)
+			{
+				ExchangeHost.ReportException(__ex);
+				return -1;
+			}
 		}
 		
 		public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, /* out */ int* argOut_1)

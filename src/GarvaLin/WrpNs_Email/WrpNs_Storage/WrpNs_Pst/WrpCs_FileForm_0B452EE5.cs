@@ -47,8 +47,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 		
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			// Not guarded by try, so an unwrap failure escapes to the caller.
-			return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.FileFormatVersion ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.FileFormatVersion ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex)
+			{
+				ExchangeHost.ReportException(__ex);
+				return -1;
+			}
 		}
 		
 		/// <summary>

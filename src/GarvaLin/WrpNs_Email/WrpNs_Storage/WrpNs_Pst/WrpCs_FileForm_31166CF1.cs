@@ -47,8 +47,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 		
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			// Runs outside any try block, unlike the other helpers.
-			return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.FileFormat ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.FileFormat ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex)
+			{
+				ExchangeHost.ReportException(__ex);
+				return -1;
+			}
 		}
 		
 		/// <summary>

@@ -67,13 +67,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
             }
         }
         /// <summary>
-        /// There is no try here, so any exception from ToNotNullInstance leaves this method
-        /// uncaught. The cast methods report such exceptions instead.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is global::Aspose.Email.Storage.Pst.FileFormat ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is global::Aspose.Email.Storage.Pst.FileFormat ? 1 : 0;
+            }
+            catch (BASE_NS.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// This cast is unchecked. A handle of another type throws InvalidCastException, which is

@@ -299,13 +299,24 @@ ExchangeHost.ReportException(ex);
             }
         }
         /// <summary>
-        /// There is no try, so exceptions from ToNotNullInstance, including one for a null handle,
-        /// go up to the caller uncaught.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is global::Aspose.Email.Storage.Pst.FolderCreationOptions ? 1 : 0;
+            try
+            {
+                object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is global::Aspose.Email.Storage.Pst.FolderCreationOptions ? 1 : 0;
+            }
+            catch (BASE_NS.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// This is an unchecked cast. A handle of another type throws, the error is reported, and

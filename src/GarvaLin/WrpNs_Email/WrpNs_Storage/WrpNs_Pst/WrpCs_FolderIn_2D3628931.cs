@@ -412,15 +412,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst {
         }
 
         public static int btp_IsAssignable(nint iarg_0) {
-            // Only exact FolderInfo instances or subclasses give 1. Every other object gives 0.
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            switch(obj) {
-                case FolderInfo: {
-                    return 1;
+            try {
+                // Only exact FolderInfo instances or subclasses give 1. Every other object gives 0.
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                switch(obj) {
+                    case FolderInfo: {
+                        return 1;
+                    }
+                    default: {
+                        return 0;
+                    }
                 }
-                default: {
-                    return 0;
-                }
+            }
+            catch(PyInterruptContextException) {
+                return -1;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
             }
         }
 

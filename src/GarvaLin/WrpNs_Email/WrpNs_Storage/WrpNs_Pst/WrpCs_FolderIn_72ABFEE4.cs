@@ -69,11 +69,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst {
 		}
 
 		/// <summary>
-		/// There is no exception handling around this check, so a failed handle lookup is not
-		/// reported here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.FolderInfoCollection) ? 1 : 0);
+			try {
+				return ((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.FolderInfoCollection) ? 1 : 0);
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+				return -1;
+			}
+			catch (global::System.Exception pyExc) {
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(pyExc);
+				return -1;
+			}
 		}
 
 		/// <summary>

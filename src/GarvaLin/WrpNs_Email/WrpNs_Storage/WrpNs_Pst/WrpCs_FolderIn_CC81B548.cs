@@ -1294,12 +1294,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 		}
 
 		/// <summary>
-		/// There is no try/catch here, so an exception from ToNotNullInstance is not turned into a
-		/// return code the way it is in the sibling methods.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		static public Int32 btp_IsAssignable(IntPtr arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is FolderInfo) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is FolderInfo) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -69,7 +69,19 @@ public static class WrpCs_MapiImpo_7DF95F11
 
     public static int btp_IsAssignable(nint arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.MapiImportance ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.MapiImportance ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -138,11 +138,23 @@ public static class WrpCs_MessageA_74AC2968
     }
 
     /// <summary>
-    /// Errors from resolving the handle are not caught and reach the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0)
     {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.MessageAddedEventArgs ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.MessageAddedEventArgs ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -307,12 +307,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 
 
         /// <summary>
-        /// Has no try/catch, so any exception from ToNotNullInstance goes straight out to the
-        /// caller instead of being reported to the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.MessageInfo ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.MessageInfo ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc__)
+            {
+                ExchangeHost.ReportException(__exc__);
+                return -1;
+            }
         }
 
 

@@ -238,14 +238,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         #region ======  IsInstance / IsAssignable helpers  ======
 
         /// <summary>
-        /// Takes a raw GCHandle pointer and never reports errors, so the pointer must be a live
-        /// handle; unlike the other members, it is not wrapped in try/catch.
+        /// A failure is reported and returns false.
         /// </summary>
         [return:MarshalAs(UnmanagedType.I1)]
         public static bool btp_IsAssignableTo(IntPtr obj)
         {
-            // Uses an `is` check, so it is also true for subclasses and false for a null target.
-            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is __Aspose_Email_Storage_Pst_MessageInfo;
+            try
+            {
+                // Uses an `is` check, so it is also true for subclasses and false for a null target.
+                return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is __Aspose_Email_Storage_Pst_MessageInfo;
+            }
+            catch (PyInterruptContextException)
+            {
+                return false;
+            }
+            catch (Exception __ex_pythonnet)
+            {
+                ExchangeHost.ReportException(__ex_pythonnet);
+                return false;
+            }
         }
 
         #endregion

@@ -222,8 +222,19 @@ public static class WrpCs_MessageS_118BAAEF
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // No try here, so a marshaler exception is not reported through ExchangeHost.
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.MessageStore ? 1 : 0;
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.MessageStore ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

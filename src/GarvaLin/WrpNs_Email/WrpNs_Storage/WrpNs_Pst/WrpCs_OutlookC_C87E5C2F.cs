@@ -78,12 +78,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 
 
         /// <summary>
-        /// Has no exception handling, so errors from unwrapping the handle are not reported to the
-        /// host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.OutlookCategoryColor ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.OutlookCategoryColor ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception __exc__)
+            {
+                ExchangeHost.ReportException(__exc__);
+                return -1;
+            }
         }
 
 

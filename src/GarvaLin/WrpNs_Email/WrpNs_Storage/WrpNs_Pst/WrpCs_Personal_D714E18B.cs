@@ -346,9 +346,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
     
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // This has no try block, so any exception from ToNotNullInstance, including on a null
-      // handle, goes straight to the caller.
-      return ((GenericMarshaler.ToNotNullInstance(iarg_0)) is global::Aspose.Email.Storage.Pst.PersonalStorageQueryBuilder) ? 1 : 0;
+        try
+        {
+          return ((GenericMarshaler.ToNotNullInstance(iarg_0)) is global::Aspose.Email.Storage.Pst.PersonalStorageQueryBuilder) ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception excp)
+        {
+            ExchangeHost.ReportException(excp);
+            return -1;
+        }
     }
   
     

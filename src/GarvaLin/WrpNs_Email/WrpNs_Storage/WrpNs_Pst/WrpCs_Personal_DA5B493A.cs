@@ -160,9 +160,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
     
     public static int btp_IsAssignable(nint iarg_0)
     {
-      // There is no exception guard here, so a failure in unwrapping the handle goes directly to
-      // the caller.
-      return ((GenericMarshaler.ToNotNullInstance(iarg_0)) is global::Aspose.Email.Storage.Pst.PersonalStorageLoadOptions) ? 1 : 0;
+        try
+        {
+          return ((GenericMarshaler.ToNotNullInstance(iarg_0)) is global::Aspose.Email.Storage.Pst.PersonalStorageLoadOptions) ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception excp)
+        {
+            ExchangeHost.ReportException(excp);
+            return -1;
+        }
     }
   
     

@@ -1220,12 +1220,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
 
         /// <summary>
-        /// No try block, so any exception from ToNotNullInstance reaches the native caller
-        /// unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return @GenericMarshaler.@ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.PersonalStorage ? 1 : 0;
+            try
+            {
+                return @GenericMarshaler.@ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.PersonalStorage ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

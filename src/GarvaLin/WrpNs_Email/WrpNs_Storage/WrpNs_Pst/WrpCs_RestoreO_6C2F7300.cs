@@ -72,7 +72,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         /// </summary>
         public static int btp_IsAssignable(_pyobj arg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.RestoreOptions) ? 1 : 0);
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.RestoreOptions) ? 1 : 0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception tosCsExceptionEh)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(tosCsExceptionEh);
+                return -1;
+            }
         }
         /// <summary>
         /// Unboxing to the exact enum type throws if the boxed value is a different type, even when

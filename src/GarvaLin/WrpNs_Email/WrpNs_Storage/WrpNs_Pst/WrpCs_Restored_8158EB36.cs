@@ -116,11 +116,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
 
         /// <summary>
-        /// Exceptions are not caught here and reach the caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(_pyobj arg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Storage.Pst.RestoredItemEntry) != null ? 1 : 0);
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Storage.Pst.RestoredItemEntry) != null ? 1 : 0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception tosCsExceptionEh)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(tosCsExceptionEh);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong runtime type throws at the cast; the exception is reported and 0 is returned.

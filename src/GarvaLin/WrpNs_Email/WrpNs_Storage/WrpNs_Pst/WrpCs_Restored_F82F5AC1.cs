@@ -116,11 +116,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
 
         /// <summary>
-        /// Outside any try block, so a marshaler exception escapes to the caller unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) as RestoredItemEntry == null) ? 0 : 1;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) as RestoredItemEntry == null) ? 0 : 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

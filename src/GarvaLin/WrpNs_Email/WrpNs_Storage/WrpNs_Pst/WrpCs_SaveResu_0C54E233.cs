@@ -129,11 +129,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
 
         /// <summary>
-        /// This has no exception handling, unlike the cast methods.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(_pyobj arg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Storage.Pst.SaveResult) != null ? 1 : 0);
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Storage.Pst.SaveResult) != null ? 1 : 0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception tosCsExceptionEh)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(tosCsExceptionEh);
+                return -1;
+            }
         }
         /// <summary>
         /// A wrong type makes the hard cast throw; it is reported and 0 is returned.

@@ -134,11 +134,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
 
         /// <summary>
-        /// Unguarded; a marshaler exception propagates unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) as SaveResult == null) ? 0 : 1;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) as SaveResult == null) ? 0 : 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -68,11 +68,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
 
         /// <summary>
-        /// No try block, so marshaler errors are not converted to a status.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is SaveStatus) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is SaveStatus) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -66,11 +66,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
 
         /// <summary>
-        /// This uses is because the target is an enum; exceptions are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(_pyobj arg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.StandardIpmFolder) ? 1 : 0);
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.StandardIpmFolder) ? 1 : 0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception tosCsExceptionEh)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(tosCsExceptionEh);
+                return -1;
+            }
         }
         /// <summary>
         /// The value must be a boxed StandardIpmFolder exactly, or the unbox throws and 0 is

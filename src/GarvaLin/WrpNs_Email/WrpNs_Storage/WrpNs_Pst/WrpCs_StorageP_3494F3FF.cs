@@ -96,11 +96,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
 
         /// <summary>
-        /// Sits outside any try block, so marshaler exceptions propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) as StorageProcessingEventArgs == null) ? 0 : 1;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) as StorageProcessingEventArgs == null) ? 0 : 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -187,9 +187,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         /// </returns>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // There is no try block, so any exception from the marshaler crosses straight back to
-            // the host; only a type test follows the lookup.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Storage.Pst.StorageProcessedEventArgs) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Storage.Pst.StorageProcessedEventArgs) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -110,11 +110,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
 
         /// <summary>
-        /// Exceptions from ToNotNullInstance propagate to the caller without being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(_pyobj arg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Storage.Pst.StorageProcessedEventArgs) != null ? 1 : 0);
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Storage.Pst.StorageProcessedEventArgs) != null ? 1 : 0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception tosCsExceptionEh)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(tosCsExceptionEh);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast throws on a wrong type; the exception is reported and 0 is returned.

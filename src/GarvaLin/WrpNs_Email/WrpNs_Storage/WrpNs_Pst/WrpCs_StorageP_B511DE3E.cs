@@ -68,9 +68,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Has no try block, so anything ToNotNullInstance throws here escapes to the caller
-            // unreported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.StorageProcessingEventArgs ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.Pst.StorageProcessingEventArgs ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         #endregion
         #region ReInterpretObj

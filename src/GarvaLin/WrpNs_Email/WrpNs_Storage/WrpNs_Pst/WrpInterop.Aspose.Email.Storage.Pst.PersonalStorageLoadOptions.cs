@@ -135,8 +135,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.PersonalStorageLoadOptions) { return 1; }
-            return 0;
+            try
+            {
+                if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.PersonalStorageLoadOptions) { return 1; }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception __exc__)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__exc__);
+                return -1;
+            }
         }
         /// <summary>
         /// A mismatched type throws an invalid cast and gives 0; success is 1.

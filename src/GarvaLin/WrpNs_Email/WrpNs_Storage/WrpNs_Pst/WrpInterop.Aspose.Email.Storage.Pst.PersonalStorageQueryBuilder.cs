@@ -321,10 +321,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         }
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            // No try block here, so this must never throw; the method only tests the type of an
-            // already non-null instance.
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.PersonalStorageQueryBuilder) { return 1; }
-            return 0;
+            try
+            {
+                if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Pst.PersonalStorageQueryBuilder) { return 1; }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception __exc__)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__exc__);
+                return -1;
+            }
         }
         /// <summary>
         /// The hard cast throws when the type does not match; that gives 0 here, where 0 means

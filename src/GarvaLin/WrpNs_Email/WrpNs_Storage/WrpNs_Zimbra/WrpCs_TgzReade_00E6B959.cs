@@ -145,8 +145,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Zimbra
 		
 		public static int btp_IsAssignable(System.IntPtr arg_0)
 		{
-			// Not guarded by try, unlike the other helpers.
-			return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Zimbra.TgzReader ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Storage.Zimbra.TgzReader ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex)
+			{
+				ExchangeHost.ReportException(__ex);
+				return -1;
+			}
 		}
 		
 		public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, /* out */ void** argOut_1)

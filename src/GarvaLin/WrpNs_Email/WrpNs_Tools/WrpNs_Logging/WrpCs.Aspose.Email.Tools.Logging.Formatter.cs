@@ -194,12 +194,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		}
 
 		/// <summary>
-		/// This has no exception handling, so a failure while reading the handle propagates to the
-		/// caller.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(nint iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.Formatter ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.Formatter ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __iq)
+			{
+				ExchangeHost.ReportException(__iq);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -140,12 +140,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		}
 
 		/// <summary>
-		/// This has no try block, so any exception thrown while reading the argument is not caught
-		/// here.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
 		{
-			return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.IAppender ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.IAppender ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __iq)
+			{
+				ExchangeHost.ReportException(__iq);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -192,9 +192,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         /// </returns>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            // There is no try block here. An exception from ToNotNullInstance propagates to the
-            // caller rather than being reported and turned into 0.
-            return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.AppenderCollection) ? 1 : 0;
+            try
+            {
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.AppenderCollection) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception _unhandled_expr_38)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_unhandled_expr_38);
+                return -1;
+            }
         }
         /// <summary>
         /// Python interop wrapper class for unboxing.conversion for type "Aspose.Email.Tools.Logging.AppenderCollection".

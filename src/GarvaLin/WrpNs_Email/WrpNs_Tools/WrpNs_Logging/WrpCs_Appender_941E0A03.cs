@@ -258,9 +258,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         /// </returns>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            // An unchecked path: exceptions are not caught here. Subclasses of Appender also yield
-            // 1.
-            return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.Appender) ? 1 : 0;
+            try
+            {
+                // Subclasses of Appender also yield 1.
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.Appender) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception _unhandled_expr_10)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_unhandled_expr_10);
+                return -1;
+            }
         }
         /// <summary>
         /// Python interop wrapper class for unboxing.conversion for type "Aspose.Email.Tools.Logging.Appender".

@@ -155,8 +155,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         /// </returns>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            // This is not wrapped in try, so a null or invalid handle propagates as an exception.
-            return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.ConsoleAppender) ? 1 : 0;
+            try
+            {
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.ConsoleAppender) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception _unhandled_expr_30)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_unhandled_expr_30);
+                return -1;
+            }
         }
         /// <summary>
         /// Python interop wrapper class for unboxing.conversion for type "Aspose.Email.Tools.Logging.ConsoleAppender".

@@ -111,11 +111,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             }
         }
         /// <summary>
-        /// Unguarded, unlike the other helpers; exceptions are not turned into a sentinel.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Logging.DebugAppender) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Logging.DebugAppender) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception _e_c4295fbd)
+            {
+                ExchangeHost.ReportException(_e_c4295fbd);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -179,7 +179,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 
         public static int btp_IsAssignable(nint arg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.Formatter ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.Formatter ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception error)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(error);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -124,7 +124,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 
         public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.IAppender ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.IAppender ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception error)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(error);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

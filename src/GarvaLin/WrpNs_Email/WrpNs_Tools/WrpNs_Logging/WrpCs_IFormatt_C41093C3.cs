@@ -150,12 +150,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         }
 
         /// <summary>
-        /// There is no try/catch here, so an exception from the conversion is not reported to the
-        /// host and is not turned into a zero return.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IFormatter ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IFormatter ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

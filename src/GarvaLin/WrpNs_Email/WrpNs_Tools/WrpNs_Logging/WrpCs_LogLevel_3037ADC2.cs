@@ -196,11 +196,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		}
 
 		/// <summary>
-		/// There is no exception handling here, unlike the other helpers.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.LogLevel ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.LogLevel ? 1 : 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -200,11 +200,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         }
 
         /// <summary>
-        /// This method has no try block, so any exception reaches the caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.LogLevel ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.LogLevel ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

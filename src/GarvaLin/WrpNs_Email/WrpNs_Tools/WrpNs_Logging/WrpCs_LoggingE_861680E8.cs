@@ -105,8 +105,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			// Not wrapped in try/catch, so exceptions are not converted to a status code.
-			return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.LoggingException ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.LoggingException ? 1 : 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -107,9 +107,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // This method has no try block, so exceptions from ToNotNullInstance propagate out of
-            // it.
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.LoggingException ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Logging.LoggingException ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

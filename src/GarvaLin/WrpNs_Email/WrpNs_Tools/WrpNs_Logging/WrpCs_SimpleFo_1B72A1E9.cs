@@ -166,12 +166,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			}
 		}
 		/// <summary>
-		/// There is no exception handling here, so a failure while converting the handle reaches
-		/// the caller unreported.
+		/// A failure is reported and returns -1.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is SimpleFormatter ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is SimpleFormatter ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The cast is unchecked, so a wrong type throws; it is reported and 0 is returned.

@@ -133,10 +133,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             }
         }
         /// <summary>
-        /// Has no try block, so any exception from ToNotNullInstance passes straight out to the
-        /// host instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(global::System.IntPtr arg_0) { return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.SimpleFormatter ? (int)1 : (int)0; }
+        public static int btp_IsAssignable(global::System.IntPtr arg_0) {
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.SimpleFormatter ? (int)1 : (int)0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception x) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
+        }
         /// <summary>
         /// Performs a hard cast: a wrong type throws, is reported, and gives 0. There is no
         /// separate "not this type" result as in CastTo.

@@ -146,9 +146,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             }
         }
         /// <summary>
-        /// An exception here is not caught inside this method.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(global::System.IntPtr arg_0) { return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.StandardFormatter ? (int)1 : (int)0; }
+        public static int btp_IsAssignable(global::System.IntPtr arg_0) {
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.StandardFormatter ? (int)1 : (int)0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception x) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
+        }
         /// <summary>
         /// A mismatched type throws InvalidCastException, which is reported and returns 0, so 0
         /// means an error, not "no".

@@ -188,8 +188,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		}
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			// Unguarded: any exception thrown while converting the handle escapes to the caller.
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is StandardFormatter ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is StandardFormatter ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// The cast is unchecked; a mismatched type is reported and yields 0.

@@ -432,7 +432,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         }
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Logging.LogEntry) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Logging.LogEntry) ? 1 : 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception unkEx)
+			{
+				ExchangeHost.ReportException(unkEx);
+				return -1;
+			}
 		}
 		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 		{

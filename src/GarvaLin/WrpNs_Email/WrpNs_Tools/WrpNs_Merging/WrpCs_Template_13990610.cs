@@ -145,13 +145,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Merging
         }
 
         /// <summary>
-        /// This has no try block, so exceptions from unwrapping are not reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            var v = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (v is TemplateEngine) return 1;
-            return 0;
+            try
+            {
+                var v = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (v is TemplateEngine) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -92,10 +92,20 @@ static public class WrpCs_QueryFie_6F2A96A8
    /// <returns>1, if possible, otherwise - 0</returns>
    static public int btp_IsAssignable(IntPtr arg_0)
    {
-      // This is not wrapped in try/catch, so any exception from ToNotNullInstance propagates to
-      // the caller.
-      bool retVal = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.QueryField;
-      return retVal ? 1 : 0;
+       try
+       {
+          bool retVal = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.QueryField;
+          return retVal ? 1 : 0;
+       }
+       catch(PyInterruptContextException)
+       {
+           return -1;
+       }
+       catch(Exception ex)
+       {
+           ExchangeHost.ReportException(ex);
+           return -1;
+       }
    }
 
 
@@ -414,8 +424,20 @@ static public class WrpCs_StringCo_A9F99623
    /// <returns>1, if possible, otherwise - 0</returns>
    static public int btp_IsAssignable(IntPtr arg_0)
    {
-      bool retVal = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.StringComparisonField;
-      return retVal ? 1 : 0;
+       try
+       {
+          bool retVal = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.StringComparisonField;
+          return retVal ? 1 : 0;
+       }
+       catch(PyInterruptContextException)
+       {
+           return -1;
+       }
+       catch(Exception ex)
+       {
+           ExchangeHost.ReportException(ex);
+           return -1;
+       }
    }
 
 
@@ -690,8 +712,20 @@ static public class WrpCs_Template_A2C4F9C4
    /// <returns>1, if possible, otherwise - 0</returns>
    static public int btp_IsAssignable(IntPtr arg_0)
    {
-      bool retVal = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Merging.TemplateEngine;
-      return retVal ? 1 : 0;
+       try
+       {
+          bool retVal = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Merging.TemplateEngine;
+          return retVal ? 1 : 0;
+       }
+       catch(PyInterruptContextException)
+       {
+           return -1;
+       }
+       catch(Exception ex)
+       {
+           ExchangeHost.ReportException(ex);
+           return -1;
+       }
    }
 
 
@@ -939,9 +973,20 @@ static public class WrpCs_Appender_7B89BA98
    /// <returns>1, if possible, otherwise - 0</returns>
    static public int btp_IsAssignable(IntPtr arg_0)
    {
-      // Not wrapped in try/catch; exceptions from the marshaler reach the caller.
-      bool retVal = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Logging.Appender;
-      return retVal ? 1 : 0;
+       try
+       {
+          bool retVal = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Logging.Appender;
+          return retVal ? 1 : 0;
+       }
+       catch(PyInterruptContextException)
+       {
+           return -1;
+       }
+       catch(Exception ex)
+       {
+           ExchangeHost.ReportException(ex);
+           return -1;
+       }
    }
 
 

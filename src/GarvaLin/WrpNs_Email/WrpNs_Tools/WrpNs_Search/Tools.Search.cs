@@ -186,13 +186,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             }
         }
         /// <summary>
-        /// This method returns 1 when the object is an IntComparisonField and 0 otherwise. Unlike
-        /// its neighbours, it has no try/catch, so nothing here turns an exception into a return
-        /// code.
+        /// This method returns 1 when the object is an IntComparisonField and 0 otherwise. A
+        /// failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.IntComparisonField) ? 1 : 0);
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.IntComparisonField) ? 1 : 0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception reportedException_outputVariable0)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(reportedException_outputVariable0);
+                return -1;
+            }
         }
         /// <summary>
         /// The explicit cast throws InvalidCastException when the object is another type. That
@@ -410,12 +421,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             }
         }
         /// <summary>
-        /// This method returns 1 when the object is a LongComparisonField and 0 otherwise. It has
-        /// no try/catch of its own.
+        /// This method returns 1 when the object is a LongComparisonField and 0 otherwise. A
+        /// failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.LongComparisonField) ? 1 : 0);
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.LongComparisonField) ? 1 : 0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception reportedException_outputVariable0)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(reportedException_outputVariable0);
+                return -1;
+            }
         }
         /// <summary>
         /// The direct cast throws on a type mismatch, and the catch below turns that into a
@@ -620,12 +643,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             }
         }
         /// <summary>
-        /// This method returns 1 when the object is a MailQuery and 0 otherwise, with no exception
-        /// handling here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.MailQuery) ? 1 : 0);
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.MailQuery) ? 1 : 0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception reportedException_outputVariable0)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(reportedException_outputVariable0);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast throws for a non-MailQuery. The catch below reports that and returns 0.
@@ -991,12 +1025,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             }
         }
         /// <summary>
-        /// This method returns 1 when the object is a MailQueryBuilder and 0 otherwise, with no
-        /// try/catch.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.MailQueryBuilder) ? 1 : 0);
+            try
+            {
+                return ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Search.MailQueryBuilder) ? 1 : 0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception reportedException_outputVariable0)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(reportedException_outputVariable0);
+                return -1;
+            }
         }
         /// <summary>
         /// The direct cast throws for other types, which is reported, and the method returns 0.

@@ -143,9 +143,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             }
         }
         /// <summary>
-        /// Any exceptions propagate to the caller without being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(nint iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Search.BinaryComparisonField ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Search.BinaryComparisonField ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex)
+            {
+                ExchangeHost.ReportException(_ex);
+                return -1;
+            }
+        }
         /// <summary>
         /// The hard cast reports a type mismatch as an exception and returns 0.
         /// </summary>

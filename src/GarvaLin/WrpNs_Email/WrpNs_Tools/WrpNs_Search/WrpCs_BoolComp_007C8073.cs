@@ -102,9 +102,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             }
         }
         /// <summary>
-        /// No try block here, so exceptions pass straight through.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(nint iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Search.BoolComparisonField ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Search.BoolComparisonField ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex)
+            {
+                ExchangeHost.ReportException(_ex);
+                return -1;
+            }
+        }
         /// <summary>
         /// On a type mismatch the exception is reported and 0 is returned.
         /// </summary>

@@ -55,7 +55,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
 
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.DateComparisonType) ? (int)1 : (int)0;
+            try
+            {
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.DateComparisonType) ? (int)1 : (int)0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception by)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(by);
+                return -1;
+            }
         } 
     
 

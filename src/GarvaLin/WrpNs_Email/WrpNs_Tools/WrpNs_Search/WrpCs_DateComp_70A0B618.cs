@@ -63,10 +63,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         }
 
         /// <summary>
-        /// Has no try/catch, unlike the others.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return ((GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Search.DateComparisonType) ? 1 : 0);
+            try {
+                return ((GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Search.DateComparisonType) ? 1 : 0);
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -158,10 +158,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         }
 
         /// <summary>
-        /// Exceptions are not caught here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            return ((GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Search.DoubleComparisonField) ? 1 : 0);
+            try {
+                return ((GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Search.DoubleComparisonField) ? 1 : 0);
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -121,11 +121,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         }
 
         /// <summary>
-        /// This entry has no catch, so exceptions from ToNotNullInstance propagate.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.EnumComparisonField) ? (int)1 : (int)0;
+            try
+            {
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.EnumComparisonField) ? (int)1 : (int)0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception by)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(by);
+                return -1;
+            }
         } 
     
 

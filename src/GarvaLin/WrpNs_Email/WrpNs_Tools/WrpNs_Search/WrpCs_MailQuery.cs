@@ -93,8 +93,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search {
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(System.IntPtr obj)
     {
-      // GCHandle.FromIntPtr expects a handle created by GCHandle, and a null target tests false.
-      return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Tools.Search.MailQuery;
+        try
+        {
+          // GCHandle.FromIntPtr expects a handle created by GCHandle, and a null target tests false.
+          return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Tools.Search.MailQuery;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception __ex)
+        {
+            ExchangeHost.ReportException(__ex);
+            return false;
+        }
     }
   }
 }

@@ -262,7 +262,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search {
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(System.IntPtr obj)
     {
-      return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Tools.Search.MailQueryBuilder;
+        try
+        {
+          return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Tools.Search.MailQueryBuilder;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception __ex)
+        {
+            ExchangeHost.ReportException(__ex);
+            return false;
+        }
     }
   }
 }

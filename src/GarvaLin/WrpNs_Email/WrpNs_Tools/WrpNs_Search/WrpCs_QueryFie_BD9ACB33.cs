@@ -55,14 +55,25 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         }
 
         /// <summary>
-        /// This has no try block, so any exception from ToNotNullInstance reaches the caller
-        /// unreported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            var v = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (v is QueryField) return 1;
-            return 0;
+            try
+            {
+                var v = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (v is QueryField) return 1;
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

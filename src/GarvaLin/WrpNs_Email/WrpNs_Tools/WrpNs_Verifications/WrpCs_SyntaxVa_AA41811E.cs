@@ -254,10 +254,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
         /// <param name="arg_0"> obj </param>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This check has no try block, so a failure in converting the handle leaves this
-            // method as an exception instead of being reported to the host.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SyntaxValidatingEventArgs
-            ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SyntaxValidatingEventArgs
+                ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

@@ -184,10 +184,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
             }
         }
         /// <summary>
-        /// There is no try block, so any exception thrown by the marshaler here reaches the caller
-        /// as is.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(nint iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Verifications.SyntaxValidatingEventArgs ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Verifications.SyntaxValidatingEventArgs ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex)
+            {
+                ExchangeHost.ReportException(_ex);
+                return -1;
+            }
+        }
         /// <summary>
         /// This is a hard cast rather than the soft `as` used above, so a mismatched type fails
         /// with 0 and a reported exception.

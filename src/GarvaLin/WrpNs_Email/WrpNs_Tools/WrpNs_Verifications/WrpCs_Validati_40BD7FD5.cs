@@ -65,7 +65,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
                 return -1;
             }
         }
-        public static int btp_IsAssignable(nint iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Verifications.ValidationResponseCode ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Verifications.ValidationResponseCode ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex)
+            {
+                ExchangeHost.ReportException(_ex);
+                return -1;
+            }
+        }
         /// <summary>
         /// The hard unbox throws on a null or mismatched object, which is reported and returns 0.
         /// </summary>

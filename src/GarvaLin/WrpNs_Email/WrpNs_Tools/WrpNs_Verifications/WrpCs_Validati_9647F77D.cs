@@ -61,9 +61,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
             }
         }
         /// <summary>
-        /// Exceptions here are not caught, so they reach the caller directly.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(nint iarg_0) => GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Verifications.ValidationPolicy ? 1 : 0;
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Tools.Verifications.ValidationPolicy ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _ex)
+            {
+                ExchangeHost.ReportException(_ex);
+                return -1;
+            }
+        }
         /// <summary>
         /// The unbox must match ValidationPolicy exactly; a mismatch reports an exception and
         /// returns 0.

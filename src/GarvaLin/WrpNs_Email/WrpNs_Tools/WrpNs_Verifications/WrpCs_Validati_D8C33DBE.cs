@@ -94,9 +94,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
         /// <param name="arg_0"> obj </param>
         public static int btp_IsAssignable(nint arg_0)
         {
-            // This check is unguarded, so conversion exceptions escape without being reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Verifications.ValidationPolicy
-            ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Tools.Verifications.ValidationPolicy
+                ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

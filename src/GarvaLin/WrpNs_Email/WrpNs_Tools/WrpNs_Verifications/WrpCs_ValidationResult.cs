@@ -58,12 +58,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications {
 			}
 		}
 		/// <summary>
-		/// Type test with no try/catch. A zero or freed handle makes GCHandle.FromIntPtr throw
-		/// straight into the host.
+		/// A failure is reported and returns false.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool btp_IsAssignableTo(IntPtr obj) {
-			return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Tools.Verifications.ValidationResult;
+			try {
+				return GCHandle.FromIntPtr(obj).Target is Aspose.Email.Tools.Verifications.ValidationResult;
+			} catch (PyInterruptContextException) {
+				return false;
+			} catch (Exception e) {
+				ExchangeHost.ReportException(e);
+				return false;
+			}
 		}
 	}
 }

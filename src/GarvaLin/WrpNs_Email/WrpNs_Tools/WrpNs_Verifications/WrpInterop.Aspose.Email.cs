@@ -145,7 +145,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.EmailValidator) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.EmailValidator) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_e);
+                return -1;
+            }
         }
 
         /// <summary>
@@ -236,7 +248,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MailServerValidatingEventArgs) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MailServerValidatingEventArgs) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -339,7 +363,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MessageValidationResult) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MessageValidationResult) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -431,7 +467,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MessageValidationError) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MessageValidationError) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -522,7 +570,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MessageValidator) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MessageValidator) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
@@ -579,7 +639,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MessageValidationErrorType) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Tools.Verifications.MessageValidationErrorType) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception _e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(_e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -120,10 +120,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
         }
 
         /// <summary>
-        /// This has no try/catch, so an exception from ToNotNullInstance is not converted into a
-        /// return code.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is EmailValidator ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is EmailValidator ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// The cast is unchecked: a wrong type throws, is reported, and the method returns 0.

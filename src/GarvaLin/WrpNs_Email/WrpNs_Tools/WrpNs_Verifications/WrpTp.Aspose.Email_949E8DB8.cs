@@ -66,9 +66,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
         }
 
         /// <summary>
-        /// Because there is no try/catch, exceptions propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is MailServerValidatingEventArgs ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is MailServerValidatingEventArgs ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// If the object has the wrong type, the cast throws and the method returns 0 after

@@ -78,7 +78,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
 
-        public static int btp_IsAssignable(IntPtr arg_0) => GenericMarshaler.ToNotNullInstance(arg_0) is MessageValidationError ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is MessageValidationError ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {

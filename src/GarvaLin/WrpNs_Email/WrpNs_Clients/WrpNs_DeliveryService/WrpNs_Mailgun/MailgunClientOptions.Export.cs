@@ -196,12 +196,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun
         }
 
         /// <summary>
-        /// Has no try/catch, so an exception from ToNotNullInstance is not turned into a 0 result.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly] // btp_IsAssignable
         public static unsafe int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is MailgunClientOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MailgunClientOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -142,11 +142,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun
         }
 
         /// <summary>
-        /// This method has no try/catch. Exceptions from ToNotNullInstance are not converted into a
-        /// 0 result.
+        /// A failure is reported and returns -1.
         /// </summary>
-        public static int btp_IsAssignable(IntPtr iarg_0) =>
-            GenericMarshaler.ToNotNullInstance(iarg_0) is MailgunClient ? 1 : 0;
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is MailgunClient ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// A hard cast: a wrong type is reported and gives 0, which here means failure and not

@@ -109,12 +109,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun
             catch (Exception t) { ExchangeHost.ReportException(t); return -1; }
         }
         /// <summary>
-        /// Not wrapped in try/catch, so an exception from resolving the handle is not reported to
-        /// the host here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.Mailgun.MailgunClientOptions) ? (int)1 : (int)0;
+            try
+            {
+                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.Mailgun.MailgunClientOptions) ? (int)1 : (int)0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception t)
+            {
+                ExchangeHost.ReportException(t);
+                return -1;
+            }
         }
         /// <summary>
         /// Uses a hard cast, so a mismatched object throws, is reported, and yields 0.

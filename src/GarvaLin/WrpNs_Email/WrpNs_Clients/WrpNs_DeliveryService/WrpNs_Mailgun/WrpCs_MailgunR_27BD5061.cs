@@ -48,7 +48,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun
         }
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.Mailgun.MailgunRegion) ? (int)1 : (int)0;
+            try
+            {
+                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.Mailgun.MailgunRegion) ? (int)1 : (int)0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception t)
+            {
+                ExchangeHost.ReportException(t);
+                return -1;
+            }
         }
         /// <summary>
         /// A boxed value of another type makes the unbox cast throw, which is reported and gives 0.

@@ -86,8 +86,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
         
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // Not wrapped in try, so exceptions are not reported.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is SendGridClientOptions ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is SendGridClientOptions ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         
         unsafe public static int btp_ReInterpretObj(IntPtr arg_0, void* *argOut_1)

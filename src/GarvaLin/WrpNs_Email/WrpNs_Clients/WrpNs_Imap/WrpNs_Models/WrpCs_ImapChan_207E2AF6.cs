@@ -198,10 +198,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
             }
         }
         /// <summary>
-        /// The result is 0 or 1 only; there is no error code and no try block.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ImapChangeMessageFlags ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ImapChangeMessageFlags ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception e000) {
+                ExchangeHost.ReportException(e000);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try{

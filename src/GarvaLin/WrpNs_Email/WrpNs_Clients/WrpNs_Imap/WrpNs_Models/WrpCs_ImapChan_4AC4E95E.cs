@@ -300,8 +300,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models
         /// <summary>ExunWrap for cast-assignability test: [ImapChangeMessageFlags from System.Object or ImapChangeMessageFlags]</summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // No try block here, unlike the other entry points.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is ImapChangeMessageFlags ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is ImapChangeMessageFlags ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>ExunWrap for cast-reinterpretation operator: [ImapChangeMessageFlags to ImapChangeMessageFlags]</summary>

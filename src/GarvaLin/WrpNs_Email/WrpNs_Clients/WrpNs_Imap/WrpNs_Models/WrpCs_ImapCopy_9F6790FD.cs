@@ -168,7 +168,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
             }
         }
         public static unsafe int btp_IsAssignable(nint arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ImapCopyMessages ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ImapCopyMessages ? 1 : 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception e000) {
+                ExchangeHost.ReportException(e000);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked, so a wrong type throws, is reported, and gives 0.

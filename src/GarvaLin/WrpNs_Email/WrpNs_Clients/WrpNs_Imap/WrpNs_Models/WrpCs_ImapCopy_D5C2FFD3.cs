@@ -229,11 +229,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
 	}
 	
 	/// <summary>
-	/// No try block here, so an exception from ToNotNullInstance escapes to the caller instead of
-	/// being reported.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	public static int btp_IsAssignable(IntPtr iarg_0) {
-		return GenericMarshaler.ToNotNullInstance(iarg_0) is ImapCopyMessages ? 1 : 0;
+		try {
+			return GenericMarshaler.ToNotNullInstance(iarg_0) is ImapCopyMessages ? 1 : 0;
+		}
+		catch (PyInterruptContextException) {
+			return -1;
+		}
+		catch (Exception e) {
+			ExchangeHost.ReportException(e);
+			return -1;
+		}
 	}
 	
 	/// <summary>

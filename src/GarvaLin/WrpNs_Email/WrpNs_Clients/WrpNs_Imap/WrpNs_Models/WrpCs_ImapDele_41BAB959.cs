@@ -247,11 +247,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
 	}
 	
 	/// <summary>
-	/// Not wrapped in try, so a failing handle conversion propagates to the host instead of being
-	/// reported.
+	/// A failure is reported and returns -1.
 	/// </summary>
 	public static int btp_IsAssignable(IntPtr iarg_0) {
-		return GenericMarshaler.ToNotNullInstance(iarg_0) is ImapDeleteMessages ? 1 : 0;
+		try {
+			return GenericMarshaler.ToNotNullInstance(iarg_0) is ImapDeleteMessages ? 1 : 0;
+		}
+		catch (PyInterruptContextException) {
+			return -1;
+		}
+		catch (Exception e) {
+			ExchangeHost.ReportException(e);
+			return -1;
+		}
 	}
 	
 	/// <summary>

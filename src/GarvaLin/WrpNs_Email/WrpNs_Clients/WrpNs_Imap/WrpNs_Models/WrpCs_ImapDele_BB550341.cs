@@ -299,12 +299,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models
         }
 
         /// <summary>
-        /// Has no try/catch, so any exception from ToNotNullInstance is not caught here. It returns
-        /// only 1 or 0.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.Models.ImapDeleteMessages ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.Models.ImapDeleteMessages ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -213,11 +213,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models
         }
 
         /// <summary>
-        /// Has no exception guard. It returns 1 only when the object is an ImapFetchMessages.
+        /// It returns 1 only when the object is an ImapFetchMessages. A failure is reported
+        /// and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.Models.ImapFetchMessages ? 1 : 0);
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Clients.Imap.Models.ImapFetchMessages ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -202,7 +202,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models
         #region Method: IsAssignable
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.Models.ImapMoveMessages ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.Models.ImapMoveMessages ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception error)
+            {
+                ExchangeHost.ReportException(error);
+                return -1;
+            }
         }
         #endregion
 

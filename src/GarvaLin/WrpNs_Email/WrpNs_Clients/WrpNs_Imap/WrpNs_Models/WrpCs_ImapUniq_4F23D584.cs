@@ -126,11 +126,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
         }
 
         /// <summary>
-        /// Has no exception guard, so a failure while resolving the handle is not reported through
-        /// the host.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is ImapUniqueIdParameterSet ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is ImapUniqueIdParameterSet ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

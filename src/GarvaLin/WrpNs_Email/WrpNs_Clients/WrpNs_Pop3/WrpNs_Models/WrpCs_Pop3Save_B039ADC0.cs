@@ -145,11 +145,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3.WrpNs_Models {
     }
 
     /// <summary>
-    /// There is no try block here, so an exception from ToNotNullInstance reaches the caller
-    /// directly instead of being reported.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Pop3.Models.Pop3SaveMessage != null ? 1 : 0);
+        try {
+          return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Email.Clients.Pop3.Models.Pop3SaveMessage != null ? 1 : 0);
+        }
+        catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
+            return -1;
+        }
+        catch (global::System.Exception x) {
+            global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+            return -1;
+        }
     }
 
     /// <summary>

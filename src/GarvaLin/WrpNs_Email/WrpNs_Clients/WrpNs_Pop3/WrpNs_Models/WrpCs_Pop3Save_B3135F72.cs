@@ -195,9 +195,19 @@ public static class WrpCs_Pop3Save_B3135F72
     [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvCdecl) })]
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-        // There is no try block here, so this relies on the null check and the type test not
-        // throwing.
-        return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Pop3.Models.Pop3SaveMessage ? 1 : 0;    /*C#*/
+        try
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Pop3.Models.Pop3SaveMessage ? 1 : 0;    /*C#*/
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] {typeof(CallConvCdecl) })]

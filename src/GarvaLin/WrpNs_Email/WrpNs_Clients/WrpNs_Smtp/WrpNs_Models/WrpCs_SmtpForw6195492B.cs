@@ -364,15 +364,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp.WrpNs_Models
 
 
         /// <summary>
-        /// Has no try/catch, so anything thrown by ToNotNullInstance leaves an UnmanagedCallersOnly
-        /// method and is not turned into a return code.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(
             nint /* Aspose.WrpGen.Interop.DotNetObjectProxy* */ arg_0)  // MethodArgument, ByValue
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
-                    arg_0) is global::Aspose.Email.Clients.Smtp.Models.SmtpForward ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
+                        arg_0) is global::Aspose.Email.Clients.Smtp.Models.SmtpForward ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e_)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_);
+                return -1;
+            }
         }
 
 
@@ -651,15 +662,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp.WrpNs_Models
 
 
         /// <summary>
-        /// Not wrapped in try/catch, so an exception from ToNotNullInstance is not converted to a
-        /// return code.
+        /// A failure is reported and returns -1.
         /// </summary>
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(
             nint /* Aspose.WrpGen.Interop.DotNetObjectProxy* */ arg_0)  // MethodArgument, ByValue
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
-                    arg_0) is global::Aspose.Email.Clients.Smtp.Models.SmtpSend ? 1 : 0;
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
+                        arg_0) is global::Aspose.Email.Clients.Smtp.Models.SmtpSend ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e_)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_);
+                return -1;
+            }
         }
 
 

@@ -158,11 +158,23 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp.WrpNs_Models
             }
         }
         /// <summary>
-        /// Has no try block, so any exception from the marshaler goes up to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Smtp.Models.SmtpSend ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Smtp.Models.SmtpSend ? 1 : 0;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// Unchecked cast that returns 0 after any error, including a wrong type.
