@@ -158,6 +158,11 @@ namespace Bridge.Tests
             ObjectHost.Dispose(a);
             Assert.Equal(nameof(InvalidCastException), Assert.Single(Host.Reported).Type);
 
+            // is-assignable with no object reports the failure and answers -1 instead of throwing
+            Host.Reported.Clear();
+            Assert.Equal(-1, WrpCs_Attachme_8C161BC5.btp_IsAssignable(IntPtr.Zero));
+            Assert.Equal(nameof(ArgumentNullException), Assert.Single(Host.Reported).Type);
+
             // a freed handle's object is released
             var weak = WeakOf(b);
             ExchangeHost.FreeInstance(b);

@@ -45,12 +45,18 @@ namespace Bridge.Tests
             Assert.Equal(1, item);
             Assert.Equal(1, SiApiCntCollection_1C150A13.SqContains(list, 2));
             Assert.Equal(2, SiApiCntList_A4A29720.IndexBy(list, 0, 0, 0, 0, 2));
+            // a negative end counts back from the end, so -1 leaves the last item out
+            Assert.Equal(-1, SiApiCntList_A4A29720.IndexBy(list, 0, 0, 1, -1, 2));
             SiApiCntList_A4A29720.Insert(list, 0, 7);
             Assert.Equal(0, SiApiCntList_A4A29720.RemoveAt(list, 1));
             SiApiCntList_A4A29720.Sort(list, 0);
             Assert.Equal(new[] { 1, 2, 7 }, Iterate(list));
             SiApiCntList_A4A29720.Sort(list, 1);
             Assert.Equal(new[] { 7, 2, 1 }, Iterate(list));
+            // del list[0:2] removes the first two items and no others
+            SiApiCntList_A4A29720.Insert(list, 3, 5);
+            SiApiCntList_A4A29720.MpRemoveItems(list, 0, 2, 1);
+            Assert.Equal(new[] { 1, 5 }, Iterate(list));
             ExchangeHost.FreeInstance(list);
         }
 
