@@ -302,53 +302,38 @@ public static class SiApiCntList_3AB8B34F
         {
             var listObj = ((IList<VCardUrl>)GCHandle.FromIntPtr(listPtr).Target);
             var srcObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-            // When the source is the list itself the slice covers the whole list, so a negative
-            // step reverses it and a positive step rewrites each entry with its own value, leaving
-            // it unchanged.
+            // When the source is the list itself, the items are read from a copy taken before any
+            // slot is written.
             if ((object)listObj == srcObj)
             {
-                // Slice assignment to self.
-                if (step < 0)
-                {
-                    ReverseFromSrc(listObj);
-                }
-                else
-                {
-                    for (int idx = 0; idx < listObj.Count; idx++)
-                    {
-                        listObj[idx] = listObj[idx];
-                    }
-                }
+                srcObj = new List<VCardUrl>(listObj);
             }
-            else
+            // Normal extended slice assignment.
+            IEnumerator<VCardUrl> itr = (srcObj as IEnumerable<VCardUrl>)?.GetEnumerator();
+            if (itr == null)
             {
-                // Normal extended slice assignment.
-                IEnumerator<VCardUrl> itr = (srcObj as IEnumerable<VCardUrl>)?.GetEnumerator();
-                if (itr == null)
+                return 0; // PexprError
+            }
+            using (itr)
+            {
+                // Writes exactly length items starting at start, stepping by step; indexes are
+                // assumed already normalized by the caller. Example: start 1, length 3, step 2
+                // writes indexes 1, 3, 5.
+                for (int srcIdx = 0, targetIdx = start; srcIdx < length; srcIdx++, targetIdx += step)
                 {
-                    return 0; // PexprError
-                }
-                using (itr)
-                {
-                    // Writes exactly length items starting at start, stepping by step; indexes are
-                    // assumed already normalized by the caller. Example: start 1, length 3, step 2
-                    // writes indexes 1, 3, 5.
-                    for (int srcIdx = 0, targetIdx = start; srcIdx < length; srcIdx++, targetIdx += step)
-                    {
-                        // Source shorter than the slice raises, which lands in the general catch
-                        // and reports the error, returning -1.
-                        if (!itr.MoveNext())
-                        {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        listObj[targetIdx] = itr.Current;
-                    }
-                    // A leftover source item means the source is longer than the slice; items
-                    // before this point have already been written.
-                    if (itr.MoveNext())
+                    // Source shorter than the slice raises, which lands in the general catch
+                    // and reports the error, returning -1.
+                    if (!itr.MoveNext())
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    listObj[targetIdx] = itr.Current;
+                }
+                // A leftover source item means the source is longer than the slice; items
+                // before this point have already been written.
+                if (itr.MoveNext())
+                {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
             }
             return 1; // PexprTrue

@@ -253,36 +253,27 @@ namespace Aspose.WrpGen.Generic
                         (*srcPtr).Value) :
                       ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-            // When the source is the list itself, the items are taken as they stand. A negative
-            // step then means the slice maps onto the list in reverse order.
+            // When the source is the list itself, the items are read from a copy taken before
+            // any slot is written.
             if (object.ReferenceEquals(list, src))
             {
-                if (step < 0)
-                    ReverseFromSrc(list);
-                else
-                {
-                    for (int i = 0; i < list.Count; i++)
-                        list[i] = list[i];
-                }
+                src = new List<RecurrenceRule>(list);
             }
-            else
-            {
-                if (src is IEnumerable<RecurrenceRule> enu0) enumerator = enu0.GetEnumerator();
-                if (enumerator == null) return 0;
+            if (src is IEnumerable<RecurrenceRule> enu0) enumerator = enu0.GetEnumerator();
+            if (enumerator == null) return 0;
 
-                // j walks the target slice from start by step, while i counts the length items
-                // expected from the source.
-                for (int i = 0, j = start;  i < length; i++, j+=step)
-                {
-                    // Running out of source items early, or having some left over afterwards, both
-                    // mean the slice and the source differ in length.
-                    if (!enumerator.MoveNext())
-                        throw new ArgumentException("the length of extended slice not equal to sequence length");
-                    list[j] = enumerator.Current;
-                }
-                if (enumerator.MoveNext())
+            // j walks the target slice from start by step, while i counts the length items
+            // expected from the source.
+            for (int i = 0, j = start;  i < length; i++, j+=step)
+            {
+                // Running out of source items early, or having some left over afterwards, both
+                // mean the slice and the source differ in length.
+                if (!enumerator.MoveNext())
                     throw new ArgumentException("the length of extended slice not equal to sequence length");
+                list[j] = enumerator.Current;
             }
+            if (enumerator.MoveNext())
+                throw new ArgumentException("the length of extended slice not equal to sequence length");
             return 1;
 
             }catch(PyInterruptContextException) {

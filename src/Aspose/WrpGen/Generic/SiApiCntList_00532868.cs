@@ -290,39 +290,33 @@ namespace Aspose.WrpGen.Generic {
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // A source that is the list itself is handled without enumerating it.
+                // When the source is the list itself, the items are read from a copy
+                // taken before any slot is written.
                 if (ReferenceEquals(dst, src)) {
-                    if (step < 0) {
-                        ReverseFromSrc(dst);
-                    } else {
-                        for (int i = 0; i < dst.Count; ++i) {
-                            dst[i] = dst[i];
-                        }
-                    }
-                } else {
+                    src = new List<global::Aspose.Email.MailAddress>(dst);
+                }
 
-                    // Only IEnumerable is accepted here. A bare enumerator gives 0.
-                    enumerator = (src as IEnumerable<global::Aspose.Email.MailAddress>)?.GetEnumerator();
-                    if (enumerator == null)
-                    {
-                        return 0; // RESULT_NOT_SUPPORTED
-                    }
+                // Only IEnumerable is accepted here. A bare enumerator gives 0.
+                enumerator = (src as IEnumerable<global::Aspose.Email.MailAddress>)?.GetEnumerator();
+                if (enumerator == null)
+                {
+                    return 0; // RESULT_NOT_SUPPORTED
+                }
 
-                    int i = 0;
-                    int j = start;
-                    // Slots assigned before a length mismatch are kept.
-                    while(i < length) {
-                        if (!enumerator.MoveNext()) {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        dst[j] = enumerator.Current;
-                        j += step;
-                        ++i;
-                    }
-
-                    if (enumerator.MoveNext()) {
+                int i = 0;
+                int j = start;
+                // Slots assigned before a length mismatch are kept.
+                while(i < length) {
+                    if (!enumerator.MoveNext()) {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    dst[j] = enumerator.Current;
+                    j += step;
+                    ++i;
+                }
+
+                if (enumerator.MoveNext()) {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
 
                 return 1; // SUCCESS;

@@ -300,39 +300,33 @@ namespace Aspose.WrpGen.Generic {
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the list itself, it is not enumerated while being written to.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(dst, src)) {
-                    if (step < 0) {
-                        ReverseFromSrc(dst);
-                    } else {
-                        for (int i = 0; i < dst.Count; ++i) {
-                            dst[i] = dst[i];
-                        }
-                    }
-                } else {
+                    src = new List<global::Aspose.Email.Mapi.MapiContact>(dst);
+                }
 
-                    // Unlike SqInplaceConcat, only an IEnumerable source is accepted here.
-                    enumerator = (src as IEnumerable<global::Aspose.Email.Mapi.MapiContact>)?.GetEnumerator();
-                    if (enumerator == null)
-                    {
-                        return 0; // RESULT_NOT_SUPPORTED
-                    }
+                // Unlike SqInplaceConcat, only an IEnumerable source is accepted here.
+                enumerator = (src as IEnumerable<global::Aspose.Email.Mapi.MapiContact>)?.GetEnumerator();
+                if (enumerator == null)
+                {
+                    return 0; // RESULT_NOT_SUPPORTED
+                }
 
-                    int i = 0;
-                    int j = start;
-                    // Slots written before a length mismatch keep their new values.
-                    while(i < length) {
-                        if (!enumerator.MoveNext()) {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        dst[j] = enumerator.Current;
-                        j += step;
-                        ++i;
-                    }
-
-                    if (enumerator.MoveNext()) {
+                int i = 0;
+                int j = start;
+                // Slots written before a length mismatch keep their new values.
+                while(i < length) {
+                    if (!enumerator.MoveNext()) {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    dst[j] = enumerator.Current;
+                    j += step;
+                    ++i;
+                }
+
+                if (enumerator.MoveNext()) {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
 
                 return 1; // SUCCESS;

@@ -351,60 +351,45 @@ namespace Aspose.WrpGen.Generic
 				GCHandle gchandle = GCHandle.FromIntPtr(listPtr);
 				IList<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> list = (IList<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>)gchandle.Target;
 				object obj = (srcPtr->Kind != 0) ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
-				// When the source is the list itself, the assigned slice is taken as the whole
-				// list; a negative step then means a full reversal, and a positive step is an
-				// identity write.
+				// When the source is the list itself, the items are read from a copy taken
+				// before any slot is written.
 				if (list == obj)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
-					result = 1;
+					obj = new List<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>(list);
+				}
+				IEnumerable<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> enumerable = obj as IEnumerable<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>;
+				if (enumerable == null)
+				{
+					result = 0;
 				}
 				else
 				{
-					IEnumerable<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> enumerable = obj as IEnumerable<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>;
-					if (enumerable == null)
+					enumerator = enumerable.GetEnumerator();
+					if (enumerator == null)
 					{
 						result = 0;
 					}
 					else
 					{
-						enumerator = enumerable.GetEnumerator();
-						if (enumerator == null)
+						int j = 0;
+						int num = start;
+						while (j < length)
 						{
-							result = 0;
-						}
-						else
-						{
-							int j = 0;
-							int num = start;
-							while (j < length)
-							{
-								if (!enumerator.MoveNext())
-								{
-									throw new ArgumentException("the length of extended slice not equal to sequence length");
-								}
-								list[num] = enumerator.Current;
-								num += step;
-								j++;
-							}
-							// A surplus item also counts as a length mismatch, matching the host's
-							// extended-slice rule.
-							if (enumerator.MoveNext())
+							if (!enumerator.MoveNext())
 							{
 								throw new ArgumentException("the length of extended slice not equal to sequence length");
 							}
-							result = 1;
+							list[num] = enumerator.Current;
+							num += step;
+							j++;
 						}
+						// A surplus item also counts as a length mismatch, matching the host's
+						// extended-slice rule.
+						if (enumerator.MoveNext())
+						{
+							throw new ArgumentException("the length of extended slice not equal to sequence length");
+						}
+						result = 1;
 					}
 				}
 			}

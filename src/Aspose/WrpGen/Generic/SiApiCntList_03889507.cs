@@ -361,23 +361,11 @@ namespace Aspose.WrpGen.Generic
                     (srcPtr->Kind == ArgKind.Instance) ? 
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to its own full slice leaves the content unchanged, except that
-                // a negative step reverses it. Enumerating the list while writing to it is avoided
-                // this way.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (object.ReferenceEquals(list_0, arg_0))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list_0);
-                    }
-                    else
-                    {
-                        for (int i_2 = 0; i_2 < list_0.Count; i_2++)
-                        {
-                            list_0[i_2] = list_0[i_2];
-                        }
-                    }
-                    return 1;
+                    arg_0 = new System.Collections.Generic.List<Aspose.Email.Mapi.MapiCalendar>(list_0);
                 }
 
                 var enumerable_2 = arg_0 as System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiCalendar>;

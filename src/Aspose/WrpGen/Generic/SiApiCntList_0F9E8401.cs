@@ -363,48 +363,29 @@ namespace Aspose.WrpGen.Generic
                                                                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if (Object.ReferenceEquals(dest, srcobj))
                 {
-                    // When the source is the destination and the step is negative, the slice can
-                    // only be the whole list walked backwards, so the assignment amounts to a full
-                    // reverse. Reading from a live enumerator over the same list while writing to
-                    // it is avoided here.
-                    if (step < 0)
-                        ReverseFromSrc(dest);
-                    else
-                    {
-                        for (int i = 0; i < dest.Count; ++i)
-                        {
-                            // Writing each element back onto itself leaves the list unchanged.
-                            // When the source is the destination and the step is positive, only a
-                            // whole-list copy onto itself can have matched the slice, so no
-                            // element moves.
-                            dest[i] = dest[i];
-                        }
-                    }
+                    srcobj = new List<MessageObjectProperty>(dest);
                 }
-                else
+                IEnumerable<MessageObjectProperty> src = srcobj as IEnumerable<MessageObjectProperty>;
+                if(src == null)
+                    return 0;
+
+                srcitr = src.GetEnumerator();
+                if(srcitr == null)
+                    return 0;
+
+                // The host passes a normalised start, step and element count for the slice.
+                // With start 1, step 2 and length 3, writes go to indexes 1, 3 and 5.
+                for (int i = 0, l = start; i < length; ++i)
                 {
-                    IEnumerable<MessageObjectProperty> src = srcobj as IEnumerable<MessageObjectProperty>;
-                    if(src == null)
-                        return 0;
-
-                    srcitr = src.GetEnumerator();
-                    if(srcitr == null)
-                        return 0;
-
-                    // The host passes a normalised start, step and element count for the slice.
-                    // With start 1, step 2 and length 3, writes go to indexes 1, 3 and 5.
-                    for (int i = 0, l = start; i < length; ++i)
-                    {
-                        if (!srcitr.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        dest[(int)l] = srcitr.Current;
-                        l += step;
-                    }
-                    // A source with more items than the slice is rejected only after earlier slots
-                    // have been written, so a mismatch can leave the list partly updated.
-                    if (srcitr.MoveNext())
+                    if (!srcitr.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    dest[(int)l] = srcitr.Current;
+                    l += step;
                 }
+                // A source with more items than the slice is rejected only after earlier slots
+                // have been written, so a mismatch can leave the list partly updated.
+                if (srcitr.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
 
                 return 1;
             }

@@ -355,23 +355,11 @@ namespace Aspose.WrpGen.Generic
                     objsource = objpyiterator.Target;
                 }
 
-                // When a list is assigned to a slice of itself, the source and target are the same
-                // list. The only cases handled are a negative step, which reverses the whole list,
-                // and anything else, which leaves it unchanged. Start, length and step are not
-                // consulted on this path.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (list == objsource)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-
-                    return IntBool.True;
+                    objsource = new List<ImapMessageInfo>(list);
                 }
                 if (!(objsource is IEnumerable<ImapMessageInfo> pyenumerable))
                     return IntBool.False;

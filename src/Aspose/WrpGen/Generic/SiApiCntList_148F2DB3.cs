@@ -309,39 +309,28 @@ public static class SiApiCntList_148F2DB3
     {
       IList<MessageInfo> list = (IList<MessageInfo>)GCHandle.FromIntPtr(listPtr).Target;
       object notNullInstance = (*srcPtr).Kind != 0 ? (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target : GenericMarshaler.ToNotNullInstance((*srcPtr).Value);
-      // When the source is the list itself, the list is not enumerated while it is written. For a
-      // negative step the list is reversed. Otherwise every item is reassigned to itself.
+      // When the source is the list itself, the items are read from a copy taken before any slot
+      // is written.
       if ((object) list == notNullInstance)
       {
-        if (step < 0)
-        {
-          SiApiCntList_148F2DB3.ReverseFromSrc(list);
-        }
-        else
-        {
-          for (int index = 0; index < list.Count; ++index)
-            list[index] = list[index];
-        }
+        notNullInstance = new List<MessageInfo>(list);
       }
-      else
+      IEnumerable<MessageInfo> messageInfos = notNullInstance as IEnumerable<MessageInfo>;
+      if (messageInfos == null)
+        return 0;
+      src = messageInfos.GetEnumerator();
+      if (src == null)
+        return 0;
+      for (int index = 0; index < length; ++index)
       {
-        IEnumerable<MessageInfo> messageInfos = notNullInstance as IEnumerable<MessageInfo>;
-        if (messageInfos == null)
-          return 0;
-        src = messageInfos.GetEnumerator();
-        if (src == null)
-          return 0;
-        for (int index = 0; index < length; ++index)
-        {
-          if (!src.MoveNext())
-            throw new ArgumentException("the length of extended slice not equal to sequence length");
-          list[start] = src.Current;
-          start += step;
-        }
-        // Any extra source item also counts as a length mismatch.
-        if (src.MoveNext())
+        if (!src.MoveNext())
           throw new ArgumentException("the length of extended slice not equal to sequence length");
+        list[start] = src.Current;
+        start += step;
       }
+      // Any extra source item also counts as a length mismatch.
+      if (src.MoveNext())
+        throw new ArgumentException("the length of extended slice not equal to sequence length");
       return 1;
     }
     catch (PyInterruptContextException ex)

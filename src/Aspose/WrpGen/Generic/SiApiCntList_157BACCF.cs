@@ -306,39 +306,28 @@ public static class SiApiCntList_157BACCF
     {
       IList<EmailAddress> list = (IList<EmailAddress>)GCHandle.FromIntPtr(listPtr).Target;
       object notNullInstance = (*srcPtr).Kind != 0 ? (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target : GenericMarshaler.ToNotNullInstance((*srcPtr).Value);
-      // When the source is the list itself, the list is not enumerated while it is written. For a
-      // negative step the list is reversed. Otherwise every item is reassigned to itself.
+      // When the source is the list itself, the items are read from a copy taken before any slot
+      // is written.
       if ((object) list == notNullInstance)
       {
-        if (step < 0)
-        {
-          SiApiCntList_157BACCF.ReverseFromSrc(list);
-        }
-        else
-        {
-          for (int index = 0; index < list.Count; ++index)
-            list[index] = list[index];
-        }
+        notNullInstance = new List<EmailAddress>(list);
       }
-      else
+      IEnumerable<EmailAddress> emailAddresses = notNullInstance as IEnumerable<EmailAddress>;
+      if (emailAddresses == null)
+        return 0;
+      src = emailAddresses.GetEnumerator();
+      if (src == null)
+        return 0;
+      for (int index = 0; index < length; ++index)
       {
-        IEnumerable<EmailAddress> emailAddresses = notNullInstance as IEnumerable<EmailAddress>;
-        if (emailAddresses == null)
-          return 0;
-        src = emailAddresses.GetEnumerator();
-        if (src == null)
-          return 0;
-        for (int index = 0; index < length; ++index)
-        {
-          if (!src.MoveNext())
-            throw new ArgumentException("the length of extended slice not equal to sequence length");
-          list[start] = src.Current;
-          start += step;
-        }
-        // Any extra source item also counts as a length mismatch.
-        if (src.MoveNext())
+        if (!src.MoveNext())
           throw new ArgumentException("the length of extended slice not equal to sequence length");
+        list[start] = src.Current;
+        start += step;
       }
+      // Any extra source item also counts as a length mismatch.
+      if (src.MoveNext())
+        throw new ArgumentException("the length of extended slice not equal to sequence length");
       return 1;
     }
     catch (PyInterruptContextException ex)

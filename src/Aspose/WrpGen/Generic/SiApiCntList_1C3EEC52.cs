@@ -317,23 +317,11 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<Aspose.Email.Storage.Pst.RestoredItemEntry>)handle.Target;
                 var srcObj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is this same list, a negative step is treated as a full reversal
-                // and any other step as an unchanged reassignment, so the list is never enumerated
-                // while it is being written.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<Aspose.Email.Storage.Pst.RestoredItemEntry>(list);
                 }
                 if (srcObj is IEnumerable<Aspose.Email.Storage.Pst.RestoredItemEntry> enumerable)
                 {

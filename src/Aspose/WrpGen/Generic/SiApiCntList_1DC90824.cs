@@ -252,43 +252,35 @@ namespace Aspose.WrpGen.Generic
                 var list = GCHandle.FromIntPtr(listPtr);
                 var targetList = (IList<global::Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>)list.Target;
                 var src = srcPtr->Kind == SiApiInstKind.InstHolder ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the list to a slice of itself is handled apart from the general path.
-                // A negative step reverses the whole list in place, and any other step leaves the
-                // contents as they are. The start, length and step values are not used here.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (targetList == src) {
-                    if (step < 0) {
-                        ReverseFromSrc((IList<global::Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>)targetList);
-                    } else {
-                        for (int i = 0; i < targetList.Count; ++i) {
-                            targetList[i] = targetList[i];
-                        }
-                    }
-                } else {
-                    IEnumerable<global::Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity> enumerable;
-                    enumerable = src as IEnumerable<global::Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>;
-                    if (enumerable == null)
-                    {
-                        return 0;
-                    }
-                    enumerator = enumerable.GetEnumerator();
-                    if (enumerator == null) {
-                        return 0;
-                    }
-                    // Writes count length positions from start, moving by step. Example: start 1,
-                    // step 2, length 3 writes indexes 1, 3 and 5. The source must hold exactly
-                    // length items; fewer or more throws, and the throw ends up as the -1 status.
-                    for (int i = 0, j = start; i < length; ++i) {
-                        if (!enumerator.MoveNext()) {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        targetList[j] = enumerator.Current;
-                        j += step;
-                    }
-                    // The source may hold no more items than the slice. Any entries already
-                    // written stay written when this throws, because nothing is rolled back.
-                    if (enumerator.MoveNext()) {
+                    src = new List<global::Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>(targetList);
+                }
+                IEnumerable<global::Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity> enumerable;
+                enumerable = src as IEnumerable<global::Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>;
+                if (enumerable == null)
+                {
+                    return 0;
+                }
+                enumerator = enumerable.GetEnumerator();
+                if (enumerator == null) {
+                    return 0;
+                }
+                // Writes count length positions from start, moving by step. Example: start 1,
+                // step 2, length 3 writes indexes 1, 3 and 5. The source must hold exactly
+                // length items; fewer or more throws, and the throw ends up as the -1 status.
+                for (int i = 0, j = start; i < length; ++i) {
+                    if (!enumerator.MoveNext()) {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    targetList[j] = enumerator.Current;
+                    j += step;
+                }
+                // The source may hold no more items than the slice. Any entries already
+                // written stay written when this throws, because nothing is rolled back.
+                if (enumerator.MoveNext()) {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;
             } catch (PyInterruptContextException) {

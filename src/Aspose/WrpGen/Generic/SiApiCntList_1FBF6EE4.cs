@@ -334,49 +334,31 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> list = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
                 object src = ((*srcPtr).Kind == 0) ? (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)) : (((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-                // Assigning a slice from the list itself is handled without enumerating the
-                // source, since the target is written while it would be read. A negative step
-                // reverses the items in place. Otherwise each item is written back to its own
-                // position.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if ((object)list == src)
                 {
-                    if (step < 0)
-                    {
-                        System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> tmp = list;
-                        ReverseFromSrc(tmp);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = (list[i]);
-                        }
-
-                    }
-
+                    src = new System.Collections.Generic.List<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>(list);
                 }
-                else
+                if (src is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> o_119_12) o_desc = o_119_12.GetEnumerator();
+                // A source that is not an enumerable of this item type is reported as 0
+                // without changing the list.
+                if (o_desc == null) return 0;
+                // The caller passes start, length and step already resolved for the slice. The
+                // i-th source item goes to start + i * step. Example: start 1, step 2, length
+                // 3 writes positions 1, 3 and 5.
+                int index = start;
+                for (int i = 0; i < length; i++)
                 {
-                    if (src is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> o_119_12) o_desc = o_119_12.GetEnumerator();
-                    // A source that is not an enumerable of this item type is reported as 0
-                    // without changing the list.
-                    if (o_desc == null) return 0;
-                    // The caller passes start, length and step already resolved for the slice. The
-                    // i-th source item goes to start + i * step. Example: start 1, step 2, length
-                    // 3 writes positions 1, 3 and 5.
-                    int index = start;
-                    for (int i = 0; i < length; i++)
-                    {
-                        // A source shorter than the slice raises here. Items already written
-                        // before the shortfall stay written.
-                        if (!o_desc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        list[index] = o_desc.Current;
-                        index += step;
-                    }
-                    // One more successful MoveNext means the source is longer than the slice,
-                    // which is also rejected.
-                    if (o_desc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    // A source shorter than the slice raises here. Items already written
+                    // before the shortfall stay written.
+                    if (!o_desc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    list[index] = o_desc.Current;
+                    index += step;
                 }
+                // One more successful MoveNext means the source is longer than the slice,
+                // which is also rejected.
+                if (o_desc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -311,25 +311,11 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<PropertyDescriptor>)GCHandle.FromIntPtr(listPtr).Target;
                 object srcObj = srcPtr->Kind == VariantObjectKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
-                // Assigning the list to a slice of itself. Only the forms list[::-1] and list[::]
-                // are expected here, so the whole list is either reversed in place or left with
-                // the same contents. Start and length are not consulted on this path.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    //caller : { list, list[::-1], list[::] }
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    //[::] - ignore
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<PropertyDescriptor>(list);
                 }
                 // Unlike concatenation, only enumerables are accepted here. A bare enumerator
                 // returns 0.

@@ -217,22 +217,7 @@ namespace Aspose.WrpGen.Generic
                     ((PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if ((object)target == arg_0)
                 {
-                    // A negative step with the list itself as the source is handled by reversing
-                    // the whole list, not only the slice.
-                    if (step < 0)
-                        ReverseFromSrc(target);
-                    else
-                    {
-                        int i = 0;
-                        while (i < target.Count)
-                        {
-                            // Self-assignment from the same list: each slot is written with its
-                            // own value, so the slice contents do not change.
-                            target[i] = target[i];
-                            i++;
-                        }
-                    }
-                    return 1;
+                    arg_0 = new List<global::Aspose.Email.Clients.Graph.TaskListInfo>(target);
                 }
                 if (arg_0 is IEnumerable<global::Aspose.Email.Clients.Graph.TaskListInfo> enumerable)
                     enumerator = enumerable.GetEnumerator();

@@ -286,36 +286,25 @@ namespace Aspose.WrpGen.Generic
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.IList<VCardDeliveryAddress>)handle.Target;
                 object src = ((*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-                // When the source is the list itself, the code does not enumerate it while writing
-                // into it. It either reverses the list in place or writes each item back to its
-                // own position.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i) list[i] = list[i];
-                    }
+                    src = new System.Collections.Generic.List<VCardDeliveryAddress>(list);
                 }
-                else
+                if (src is System.Collections.Generic.IEnumerable<VCardDeliveryAddress> srcColl) seq = srcColl.GetEnumerator();
+                else return 0;
+                if (seq is null) return 0;
+                // Positions advance by step from start, so a step of 2 from 1 writes to 1, 3,
+                // 5 and so on. A source that is shorter than length throws inside the loop.
+                for (int i = 0, pos = start; i < length; ++i, pos += step)
                 {
-                    if (src is System.Collections.Generic.IEnumerable<VCardDeliveryAddress> srcColl) seq = srcColl.GetEnumerator();
-                    else return 0;
-                    if (seq is null) return 0;
-                    // Positions advance by step from start, so a step of 2 from 1 writes to 1, 3,
-                    // 5 and so on. A source that is shorter than length throws inside the loop.
-                    for (int i = 0, pos = start; i < length; ++i, pos += step)
-                    {
-                        if (!seq.MoveNext()) throw new System.ArgumentException("the length of extended slice not equal to sequence length");
-                        list[pos] = seq.Current;
-                    }
-                    // A source that still has items left is longer than the slice, and this is
-                    // reported as the same length mismatch.
-                    if (seq.MoveNext()) throw new System.ArgumentException("the length of extended slice not equal to sequence length");
+                    if (!seq.MoveNext()) throw new System.ArgumentException("the length of extended slice not equal to sequence length");
+                    list[pos] = seq.Current;
                 }
+                // A source that still has items left is longer than the slice, and this is
+                // reported as the same length mismatch.
+                if (seq.MoveNext()) throw new System.ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

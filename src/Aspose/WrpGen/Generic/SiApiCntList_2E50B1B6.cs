@@ -309,37 +309,27 @@ namespace Aspose.WrpGen.Generic
 
                 object src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
-                // When the list is assigned to a slice of itself, reading and writing the same
-                // list could conflict. A negative step is therefore treated as a reversal, and any
-                // other step rewrites each item with itself.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if ((object)list == src)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    src = new List<Aspose.Email.Storage.Olm.OlmItemCategory>(list);
                 }
-                else
+                if (!(src is IEnumerable<Aspose.Email.Storage.Olm.OlmItemCategory>) || (enumr = ((IEnumerable<Aspose.Email.Storage.Olm.OlmItemCategory>)src).GetEnumerator()) == null)
+                    return 0;
+
+                // The source must yield exactly length items. Running out early or having
+                // items left over throws, and the caller then gets -1.
+                for (int i = 0, idx = start; i < length; ++i)
                 {
-                    if (!(src is IEnumerable<Aspose.Email.Storage.Olm.OlmItemCategory>) || (enumr = ((IEnumerable<Aspose.Email.Storage.Olm.OlmItemCategory>)src).GetEnumerator()) == null)
-                        return 0;
-
-                    // The source must yield exactly length items. Running out early or having
-                    // items left over throws, and the caller then gets -1.
-                    for (int i = 0, idx = start; i < length; ++i)
-                    {
-                        if (!enumr.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                        list[idx] = enumr.Current;
-                        idx += step;
-                    }
-                    if (enumr.MoveNext())
+                    if (!enumr.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                    list[idx] = enumr.Current;
+                    idx += step;
                 }
+                if (enumr.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
             }
             catch (PyInterruptContextException)
             {

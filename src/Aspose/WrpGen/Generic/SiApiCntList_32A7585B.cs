@@ -351,56 +351,42 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the source is the target itself, a negative step reverses the whole list.
-                // Any other step writes each element back in place.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (ReferenceEquals(tgtList, srcInst))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(tgtList);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < tgtList.Count; ++i)
-                        {
-                            tgtList[i] = tgtList[i];
-                        }
-                    }
-
+                    srcInst = new List<GoogleContactGroup>(tgtList);
                 }
-                else
+
+                if (!(srcInst is System.Collections.Generic.IEnumerable<GoogleContactGroup> src))
                 {
+                    return 0;
+                }
 
-                    if (!(srcInst is System.Collections.Generic.IEnumerable<GoogleContactGroup> src))
-                    {
-                        return 0;
-                    }
+                srcEnumerator = src.GetEnumerator();
+                if (srcEnumerator is null)
+                {
+                    return 0;
+                }
 
-                    srcEnumerator = src.GetEnumerator();
-                    if (srcEnumerator is null)
-                    {
-                        return 0;
-                    }
-
-                    // Elements are written as they are read, so a length mismatch found partway
-                    // through leaves the earlier slots already overwritten.
-                    for (var i = 0; i < length; ++i)
-                    {
-                        if (!srcEnumerator.MoveNext())
-                        {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-
-                        tgtList[start] = srcEnumerator.Current;
-                        start += step;
-                    }
-
-                    // One more successful MoveNext means the source has more items than the slice
-                    // has slots.
-                    if (srcEnumerator.MoveNext())
+                // Elements are written as they are read, so a length mismatch found partway
+                // through leaves the earlier slots already overwritten.
+                for (var i = 0; i < length; ++i)
+                {
+                    if (!srcEnumerator.MoveNext())
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+
+                    tgtList[start] = srcEnumerator.Current;
+                    start += step;
+                }
+
+                // One more successful MoveNext means the source has more items than the slice
+                // has slots.
+                if (srcEnumerator.MoveNext())
+                {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
 
                 return 1;

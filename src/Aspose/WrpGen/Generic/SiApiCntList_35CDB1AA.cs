@@ -319,25 +319,11 @@ namespace Aspose.WrpGen.Generic
                 object src = srcPtr->Kind == VarKind.Object
                     ? (object)GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is the destination list itself, enumerating it while writing to
-                // it is avoided; the contents are already the values being assigned.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (object.ReferenceEquals(dest, src))
                 {
-                    if (step < 0)
-                    {
-                        // Reversed slot assignment: just reverse in place.
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        // A forward self-assignment leaves every slot holding the same item, so
-                        // each element is written back onto itself.
-                        for (int i = 0; i < dest.Count; ++i)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return (int)ListStatus.InstanceWasProcessed;
+                    src = new List<global::Aspose.Email.MailMessage>(dest);
                 }
                 IEnumerable< global::Aspose.Email.MailMessage > collection1 = src as IEnumerable< global::Aspose.Email.MailMessage >;
                 if (collection1 is null)

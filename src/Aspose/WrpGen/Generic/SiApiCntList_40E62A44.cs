@@ -284,37 +284,30 @@ public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
     var list = (System.Collections.Generic.IList<Aspose.Email.Clients.Graph.Notebook>)handle.Target;
     object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
       (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-    // Self-assignment with a negative step can only be a full reversed slice; a non-negative step
-    // rewrites each item with itself and leaves the list unchanged.
+    // When the source is the list itself, the items are read from a copy taken before any slot is
+    // written.
     if (object.ReferenceEquals(list, src))
     {
-      if (step<0)
-        ReverseFromSrc(list);
-      else
-        for (int i = 0; i < list.Count; i++)
-          list[i] = (btp.Notebook) list[i];
+      src = new System.Collections.Generic.List<Aspose.Email.Clients.Graph.Notebook>(list);
     }
-    else
+    IEnumerable<btpsrc.Notebook> seq = (src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.Notebook>);
+    if (seq != null)
     {
-      IEnumerable<btpsrc.Notebook> seq = (src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.Notebook>);
-      if (seq != null)
-      {
-        srce = seq.GetEnumerator();
-      }
-      if (srce == null)
-        return 0;
-      for (int i = 0,p=start; i < length; i++,p+=step)
-      {
-        if (!srce.MoveNext())
-          throw new ArgumentException("the length of extended slice not equal to sequence length");
-        list[p] = srce.Current;
-      }
-      // Extra source items are an error too, but earlier writes have already been made and are not
-      // undone.
-      if (srce.MoveNext())
-      {
+      srce = seq.GetEnumerator();
+    }
+    if (srce == null)
+      return 0;
+    for (int i = 0,p=start; i < length; i++,p+=step)
+    {
+      if (!srce.MoveNext())
         throw new ArgumentException("the length of extended slice not equal to sequence length");
-      }
+      list[p] = srce.Current;
+    }
+    // Extra source items are an error too, but earlier writes have already been made and are not
+    // undone.
+    if (srce.MoveNext())
+    {
+      throw new ArgumentException("the length of extended slice not equal to sequence length");
     }
     return 1;
   }

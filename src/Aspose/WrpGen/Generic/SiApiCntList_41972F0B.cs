@@ -290,19 +290,13 @@ namespace Aspose.WrpGen.Generic
                 object src = ((*srcPtr).Kind == 0)
                     ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-                // When a list is assigned to its own slice, the source's items would change while
-                // being read. For a negative step the whole list is reversed; otherwise the
-                // content stays the same.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i]; // becouse list count not changed
-                    return 1;
+                    src = new global::System.Collections.Generic.List<global::Aspose.Email.Mapi.UserReaction>(list);
                 }
-                else if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.UserReaction> enumerable && (it = enumerable.GetEnumerator()) != null)
+                if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.UserReaction> enumerable && (it = enumerable.GetEnumerator()) != null)
                 {
                     // Items are written at start, start+step and so on. With start 1, step 2 and
                     // length 3 that is 1, 3 and 5. The count stays unchanged, so the source must

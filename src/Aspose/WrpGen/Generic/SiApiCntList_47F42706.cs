@@ -314,20 +314,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendarExceptionInfo> self = (System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)(GCHandle.FromIntPtr(listPtr).Target);
 				object arg_obj_0 = (*srcPtr).Kind != 0 ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-				// When the source is the list itself, the slice is taken to cover the whole list.
-				// A negative step then means reversal. Otherwise every element is written back
-				// with its own value, which leaves the order as it was.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if ((object)self == arg_obj_0)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(self);
-					}
-					else
-					{
-						for (int i = 0; i < self.Count; i++) self[i] = self[i];
-					}
-					return 1;
+					arg_obj_0 = new System.Collections.Generic.List<Aspose.Email.Mapi.MapiCalendarExceptionInfo>(self);
 				}
 				if ((arg_it_0 = (arg_obj_0 as System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)?.GetEnumerator()) == null)
 				{

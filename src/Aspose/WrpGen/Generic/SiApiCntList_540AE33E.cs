@@ -278,35 +278,28 @@ public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
     var list = (System.Collections.Generic.IList<Aspose.Email.Storage.Pst.MessageInfo>)handle.Target;
     object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
       (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-    // Assigning the list to itself with a negative step is a full reversal; otherwise each slot is
-    // rewritten with its own value and nothing changes.
+    // When the source is the list itself, the items are read from a copy taken before any slot is
+    // written.
     if (object.ReferenceEquals(list, src))
     {
-      if (step<0)
-        ReverseFromSrc(list);
-      else
-        for (int i = 0; i < list.Count; i++)
-          list[i] = (btp.MessageInfo) list[i];
+      src = new System.Collections.Generic.List<Aspose.Email.Storage.Pst.MessageInfo>(list);
     }
-    else
+    IEnumerable<btpsrc.MessageInfo> seq = (src as System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.MessageInfo>);
+    if (seq != null)
     {
-      IEnumerable<btpsrc.MessageInfo> seq = (src as System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.MessageInfo>);
-      if (seq != null)
-      {
-        srce = seq.GetEnumerator();
-      }
-      if (srce == null)
-        return 0;
-      for (int i = 0,p=start; i < length; i++,p+=step)
-      {
-        if (!srce.MoveNext())
-          throw new ArgumentException("the length of extended slice not equal to sequence length");
-        list[p] = srce.Current;
-      }
-      if (srce.MoveNext())
-      {
+      srce = seq.GetEnumerator();
+    }
+    if (srce == null)
+      return 0;
+    for (int i = 0,p=start; i < length; i++,p+=step)
+    {
+      if (!srce.MoveNext())
         throw new ArgumentException("the length of extended slice not equal to sequence length");
-      }
+      list[p] = srce.Current;
+    }
+    if (srce.MoveNext())
+    {
+      throw new ArgumentException("the length of extended slice not equal to sequence length");
     }
     return 1;
   }

@@ -305,42 +305,30 @@ namespace Aspose.WrpGen.Generic
           {
             IList<global::Aspose.Email.Calendar.Task> list = (IList<global::Aspose.Email.Calendar.Task>) GCHandle.FromIntPtr(listPtr).Target;
             object source = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            // When the source is the list itself, a negative step is taken to mean the whole list
-            // reversed, and otherwise each item is written back to its own place; start and length
-            // are not consulted in this branch.
+            // When the source is the list itself, the items are read from a copy taken before any
+            // slot is written.
             if (object.ReferenceEquals(list, source))
             {
-              if (step < 0)
-              {
-                SiApiCntList_56A46CC9.ReverseFromSrc(list);
-              }
-              else
-              {
-                for (int index = 0; index < list.Count; ++index)
-                  list[index] = list[index];
-              }
+              source = new List<global::Aspose.Email.Calendar.Task>(list);
             }
-            else
+            if (!(source is IEnumerable<global::Aspose.Email.Calendar.Task> items))
+              return 0;
+            enumerator = items.GetEnumerator();
+            if (enumerator == null)
+              return 0;
+            // Source and slice must have the same count. Running out early or having items left
+            // over throws, and that is reported as -1; items written before the mismatch stay
+            // changed.
+            int num = 0;
+            for (int index = start; num < length; ++num)
             {
-              if (!(source is IEnumerable<global::Aspose.Email.Calendar.Task> items))
-                return 0;
-              enumerator = items.GetEnumerator();
-              if (enumerator == null)
-                return 0;
-              // Source and slice must have the same count. Running out early or having items left
-              // over throws, and that is reported as -1; items written before the mismatch stay
-              // changed.
-              int num = 0;
-              for (int index = start; num < length; ++num)
-              {
-                if (!enumerator.MoveNext())
-                  throw new ArgumentException("the length of extended slice not equal to sequence length");
-                list[index] = enumerator.Current;
-                index += step;
-              }
-              if (enumerator.MoveNext())
+              if (!enumerator.MoveNext())
                 throw new ArgumentException("the length of extended slice not equal to sequence length");
+              list[index] = enumerator.Current;
+              index += step;
             }
+            if (enumerator.MoveNext())
+              throw new ArgumentException("the length of extended slice not equal to sequence length");
             return 1;
           }
           catch (PyInterruptContextException)

@@ -288,40 +288,29 @@ namespace Aspose.WrpGen.Generic
           {
             IList<global::Aspose.Email.EmlValidationError> list = (IList<global::Aspose.Email.EmlValidationError>) GCHandle.FromIntPtr(listPtr).Target;
             object source = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            // Assigning a list to itself ignores start and length: a negative step reverses the
-            // whole list, and any other step leaves the order unchanged.
+            // When the source is the list itself, the items are read from a copy taken before
+            // any slot is written.
             if (object.ReferenceEquals(list, source))
             {
-              if (step < 0)
-              {
-                SiApiCntList_58A5AB83.ReverseFromSrc(list);
-              }
-              else
-              {
-                for (int index = 0; index < list.Count; ++index)
-                  list[index] = list[index];
-              }
+              source = new List<global::Aspose.Email.EmlValidationError>(list);
             }
-            else
+            if (!(source is IEnumerable<global::Aspose.Email.EmlValidationError> items))
+              return 0;
+            enumerator = items.GetEnumerator();
+            if (enumerator == null)
+              return 0;
+            // A source shorter or longer than the slice throws, which is reported as -1, and
+            // items already written stay changed.
+            int num = 0;
+            for (int index = start; num < length; ++num)
             {
-              if (!(source is IEnumerable<global::Aspose.Email.EmlValidationError> items))
-                return 0;
-              enumerator = items.GetEnumerator();
-              if (enumerator == null)
-                return 0;
-              // A source shorter or longer than the slice throws, which is reported as -1, and
-              // items already written stay changed.
-              int num = 0;
-              for (int index = start; num < length; ++num)
-              {
-                if (!enumerator.MoveNext())
-                  throw new ArgumentException("the length of extended slice not equal to sequence length");
-                list[index] = enumerator.Current;
-                index += step;
-              }
-              if (enumerator.MoveNext())
+              if (!enumerator.MoveNext())
                 throw new ArgumentException("the length of extended slice not equal to sequence length");
+              list[index] = enumerator.Current;
+              index += step;
             }
+            if (enumerator.MoveNext())
+              throw new ArgumentException("the length of extended slice not equal to sequence length");
             return 1;
           }
           catch (PyInterruptContextException)

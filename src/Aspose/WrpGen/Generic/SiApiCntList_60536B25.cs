@@ -325,47 +325,36 @@ namespace Aspose.WrpGen.Generic
                     ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the target and source are the same list, a slice assignment is resolved
-                // without enumerating the list while writing to it. A negative step reverses the
-                // list. Otherwise each item is written back to its own slot.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        // see https://github.com/python/cpython/blob/master/Objects/listobject.c
-                        for (int i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
+                    src = new List<Aspose.Email.PersonalInfo.PhoneNumber>(list);
                 }
-                else
+                // A source that is not a sequence of phone numbers returns 0, which is
+                // distinct from 1 for success and -1 for a reported error.
+                if (!(src is IEnumerable<Aspose.Email.PersonalInfo.PhoneNumber> iterable))
+                    return 0;
+
+                if ((enumerator = iterable.GetEnumerator()) == null)
+                    return 0;
+
+                // The length items are written at start, start + step, start + 2*step, and so
+                // on. For example, start 1, step 2 and length 3 write slots 1, 3 and 5. The
+                // source must yield exactly length items.
+                for (int i = 0, num = start; i < length; ++i)
                 {
-                    // A source that is not a sequence of phone numbers returns 0, which is
-                    // distinct from 1 for success and -1 for a reported error.
-                    if (!(src is IEnumerable<Aspose.Email.PersonalInfo.PhoneNumber> iterable))
-                        return 0;
-
-                    if ((enumerator = iterable.GetEnumerator()) == null)
-                        return 0;
-
-                    // The length items are written at start, start + step, start + 2*step, and so
-                    // on. For example, start 1, step 2 and length 3 write slots 1, 3 and 5. The
-                    // source must yield exactly length items.
-                    for (int i = 0, num = start; i < length; ++i)
-                    {
-                        if (!enumerator.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                        list[num] = enumerator.Current;
-                        num += step;
-                    }
-
-                    // A source that still has items after length writes is also a size mismatch.
-                    // It is reported through the general catch, which returns -1.
-                    if (enumerator.MoveNext())
+                    if (!enumerator.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                    list[num] = enumerator.Current;
+                    num += step;
                 }
+
+                // A source that still has items after length writes is also a size mismatch.
+                // It is reported through the general catch, which returns -1.
+                if (enumerator.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
 
                 return 1;
             }

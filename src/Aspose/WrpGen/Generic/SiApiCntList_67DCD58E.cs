@@ -323,24 +323,11 @@ namespace Aspose.WrpGen.Generic
                 VariantArg arg1 = *srcPtr;
                 object src0 = (arg1.Kind == 0) ? GenericMarshaler.ToNotNullInstance(arg1.Value) : (object) (structSrc0 = (ISiApiStruct) GenericMarshaler.ToNotNullInstance(arg1.Value)).Target;
 
-                // When the source is this same list, the slice values already equal the current
-                // contents, so a negative step can only mean a full reversed assignment; anything
-                // else rewrites each item with itself and changes nothing.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(instance0, src0))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(instance0);
-                    }
-                    else
-                    {
-                        for (int i0 = 0; i0 < instance0.Count; i0 ++)
-                        {
-                            instance0[i0] = instance0[i0];
-                        }
-                    }
-
-                    return 1;
+                    src0 = new List<DateTime>(instance0);
                 }
 
                 // Returns 0 without touching the list when the source is not a sequence of

@@ -317,25 +317,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
-                // Assigning a list to a slice of itself is handled before enumeration, because
-                // writing into the list while enumerating it would break the enumerator. A
-                // negative step reverses the whole list and a non-negative step rewrites each
-                // element with itself, so both cases touch every element and ignore start, length
-                // and step.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, srcObject))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcObject = new List<Appointment>(list);
                 }
         
                 IEnumerable<Appointment> enumerable = srcObject as IEnumerable<Appointment>;

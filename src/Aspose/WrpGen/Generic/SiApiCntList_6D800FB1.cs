@@ -282,36 +282,27 @@ public static class SiApiCntList_6D800FB1 {
             var src = srcPtr->Kind == VariantArgKind.Value ?
                 GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                 ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-            // Assigning a list to a slice of itself is handled without enumerating it, because
-            // writing through the slice would change the items still to be read.
+            // When the source is the list itself, the items are read from a copy taken before
+            // any slot is written.
             if (object.ReferenceEquals(target, src)) {
-                if (step < 0) {
-                    ReverseFromSrc(target);
-                }
-                else {
-                    for (int ind_2 = 0; ind_2 < target.Count; ind_2++) {
-                        target[ind_2] = target[ind_2];
-                    }
-                }
+                src = new List<Aspose.Email.ElementProcessingException>(target);
             }
-            else {
-                sourceEnumerator = (src as IEnumerable<Aspose.Email.ElementProcessingException>)?.GetEnumerator();
-                if (sourceEnumerator == null) {
-                    return 0;
-                }
-                // The indexes start, start+step and so on are assumed to be already in range; with
-                // start 1, step 2 and length 3, items 1, 3 and 5 are replaced.
-                for (int ind_2 = 0, ind_1 = start; ind_2 < length; ind_2++, ind_1 += step) {
-                    if (!sourceEnumerator.MoveNext()) {
-                        throw new ArgumentException("the length of extended slice not equal to sequence length");
-                    }
-                    target[ind_1] = sourceEnumerator.Current;
-                }
-                // A leftover source item means the source is longer than the slice, which is
-                // rejected just like a shorter source.
-                if (sourceEnumerator.MoveNext()) {
+            sourceEnumerator = (src as IEnumerable<Aspose.Email.ElementProcessingException>)?.GetEnumerator();
+            if (sourceEnumerator == null) {
+                return 0;
+            }
+            // The indexes start, start+step and so on are assumed to be already in range; with
+            // start 1, step 2 and length 3, items 1, 3 and 5 are replaced.
+            for (int ind_2 = 0, ind_1 = start; ind_2 < length; ind_2++, ind_1 += step) {
+                if (!sourceEnumerator.MoveNext()) {
                     throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
+                target[ind_1] = sourceEnumerator.Current;
+            }
+            // A leftover source item means the source is longer than the slice, which is
+            // rejected just like a shorter source.
+            if (sourceEnumerator.MoveNext()) {
+                throw new ArgumentException("the length of extended slice not equal to sequence length");
             }
             return 1;
         }

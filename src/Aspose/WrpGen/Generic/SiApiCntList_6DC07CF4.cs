@@ -450,23 +450,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 IList_CalendarInfo dstList = (IList_CalendarInfo)gch.Target;
                 object src = srcPtr->Kind == VariantFlags.ArgAsWrapper ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the list is assigned to itself, only a full-length slice can match in
-                // length. A negative step can therefore only mean the reverse order, and any other
-                // step leaves the contents as they are.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (dstList == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dstList);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dstList.Count; ++i)
-                        {
-                            dstList[i] = dstList[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<Aspose.Email.Clients.Graph.CalendarInfo>(dstList);
                 }
                 if (src is IEnumerable<Aspose.Email.Clients.Graph.CalendarInfo> dyElementateValue)
                 {

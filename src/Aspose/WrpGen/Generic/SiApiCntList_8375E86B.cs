@@ -325,24 +325,11 @@ namespace Aspose.WrpGen.Generic
                 var host = (IList<OlmItemCategory>)listHandle.Target;
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the list is assigned into a slice of itself, only the step sign is used: a
-                // negative step reverses the whole list and any other step leaves it as it is.
-                // Start and length are ignored here.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(host, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(host);
-                    }
-                    else
-                    {
-                        for (var index = 0; index < host.Count; index++)
-                        {
-                            host[index] = host[index];
-                        }
-                    }
-
-                    return 1;
+                    src = new List<OlmItemCategory>(host);
                 }
 
                 valIter =

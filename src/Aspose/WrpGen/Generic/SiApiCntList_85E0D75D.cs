@@ -378,56 +378,42 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the list itself, only a whole-list assignment is handled: a
-                // negative step reverses it, otherwise the list is left as is, element by element.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (Object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else 
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-               
+                    src = new List<global::Aspose.Email.Clients.Imap.ImapFolderInfo>(list);
                 }
-                else 
+                if (src is IEnumerable<global::Aspose.Email.Clients.Imap.ImapFolderInfo> enumerable)
                 {
-                    if (src is IEnumerable<global::Aspose.Email.Clients.Imap.ImapFolderInfo> enumerable)
-                    {
-                        enumerator = enumerable.GetEnumerator();
-                        if (enumerator == null) 
-                        {
-                            return 0;
-                        }
-                    }
-                    else
+                    enumerator = enumerable.GetEnumerator();
+                    if (enumerator == null) 
                     {
                         return 0;
                     }
+                }
+                else
+                {
+                    return 0;
+                }
 
-                    // start, length and step come from the host already resolved, so the indices
-                    // visited are start, start+step, ... for length items. The source must yield
-                    // exactly length items; fewer or more throws, and items already written stay
-                    // written.
-                    for (int j = 0, index = start; j < length; ++j, index += step)
-                    {
-                        if (!enumerator.MoveNext())
-                        {
-                            throw new ArgumentException(
-                                "the length of extended slice not equal to sequence length");
-                        }
-                        list[index] = enumerator.Current;
-                    }
-                    if (enumerator.MoveNext())
+                // start, length and step come from the host already resolved, so the indices
+                // visited are start, start+step, ... for length items. The source must yield
+                // exactly length items; fewer or more throws, and items already written stay
+                // written.
+                for (int j = 0, index = start; j < length; ++j, index += step)
+                {
+                    if (!enumerator.MoveNext())
                     {
                         throw new ArgumentException(
                             "the length of extended slice not equal to sequence length");
                     }
+                    list[index] = enumerator.Current;
+                }
+                if (enumerator.MoveNext())
+                {
+                    throw new ArgumentException(
+                        "the length of extended slice not equal to sequence length");
                 }
                 return 1;
                

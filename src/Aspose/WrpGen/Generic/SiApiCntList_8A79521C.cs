@@ -219,17 +219,10 @@ public static class SiApiCntList_8A79521C
             var vo_list = (IList<MapiRecipient>) handle.Target;
             var vo_value = (*srcPtr).Kind == VariantArgKind.Object ?
                 GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            // When a slice is assigned from the list itself, a negative step with a full-length
-            // slice is the same as reversing, and a positive step leaves every item where it was.
+            // When the source is the list itself, the items are read from a copy taken before any
+            // slot is written.
             if (vo_list == vo_value) {
-                if (step < 0) {
-                    ReverseFromSrc(vo_list);
-                    return 1;
-                }
-                for (int ind1 = 0; ind1 < vo_list.Count; ++ind1) {
-                    vo_list[ind1] = vo_list[ind1];
-                }
-                return 1;
+                vo_value = new List<MapiRecipient>(vo_list);
             }
             oe = (vo_value as IEnumerable<MapiRecipient>)?.GetEnumerator();
             if (oe == null) {

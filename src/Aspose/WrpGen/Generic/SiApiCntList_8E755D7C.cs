@@ -332,59 +332,44 @@ namespace Aspose.WrpGen.Generic
                 var src = srcPtr->Kind == ArgKind.ArgV
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the list is assigned to a slice of itself, the source cannot be enumerated
-                // while the list is being written. A negative step is treated as a full reversal,
-                // and any other step leaves the contents as they are.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if ((object)list == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        int index = 0;
-                        for (; index < list.Count; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
+                    src = new List<Aspose.Email.Mapi.MapiCalendarTimeZoneInfo>(list);
+                }
+                if (src is IEnumerable<Aspose.Email.Mapi.MapiCalendarTimeZoneInfo> enumerable)
+                {
+                    srcEnumerator = enumerable.GetEnumerator();
                 }
                 else
                 {
-                    if (src is IEnumerable<Aspose.Email.Mapi.MapiCalendarTimeZoneInfo> enumerable)
-                    {
-                        srcEnumerator = enumerable.GetEnumerator();
-                    }
-                    else
-                    {
-                        return 0;
-                    }
+                    return 0;
+                }
 
-                    if (srcEnumerator == null)
-                    {
-                        return 0;
-                    }
+                if (srcEnumerator == null)
+                {
+                    return 0;
+                }
 
-                    int index = 0;
-                    int listIndex = start;
-                    // The source must yield exactly length items. If it yields fewer, the
-                    // exception is thrown here; if it yields more, the check after the loop
-                    // throws. Items already written stay written.
-                    for (; index < length; index++)
-                    {
-                        if (!srcEnumerator.MoveNext())
-                        {
-                            throw new System.ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        list[listIndex] = srcEnumerator.Current;
-                        listIndex += step;
-                    }
-
-                    if (srcEnumerator.MoveNext())
+                int index = 0;
+                int listIndex = start;
+                // The source must yield exactly length items. If it yields fewer, the
+                // exception is thrown here; if it yields more, the check after the loop
+                // throws. Items already written stay written.
+                for (; index < length; index++)
+                {
+                    if (!srcEnumerator.MoveNext())
                     {
                         throw new System.ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    list[listIndex] = srcEnumerator.Current;
+                    listIndex += step;
+                }
+
+                if (srcEnumerator.MoveNext())
+                {
+                    throw new System.ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;
             }

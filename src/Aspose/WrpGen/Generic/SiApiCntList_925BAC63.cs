@@ -302,24 +302,11 @@ namespace Aspose.WrpGen.Generic
 				var targetObj = (GCHandle)listPtr;
 				var list = (IList<global::Aspose.Email.Calendar.AppointmentReminder>)targetObj.Target;
 				var src0 = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-				// Assigning a slice from the list itself: a negative step reverses the whole list
-				// in place. Any other step writes each element back onto itself, leaving the
-				// contents unchanged. The start, length and step arguments are not used on this
-				// path.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if ((object)list == src0)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (var i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
-					return 1;
+					src0 = new List<global::Aspose.Email.Calendar.AppointmentReminder>(list);
 				}
 				var enumerable = (src0 as IEnumerable<global::Aspose.Email.Calendar.AppointmentReminder>);
 				if (enumerable == null)

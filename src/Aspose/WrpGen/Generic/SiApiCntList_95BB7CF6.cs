@@ -371,21 +371,11 @@ namespace Aspose.WrpGen.Generic
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
-                // Assigning a list to a slice of itself only happens for a full slice. A negative
-                // step reverses the list and a positive step leaves it as it is, so the source is
-                // never enumerated while it is being written.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    srcObj = new List<MapiAttachment>(list);
                 }
 
                 var srcEnumerable = srcObj as IEnumerable<MapiAttachment>;

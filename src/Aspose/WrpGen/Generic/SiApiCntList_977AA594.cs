@@ -362,50 +362,35 @@ public static class SiApiCntList_977AA594
       var list_0  = (System.Collections.Generic.IList<Aspose.Email.Tools.Logging.IAppender>)gch.Target;
       var value_1 = (*srcPtr).Kind == 0?GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
         : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-      // Assigning a list to a slice of itself is handled without enumerating it, since enumerating
-      // while writing could disturb the source. A negative step reverses the list; otherwise each
-      // item is written back to its own slot.
+      // When the source is the list itself, the items are read from a copy taken before any slot
+      // is written.
       if (list_0 == value_1)
       {
-        if (step < 0)
-        {
-          ReverseFromSrc(list_0);
-        }
-        else
-        {
-          var count = list_0.Count;
-          for (int i = 0; i < count; i += 1)
-          {
-            list_0[i] = list_0[i];
-          }
-        }
+        value_1 = new System.Collections.Generic.List<Aspose.Email.Tools.Logging.IAppender>(list_0);
       }
-      else
+      var re_enu = (value_1 as System.Collections.Generic.IEnumerable<Aspose.Email.Tools.Logging.IAppender>);
+      if (re_enu == null)                {return(0); }
+      reEnum     = re_enu.GetEnumerator();
+      if (reEnum == null)                {return(0); }
+      var reLen  = 0;
+      var index  = start;
+      // Exactly length items must come from the source. A short source throws here and a longer
+      // one throws below; both become an error return through the catch block.
+      while (reLen < length)
       {
-        var re_enu = (value_1 as System.Collections.Generic.IEnumerable<Aspose.Email.Tools.Logging.IAppender>);
-        if (re_enu == null)                {return(0); }
-        reEnum     = re_enu.GetEnumerator();
-        if (reEnum == null)                {return(0); }
-        var reLen  = 0;
-        var index  = start;
-        // Exactly length items must come from the source. A short source throws here and a longer
-        // one throws below; both become an error return through the catch block.
-        while (reLen < length)
-        {
-          if (!reEnum.MoveNext())
-          {
-            throw new System.ArgumentException("the length of extended slice not equal to sequence length");
-          }
-          // Items are assigned one by one, so a failure partway leaves the earlier slots already
-          // overwritten.
-          list_0[index]   = reEnum.Current;
-          index           = index + step;
-          reLen           = reLen + 1;
-        }
-        if (reEnum.MoveNext())
+        if (!reEnum.MoveNext())
         {
           throw new System.ArgumentException("the length of extended slice not equal to sequence length");
         }
+        // Items are assigned one by one, so a failure partway leaves the earlier slots already
+        // overwritten.
+        list_0[index]   = reEnum.Current;
+        index           = index + step;
+        reLen           = reLen + 1;
+      }
+      if (reEnum.MoveNext())
+      {
+        throw new System.ArgumentException("the length of extended slice not equal to sequence length");
       }
       return(1); // RE_SUCCESS
     }

@@ -353,20 +353,11 @@ namespace Aspose.WrpGen.Generic
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
-                // A self-assignment of a full slice either reverses the list, when the step is
-                // negative, or leaves it unchanged.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    srcObj = new List<MapiRecipient>(list);
                 }
 
                 var srcEnumerable = srcObj as IEnumerable<MapiRecipient>;

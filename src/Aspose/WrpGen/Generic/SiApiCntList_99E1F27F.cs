@@ -269,18 +269,11 @@ list = (IList<Aspose.Email.PersonalInfo.Url>)GCHandle.FromIntPtr(listPtr).Target
 other = (((*srcPtr).Kind != 0)?
 ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target:
 GCHandle.FromIntPtr((*srcPtr).Value).Target);
-// Assigning the list to its own slice is handled without enumerating it. A negative step reverses
-// the list in place, and a positive step writes each element back to its own slot.
+// When the source is the list itself, the items are read from a copy taken before any slot is
+// written.
 if (object.ReferenceEquals(list, other))
 {
-  if (step < 0)
-    ReverseFromSrc(list);
-  else
-  {
-    for (int pos = 0; pos < list.Count; pos++)
-      list[pos] = list[pos];
-  }
-  return 1;
+  other = new List<Aspose.Email.PersonalInfo.Url>(list);
 }
 if (!(other is IEnumerable<Aspose.Email.PersonalInfo.Url> types))
 {

@@ -178,30 +178,20 @@ public static class SiApiCntList_9A948D3C {
             var list = (IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>)listH.Target;
             var src = (((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
             if (object.ReferenceEquals(list, src)) {
-                // When the source is this same list, a negative step is handled as a full reversal
-                // rather than by reading from a list that is being overwritten.
-                if (step < 0) { ReverseFromSrc(list); } else
-                {
-                    // Assigning each element to itself leaves the list unchanged, because a slice
-                    // assigned from the same list with a positive step reproduces the same
-                    // sequence.
-                    for (var i = 0; i < list.Count; i++) { list[i] = list[i]; }
-                }
-                return 1;
-            } else {
-                var srcEnumerable = src as IEnumerable<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>;
-                if (srcEnumerable == null) { return 0; }
-                if ((srcEnum = srcEnumerable.GetEnumerator()) == null) { return 0; }
-                // Exactly length items must come from the source. Running out early, or having
-                // items left over after the loop, throws, which the host reports, and the method
-                // returns -1.
-                for (var i = 0; i < length; i++) {
-                    if (!srcEnum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
-                    list[start] = srcEnum.Current;
-                    start += step;
-                }
-                if (srcEnum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
+                src = new List<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>(list);
             }
+            var srcEnumerable = src as IEnumerable<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>;
+            if (srcEnumerable == null) { return 0; }
+            if ((srcEnum = srcEnumerable.GetEnumerator()) == null) { return 0; }
+            // Exactly length items must come from the source. Running out early, or having
+            // items left over after the loop, throws, which the host reports, and the method
+            // returns -1.
+            for (var i = 0; i < length; i++) {
+                if (!srcEnum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
+                list[start] = srcEnum.Current;
+                start += step;
+            }
+            if (srcEnum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
             return 1;
         } catch (PyInterruptContextException) {
             return -1;

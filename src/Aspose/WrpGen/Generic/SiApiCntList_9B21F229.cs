@@ -331,43 +331,32 @@ namespace Aspose.WrpGen.Generic {
                                 Object srcObj = (*srcPtr).Kind == (Int32) Aspose.WrpGen.Interop.VariantArgKind.AsGcHandle
                                         ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                                         : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                                // When the list is assigned to a slice of itself, the source is
-                                // never enumerated while the list is being written. A negative
-                                // step becomes an in-place reversal. Otherwise every slot is
-                                // reassigned its own value.
+                                // When the source is the list itself, the items are read from a
+                                // copy taken before any slot is written.
                                 if (object.ReferenceEquals(dstList, srcObj)) {
-                                        if (step < 0) {
-                                                ReverseFromSrc(dstList);
-                                        }
-                                        else {
-                                                for (Int32 i = 0; i < dstList.Count; ++i) {
-                                                        dstList[i] = dstList[i];
-                                                }
-                                        }
+                                        srcObj = new List<Aspose.Email.Calendar.ReminderAttendee>(dstList);
                                 }
-                                else {
-                                        IEnumerable<Aspose.Email.Calendar.ReminderAttendee> tmpEnum = srcObj as IEnumerable<Aspose.Email.Calendar.ReminderAttendee>;
-                                        if (tmpEnum == null) {
-                                                return 0;
-                                        }
-                                        srcIter = tmpEnum.GetEnumerator();
-                                        if (srcIter == null) {
-                                                return 0;
-                                        }
-                                        // j follows the target slice. With start 1, step 2 and
-                                        // length 3, it writes to positions 1, 3 and 5.
-                                        for (Int32 i = 0, j = start; i < length; ++i) {
-                                                if (!srcIter.MoveNext()) {
-                                                        throw new System.ArgumentException("the length of extended slice not equal to sequence length");/*PyExc_ValueError*/
-                                                }
-                                                dstList[j] = srcIter.Current;
-                                                j += step;
-                                        }
-                                        // A source longer than the slice is also rejected. Items
-                                        // already written before the check stay written.
-                                        if (srcIter.MoveNext()) {
+                                IEnumerable<Aspose.Email.Calendar.ReminderAttendee> tmpEnum = srcObj as IEnumerable<Aspose.Email.Calendar.ReminderAttendee>;
+                                if (tmpEnum == null) {
+                                        return 0;
+                                }
+                                srcIter = tmpEnum.GetEnumerator();
+                                if (srcIter == null) {
+                                        return 0;
+                                }
+                                // j follows the target slice. With start 1, step 2 and
+                                // length 3, it writes to positions 1, 3 and 5.
+                                for (Int32 i = 0, j = start; i < length; ++i) {
+                                        if (!srcIter.MoveNext()) {
                                                 throw new System.ArgumentException("the length of extended slice not equal to sequence length");/*PyExc_ValueError*/
                                         }
+                                        dstList[j] = srcIter.Current;
+                                        j += step;
+                                }
+                                // A source longer than the slice is also rejected. Items
+                                // already written before the check stay written.
+                                if (srcIter.MoveNext()) {
+                                        throw new System.ArgumentException("the length of extended slice not equal to sequence length");/*PyExc_ValueError*/
                                 }
                                 return 1;
                         }

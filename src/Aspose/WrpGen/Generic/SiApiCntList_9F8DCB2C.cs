@@ -304,21 +304,11 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind == 0
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // When the list is assigned to its own slice, a valid call can only be the full
-                // slice. A negative step means list[::-1] = list, which reverses the list;
-                // otherwise the contents are unchanged. This also avoids reading the source while
-                // writing to it.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (target == srcObj)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(target);
-                    else
-                    {
-                        // Ensure op[start::step] = op
-                        for (var i = 0; i < target.Count; i++)
-                            target[i] = target[i];
-                    }
-                    return 1;
+                    srcObj = new List<DateTime>(target);
                 }
                 // Unlike SqInplaceConcat, a bare IEnumerator source is not accepted here and gives
                 // 0.

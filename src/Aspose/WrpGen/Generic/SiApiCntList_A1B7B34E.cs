@@ -301,39 +301,30 @@ namespace Aspose.WrpGen.Generic {
                                 Object srcObj = (*srcPtr).Kind == (Int32) Aspose.WrpGen.Interop.VariantArgKind.AsGcHandle
                                         ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                                         : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                                // Self-assignment avoids enumerating the target list while writing
-                                // to it. A negative step reverses the list in place.
+                                // When the source is the list itself, the items are read from a
+                                // copy taken before any slot is written.
                                 if (object.ReferenceEquals(dstList, srcObj)) {
-                                        if (step < 0) {
-                                                ReverseFromSrc(dstList);
-                                        }
-                                        else {
-                                                for (Int32 i = 0; i < dstList.Count; ++i) {
-                                                        dstList[i] = dstList[i];
-                                                }
-                                        }
+                                        srcObj = new List<Aspose.Email.Storage.Pst.FolderInfo>(dstList);
                                 }
-                                else {
-                                        IEnumerable<Aspose.Email.Storage.Pst.FolderInfo> tmpEnum = srcObj as IEnumerable<Aspose.Email.Storage.Pst.FolderInfo>;
-                                        if (tmpEnum == null) {
-                                                return 0;
-                                        }
-                                        srcIter = tmpEnum.GetEnumerator();
-                                        if (srcIter == null) {
-                                                return 0;
-                                        }
-                                        for (Int32 i = 0, j = start; i < length; ++i) {
-                                                if (!srcIter.MoveNext()) {
-                                                        throw new System.ArgumentException("the length of extended slice not equal to sequence length");/*PyExc_ValueError*/
-                                                }
-                                                dstList[j] = srcIter.Current;
-                                                j += step;
-                                        }
-                                        // Excess source items are rejected only after the slice
-                                        // has been written.
-                                        if (srcIter.MoveNext()) {
+                                IEnumerable<Aspose.Email.Storage.Pst.FolderInfo> tmpEnum = srcObj as IEnumerable<Aspose.Email.Storage.Pst.FolderInfo>;
+                                if (tmpEnum == null) {
+                                        return 0;
+                                }
+                                srcIter = tmpEnum.GetEnumerator();
+                                if (srcIter == null) {
+                                        return 0;
+                                }
+                                for (Int32 i = 0, j = start; i < length; ++i) {
+                                        if (!srcIter.MoveNext()) {
                                                 throw new System.ArgumentException("the length of extended slice not equal to sequence length");/*PyExc_ValueError*/
                                         }
+                                        dstList[j] = srcIter.Current;
+                                        j += step;
+                                }
+                                // Excess source items are rejected only after the slice
+                                // has been written.
+                                if (srcIter.MoveNext()) {
+                                        throw new System.ArgumentException("the length of extended slice not equal to sequence length");/*PyExc_ValueError*/
                                 }
                                 return 1;
                         }

@@ -347,43 +347,30 @@ namespace Aspose.WrpGen.Generic
                 object otherObj = srcPtr->Kind == 0
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // A list assigned to a slice of itself is handled apart, because enumerating it
-                // while writing into it would read values that were already overwritten.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (ReferenceEquals(src, otherObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(src);
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; i < src.Count; ++i)
-                        {
-                            src[i] = src[i];
-                        }
-                    }
+                    otherObj = new List<MessageObjectProperty>(src);
                 }
-                else
+                IEnumerable<MessageObjectProperty> otherEnum = otherObj as IEnumerable<MessageObjectProperty>;
+                if (otherEnum == null)
+                    return 0;
+                if ((iter = otherEnum.GetEnumerator()) == null)
+                    return 0;
+                // Writes exactly length items, moving start by step each time, so a step of 2
+                // from start 1 with length 3 writes indices 1, 3 and 5.
+                for (var i = 0; i < length; ++i)
                 {
-                    IEnumerable<MessageObjectProperty> otherEnum = otherObj as IEnumerable<MessageObjectProperty>;
-                    if (otherEnum == null)
-                        return 0;
-                    if ((iter = otherEnum.GetEnumerator()) == null)
-                        return 0;
-                    // Writes exactly length items, moving start by step each time, so a step of 2
-                    // from start 1 with length 3 writes indices 1, 3 and 5.
-                    for (var i = 0; i < length; ++i)
-                    {
-                        if(!iter.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        src[start] = iter.Current;
-                        start += step;
-                    }
-                    // Any item left in the source after length writes means the sizes differ,
-                    // which is raised like a short source.
-                    if(iter.MoveNext())
+                    if(!iter.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    src[start] = iter.Current;
+                    start += step;
                 }
+                // Any item left in the source after length writes means the sizes differ,
+                // which is raised like a short source.
+                if(iter.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             }
             catch (PyInterruptContextException)

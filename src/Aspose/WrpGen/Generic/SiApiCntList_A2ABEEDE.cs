@@ -283,23 +283,11 @@ namespace Aspose.WrpGen.Generic
         object remoteSrc = srcPtr->Kind == 0 ?
                 GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                 ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-        // Assigning a list to a slice of itself is handled without an enumerator, because writing
-        // into the list while enumerating it would change the source mid-read.
+        // When the source is the list itself, the items are read from a copy taken before any
+        // slot is written.
         if (ReferenceEquals(list, remoteSrc))
         {
-          //special case for za[:]=za or za[::-1]=za;
-          if (step < 0)
-          {
-            ReverseFromSrc(list);
-          }
-          else
-          {
-            for (int i = 0; i < list.Count; ++i)
-            {
-              list[i] = list[i];
-            }
-          }
-          return (int)ResultCode.Succeeded + 1;
+          remoteSrc = new List<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>(list);
         }
         // Unlike the concatenation path, a bare enumerator is not accepted as a source here, and
         // any other non-enumerable source returns Success without writing anything.

@@ -286,19 +286,11 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind == 0
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // Self-assignment can only be the full slice: a negative step reverses the list,
-                // and otherwise the contents stay the same.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (target == srcObj)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(target);
-                    else
-                    {
-                        // Ensure op[start::step] = op
-                        for (var i = 0; i < target.Count; i++)
-                            target[i] = target[i];
-                    }
-                    return 1;
+                    srcObj = new List<int>(target);
                 }
                 // An IEnumerator source is not accepted here and gives 0.
                 if (srcObj is IEnumerable<int>)

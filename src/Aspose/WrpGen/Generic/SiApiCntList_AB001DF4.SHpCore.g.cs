@@ -336,19 +336,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    src = new List<object>(list);
                 }
 
                 using var iter = src is IEnumerable<object> iterable

@@ -324,36 +324,21 @@ namespace Aspose.WrpGen.Generic
                 var targetHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<global::Aspose.Email.Calendar.ReminderAttachment>)targetHandle.Target;
                 var src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is the target list itself, the list is changed here and no
-                // enumerator is created, so the slice copy loop below is skipped.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        // A negative step with the list as its own source is handled by reversing
-                        // the whole list in place.
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Count; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
+                    src = new List<global::Aspose.Email.Calendar.ReminderAttachment>(list);
                 }
-                else
+                if (src is IEnumerable<global::Aspose.Email.Calendar.ReminderAttachment> enumerable)
                 {
-                    if (src is IEnumerable<global::Aspose.Email.Calendar.ReminderAttachment> enumerable)
-                    {
-                        enumerator = enumerable.GetEnumerator();
-                    }
-                    if (enumerator is null)
-                    {
-                        // A return of 0 means the source is neither the list nor an enumerable of
-                        // attachments. 1 means success and -1 means an exception was raised.
-                        return 0;
-                    }
+                    enumerator = enumerable.GetEnumerator();
+                }
+                if (enumerator is null)
+                {
+                    // A return of 0 means the source is neither the list nor an enumerable of
+                    // attachments. 1 means success and -1 means an exception was raised.
+                    return 0;
                 }
                 if (enumerator != null)
                 {

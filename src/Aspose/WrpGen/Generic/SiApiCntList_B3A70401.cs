@@ -283,36 +283,27 @@ namespace Aspose.WrpGen.Generic {
         var listHandle = GCHandle.FromIntPtr(listPtr);
         IList<string> list = (IList<string>)listHandle.Target!;
         object src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // Assigning a list to a slice of itself is handled without enumerating it. A negative step
-        // reverses the list, and any other step leaves every item in place.
+        // When the source is the list itself, the items are read from a copy taken before any slot
+        // is written.
         if (Object.ReferenceEquals(list, src)) {
-          if (step < 0) {
-            ReverseFromSrc(list);
-          }
-          else {
-            for (int x = 0; x < list.Count; ++x) {
-              list[x] = list[x];
-            }
-          }
+          src = new List<string>(list);
         }
-        else {
-          using IEnumerator<string>? srcEnum = (src as IEnumerable<string>)?.GetEnumerator();
-          if (srcEnum == null) {
-            return 0;
+        using IEnumerator<string>? srcEnum = (src as IEnumerable<string>)?.GetEnumerator();
+        if (srcEnum == null) {
+          return 0;
+        }
+        // Items are written as they arrive. If the counts differ, the positions already written
+        // keep their new values before the exception is reported.
+        for (int x = 0, y = start; x < length; ++x) {
+          if (!srcEnum.MoveNext()) {
+            throw new ArgumentException("the length of extended slice not equal to sequence length"); 
           }
-          // Items are written as they arrive. If the counts differ, the positions already written
-          // keep their new values before the exception is reported.
-          for (int x = 0, y = start; x < length; ++x) {
-            if (!srcEnum.MoveNext()) {
-              throw new ArgumentException("the length of extended slice not equal to sequence length"); 
-            }
-            list[y] = srcEnum.Current;
-            y += step;
-          }
-          // A source longer than the slice is rejected as well, so the lengths must match exactly.
-          if (srcEnum.MoveNext()) {
-            throw new ArgumentException("the length of extended slice not equal to sequence length");
-          }
+          list[y] = srcEnum.Current;
+          y += step;
+        }
+        // A source longer than the slice is rejected as well, so the lengths must match exactly.
+        if (srcEnum.MoveNext()) {
+          throw new ArgumentException("the length of extended slice not equal to sequence length");
         }
         return 1;
       }

@@ -260,19 +260,10 @@ namespace Aspose.WrpGen.Generic {
 				GCHandle refTarget = (GCHandle.FromIntPtr(listPtr));
 				IList<Aspose.Email.Calendar.Recurrences.ByDay> list = (IList<Aspose.Email.Calendar.Recurrences.ByDay>)((refTarget).Target);
 				object src = (*srcPtr).Kind == TypeKind.Reference ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
-				// Assigning a slice of the list from the list itself must not enumerate the list
-				// while writing to it. A negative step is handled as a full reversal, and any
-				// other step leaves every item where it is.
+				// When the source is the list itself, the items are read from a copy taken
+				// before any slot is written.
 				if (((object)(list)) == src) {
-					if (step < 0) {
-						// reverse list in-place
-						ReverseFromSrc(((IList<Aspose.Email.Calendar.Recurrences.ByDay>)(list)));
-					} else {
-						for (int i = 0; i< ((IList<Aspose.Email.Calendar.Recurrences.ByDay>)(list)).Count; i++) {
-							((IList<Aspose.Email.Calendar.Recurrences.ByDay>)(list))[i]=((IList<Aspose.Email.Calendar.Recurrences.ByDay>)(list))[i];
-						}
-					}
-					return 1;
+					src = new List<Aspose.Email.Calendar.Recurrences.ByDay>(list);
 				}
 				IEnumerable<Aspose.Email.Calendar.Recurrences.ByDay> src_enmrb = src as IEnumerable<Aspose.Email.Calendar.Recurrences.ByDay>;
 				if (src_enmrb == null) {

@@ -303,19 +303,7 @@ namespace Aspose.WrpGen.Generic {
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target);
 
                 if (target == src_1) {
-                    // When a slice is assigned from the same list, a negative step is handled as a
-                    // full reversal and any other step leaves the contents unchanged. Neither path
-                    // uses start, length or step.
-                    if (step < 0) {
-                        ReverseFromSrc(target);
-                    } 
-                    else {
-                        for (var iter = 0; iter < target.Count; iter++) {
-                            target[iter] = target[iter];
-                        }
-                    }
-
-                    return 1;
+                    src_1 = new List<MailMessage>(target);
                 }
 
                 if (src_1 is IEnumerable<MailMessage> enumerable) {

@@ -314,56 +314,41 @@ namespace Aspose.WrpGen.Generic
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var listVal = (IList<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>)gch.Target;
                 var srcVal = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When a list is assigned into its own slice, a negative step reverses the whole
-                // list. Otherwise the contents stay in the same order.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if ((object)listVal == srcVal)
                 {
-                    if (step < 0)
-                    {
-                        // reverse
-                        ReverseFromSrc(listVal);
-                    }
-                    else
-                    {
-                        // in place copy
-                        for (int i = 0; i < listVal.Count; i++)
-                        {
-                            listVal[i] = listVal[i];
-                        }
-                    }
+                    srcVal = new List<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>(listVal);
                 }
-                else
+                if (srcVal is not IEnumerable<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> container)
                 {
-                    if (srcVal is not IEnumerable<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> container)
-                    {
-                        return 0;
-                    }
-                    iter = container.GetEnumerator();
-                    if (iter == null)
-                    {
-                        return 0;
-                    }
-                    int i = 0;
-                    // Targets run from start in increments of step. For example, start 1, step 2
-                    // and length 3 write to indices 1, 3 and 5.
-                    int index = start;
-                    while (i < length)
-                    {
-                        // The source must yield exactly length items. Items written before a
-                        // shortfall stay written.
-                        if (!iter.MoveNext())
-                        {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        listVal[index] = iter.Current;
-                        index += step;
-                        i++;
-                    }
-                    // Extra source items are also an error, once the slice is full.
-                    if (iter.MoveNext())
+                    return 0;
+                }
+                iter = container.GetEnumerator();
+                if (iter == null)
+                {
+                    return 0;
+                }
+                int i = 0;
+                // Targets run from start in increments of step. For example, start 1, step 2
+                // and length 3 write to indices 1, 3 and 5.
+                int index = start;
+                while (i < length)
+                {
+                    // The source must yield exactly length items. Items written before a
+                    // shortfall stay written.
+                    if (!iter.MoveNext())
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    listVal[index] = iter.Current;
+                    index += step;
+                    i++;
+                }
+                // Extra source items are also an error, once the slice is full.
+                if (iter.MoveNext())
+                {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;
             }

@@ -346,55 +346,38 @@ namespace Aspose.WrpGen.Generic
 
 				if (btp_list == btp_src)
 				{
-					// The source is this same list. A negative step reverses it in place;
-					// otherwise every slot is rewritten with its own value.
-					if (step < 0)
-					{
-						ReverseFromSrc(btp_list);
-					}
-					else
-					{
-						for (int ind = 0; ind < btp_list.Count; ind++)
-						{
-							// Writing each element back to itself goes through the list's setter,
-							// so every slot is assigned although the content stays the same.
-							btp_list[ind] = btp_list[ind]; // generates propery changed event
-						}
-					}
+					btp_src = new List<Attachment>(btp_list);
 				}
-				else
+				var enumerable = btp_src as IEnumerable<Attachment>;
+				if (enumerable == null)
 				{
-					var enumerable = btp_src as IEnumerable<Attachment>;
-					if (enumerable == null)
-					{
-						return 0;
-					}
+					return 0;
+				}
 
-					// get enumeratore (generic)
-					btp_result = enumerable.GetEnumerator();
-					if (btp_result == null)
-					{
-						return 0; // "0/SeqNotProcessed" magic value, it means that the default action can be performed
-					}
+				// get enumeratore (generic)
+				btp_result = enumerable.GetEnumerator();
+				if (btp_result == null)
+				{
+					return 0; // "0/SeqNotProcessed" magic value, it means that the default action can be performed
+				}
 
-					// set items manually
-					for (int len = 0, ind = start; len < length; len++)
-					{
-						// A source shorter than the slice length is rejected here. The MoveNext
-						// check after the loop rejects a longer one.
-						if (!btp_result.MoveNext())
-						{
-							throw new ArgumentException("the length of extended slice not equal to sequence length");
-						}
-
-						btp_list[ind] = btp_result.Current;
-						ind = ind + step;
-					}
-
-					if (btp_result.MoveNext())
+				// set items manually
+				for (int len = 0, ind = start; len < length; len++)
+				{
+					// A source shorter than the slice length is rejected here. The MoveNext
+					// check after the loop rejects a longer one.
+					if (!btp_result.MoveNext())
 					{
 						throw new ArgumentException("the length of extended slice not equal to sequence length");
 					}
+
+					btp_list[ind] = btp_result.Current;
+					ind = ind + step;
+				}
+
+				if (btp_result.MoveNext())
+				{
+					throw new ArgumentException("the length of extended slice not equal to sequence length");
 				}
 
 				return 1;

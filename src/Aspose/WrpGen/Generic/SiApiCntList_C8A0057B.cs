@@ -315,45 +315,33 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiAttachment>)handle.Target;
                 var src = (  (*srcPtr).Kind == VariantKind.ValueType ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target  )  ;
-                // When the source is the list itself, no enumerator is taken over it, so the list
-                // is never read through an enumerator while it is being written.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                        return 1;
-                    }
-
-                    for (int i = 0; i < list.Count; i++)
-                    {
-                        list[i] = list[i];
-                    }
+                    src = new List<MapiAttachment>(list);
                 }
-                else
+                enumerator = (src as IEnumerable<MapiAttachment>)?.GetEnumerator();
+                if (enumerator == null)
+                    return 0;
+
+                // Slice positions run start, start+step, and so on. For example, start 1, step
+                // 2 and length 3 write positions 1, 3 and 5. The caller passes start, length
+                // and step already resolved to in-range values.
+                int position = start;
+                for (int i = 0; i < length; i++)
                 {
-                    enumerator = (src as IEnumerable<MapiAttachment>)?.GetEnumerator();
-                    if (enumerator == null)
-                        return 0;
-
-                    // Slice positions run start, start+step, and so on. For example, start 1, step
-                    // 2 and length 3 write positions 1, 3 and 5. The caller passes start, length
-                    // and step already resolved to in-range values.
-                    int position = start;
-                    for (int i = 0; i < length; i++)
-                    {
-                        // The source must yield exactly length items. Running short here, or
-                        // having items left over below, raises ArgumentException, which is
-                        // reported and gives -1.
-                        if (!(enumerator.MoveNext()))
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        list[position] = enumerator.Current;
-                        position += step;
-                    }
-
-                    if (enumerator.MoveNext())
+                    // The source must yield exactly length items. Running short here, or
+                    // having items left over below, raises ArgumentException, which is
+                    // reported and gives -1.
+                    if (!(enumerator.MoveNext()))
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    list[position] = enumerator.Current;
+                    position += step;
                 }
+
+                if (enumerator.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
 
                  return 1;
             }

@@ -330,60 +330,46 @@ namespace Aspose.WrpGen.Generic
                 var _gch = GCHandle.FromIntPtr(listPtr);
                 var _list = (System.Collections.Generic.IList<global::Aspose.Email.Clients.Pop3.Pop3MessageInfo>) _gch.Target;
                 var _src = (((*srcPtr).Kind == 0)) ? (Object) GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (Object) ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
-                // When the source is this same list, writing element by element would read entries
-                // already overwritten, so the self-assignment is resolved here without
-                // enumerating; a negative step reverses the whole list instead.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if ((Object) _list == (Object) _src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(_list);
-                    }
-                    else
-                    {
-                        for (int i = 0 ; i < _list.Count ; i++)
-                        {
-                            _list[i] = _list[i];
-                        }
-                    }
+                    _src = new System.Collections.Generic.List<global::Aspose.Email.Clients.Pop3.Pop3MessageInfo>(_list);
                 }
-                else
+                var _srcList = _src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Clients.Pop3.Pop3MessageInfo>;
+                if (_srcList is null)
                 {
-                    var _srcList = _src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Clients.Pop3.Pop3MessageInfo>;
-                    if (_srcList is null)
-                    {
-                        return 0;
-                    }
+                    return 0;
+                }
 
-                    _enumerator = _srcList.GetEnumerator();
-                    if (_enumerator is null)
-                    {
-                        return 0;
-                    }
+                _enumerator = _srcList.GetEnumerator();
+                if (_enumerator is null)
+                {
+                    return 0;
+                }
 
-                    // Entries are written at start, start+step, start+2·step, so start, length and
-                    // step must already be normalized and in range; for start 1, step 2, length 3
-                    // the indices are 1, 3, 5.
-                    int _current = start;
-                    for (int i = 0 ; i < length ; i++)
-                    {
-                        // The source must supply exactly length items; running short throws, which
-                        // is reported and returned as -1.
-                        if (!_enumerator.MoveNext())
-                        {
-                            throw new global::System.ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-
-                        _list[_current] = _enumerator.Current;
-                        _current += step;
-                    }
-
-                    // A source with more items than the slice holds is also rejected; entries
-                    // written before either check stay changed.
-                    if (_enumerator.MoveNext())
+                // Entries are written at start, start+step, start+2·step, so start, length and
+                // step must already be normalized and in range; for start 1, step 2, length 3
+                // the indices are 1, 3, 5.
+                int _current = start;
+                for (int i = 0 ; i < length ; i++)
+                {
+                    // The source must supply exactly length items; running short throws, which
+                    // is reported and returned as -1.
+                    if (!_enumerator.MoveNext())
                     {
                         throw new global::System.ArgumentException("the length of extended slice not equal to sequence length");
                     }
+
+                    _list[_current] = _enumerator.Current;
+                    _current += step;
+                }
+
+                // A source with more items than the slice holds is also rejected; entries
+                // written before either check stay changed.
+                if (_enumerator.MoveNext())
+                {
+                    throw new global::System.ArgumentException("the length of extended slice not equal to sequence length");
                 }
 
                 return 1;

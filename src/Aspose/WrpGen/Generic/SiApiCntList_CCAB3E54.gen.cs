@@ -340,50 +340,37 @@ public unsafe static int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
 
         var btp_lqSrc = (*srcPtr).Kind ==  0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-        // Assigning a list to a slice of itself: a negative step reverses the list, and any other
-        // step rewrites each item with itself. start and length are not consulted in this case.
+        // When the source is the list itself, the items are read from a copy taken before any
+        // slot is written.
         if (ReferenceEquals(list, btp_lqSrc))
         {
-            if (step < 0)
-            {
-                ReverseFromSrc(list);
-            }
-            else
-            {
-                for (int startSrc = 0; startSrc < list.Count; startSrc++)
-                {
-                    list[startSrc] = list[startSrc];
-                }
-            }
+            btp_lqSrc = new List<Aspose.Email.PersonalInfo.PostalAddress>(list);
+        }
+        if (btp_lqSrc is IEnumerable<Aspose.Email.PersonalInfo.PostalAddress> enumerable)
+        {
+            srcEnumerator = enumerable.GetEnumerator();
+            if (srcEnumerator is null)
+                return 0;
         }
         else
+            return 0;
+
+        // Each target index is start + i*step. For example, start 1, step 2 and length 3 give
+        // indexes 1, 3 and 5.
+        for (int i = 0, j = start; i < length; i++)
         {
-            if (btp_lqSrc is IEnumerable<Aspose.Email.PersonalInfo.PostalAddress> enumerable)
-            {
-                srcEnumerator = enumerable.GetEnumerator();
-                if (srcEnumerator is null)
-                    return 0;
-            }
-            else
-                return 0;
-
-            // Each target index is start + i*step. For example, start 1, step 2 and length 3 give
-            // indexes 1, 3 and 5.
-            for (int i = 0, j = start; i < length; i++)
-            {
-                if (!srcEnumerator.MoveNext())
-                    throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                list[j] = srcEnumerator.Current;
-
-                j += step;
-            }
-
-            // The source must hold exactly length items. Items written before a shortfall stay
-            // written, since nothing is rolled back.
-            if (srcEnumerator.MoveNext())
+            if (!srcEnumerator.MoveNext())
                 throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+            list[j] = srcEnumerator.Current;
+
+            j += step;
         }
+
+        // The source must hold exactly length items. Items written before a shortfall stay
+        // written, since nothing is rolled back.
+        if (srcEnumerator.MoveNext())
+            throw new ArgumentException("the length of extended slice not equal to sequence length");
 
         return 1;
     }

@@ -354,46 +354,33 @@ namespace Aspose.WrpGen.Generic
                              GCHandle.FromIntPtr((*srcPtr).Value).Target :
                             ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
-                // A self-assignment is handled without enumerating, because writing while
-                // enumerating would break the enumerator. This branch ignores start and length: a
-                // negative step reverses the whole list, and any other step leaves the items in
-                // place.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (tgtList == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(tgtList);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < tgtList.Count; i++)
-                            tgtList[i] = tgtList[i];
-                    }
+                    srcObj = new List<Aspose.Email.AlternateView>(tgtList);
                 }
-                else
+                var srcIEmr = srcObj as IEnumerable<Aspose.Email.AlternateView>;
+
+                if (srcIEmr == null)
+                    return 0; // signal to raise AttributeError
+
+                if ((srcEnumerator = srcIEmr.GetEnumerator()) == null)
+                    return 0; // signal to raise AttributeError
+
+                // The source must yield exactly `length` items; otherwise this throws, leaving
+                // any items already written in place.
+                for (int i = 0, j = start; i < length; i++)
                 {
-                    var srcIEmr = srcObj as IEnumerable<Aspose.Email.AlternateView>;
-
-                    if (srcIEmr == null)
-                        return 0; // signal to raise AttributeError
-
-                    if ((srcEnumerator = srcIEmr.GetEnumerator()) == null)
-                        return 0; // signal to raise AttributeError
-
-                    // The source must yield exactly `length` items; otherwise this throws, leaving
-                    // any items already written in place.
-                    for (int i = 0, j = start; i < length; i++)
-                    {
-                        if (!srcEnumerator.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                        tgtList[j] = srcEnumerator.Current;
-                        j += step;
-                    }
-
-                    if (srcEnumerator.MoveNext())
+                    if (!srcEnumerator.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                    tgtList[j] = srcEnumerator.Current;
+                    j += step;
                 }
+
+                if (srcEnumerator.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             }
             #region Catch

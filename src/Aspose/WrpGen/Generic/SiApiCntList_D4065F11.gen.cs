@@ -323,49 +323,36 @@ public unsafe static int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
 
         var btp_lqSrc = (*srcPtr).Kind ==  0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-        // With the source being the list itself, a negative step reverses it and any other step
-        // leaves the order unchanged, ignoring start and length.
+        // When the source is the list itself, the items are read from a copy taken before any
+        // slot is written.
         if (ReferenceEquals(list, btp_lqSrc))
         {
-            if (step < 0)
-            {
-                ReverseFromSrc(list);
-            }
-            else
-            {
-                for (int startSrc = 0; startSrc < list.Count; startSrc++)
-                {
-                    list[startSrc] = list[startSrc];
-                }
-            }
+            btp_lqSrc = new List<Aspose.Email.PersonalInfo.Url>(list);
+        }
+        if (btp_lqSrc is IEnumerable<Aspose.Email.PersonalInfo.Url> enumerable)
+        {
+            srcEnumerator = enumerable.GetEnumerator();
+            if (srcEnumerator is null)
+                return 0;
         }
         else
+            return 0;
+
+        // Targets are start + i*step: start 0, step 3 and length 2 give 0 and 3.
+        for (int i = 0, j = start; i < length; i++)
         {
-            if (btp_lqSrc is IEnumerable<Aspose.Email.PersonalInfo.Url> enumerable)
-            {
-                srcEnumerator = enumerable.GetEnumerator();
-                if (srcEnumerator is null)
-                    return 0;
-            }
-            else
-                return 0;
-
-            // Targets are start + i*step: start 0, step 3 and length 2 give 0 and 3.
-            for (int i = 0, j = start; i < length; i++)
-            {
-                if (!srcEnumerator.MoveNext())
-                    throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                list[j] = srcEnumerator.Current;
-
-                j += step;
-            }
-
-            // The lengths must match exactly; a mismatch is reported as -1 after the earlier
-            // writes have been kept.
-            if (srcEnumerator.MoveNext())
+            if (!srcEnumerator.MoveNext())
                 throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+            list[j] = srcEnumerator.Current;
+
+            j += step;
         }
+
+        // The lengths must match exactly; a mismatch is reported as -1 after the earlier
+        // writes have been kept.
+        if (srcEnumerator.MoveNext())
+            throw new ArgumentException("the length of extended slice not equal to sequence length");
 
         return 1;
     }

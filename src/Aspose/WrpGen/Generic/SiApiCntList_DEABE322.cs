@@ -348,24 +348,13 @@ namespace Aspose.WrpGen.Generic
         var self = (IList<Attachment>)selfHandle.Target;
         var srcVal = srcPtr->Kind == VariantTag.Obj ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-        // When the list is assigned into its own slice, there is no enumerator and the loop below
-        // is skipped. A negative step reverses the whole list, otherwise every element is written
-        // back onto itself. Start and length are not used in this case.
+        // When the source is the list itself, the items are read from a copy taken before any
+        // slot is written.
         if (self == srcVal)
         {
-          if (step < 0)
-          {
-            ReverseFromSrc(self);
-          }
-          else
-          {
-            for (int k = 0; k < self.Count; k++)
-            {
-              self[k] = self[k];
-            }
-          }
+          srcVal = new List<Attachment>(self);
         }
-        else if (srcVal is IEnumerable<Attachment> asEnum)
+        if (srcVal is IEnumerable<Attachment> asEnum)
         {
           if ((src = asEnum.GetEnumerator()) == null)
           {

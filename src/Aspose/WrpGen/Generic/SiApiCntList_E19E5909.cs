@@ -345,24 +345,13 @@ namespace Aspose.WrpGen.Generic
         var self = (IList<FolderInfo>)selfHandle.Target;
         var srcVal = srcPtr->Kind == VariantTag.Obj ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-        // For assignment from itself, no enumerator is made. A negative step reverses the whole
-        // list, and otherwise each element is written back onto itself, with start and length
-        // ignored.
+        // When the source is the list itself, the items are read from a copy taken before any
+        // slot is written.
         if (self == srcVal)
         {
-          if (step < 0)
-          {
-            ReverseFromSrc(self);
-          }
-          else
-          {
-            for (int k = 0; k < self.Count; k++)
-            {
-              self[k] = self[k];
-            }
-          }
+          srcVal = new List<FolderInfo>(self);
         }
-        else if (srcVal is IEnumerable<FolderInfo> asEnum)
+        if (srcVal is IEnumerable<FolderInfo> asEnum)
         {
           if ((src = asEnum.GetEnumerator()) == null)
           {

@@ -333,22 +333,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) 
                     : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
                 
-                // When the source is the list itself, a negative step reverses it and any other
-                // step rewrites every item with itself, without using start or length.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if(object.ReferenceEquals(list, src))
-                {                    
-                    if(step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else 
-                    {
-                        for(int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];                    
-                        }
-                    }
-                    return 1;
+                {
+                    src = new List<Aspose.Email.AlternateView>(list);
                 }   
                                 
                 var en = src as IEnumerable<Aspose.Email.AlternateView>;

@@ -331,22 +331,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) 
                     : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
                 
-                // For a self-assignment, a negative step reverses the whole list and otherwise
-                // every item is rewritten in place; start and length are ignored here.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if(object.ReferenceEquals(list, src))
-                {                    
-                    if(step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else 
-                    {
-                        for(int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];                    
-                        }
-                    }
-                    return 1;
+                {
+                    src = new List<Aspose.Email.PersonalInfo.VCard.VCardEmail>(list);
                 }   
                                 
                 var en = src as IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardEmail>;

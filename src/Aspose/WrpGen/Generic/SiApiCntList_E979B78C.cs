@@ -379,25 +379,11 @@ namespace Aspose.WrpGen.Generic
 				GCHandle gCHandle = GCHandle.FromIntPtr(listPtr);
 				IList<MapiDistributionListMember> list = (IList<MapiDistributionListMember>)gCHandle.Target;
 				object obj = ((((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target));
-				// Assigning a slice of the list from the list itself is only done as a whole-list
-				// copy here: a negative step reverses it and a positive step leaves the order
-				// unchanged. The start and length arguments are not used on this path.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if (list == obj)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						// Each element is assigned back onto itself, so the contents stay the same
-						// while every index still goes through the list's setter.
-						for (int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
-					return 1;
+					obj = new List<MapiDistributionListMember>(list);
 				}
 				IEnumerable<MapiDistributionListMember> enumerable = obj as IEnumerable<MapiDistributionListMember>;
 				if (enumerable == null)

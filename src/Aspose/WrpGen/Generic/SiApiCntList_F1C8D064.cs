@@ -329,47 +329,32 @@ namespace Aspose.WrpGen.Generic
 				var src = (srcPtr->Kind==0
 				           ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 				           : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
-				// When a slice is assigned from the list itself, the slice covers the whole list.
-				// A negative step then means a reversed copy, and a positive step leaves the
-				// contents unchanged. The self-assignment loop keeps a write on every index, as
-				// the general path would.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if((object)l == src)
-				{	// let srcEtor == null
-					if(step < 0)
-					{
-						ReverseFromSrc(l);
-					}
-					else
-					{
-						for(Int32 i = 0; i < l.Count; i++)
-						{
-							l[i] = l[i];
-						}
-					}
-				}
-				else
 				{
-					var srcEnumerable = src as System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.InstantMessengerAddress>;
-					if(srcEnumerable == null)
-						return 0;
-					srcEtor = srcEnumerable.GetEnumerator();
-					if(srcEtor == null)
-						return 0;
-					
-					// replace	
-					Int32 i = 0;
-					Int32 ind = start;
-					for(; i < length; i++)
-					{
-						if(srcEtor.MoveNext() == false)
-							throw new ArgumentException("the length of extended slice not equal to sequence length");
-						
-						l[ind]=srcEtor.Current;
-						ind = ind + step;
-					}
-					if(srcEtor.MoveNext())
-						throw new ArgumentException("the length of extended slice not equal to sequence length");
+					src = new System.Collections.Generic.List<Aspose.Email.PersonalInfo.InstantMessengerAddress>(l);
 				}
+				var srcEnumerable = src as System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.InstantMessengerAddress>;
+				if(srcEnumerable == null)
+					return 0;
+				srcEtor = srcEnumerable.GetEnumerator();
+				if(srcEtor == null)
+					return 0;
+				
+				// replace	
+				Int32 i = 0;
+				Int32 ind = start;
+				for(; i < length; i++)
+				{
+					if(srcEtor.MoveNext() == false)
+						throw new ArgumentException("the length of extended slice not equal to sequence length");
+					
+					l[ind]=srcEtor.Current;
+					ind = ind + step;
+				}
+				if(srcEtor.MoveNext())
+					throw new ArgumentException("the length of extended slice not equal to sequence length");
 				
 				return 1;
 			}

@@ -377,21 +377,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the list itself, it is never enumerated while its elements
-                // are being written. A negative step reverses the whole list, and any other step
-                // writes each element back in place.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (Object.ReferenceEquals(list, obj))
                 {
-                    // Special case a and a[start::step] = a.
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++) list[i] = list[i];
-                    }
-                    return 1;
+                    obj = new List<Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber>(list);
                 }
 
                 var enumerable = obj as IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber>;
