@@ -185,23 +185,12 @@ namespace Aspose.WrpGen.Generic
                     var srcGch = GCHandle.FromIntPtr((*srcPtr).Value);
                     srcArray = srcGch.Target;
                 }
-                // When the source is this same array, only whole-array assignment is handled: a
-                // negative step reverses in place, otherwise the elements are left as they are.
+                // When the source is this same array, it is read from a copy, so no element is
+                // read after being overwritten.
                 if (disArray == srcArray)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(disArray);
-                    }
-                    else
-                    {
-                        for (int di = 0; di < disArray.Length; di++)
-                        {
-                            disArray[di] = disArray[di];
-                        }
-                    }
+                    srcArray = disArray.Clone();
                 }
-                else
                 {
                     srcen = (srcArray as IEnumerable<SysType>)?.GetEnumerator();
                     // A source that does not enumerate this element type makes the call return 0
@@ -313,9 +302,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Length + 1 added, so end = -1 on 5 elements becomes 5
-                    // and still covers the last element.
-                    end += (array.Length + 1);
+                    // A negative end gets Length added, so end = -1 on 5 elements becomes 4
+                    // and excludes the last element.
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {
@@ -482,7 +471,19 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr ptr_0)
         {
-            return GenericMarshaler.ToNotNullInstance(ptr_0) is ArrayType ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(ptr_0) is ArrayType ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -170,23 +170,13 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 var list = (Aspose.Email.Clients.Activity.ContentInfo[])gch.Target;
                 var obj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment is handled separately so reads do not see slots already
-                // overwritten; a negative step can only be the whole reversed slice.
+                // Self-assignment reads from a copy so reads do not see slots already
+                // overwritten.
                 if (ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = list.Clone();
                 }
-                else if (obj is IEnumerable<Aspose.Email.Clients.Activity.ContentInfo> srcSeq && (enumerator = srcSeq.GetEnumerator()) is not null)
+                if (obj is IEnumerable<Aspose.Email.Clients.Activity.ContentInfo> srcSeq && (enumerator = srcSeq.GetEnumerator()) is not null)
                 {
                     // The index advances by 'step' from 'start'; for example, start=4, step=-2 and
                     // length=3 writes to 4, 2 and 0.
@@ -282,9 +272,9 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == PyCtl.False) end = list.Length;
                 if (end < 0)
                 {
-                    // With Length 4, an end of -1 becomes 4, so the final element stays inside the
-                    // search range.
-                    end += list.Length + 1;
+                    // With Length 4, an end of -1 becomes 3, so the final element is excluded from
+                    // the search range.
+                    end += list.Length;
                 }
                 if (end > list.Length) end = list.Length;
                 // If start is at or past end after clamping, nothing is searched.
@@ -382,8 +372,20 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ContentInfo[]) ? 
-                PyCtl.True : PyCtl.False;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ContentInfo[]) ? 
+                    PyCtl.True : PyCtl.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exceptionObj)
+            {
+                ExchangeHost.ReportException(exceptionObj);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast is unchecked, so a mismatch is reported and returns False.

@@ -181,25 +181,12 @@ namespace Aspose.WrpGen.Generic
                 // wrapper whose Target is the real source.
                 var obj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning the array to a slice of itself must not read from slots that are being
-                // overwritten. A negative step can only mean the full reversed slice, so reversing
-                // in place gives the same result.
+                // overwritten, so the items are read from a copy.
                 if (ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        // Assigning an array to itself with a non-negative step leaves every
-                        // element as it was.
-                        for (int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = list.Clone();
                 }
-                else if (obj is IEnumerable<Aspose.Email.Clients.Activity.ModifiedProperty> srcSeq && (enumerator = srcSeq.GetEnumerator()) is not null)
+                if (obj is IEnumerable<Aspose.Email.Clients.Activity.ModifiedProperty> srcSeq && (enumerator = srcSeq.GetEnumerator()) is not null)
                 {
                     // For example, with start=1, step=2 and length=3, the loop writes indexes 1, 3
                     // and 5 from the first three source items.
@@ -300,9 +287,9 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == PyCtl.False) end = list.Length;
                 if (end < 0)
                 {
-                    // Adds Length + 1 rather than Length; for example, with Length 5, an end of -1
-                    // becomes 5, not 4.
-                    end += list.Length + 1;
+                    // Counts back from the end; for example, with Length 5, an end of -1
+                    // becomes 4.
+                    end += list.Length;
                 }
                 if (end > list.Length) end = list.Length;
                 // An empty or inverted range skips the search and returns -1.
@@ -470,12 +457,24 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// This has no try block, so an exception from the marshaler is not caught here.
+        /// An exception from the marshaler is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ModifiedProperty[]) ? 
-                PyCtl.True : PyCtl.False;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ModifiedProperty[]) ? 
+                    PyCtl.True : PyCtl.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exceptionObj)
+            {
+                ExchangeHost.ReportException(exceptionObj);
+                return -1;
+            }
         }
         /// <summary>
         /// A failed cast is reported and returns False instead of throwing.

@@ -292,49 +292,37 @@ namespace Aspose.WrpGen.Generic
             {
                 IList<object> list = (IList<object>)GCHandle.FromIntPtr(listPtr).Target;
                 object obj = 0 != (*srcPtr).Kind ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // When a list is assigned to its own slice, a negative step is handled as a full
-                // reversal and a positive step rewrites every element unchanged. The start, length
-                // and step values are not used on this path.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (list == obj)
                 {
-                    if (step < 0)
-                    {
-                        SiApiCntList_F372CE9B.ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Count; ++index)
-                            list[index] = list[index];
-                    }
+                    obj = new List<object>(list);
                 }
-                else
+                IEnumerable<object> enumerable = obj as IEnumerable<object>;
+                if (enumerable == null)
+                    return 0;
+                IEnumerator<object> enumerator = enumerable.GetEnumerator();
+                if (enumerator == null)
+                    return 0;
+                using (enumerator)
                 {
-                    IEnumerable<object> enumerable = obj as IEnumerable<object>;
-                    if (enumerable == null)
-                        return 0;
-                    IEnumerator<object> enumerator = enumerable.GetEnumerator();
-                    if (enumerator == null)
-                        return 0;
-                    using (enumerator)
+                    // Start, length and step must already describe valid indices. The target
+                    // index starts at start and moves by step for each value, so start 1,
+                    // length 3, step 2 writes to 1, 3 and 5.
+                    int num1 = 0;
+                    int num2 = start;
+                    for (; num1 < length; ++num1)
                     {
-                        // Start, length and step must already describe valid indices. The target
-                        // index starts at start and moves by step for each value, so start 1,
-                        // length 3, step 2 writes to 1, 3 and 5.
-                        int num1 = 0;
-                        int num2 = start;
-                        for (; num1 < length; ++num1)
-                        {
-                            // The source has to yield exactly length items. Having too few throws
-                            // here, and having too many throws after the loop. Items written
-                            // before the throw stay in the list.
-                            if (!((IEnumerator)enumerator).MoveNext())
-                                throw new ArgumentException("the length of extended slice not equal to sequence length");
-                            list[num2] = enumerator.Current;
-                            num2 += step;
-                        }
-                        if (((IEnumerator)enumerator).MoveNext())
+                        // The source has to yield exactly length items. Having too few throws
+                        // here, and having too many throws after the loop. Items written
+                        // before the throw stay in the list.
+                        if (!((IEnumerator)enumerator).MoveNext())
                             throw new ArgumentException("the length of extended slice not equal to sequence length");
+                        list[num2] = enumerator.Current;
+                        num2 += step;
                     }
+                    if (((IEnumerator)enumerator).MoveNext())
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;
             }
@@ -353,16 +341,16 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                // Each RemoveAt shifts the later items down by one, so step is applied to the
-                // already shortened list. With step 1, removing at start repeatedly is what is
-                // expected. Indices are not checked here.
+                // Each RemoveAt shifts the later items down by one, so a positive step moves on by
+                // step - 1. With step 1, removing at start repeatedly is what is expected. Indices
+                // are not checked here.
                 IList<object> target = (IList<object>) GCHandle.FromIntPtr(listPtr).Target;
                 int index1 = 0;
                 int index2 = start;
                 for (; index1 < length; ++index1)
                 {
                     target.RemoveAt(index2);
-                    index2 += step;
+                    index2 += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException ex)
@@ -432,10 +420,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (0 == hasEnd)
                     end = list.Count;
-                // A negative end has Count plus 1 added to it, so with Count 5, -1 becomes 5. This
-                // is one more than Python's list.index would use.
+                // A negative end has Count added to it, so with Count 5, -1 becomes 4.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 object obj = VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt);
@@ -544,9 +531,20 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            // This is not wrapped in try/catch, so an exception while reading the variant
-            // propagates to the caller.
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<object> ? 1 : 0;
+            // An exception while reading the variant is reported, and -1 is returned.
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<object> ? 1 : 0;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

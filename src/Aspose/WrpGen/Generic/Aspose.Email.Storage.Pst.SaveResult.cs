@@ -487,24 +487,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the source is the target list itself, a negative step reverses the list in
-                // place. Otherwise each item is written back to its own slot, which leaves the
-                // contents unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (list == srcList)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i += 1)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    srcList = list.ToArray();
                 }
 
                 var genEnum = srcList as System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.SaveResult>;
@@ -567,20 +554,20 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<Aspose.Email.Storage.Pst.SaveResult>)GCHandle.FromIntPtr(listPtr).Target;
 
-                // Step -1 means the host passes a contiguous run beginning at start, which
-                // RemoveRange removes in one call.
-                if (step == -1)
+                // Step 1 or -1 means the host passes a contiguous run beginning or ending at start,
+                // which RemoveRange removes in one call.
+                if (step == 1 || step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(step == -1 ? start - length + 1 : start, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one before index advances by
-                    // step.
+                    // Each RemoveAt shifts the later items down by one, so a positive step advances
+                    // index by step - 1.
                     for (int i = 0, index = start; i < length; i += 1)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -660,7 +647,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
@@ -783,10 +770,22 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            // Has no try block, so an exception from ToNotNullInstance is not caught here.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is System.Collections.Generic.List<Aspose.Email.Storage.Pst.SaveResult>
-                ? 1
-                : 0;
+            // An exception from ToNotNullInstance is reported, and -1 is returned.
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is System.Collections.Generic.List<Aspose.Email.Storage.Pst.SaveResult>
+                    ? 1
+                    : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

@@ -332,24 +332,11 @@ namespace Aspose.WrpGen.Generic
             {
                 global::System.Collections.Generic.IList<global::Aspose.Email.Tools.Logging.IAppender> list = (global::System.Collections.Generic.IList<global::Aspose.Email.Tools.Logging.IAppender>)GCHandle.FromIntPtr(listPtr).Target;
                 object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // When the source is the list itself, reading and writing the same list would
-                // interfere, so self-assignment is handled separately: a negative step reverses
-                // the whole list, otherwise the items are written back unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    src = new global::System.Collections.Generic.List<global::Aspose.Email.Tools.Logging.IAppender>(list);
                 }
 
                 global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender> gice = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender>;
@@ -392,9 +379,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items one at a time. The positions are not adjusted after each RemoveAt,
-        /// so the caller must pass start and step already chosen for that shifting. An out-of-range
-        /// index is only reported and leaves the earlier removals in place.
+        /// Removes length items one at a time. Each RemoveAt shifts the later items down, so a
+        /// positive step moves on by step - 1. An out-of-range index is only reported and leaves
+        /// the earlier removals in place.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -404,7 +391,7 @@ namespace Aspose.WrpGen.Generic
                 for (int j = 0, i = start; j < length; j++)
                 {
                     list.RemoveAt(i);
-                    i += step;
+                    i += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -472,11 +459,11 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end is shifted by Count + 1, so for Count 5 an end of -1 becomes 5
-                // and an end of -2 becomes 4.
+                // A negative end is shifted by Count, so for Count 5 an end of -1 becomes 4
+                // and an end of -2 becomes 3.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

@@ -315,23 +315,11 @@ namespace Aspose.WrpGen.Generic
             {
                 global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.MapiTask> list = (global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.MapiTask>)GCHandle.FromIntPtr(listPtr).Target;
                 object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // Self-assignment avoids reading from the list while writing to it: a negative
-                // step reverses it, any other step leaves the items as they are.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    src = new global::System.Collections.Generic.List<global::Aspose.Email.Mapi.MapiTask>(list);
                 }
 
                 global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask> gice = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask>;
@@ -370,9 +358,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts later items left and the index is not corrected, so the caller
-        /// supplies start and step for that shifting. The first failing index stops the loop, and
-        /// it is only reported.
+        /// Each RemoveAt shifts later items left, so a positive step moves the index on by
+        /// step - 1. The first failing index stops the loop, and it is only reported.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -382,7 +369,7 @@ namespace Aspose.WrpGen.Generic
                 for (int j = 0, i = start; j < length; j++)
                 {
                     list.RemoveAt(i);
-                    i += step;
+                    i += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -447,10 +434,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end is shifted by Count + 1: with Count 4, -1 gives 4 and -3 gives 2.
+                // A negative end is shifted by Count: with Count 4, -1 gives 3 and -3 gives 1.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

@@ -323,21 +323,10 @@ namespace Aspose.WrpGen.Generic
                 object srcObj;
                 if (srcPtr->Kind == 0) srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
                 else srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a slice from the list itself is decided by the sign of step alone: a
-                // negative step reverses the whole list, anything else leaves it as it is. start
-                // and length are not consulted here.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(natSelf, srcObj))
-                {
-                    if (step < 0) natSelf.Reverse();
-                    else
-                    {
-                        // Assigning each element to its own slot changes no value, but it goes
-                        // through the indexer, as a normal slice assignment would.
-                        for (int i = 0; i < natSelf.Count; ++i)
-                            natSelf[i] = natSelf[i];
-                    }
-                    return 1;
-                }
+                    srcObj = natSelf.ToArray();
                 System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardContact> intfIterable = srcObj as System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardContact>;
                 // Unlike SqInplaceConcat, this method does not accept a bare enumerator. A source
                 // that is not an IEnumerable of VCardContact returns 0.
@@ -374,17 +363,16 @@ namespace Aspose.WrpGen.Generic
                 // contiguous block and one RemoveRange takes them all.
                 if (step == -1)
                 {
-                    natSelf.RemoveRange(start, length);
+                    natSelf.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt moves later items one place left, so index is computed against
-                    // the list as it is after the earlier removals. The caller must supply start
-                    // and step with that in mind.
+                    // Each RemoveAt moves later items one place left, so a positive step moves
+                    // index on by step - 1.
                     for (int i = 0, index = start; i < length; ++i)
                     {
                         natSelf.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -436,9 +424,9 @@ namespace Aspose.WrpGen.Generic
                 // hasStart is not consulted, so an omitted start needs start passed as 0.
                 if (start < 0) { start += natSelf.Count; if (start < 0) start = 0; }
                 if (hasEnd == 0) end = natSelf.Count;
-                // A negative end wraps as Count + 1 + end, so -1 on a list of 5 becomes 5. An end
+                // A negative end wraps as Count + end, so -1 on a list of 5 becomes 4. An end
                 // past Count is clamped to Count.
-                if (end < 0) end += natSelf.Count + 1; if (end > natSelf.Count) end = natSelf.Count;
+                if (end < 0) end += natSelf.Count; if (end > natSelf.Count) end = natSelf.Count;
                 // The result is an index into the whole list, or -1 if nothing is found. -1 is
                 // also returned after a reported exception.
                 if (start < end) return natSelf.IndexOf((Aspose.Email.PersonalInfo.VCard.VCardContact)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0), start, end - start);
@@ -507,12 +495,16 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// This method has no try block, so any exception from the marshaler reaches the host as an
-        /// uncaught exception instead of being reported.
+        /// An exception from the marshaler is reported, and -1 is returned.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Email.PersonalInfo.VCard.VCardContact> != null ? 1 : 0;
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Email.PersonalInfo.VCard.VCardContact> != null ? 1 : 0;
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            catch(System.Exception __ex__) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex__); return -1; }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

@@ -160,20 +160,12 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is a plain object. Any other kind is a wrapped struct whose Target holds
                 // the value.
                 object? _value_1 = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to a slice of itself is handled without enumerating it,
-                // because the enumeration would read elements this loop has already overwritten. A
-                // negative step is treated as a full reverse.
+                // Assigning the array to a slice of itself enumerates a copy of it, because
+                // enumerating the array would read elements this loop has already overwritten.
                 if (ReferenceEquals(_dest_2, _value_1)) {
-                    if (step < 0) {
-                        Array.Reverse(_dest_2);
-                    }
-                    else {
-                        for (int i_1 = 0; i_1 < _dest_2.Length; i_1++) {
-                            _dest_2[i_1] = _dest_2[i_1];
-                        }
-                    }
+                    _value_1 = _dest_2.Clone();
                 }
-                else {
+                {
                     IEnumerable<ExtendedProperty>? _iter_2 = _value_1 as IEnumerable<ExtendedProperty>;
                     if (_iter_2 == null) {
                         return 0;
@@ -272,9 +264,9 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 if (hasEnd == 0) end = _src_1.Length;
-                // Adds Length + 1, not Length, so end -1 maps to Length. For example, with Length
-                // 5 and end -1, the search covers up to index 4 inclusive.
-                if (end < 0) end += _src_1.Length + 1;
+                // Adds Length, so end -1 maps to Length - 1. For example, with Length
+                // 5 and end -1, the search covers up to index 3 inclusive.
+                if (end < 0) end += _src_1.Length;
                 if (end > _src_1.Length) end = _src_1.Length;
                 if (start < end) return Array.IndexOf(_src_1, (ExtendedProperty)GenericMarshaler.ToObjInstance(iarg_0), start, end - start);
                 return -1;
@@ -409,7 +401,16 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is ExtendedProperty[] ? 1 : 0;
+            try {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is ExtendedProperty[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException _) {
+                return -1;
+            }
+            catch (Exception exc_1) {
+                ExchangeHost.ReportException(exc_1);
+                return -1;
+            }
         }
 
         /// <summary>

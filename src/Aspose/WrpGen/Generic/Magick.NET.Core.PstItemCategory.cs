@@ -505,53 +505,38 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Storage.Pst.PstItemCategory> target = (List<Aspose.Email.Storage.Pst.PstItemCategory>)hList.Target;
                 object srcList_Target = (((*srcPtr).Kind == 0) ? (GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)) : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)).Target));
-                // When the source is the list itself, a negative step is taken to be a reversed
-                // full slice, so the list is reversed. Any other step is taken to be the full
-                // slice in order, and each element is written back unchanged. The start and length
-                // arguments are not consulted on this path.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if ((object.ReferenceEquals(target, srcList_Target)))
                 {
-                    if ((step < 0))
-                    {
-                        target.Reverse();
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; (i < target.Count); ++i)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
+                    srcList_Target = target.ToArray();
                 }
-                else
+                IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory> srcList_Target_itered = srcList_Target as IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory>;
+                if (srcList_Target_itered == null)
                 {
-                    IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory> srcList_Target_itered = srcList_Target as IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory>;
-                    if (srcList_Target_itered == null)
-                    {
-                        return 0;
-                    }
-                    srcList_Target_enumerator_res = srcList_Target_itered.GetEnumerator();
-                    if (srcList_Target_enumerator_res == null)
-                    {
-                        return 0;
-                    }
-                    Int32 cur = start;
-                    for (Int32 i = 0; (i < length); ++i)
-                    {
-                        if ((srcList_Target_enumerator_res.MoveNext() == false))
-                        {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        target[cur] = srcList_Target_enumerator_res.Current;
-                        // Example: with start 1, step 2 and length 3, the writes go to indices 1,
-                        // 3 and 5. Out-of-range indices throw from the List indexer and are
-                        // reported.
-                        cur = unchecked(cur + step);
-                    }
-                    if ((srcList_Target_enumerator_res.MoveNext()))
+                    return 0;
+                }
+                srcList_Target_enumerator_res = srcList_Target_itered.GetEnumerator();
+                if (srcList_Target_enumerator_res == null)
+                {
+                    return 0;
+                }
+                Int32 cur = start;
+                for (Int32 i = 0; (i < length); ++i)
+                {
+                    if ((srcList_Target_enumerator_res.MoveNext() == false))
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    target[cur] = srcList_Target_enumerator_res.Current;
+                    // Example: with start 1, step 2 and length 3, the writes go to indices 1,
+                    // 3 and 5. Out-of-range indices throw from the List indexer and are
+                    // reported.
+                    cur = unchecked(cur + step);
+                }
+                if ((srcList_Target_enumerator_res.MoveNext()))
+                {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;
             }
@@ -574,7 +559,7 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// Deletes a slice already resolved by the host. The step == -1 branch removes length items
-        /// starting at start as one contiguous block.
+        /// ending at start as one contiguous block.
         /// </summary>
         public unsafe static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
         {
@@ -584,17 +569,17 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Email.Storage.Pst.PstItemCategory> local_target = (List<Aspose.Email.Storage.Pst.PstItemCategory>)hList.Target;
                 if ((step == -1))
                 {
-                    local_target.RemoveRange(start, length);
+                    local_target.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     Int32 cur = start;
                     for (Int32 i = 0; (i < length); ++i)
                     {
-                        // Each RemoveAt shifts the later items down by one, so cur always moves
-                        // forward by the raw step from the shifted positions.
+                        // Each RemoveAt shifts the later items down by one, so a positive step
+                        // moves cur on by step - 1.
                         local_target.RemoveAt(cur);
-                        cur = unchecked(cur + step);
+                        cur = unchecked(cur + (step > 0 ? step - 1 : step));
                     }
                 }
             }
@@ -686,9 +671,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ((end < 0))
                 {
-                    // A negative end is shifted by Count + 1, not by Count. With 5 items, -1 gives
-                    // 5 and -2 gives 4.
-                    end = (end + local_target.Count + 1);
+                    // A negative end is shifted by Count. With 5 items, -1 gives 4 and -2 gives 3.
+                    end = (end + local_target.Count);
                 }
                 if (end > (local_target.Count))
                 {
@@ -795,7 +779,19 @@ namespace Aspose.WrpGen.Generic
         }
         public unsafe static Int32 btp_IsAssignable(IntPtr iarg_0)
         {
-            return (((GenericMarshaler.ToNotNullInstance(iarg_0)) is List<Aspose.Email.Storage.Pst.PstItemCategory>) ? 1 : 0);
+            try
+            {
+                return (((GenericMarshaler.ToNotNullInstance(iarg_0)) is List<Aspose.Email.Storage.Pst.PstItemCategory>) ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// The cast throws for other types. The exception is reported and 0 is returned.

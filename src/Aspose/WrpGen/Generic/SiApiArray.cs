@@ -250,22 +250,7 @@ public static class SiApiArray_5889DEF1
 			// typemap into-value managed2variant
 			if (listPtr_0 == src)
 			{
-				// Assigning the array to a slice of itself: a negative step reverses the whole
-				// array, and start and length are not used.
-				if (step < 0)
-				{
-					// This reverses the full array in place, so no copy of src is needed even
-					// though src and the target are the same object.
-					Array.Reverse(listPtr_0);
-				}
-				else
-				{
-					// With a non-negative step, each item is written back to its own slot, so the
-					// contents stay the same.
-					for (Int32 i = 0; i < listPtr_0.Length; i += 1)
-					listPtr_0[i] = listPtr_0[i];
-				}
-				return 1;
+				src = listPtr_0.Clone();
 			}
 			// Any IEnumerable of this element type is accepted, including List and other arrays.
 			IEnumerable<Aspose.Email.Clients.Imap.ImapQuotaRoot> src_0 = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapQuotaRoot>;
@@ -390,9 +375,9 @@ public static class SiApiArray_5889DEF1
 			end = managedInstance_listPtr.Length;
 			if (end < 0)
 			{
-				// A negative end has Length + 1 added: with Length 5, end -2 becomes 4. An end
+				// A negative end has Length added: with Length 5, end -2 becomes 3. An end
 				// still below 0 makes start < end false, so -1 is returned.
-				end += managedInstance_listPtr.Length + 1;
+				end += managedInstance_listPtr.Length;
 			}
 			if (end > managedInstance_listPtr.Length)
 			end = managedInstance_listPtr.Length;
@@ -524,9 +509,21 @@ public static class SiApiArray_5889DEF1
 		IntPtr arg_0
 	)
 	{
-		// This method has no try block, so any exception from the conversion reaches the caller.
-		return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapQuotaRoot[])
-			? 1 : 0;
+		// An exception from the conversion is reported and -1 is returned.
+		try
+		{
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Imap.ImapQuotaRoot[])
+				? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	
 	// NewValue: __ReInterpretObj__
@@ -809,17 +806,7 @@ public static class SiApiArray_7A61B2BF
 			// typemap into-value managed2variant
 			if (listPtr_0 == src)
 			{
-				// Self-assignment with a negative step reverses the whole array.
-				if (step < 0)
-				{
-					Array.Reverse(listPtr_0);
-				}
-				else
-				{
-					for (Int32 i = 0; i < listPtr_0.Length; i += 1)
-					listPtr_0[i] = listPtr_0[i];
-				}
-				return 1;
+				src = listPtr_0.Clone();
 			}
 			IEnumerable<Aspose.Email.Clients.Activity.ContentInfo> src_0 = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Activity.ContentInfo>;
 			if (src_0 == null)
@@ -935,8 +922,8 @@ public static class SiApiArray_7A61B2BF
 			end = managedInstance_listPtr.Length;
 			if (end < 0)
 			{
-				// With Length 5, end -1 becomes 5, which is the whole tail.
-				end += managedInstance_listPtr.Length + 1;
+				// With Length 5, end -1 becomes 4, which leaves out the last item.
+				end += managedInstance_listPtr.Length;
 			}
 			if (end > managedInstance_listPtr.Length)
 			end = managedInstance_listPtr.Length;
@@ -1061,9 +1048,21 @@ public static class SiApiArray_7A61B2BF
 		IntPtr arg_0
 	)
 	{
-		// This method has no try block, so exceptions reach the caller.
-		return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ContentInfo[])
-			? 1 : 0;
+		// An exception from the conversion is reported and -1 is returned.
+		try
+		{
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ContentInfo[])
+				? 1 : 0;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (Exception ex)
+		{
+			ExchangeHost.ReportException(ex);
+			return -1;
+		}
 	}
 	
 	// NewValue: __ReInterpretObj__

@@ -146,17 +146,8 @@ namespace Aspose.WrpGen.Generic
                     caller = GCHandle.FromIntPtr(callerArg.Value).Target;
                 if (me == caller)
                 {
-                    if (step < 0)
-                        Array.Reverse(me);
-                    else
-                    {
-                        for (var me_pos = 0; me_pos < me.Length; me_pos++)
-                        {
-                            me[me_pos] = (Aspose.Email.Clients.Activity.Content)me[me_pos];
-                        }
-                    }
+                    caller = me.Clone();
                 }
-                else
                 {
                     var ti_0 = (caller as IEnumerable<Aspose.Email.Clients.Activity.Content>);
                     if (ti_0 == null)
@@ -261,7 +252,7 @@ namespace Aspose.WrpGen.Generic
                     end = me.Length;
                 else if (end < 0)
                 {
-                    end += me.Length + 1;
+                    end += me.Length;
                 }
                 if (end > me.Length)
                     end = me.Length;
@@ -358,7 +349,19 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.Content[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.Content[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {

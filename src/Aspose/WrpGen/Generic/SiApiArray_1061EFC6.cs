@@ -188,23 +188,11 @@ public static class SiApiArray_1061EFC6 {
                 _ => (object)((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target,
             };
 
-            // When the source and target are the same array, the slice is handled in place so it
-            // never reads elements that were already overwritten.
+            // When the source and target are the same array, the items are read from a copy so
+            // no element is read after it was overwritten.
             if (ReferenceEquals(list, listSeq))
             {
-                if (step < 0)
-                {
-                    Array.Reverse(list);
-                }
-                else
-                {
-                    for (int sourceIndex = 0; sourceIndex < list.Length; sourceIndex++)
-                    {
-                        list[sourceIndex] = list[sourceIndex];
-                    }
-                }
-
-                return 1;
+                listSeq = list.Clone();
             }
 
             var seq = listSeq as IEnumerable< Aspose.Email.Clients.Imap.ImapMessageInfo >;
@@ -323,7 +311,7 @@ public static class SiApiArray_1061EFC6 {
 
             if (end < 0)
             {
-                end += values.Length + 1;
+                end += values.Length;
                 
             }
 
@@ -541,8 +529,20 @@ public static class SiApiArray_1061EFC6 {
 
     public static int btp_IsAssignable(nint iarg_0)
     {
-        // Exceptions from the conversion are not caught and pass to the caller.
-        return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapMessageInfo[] ? 1 : 0;
+        // An exception from the conversion is reported and -1 is returned.
+        try
+        {
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapMessageInfo[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -172,23 +172,11 @@ public static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int 
                 // real object.
                 object src = srcPtr->Kind == (int)VariantArgKind.Gc ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When a slice is assigned from the array itself, reading while writing would
-                // corrupt the data, so a negative step becomes a full reverse and any other step
-                // leaves the contents unchanged.
+                // corrupt the data, so the items are read from a copy.
                 if (thisObj == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(thisObj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < thisObj.Length; ++i)
-                        {
-                            thisObj[i] = thisObj[i];
-                        }
-                    }
+                    src = thisObj.Clone();
                 }
-                else
                 {
                     // A source that is not a sequence of PropertyDescriptor returns 0 with nothing
                     // written, which is separate from the -1 error result.
@@ -321,9 +309,9 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1, so with Length 5 an end of -1
-                    // becomes 5.
-                    end += tobj.Length + 1;
+                    // A negative end counts from the end, so with Length 5 an end of -1
+                    // becomes 4.
+                    end += tobj.Length;
                 }
                 if (end > tobj.Length)
                 {
@@ -442,7 +430,19 @@ public static int btp_CastTo
 		(nint iarg_0
 		)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is PropertyDescriptor[] ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is PropertyDescriptor[] ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 			
 		public static int btp_ReInterpretObj

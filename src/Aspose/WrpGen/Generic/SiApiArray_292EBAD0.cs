@@ -197,25 +197,11 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // Reference equality means a slice of the list is being assigned from the list
-                // itself. Reading while writing would corrupt the data, so only two cases are
-                // handled: a negative step reverses the whole array, and otherwise the array is
-                // left as it is.
+                // itself. Reading while writing would corrupt the data, so the items are read
+                // from a copy.
                 if (target == source)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < target.Length; i++)
-                        {
-                            var item = target[i];
-                            (target)[i] = item;
-                        }
-                    }
-
-                    return 1;
+                    source = target.Clone();
                 }
 
                 // Any IEnumerable of X509Certificate2 is accepted as the source, not only arrays.
@@ -352,11 +338,11 @@ namespace Aspose.WrpGen.Generic
                     end = certificates.Length;
                 }
 
-                // A negative end gets length + 1 added. With length 5, end -1 becomes 5; the
+                // A negative end counts from the end. With length 5, end -1 becomes 4; the
                 // result is then capped at the length.
                 if (end < 0)
                 {
-                    end += certificates.Length + 1;
+                    end += certificates.Length;
                 }
 
                 if (end > certificates.Length)
@@ -560,11 +546,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so any exception from the marshaler escapes to the caller.
+        /// An exception from the marshaler is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is System.Security.Cryptography.X509Certificates.X509Certificate2[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is System.Security.Cryptography.X509Certificates.X509Certificate2[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

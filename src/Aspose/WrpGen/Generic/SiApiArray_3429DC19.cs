@@ -165,8 +165,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Same contract as the certificate MpSetItems: returns 1 on success, 0 for a source that
-        /// is not enumerable, -1 on error. When the source is the array itself, only a reversal or
-        /// a no-op is done.
+        /// is not enumerable, -1 on error. When the source is the array itself, a copy of it is
+        /// read.
         /// </summary>
         public static unsafe int MpSetItems(System.IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
@@ -187,24 +187,11 @@ namespace Aspose.WrpGen.Generic
                     source = sourceHandle.Target;
                 }
 
-                // Self-assignment reads and writes the same storage, so a general copy is not
-                // attempted.
+                // Self-assignment would read and write the same storage, so the items are read
+                // from a copy.
                 if (target == source)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < target.Length; i++)
-                        {
-                            var item = target[i];
-                            target[i] = item;
-                        }
-                    }
-
-                    return 1;
+                    source = target.Clone();
                 }
 
                 var items = (source as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.AccessControlRule>);
@@ -308,7 +295,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Same index normalisation as the certificate wrapper. hasStart is not read, and a
-        /// negative end is shifted by length + 1 before being capped.
+        /// negative end is shifted by length before being capped.
         /// </summary>
         public static int IndexBy(System.IntPtr listPtr, int hasStart, int start, int hasEnd, int end, System.IntPtr arg_0)
         {
@@ -332,7 +319,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += rules.Length + 1;
+                    end += rules.Length;
                 }
 
                 if (end > rules.Length)
@@ -453,11 +440,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// No exception guard; marshaler failures propagate to the caller.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.AccessControlRule[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.AccessControlRule[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)

@@ -188,12 +188,11 @@ namespace Aspose.WrpGen.Generic
                 // A source that is not a plain host object is a wrapper struct, and its Target is
                 // compared and enumerated instead.
                 object srcObj = (*srcPtr).Kind == ArgKind.PyObjValue ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                    // Self-assignment is handled apart from enumeration, since writing into the
+                    // Self-assignment enumerates a copy, since writing into the
                     // array while enumerating that same array would read values it has already
-                    // overwritten. A negative step with self as source reverses the whole array,
-                    // which covers the full-slice a[::-1] case.
+                    // overwritten.
                     if(list == srcObj)
-                    {                        if(step < 0)                        {                            Array.Reverse(list);                        }                        else                        {                            for(int i = 0; i < list.Length; i++)                            {                                list[i] = list[i];                            }                        }                    }                    else                    {                        IEnumerable<Aspose.Email.Clients.Activity.ObjectName> sequence = srcObj as IEnumerable<Aspose.Email.Clients.Activity.ObjectName>;                        if(sequence == null)                        {                            return 0;                        }
+                    {                        srcObj = list.Clone();                    }                                        {                        IEnumerable<Aspose.Email.Clients.Activity.ObjectName> sequence = srcObj as IEnumerable<Aspose.Email.Clients.Activity.ObjectName>;                        if(sequence == null)                        {                            return 0;                        }
                         iterator = sequence.GetEnumerator();
                         if(iterator == null)
                         {
@@ -295,9 +294,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // A negative end adds length+1, not length. Example: length 5, end -1 gives 5,
-                    // which is one more than Python's -1 → 4.
-                    end += list.Length + 1;
+                    // A negative end counts from the end. Example: length 5, end -1 gives 4.
+                    end += list.Length;
                 }
                 if(end > list.Length) end = list.Length;
                 // An empty or inverted range returns -1 before IndexOf, so IndexOf never receives
@@ -409,7 +407,19 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable( nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ObjectName[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.ObjectName[] ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -178,10 +178,9 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hndl = GCHandle.FromIntPtr(listPtr);
                 Aspose.Email.Clients.Activity.Content[] list = (Aspose.Email.Clients.Activity.Content[])hndl.Target;
                 object srcObj = (*srcPtr).Kind == ArgKind.PyObjValue ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                    // Self-assignment skips enumeration because the array is its own source. A
-                    // negative step reverses the whole array.
+                    // Self-assignment enumerates a copy because the array is its own source.
                     if(list == srcObj)
-                    {                        if(step < 0)                        {                            Array.Reverse(list);                        }                        else                        {                            for(int i = 0; i < list.Length; i++)                            {                                list[i] = list[i];                            }                        }                    }                    else                    {                        IEnumerable<Aspose.Email.Clients.Activity.Content> sequence = srcObj as IEnumerable<Aspose.Email.Clients.Activity.Content>;                        if(sequence == null)                        {                            return 0;                        }
+                    {                        srcObj = list.Clone();                    }                                        {                        IEnumerable<Aspose.Email.Clients.Activity.Content> sequence = srcObj as IEnumerable<Aspose.Email.Clients.Activity.Content>;                        if(sequence == null)                        {                            return 0;                        }
                         iterator = sequence.GetEnumerator();
                         if(iterator == null)
                         {
@@ -276,9 +275,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // Adds length+1. Example: length 4, end -1 gives 4, so the last element stays
-                    // in range.
-                    end += list.Length + 1;
+                    // Adds length. Example: length 4, end -1 gives 3, so the last element is
+                    // out of range.
+                    end += list.Length;
                 }
                 if(end > list.Length) end = list.Length;
                 // An empty range returns -1 so that IndexOf never gets a negative count.
@@ -384,7 +383,19 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable( nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.Content[] ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.Content[] ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

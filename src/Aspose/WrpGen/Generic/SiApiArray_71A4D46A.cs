@@ -182,23 +182,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries a plain object. Any other kind wraps an ISiApiStruct whose Target
                 // is the actual source.
                 var source = (srcPtr)->Kind == 0 ? GenericMarshaler.ToNotNullInstance((srcPtr)->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((srcPtr)->Value)).Target;
-                // When a slice is assigned from the array itself, the copy is handled whole
-                // instead of element by element, which could otherwise read values already
-                // overwritten. Only the full-array cases are covered: a negative step reverses the
-                // array, and otherwise the contents are left as they are.
+                // When a slice is assigned from the array itself, the items are read from a copy,
+                // as reading the array could otherwise return values already overwritten.
                 if (ReferenceEquals(srcArray, source))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(srcArray);
-                    }
-                    else
-                    {
-                        for (int i = 0;i < srcArray.Length; ++i)
-                            srcArray[i] = srcArray[i];
-                    }
+                    source = srcArray.Clone();
                 }
-                else if (source is IEnumerable<Aspose.Email.Clients.Imap.ImapMessageFlags> enmSrcCont)
+                if (source is IEnumerable<Aspose.Email.Clients.Imap.ImapMessageFlags> enmSrcCont)
                 {
                     enmSrc = enmSrcCont.GetEnumerator();
                     if (enmSrc == null)
@@ -315,11 +305,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = array.Length;
                 }
-                // A negative end adds length + 1, not length. For example, length 5 and end -1
-                // give 5, which makes the last element searchable.
+                // A negative end adds length. For example, length 5 and end -1
+                // give 4, which leaves the last element out.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
 
                 // An end beyond the array is clamped to its length. A start at or past end returns
@@ -442,11 +432,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Has no try/catch, so a failure inside ToNotNullInstance is not reported here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapMessageFlags[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapMessageFlags[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

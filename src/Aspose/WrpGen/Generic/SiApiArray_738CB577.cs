@@ -179,21 +179,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is a plain object. Other kinds wrap an ISiApiStruct, and its Target is
                 // used as the source.
                 var source = (srcPtr)->Kind == 0 ? GenericMarshaler.ToNotNullInstance((srcPtr)->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((srcPtr)->Value)).Target;
-                // Self-assignment is handled whole so that elements are not read after being
-                // overwritten. A negative step reverses the array, and otherwise nothing changes.
+                // Self-assignment reads from a copy so that elements are not read after being
+                // overwritten.
                 if (ReferenceEquals(srcArray, source))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(srcArray);
-                    }
-                    else
-                    {
-                        for (int i = 0;i < srcArray.Length; ++i)
-                            srcArray[i] = srcArray[i];
-                    }
+                    source = srcArray.Clone();
                 }
-                else if (source is IEnumerable<Aspose.Email.Clients.Imap.SequenceSetBaseValue> enmSrcCont)
+                if (source is IEnumerable<Aspose.Email.Clients.Imap.SequenceSetBaseValue> enmSrcCont)
                 {
                     enmSrc = enmSrcCont.GetEnumerator();
                     if (enmSrc == null)
@@ -305,10 +297,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = array.Length;
                 }
-                // A negative end adds length + 1. For example, length 3 and end -2 give 2.
+                // A negative end adds length. For example, length 3 and end -2 give 1.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
 
                 // end is clamped to the length. An empty or inverted range returns -1 without
@@ -431,11 +423,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Unlike the other methods, this one has no exception handling.
+        /// Like the other methods, an exception is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.SequenceSetBaseValue[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.SequenceSetBaseValue[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

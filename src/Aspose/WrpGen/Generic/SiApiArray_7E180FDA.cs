@@ -130,23 +130,12 @@ namespace Aspose.WrpGen.Generic
           srcPtr->Kind == VariantArgKind.CanonicalValue
           ? GCHandle.FromIntPtr(srcPtr->Value).Target
           : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-        // Assigning an array to itself: with a negative step the whole array is reversed in place,
-        // otherwise the copy loop leaves every element unchanged.
+        // Assigning an array to itself: the items are read from a copy, so none is read after
+        // being overwritten.
         if (ReferenceEquals(dst, src))
         {
-          if (step < 0)
-          {
-            Array.Reverse(dst);
-          }
-          else
-          {
-            for (int i = 0; i < dst.Length; i++)
-            {
-              dst[i] = dst[i];
-            }
-          }
+          src = dst.Clone();
         }
-        else
         {
           var enm1 = src as IEnumerable<SequenceSetBaseValue>;
           if (enm1 == null)
@@ -238,10 +227,10 @@ namespace Aspose.WrpGen.Generic
         {
           end = obj.Length;
         }
-        // Negative end is shifted by Length + 1, so with Length 5 an end of -1 becomes 5.
+        // Negative end is shifted by Length, so with Length 5 an end of -1 becomes 4.
         if (end < 0)
         {
-          end += obj.Length + 1;
+          end += obj.Length;
         }
         if (end > obj.Length)
         {
@@ -318,7 +307,19 @@ namespace Aspose.WrpGen.Generic
     }
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(arg_0) is SequenceSetBaseValue[] ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(arg_0) is SequenceSetBaseValue[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
     /// <summary>
     /// Reinterprets with a hard cast; a wrong type is reported and returns 0.

@@ -204,25 +204,12 @@ namespace Aspose.WrpGen.Generic
                     : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 
                 // When the source is the destination array itself, copying element by element
-                // would read already overwritten slots, so this case is handled apart.
+                // would read already overwritten slots, so the items are read from a copy.
                 if (dest == srcObj)
                 {
-                    // A negative step over the same array is treated as a full reversal, e.g.
-                    // a[::-1] = a.
-                    if (step < 0)
-                    {
-                        Array.Reverse(dest);
-                        return 1;
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
+                    srcObj = dest.Clone();
                 }
-                else if (srcObj is IEnumerable<Aspose.Email.Clients.Activity.ExchangeItem> src)
+                if (srcObj is IEnumerable<Aspose.Email.Clients.Activity.ExchangeItem> src)
                 {
                     using (var enumerator = src.GetEnumerator())
                     {
@@ -351,10 +338,10 @@ namespace Aspose.WrpGen.Generic
                 
                 if (hasEnd != 0)
                 {
-                    // A negative end gets Length+1 added, so -1 on length 5 becomes 5.
+                    // A negative end counts from the end, so -1 on length 5 becomes 4.
                     if (end < 0)
                     {
-                        end += array.Length + 1;
+                        end += array.Length;
                     }
                     if (end < 0) end = 0;
                     // end is clamped into 0..Length so IndexOf never gets a range past the array.
@@ -560,11 +547,23 @@ namespace Aspose.WrpGen.Generic
           }
 
         /// <summary>
-        /// Returns 1 if the instance is this array type, else 0; no exceptions are caught here.
+        /// Returns 1 if the instance is this array type, else 0; -1 after a reported exception.
         /// </summary>
         public static Int32 btp_IsAssignable(IntPtr iarg_0)
           {
+            try
+            {
                 return (GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Clients.Activity.ExchangeItem[] != null ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
           }
 
         /// <summary>

@@ -258,24 +258,11 @@ namespace Aspose.WrpGen.Generic
                 object input = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the target array itself, the target is handled in place
-                // before any enumeration starts.
+                // When the source is the target array itself, a copy of it is taken before any
+                // enumeration starts.
                 if (lst == input)
                 {
-                    // A negative step here reverses the whole array, as in a[::-1] = a.
-                    if (step < 0)
-                    {
-                        Array.Reverse(lst);
-                    }
-                    else
-                    {
-                        // A non-negative step writes each item back onto itself, so the contents
-                        // stay the same.
-                        for (int i = 0; i < lst.Length; ++i)
-                            lst[i] = lst[i];
-                    }
-
-                    return 1;
+                    input = lst.Clone();
                 }
 
                 // A source that is not an enumerable of Subscription returns 0. That is a separate
@@ -419,9 +406,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = lst.Length;
                 if (end < 0)
                 {
-                    // A negative end has Length plus 1 added. With Length 5, an end of -1 becomes
-                    // 5 and an end of -3 becomes 3.
-                    end = end + lst.Length + 1;
+                    // A negative end has Length added. With Length 5, an end of -1 becomes
+                    // 4 and an end of -3 becomes 2.
+                    end = end + lst.Length;
                 }
 
                 // Clamping keeps end - start inside the array for Array.IndexOf.
@@ -633,7 +620,19 @@ namespace Aspose.WrpGen.Generic
         /// </returns>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.Subscription[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Activity.Subscription[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -252,24 +252,11 @@ namespace Aspose.WrpGen.Generic
                 object input = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the target array itself, the target is handled in place
-                // before enumeration.
+                // When the source is the target array itself, a copy of it is taken before
+                // enumeration.
                 if (lst == input)
                 {
-                    // A negative step here reverses the whole array, as in a[::-1] = a.
-                    if (step < 0)
-                    {
-                        Array.Reverse(lst);
-                    }
-                    else
-                    {
-                        // A non-negative step writes each item back onto itself, so the contents
-                        // stay the same.
-                        for (int i = 0; i < lst.Length; ++i)
-                            lst[i] = lst[i];
-                    }
-
-                    return 1;
+                    input = lst.Clone();
                 }
 
                 // A source that is not an enumerable of CalendarDay returns 0, which is separate
@@ -410,9 +397,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = lst.Length;
                 if (end < 0)
                 {
-                    // A negative end has Length plus 1 added. With Length 4, an end of -2 becomes
-                    // 3.
-                    end = end + lst.Length + 1;
+                    // A negative end counts from the end. With Length 4, an end of -2 becomes
+                    // 2.
+                    end = end + lst.Length;
                 }
 
                 // Clamping keeps the window inside the array for Array.IndexOf.
@@ -618,11 +605,23 @@ namespace Aspose.WrpGen.Generic
         /// </param>
         /// <returns>
         /// TRUE, if the given object can be passed by reference as an argument of the self type,
-        /// otherwise FALSE.
+        /// otherwise FALSE; -1 after a reported exception.
         /// </returns>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.CalendarDay[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Calendar.Recurrences.CalendarDay[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

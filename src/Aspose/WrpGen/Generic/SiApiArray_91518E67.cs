@@ -228,22 +228,11 @@ namespace Aspose.WrpGen.Generic
                     srcPyObj = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
                 }
 
-                // Checks for the case where the array is assigned a slice of itself. That case is
-                // handled here, before the source is enumerated.
+                // Checks for the case where the array is assigned a slice of itself. The source
+                // is then a copy, taken before anything is written.
                 if (arr_sqMp == srcPyObj)
                 {
-                    if (step < 0)
-                    {
-                        // A negative step over the array's own items is treated as reversing the
-                        // whole array.
-                        Array.Reverse(arr_sqMp);
-                        return 1;
-                    }
-                    for (var i = 0; i < arr_sqMp.Length; i++)
-                    {
-                        arr_sqMp[i] = arr_sqMp[i];
-                    }
-                    return 1;
+                    srcPyObj = arr_sqMp.Clone();
                 }
 
                 // Sources that cannot be enumerated as CalendarDay return 0 without changing the
@@ -382,7 +371,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += taget_5.Length + 1;
+                    end += taget_5.Length;
                 }
                 // end is capped at Length so the count passed to IndexOf stays inside the array.
                 if (end > taget_5.Length)
@@ -579,9 +568,20 @@ namespace Aspose.WrpGen.Generic
         /// </remarks>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            // This method has no try/catch, so exceptions from resolving the handle reach the
-            // caller directly.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is CalendarDay[]) ? 1 : 0;
+            // An exception from resolving the handle is reported and -1 is returned.
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is CalendarDay[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <remarks>

@@ -226,16 +226,7 @@ namespace Aspose.WrpGen.Generic
                 // array.
                 if (arr_sqMp == srcPyObj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(arr_sqMp);
-                        return 1;
-                    }
-                    for (var i = 0; i < arr_sqMp.Length; i++)
-                    {
-                        arr_sqMp[i] = arr_sqMp[i];
-                    }
-                    return 1;
+                    srcPyObj = arr_sqMp.Clone();
                 }
 
                 // A source that is not an ExtendedCalendar sequence returns 0 and leaves the array
@@ -372,7 +363,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += taget_5.Length + 1;
+                    end += taget_5.Length;
                 }
                 // end is capped at Length to keep IndexOf within the array.
                 if (end > taget_5.Length)
@@ -496,8 +487,20 @@ namespace Aspose.WrpGen.Generic
         /// </remarks>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            // Has no exception handler, so resolving errors reach the caller.
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is ExtendedCalendar[]) ? 1 : 0;
+            // A resolving error is reported and -1 is returned.
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is ExtendedCalendar[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <remarks>

@@ -186,23 +186,12 @@ namespace Aspose.WrpGen.Generic
 					target = handle.Target;
 				}
 				object obj = target;
-				// Assigning an array to a slice of itself is treated as a whole-array assignment.
-				// A negative step reverses it in place, so a[::-1] = a gives the reversed array.
+				// Assigning an array to a slice of itself reads the items from a copy, so a[::-1] = a
+				// gives the reversed array.
 				if (array == obj)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(array);
-					}
-					else
-					{
-						for (int i = 0; i < array.Length; i++)
-						{
-							array[i] = array[i];
-						}
-					}
+					obj = array.Clone();
 				}
-				else
 				{
 					IEnumerable<ImapMessageInfo> enumerable = obj as IEnumerable<ImapMessageInfo>;
 					if (enumerable == null)
@@ -328,9 +317,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end has Length + 1 added, not Length. With Length 5, end -1
-					// becomes 5.
-					end += array.Length + 1;
+					// A negative end has Length added. With Length 5, end -1
+					// becomes 4.
+					end += array.Length;
 				}
 				if (end > array.Length)
 				{
@@ -509,8 +498,20 @@ namespace Aspose.WrpGen.Generic
 		}
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			bool b = ((GenericMarshaler.ToNotNullInstance(arg_0) is ImapMessageInfo[]) ? true : false);
-			return b ? 1 : 0;
+			try
+			{
+				bool b = ((GenericMarshaler.ToNotNullInstance(arg_0) is ImapMessageInfo[]) ? true : false);
+				return b ? 1 : 0;
+			}
+			catch (PyInterruptContextException ex)
+			{
+				return -1;
+			}
+			catch (Exception ex2)
+			{
+				ExchangeHost.ReportException(ex2);
+				return -1;
+			}
 		}
 		/// <summary>
 		/// Returns 0 when the cast fails, for example when the object is not an ImapMessageInfo

@@ -107,19 +107,12 @@ public static unsafe int MpSetItems(IntPtr listPtr, VariantArg * srcPtr, int sta
     var protoHandle = GCHandle.FromIntPtr(listPtr);
     var proto = (ExchangeFolder[])protoHandle.Target;
     object source = srcPtr->Kind == VariantKind.ObjInstance ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-    // Assigning the array to its own slice is handled apart, so items are never read from
-    // positions already overwritten. A negative step can only mean the full reversed slice, so
-    // reversing in place gives the same result.
+    // Assigning the array to its own slice reads from a copy, so items are never read from
+    // positions already overwritten.
     if (proto == source) {
-      if (step < 0) {
-        Array.Reverse(proto);
-      } else {
-        // A self-assignment with a non-negative step leaves every element as it was.
-        for (int srcIdx = 0; srcIdx < proto.Length; srcIdx++) {
-          proto[srcIdx] = proto[srcIdx];
-        }
-      }
-    } else {
+      source = proto.Clone();
+    }
+    {
       var src = source as IEnumerable<ExchangeFolder>;
       if (src == null) {
         return 0;
@@ -193,11 +186,11 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
     if (hasEnd == 0) {
       end = list.Length;
     }
-    // A negative end has Length + 1 added, so with Length 5, end -1 becomes 5 and takes in the
+    // A negative end has Length added, so with Length 5, end -1 becomes 4 and leaves out the
     // last element. It is not clamped at 0; if it stays negative, start < end fails and -1 is
     // returned.
     if (end < 0) {
-      end += (list.Length + 1);
+      end += list.Length;
     }
     if (end > list.Length) {
       end = list.Length;
@@ -318,7 +311,12 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
 }
 
 public static int btp_IsAssignable(IntPtr iarg_0) {
-  return GenericMarshaler.ToNotNullInstance(iarg_0) is ExchangeFolder[] ? (int)1 : (int)0;
+  try {
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is ExchangeFolder[] ? (int)1 : (int)0;
+  } catch (PyInterruptContextException ie) {
+    return -1;
+  } catch(Exception e) { ExchangeHost.ReportException(e); }
+  return -1;
 }
 
 /// <summary>

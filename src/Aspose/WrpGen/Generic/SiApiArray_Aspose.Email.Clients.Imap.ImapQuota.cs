@@ -176,23 +176,12 @@ namespace Aspose.WrpGen.Generic
                 var obj = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 // A non-plain source is a wrapper struct whose Target holds the collection.
                 object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment is handled on its own so the loop never reads items it has
-                // already overwritten; a negative step reverses in place.
+                // Self-assignment reads from a copy so the loop never reads items it has
+                // already overwritten.
                 if (obj == src)
                 {
-                    if (step < 0)
-                    {
-                        ImpArr1337.Array.Reverse(obj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < obj.Length; i++)
-                        {
-                            obj[i] = obj[i];
-                        }
-                    }
+                    src = obj.Clone();
                 }
-                else
                 {
                     // Any enumerable of ImapQuota is accepted; for other types the cast yields
                     // null.
@@ -296,10 +285,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = listTarget.Length;
                 }
-                // For length 5, end -1 gives 5 and end -3 gives 3.
+                // For length 5, end -1 gives 4 and end -3 gives 2.
                 if (end < 0)
                 {
-                    end = end + listTarget.Length + 1;
+                    end = end + listTarget.Length;
                 }
                 if (end > listTarget.Length)
                 {
@@ -417,11 +406,23 @@ namespace Aspose.WrpGen.Generic
 
         static public int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapQuota[] ) )
+            try
             {
-                return 0;
+                if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Clients.Imap.ImapQuota[] ) )
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception en)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(en);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -178,24 +178,12 @@ namespace Aspose.WrpGen.Generic
                 var obj = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 // A non-plain source is a wrapper struct whose Target holds the real collection.
                 object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning an array into its own slice is handled on its own so the loop never
-                // reads items it has already overwritten; a negative step reverses the whole
-                // array.
+                // Assigning an array into its own slice reads from a copy so the loop never
+                // reads items it has already overwritten.
                 if (obj == src)
                 {
-                    if (step < 0)
-                    {
-                        ImpArr1228.Array.Reverse(obj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < obj.Length; i++)
-                        {
-                            obj[i] = obj[i];
-                        }
-                    }
+                    src = obj.Clone();
                 }
-                else
                 {
                     // The source may be any enumerable of Contacts; the cast yields null for
                     // anything else.
@@ -303,8 +291,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds length plus 1; for length 5, -1 gives 5 and -2 gives 4.
-                    end = end + listTarget.Length + 1;
+                    // A negative end counts from the end; for length 5, -1 gives 4 and -2 gives 3.
+                    end = end + listTarget.Length;
                 }
                 if (end > listTarget.Length)
                 {
@@ -422,11 +410,23 @@ namespace Aspose.WrpGen.Generic
 
         static public int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.Contact[] ) )
+            try
             {
-                return 0;
+                if ( !( Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.PersonalInfo.Contact[] ) )
+                {
+                    return 0;
+                }
+                return 1;
             }
-            return 1;
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception en)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(en);
+                return -1;
+            }
         }
 
         /// <summary>

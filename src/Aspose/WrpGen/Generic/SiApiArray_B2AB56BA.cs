@@ -189,17 +189,10 @@ namespace Aspose.WrpGen.Generic
                 var srcInst = (*srcPtr).Kind == VariantArgKind.GObject ? src : ((ISiApiStruct)src).Target;
 
                 // When the source is the list itself, enumerating it while writing would read
-                // values already overwritten. A negative step is treated as a full reversal and
-                // any other step as an identity copy. Start and length are ignored on this path.
+                // values already overwritten, so a copy is enumerated.
                 if (ReferenceEquals(list, srcInst))
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for(int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-
-                    return 1;
+                    srcInst = list.Clone();
                 }
 
                 if (!(srcInst is IEnumerable<Aspose.Email.Clients.Smtp.SmtpFailedRecipientException> iterable))
@@ -319,10 +312,10 @@ namespace Aspose.WrpGen.Generic
                 //  Позиция отсчитывается от конца последовательности
                 if (end < 0)
                 {
-                    // With Length=5 and end=-1, this gives end=5, so the last element is included
-                    // in the search. A Python slice would exclude it. A result below zero makes
+                    // With Length=5 and end=-1, this gives end=4, so the last element is left out
+                    // of the search. A result below zero makes
                     // the range empty and -1 is returned.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 //  Конец последовательности
@@ -494,12 +487,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try/catch, so any exception propagates to the caller instead of being reported.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is Aspose.Email.Clients.Smtp.SmtpFailedRecipientException[] ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is Aspose.Email.Clients.Smtp.SmtpFailedRecipientException[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

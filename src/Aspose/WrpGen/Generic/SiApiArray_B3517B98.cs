@@ -193,24 +193,11 @@ namespace Aspose.WrpGen.Generic
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Assigning an array to a slice of itself would read elements already overwritten,
-                // so this case is special-cased instead of being enumerated.
+                // so a copy is enumerated instead.
                 if (array == obj)
                 {
-                    if (step < 0)
-                    {
-                        // A self-assignment with a negative step is treated as a full reversal, as
-                        // in a[::-1] = a.
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; i++)
-                        {
-                            array[i] = array[i];
-                        }
-                    }
+                    obj = array.Clone();
                 }
-                else
                 {
                     var enumerable = obj as IEnumerable<G_t_cbb7ffbf__c_7bc17e3>;
                     if (enumerable == null)
@@ -346,9 +333,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Negative end adds Length + 1, so with length 5, end -1 becomes 5, not 4 as
+                    // Negative end counts from the end, so with length 5, end -1 becomes 4, as
                     // Python's slice rules would give.
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {
@@ -475,13 +462,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try/catch, so any exception from ToNotNullInstance propagates straight to the
-        /// caller.
+        /// An exception from ToNotNullInstance is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objInstance is G_t_cbb7ffbf__c_7bc17e3[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            try
+            {
+                var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objInstance is G_t_cbb7ffbf__c_7bc17e3[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

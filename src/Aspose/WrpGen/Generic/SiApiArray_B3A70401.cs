@@ -177,18 +177,10 @@ namespace Aspose.WrpGen.Generic
                 // ISiApiStruct.Target.
                 var srcInst = (*srcPtr).Kind == VariantArgKind.GObject ? src : ((ISiApiStruct)src).Target;
 
-                // Self-assignment is handled without enumerating. A negative step reverses the
-                // whole array and any other step leaves it as it is, whatever the start and
-                // length.
+                // Self-assignment enumerates a copy, so no item is read after being overwritten.
                 if (ReferenceEquals(list, srcInst))
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for(int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-
-                    return 1;
+                    srcInst = list.Clone();
                 }
 
                 if (!(srcInst is IEnumerable<string> iterable))
@@ -303,9 +295,9 @@ namespace Aspose.WrpGen.Generic
                 //  Позиция отсчитывается от конца последовательности
                 if (end < 0)
                 {
-                    // With Length=5 and end=-1, this gives end=5, so the last element stays in the
-                    // search range.
-                    end += list.Length + 1;
+                    // With Length=5 and end=-1, this gives end=4, so the last element is left out
+                    // of the search range.
+                    end += list.Length;
                 }
 
                 //  Конец последовательности
@@ -469,12 +461,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no exception handling, so a failed conversion propagates to the caller.
+        /// A failed conversion is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is string[] ? 1 : 0;
+            try
+            {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is string[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

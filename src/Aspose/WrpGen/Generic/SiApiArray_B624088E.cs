@@ -174,23 +174,12 @@ namespace Aspose.WrpGen.Generic
                 object obj = (*srcPtr).Kind != 0 ?
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // Self-assignment is handled without enumerating, since reading the array while
-                // writing it would see overwritten slots. A negative step means a full reversal.
+                // Self-assignment enumerates a copy, since reading the array while
+                // writing it would see overwritten slots.
                 if (array == obj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; i++)
-                        {
-                            array[i] = array[i];
-                        }
-                    }
+                    obj = array.Clone();
                 }
-                else
                 {
                     var enumerable = obj as IEnumerable<G_t_6a9c3817__c_56ad58fb>;
                     if (enumerable == null)
@@ -314,9 +303,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Length + 1, so with length 4, end -1 becomes 4, which keeps the last
-                    // element inside the range.
-                    end += array.Length + 1;
+                    // Adds Length, so with length 4, end -1 becomes 3, which leaves the last
+                    // element outside the range.
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {
@@ -435,12 +424,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Not wrapped in try/catch, so failures propagate to the caller.
+        /// A failure is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (objInstance is G_t_6a9c3817__c_56ad58fb[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            try
+            {
+                var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                return (objInstance is G_t_6a9c3817__c_56ad58fb[]) ? (int)PyBool.Truth : (int)PyBool.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

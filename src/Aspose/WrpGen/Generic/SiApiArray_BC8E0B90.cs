@@ -192,23 +192,12 @@ namespace Aspose.WrpGen.Generic
                     obj = ((ISiApiStruct) srcHandle.Target).Target;
                 }
 
-                // The source and destination are the same array, so this is handled in place
-                // instead of reading from an enumerator over the array being written.
+                // The source and destination are the same array, so a copy is enumerated
+                // instead of the array being written.
                 if (list == obj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = list.Clone();
                 }
-                else
                 {
                     if (!(obj is IEnumerable<global::Aspose.Email.Clients.Imap.ImapMessageFlags> src))
                     {
@@ -335,7 +324,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += (p.Length + 1);
+                    end += p.Length;
                 }
 
                 // An end past the array is clamped so that IndexOf gets a valid count.
@@ -450,12 +439,22 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Has no try block, so any exception from the marshaler propagates to the caller.
+        /// An exception from the marshaler is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            var value = GenericMarshaler.ToNotNullInstance(arg_0);
-            return value is global::Aspose.Email.Clients.Imap.ImapMessageFlags[] ? 1 : 0;
+            try
+            {
+                var value = GenericMarshaler.ToNotNullInstance(arg_0);
+                return value is global::Aspose.Email.Clients.Imap.ImapMessageFlags[] ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            { return -1; }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

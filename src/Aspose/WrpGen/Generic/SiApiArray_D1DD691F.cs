@@ -177,21 +177,13 @@ namespace Aspose.WrpGen.Generic
         object src = srcPtr->Kind == InteropKind.Native
           ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
           : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-        // When src is this same array, the only cases handled are a full reverse (negative step)
-        // and an identity copy (otherwise). start and length are ignored on this path.
+        // When src is this same array, the items are read from a copy, so none is read after
+        // being overwritten.
         if (list == src)
         {
-          if (step < 0)
-          {
-            Array.Reverse(list);
-          }
-          else
-          {
-            for (int k = 0; k < list.Length; ++k)
-              list[k] = list[k];
-          }
+          src = list.Clone();
         }
-        else if (src is IEnumerable<ExtendedCalendar> srcIt && (enumerator = srcIt.GetEnumerator()) != null)
+        if (src is IEnumerable<ExtendedCalendar> srcIt && (enumerator = srcIt.GetEnumerator()) != null)
         {
           //slice replace
           for (int k = 0, i = start; k < length; ++k, i += step)
@@ -286,9 +278,9 @@ namespace Aspose.WrpGen.Generic
         }
         if (end < 0)
         {
-          // A negative end gets Length+1 added, not Length. For example, with Length 5 and end -1
-          // the result is 5, which takes in the last element.
-          end += list.Length + 1;
+          // A negative end gets Length added. For example, with Length 5 and end -1
+          // the result is 4, which leaves out the last element.
+          end += list.Length;
         }
         if (end > list.Length)
           end = list.Length;
@@ -398,12 +390,24 @@ namespace Aspose.WrpGen.Generic
     }
 
     /// <summary>
-    /// Has no try/catch, so any exception thrown by ToNotNullInstance propagates to the caller.
+    /// An exception thrown by ToNotNullInstance is reported and -1 is returned.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0)
-        is ExtendedCalendar[] ? 1 : 0;
+      try
+      {
+        return GenericMarshaler.ToNotNullInstance(iarg_0)
+          is ExtendedCalendar[] ? 1 : 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception e)
+      {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
 
     /// <summary>

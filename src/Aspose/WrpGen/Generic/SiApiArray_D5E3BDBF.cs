@@ -172,21 +172,13 @@ namespace Aspose.WrpGen.Generic
         object src = srcPtr->Kind == InteropKind.Native
           ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
           : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-        // When src is this same array, only a full reverse (negative step) or an identity copy is
-        // done, whatever start and length are.
+        // When src is this same array, the items are read from a copy, so none is read after
+        // being overwritten.
         if (list == src)
         {
-          if (step < 0)
-          {
-            Array.Reverse(list);
-          }
-          else
-          {
-            for (int k = 0; k < list.Length; ++k)
-              list[k] = list[k];
-          }
+          src = list.Clone();
         }
-        else if (src is IEnumerable<ImapQuotaRoot> srcIt && (enumerator = srcIt.GetEnumerator()) != null)
+        if (src is IEnumerable<ImapQuotaRoot> srcIt && (enumerator = srcIt.GetEnumerator()) != null)
         {
           //slice replace
           for (int k = 0, i = start; k < length; ++k, i += step)
@@ -257,7 +249,7 @@ namespace Aspose.WrpGen.Generic
 
     /// <summary>
     /// Searches [start, end) and returns the absolute index or -1. hasStart is ignored. A negative
-    /// end has Length+1 added, so -1 on 5 items becomes 5.
+    /// end has Length added, so -1 on 5 items becomes 4.
     /// </summary>
     public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
     {
@@ -276,7 +268,7 @@ namespace Aspose.WrpGen.Generic
         }
         if (end < 0)
         {
-          end += list.Length + 1;
+          end += list.Length;
         }
         if (end > list.Length)
           end = list.Length;
@@ -383,12 +375,24 @@ namespace Aspose.WrpGen.Generic
     }
 
     /// <summary>
-    /// Not wrapped in try/catch, so exceptions reach the caller.
+    /// A failure is reported and returns -1.
     /// </summary>
     public static int btp_IsAssignable(IntPtr iarg_0)
     {
-      return GenericMarshaler.ToNotNullInstance(iarg_0)
-        is ImapQuotaRoot[] ? 1 : 0;
+        try
+        {
+          return GenericMarshaler.ToNotNullInstance(iarg_0)
+            is ImapQuotaRoot[] ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception e)
+        {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
     }
 
     /// <summary>

@@ -75,11 +75,10 @@ namespace Aspose.WrpGen.Generic
             // The source handle points either straight at the object or at a struct wrapper whose
             // Target holds it, depending on the variant kind.
             var list = (ExchangeItem[])GCHandle.FromIntPtr(listPtr).Target; var srcObj = (*srcPtr).Kind != VarianKind.PlainPtr ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-            // When the source is this same array, a reversing step reverses it in place, because
-            // writing while reading from it would read already-overwritten items. Any other step
-            // writes every item onto itself, so the array is left unchanged.
-            if (object.ReferenceEquals(list, srcObj)) { if (step < 0) Array.Reverse<ExchangeItem>(list); else for (int i = 0; i < list.Length; ++i) list[i] = list[i]; 
-                } else { if (!(srcObj is IEnumerable<ExchangeItem> srcSequence)) return 0; if ((srcObjEnumerator = srcSequence.GetEnumerator()) == null) return 0;
+            // When the source is this same array, the items are read from a copy, because
+            // writing while reading from it would read already-overwritten items.
+            if (object.ReferenceEquals(list, srcObj)) { srcObj = list.Clone(); 
+                } { if (!(srcObj is IEnumerable<ExchangeItem> srcSequence)) return 0; if ((srcObjEnumerator = srcSequence.GetEnumerator()) == null) return 0;
                     for (int i = 0, j = start; i < length; ++i, j += step) { if (!srcObjEnumerator.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); } list[j] = srcObjEnumerator.Current; }
                     // An item left over after the slice is filled means the source is longer than
                     // the slice.
@@ -109,9 +108,9 @@ namespace Aspose.WrpGen.Generic
             // A negative start counts from the end, as the host does: with 5 items, start -2
             // becomes 3, and -9 is clamped to 0.
             if (start < 0) { start += list.Length; if (start < 0) start = 0; } 
-            // A negative end gets length + 1 added, so with 5 items end -1 becomes 5, not 4. An
+            // A negative end counts from the end, so with 5 items end -1 becomes 4. An
             // end past the array is clamped to its length.
-            if (hasEnd == 0) { end = list.Length; } else if (end < 0) { end += list.Length + 1; } if (end > list.Length) { end = list.Length; } 
+            if (hasEnd == 0) { end = list.Length; } else if (end < 0) { end += list.Length; } if (end > list.Length) { end = list.Length; } 
             // An empty or inverted range returns -1 without searching. Array.IndexOf returns an
             // absolute index or -1, so "not found" and an error give the same value.
             return start >= end ? (-1) : Array.IndexOf<ExchangeItem>(list, (ExchangeItem)GenericMarshaler.ToObjInstance(arg_0), start, end - start); 
@@ -173,7 +172,9 @@ namespace Aspose.WrpGen.Generic
             } catch (PyInterruptContextException ) { return -1; 
             } catch (Exception e) { ExchangeHost.ReportException(e); return -1; } }
         
-        public static int btp_IsAssignable(IntPtr /*PyObject*/ arg_0) { var val = GenericMarshaler.ToNotNullInstance(arg_0); return (val is ExchangeItem[]) ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr /*PyObject*/ arg_0) { try { var val = GenericMarshaler.ToNotNullInstance(arg_0); return (val is ExchangeItem[]) ? 1 : 0;
+            } catch (PyInterruptContextException ) { return -1; 
+            } catch (Exception e) { ExchangeHost.ReportException(e); return -1; } }
 
         /// <summary>
         /// Casts without a type check. A wrong type is reported, and 0 is returned.

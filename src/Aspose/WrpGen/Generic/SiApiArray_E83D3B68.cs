@@ -188,22 +188,10 @@ namespace Aspose.WrpGen.Generic
                 // wrapped source.
                 var proto2 = (srcPtr->Kind != 0) ? (((ISiApiStruct)GCHandle.FromIntPtr((global::System.IntPtr)srcPtr->Value).Target).Target) : (GCHandle.FromIntPtr((global::System.IntPtr)srcPtr->Value).Target);
                 // The source is the same array instance, so reading from it while writing into it
-                // would see values already overwritten. This branch handles it without the
-                // enumerator: a negative step reverses the array in place.
+                // would see values already overwritten. The items are read from a copy instead.
                 if (protoSrc == proto2)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(protoSrc);
-                    }
-                    else 
-                    {
-                        for (int ix = 0; ix < protoSrc.Length; ix++)
-                        {
-                            protoSrc[ix] = protoSrc[ix];
-                        }
-                    }
-                    return 1;
+                    proto2 = protoSrc.Clone();
                 }
 
                 // A source that is not an IEnumerable of ImapFolderInfo returns 0 with no
@@ -318,9 +306,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) { end = protoList.Length; }// not hasEnd
                 if (end < 0)
                 {
-                    // A negative end has length+1 added. With length 5, end -1 becomes 5 and end
-                    // -3 becomes 3.
-                    end += (protoList.Length + 1);
+                    // A negative end has length added. With length 5, end -1 becomes 4 and end
+                    // -3 becomes 2.
+                    end += protoList.Length;
                 }
                 if (end > protoList.Length) { end = protoList.Length; }
 
@@ -502,16 +490,27 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            // There is no try block here, so any exception from the marshaler reaches the caller
-            // unreported.
-            var valObj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            Aspose.Email.Clients.Imap.ImapFolderInfo[] condCasted;
-            condCasted = valObj_0 as global::Aspose.Email.Clients.Imap.ImapFolderInfo[];
-            if (condCasted != null)
+            // An exception from the marshaler is reported and -1 is returned.
+            try
             {
-                return 1;
+                var valObj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                Aspose.Email.Clients.Imap.ImapFolderInfo[] condCasted;
+                condCasted = valObj_0 as global::Aspose.Email.Clients.Imap.ImapFolderInfo[];
+                if (condCasted != null)
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -197,24 +197,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 object srcObj = tmp;
                 // When the source is the same array, copying element by element would read slots
-                // it had already overwritten. This branch only handles the whole-array case: a
-                // negative step becomes an in-place reverse, and any other step keeps the contents
-                // unchanged.
+                // it had already overwritten, so the items are read from a copy.
                 if(list == srcObj)
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = list.Clone();
                 }
-                else
                 {
                     IEnumerable<Aspose.Email.Clients.NameValuePair> srcProtoSeq = srcObj as IEnumerable<Aspose.Email.Clients.NameValuePair>;
                     if(srcProtoSeq == null) { return 0; }
@@ -329,9 +316,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // Adds length+1 rather than length, so with length 5 an end of -1 becomes 5
-                    // and the last element is still included.
-                    end += list.Length + 1;
+                    // Counts from the end, so with length 5 an end of -1 becomes 4 and the last
+                    // element is excluded.
+                    end += list.Length;
                 }
                 if(end > list.Length) { end = list.Length; }
                 // An empty or inverted range skips the search and returns -1.
@@ -515,7 +502,19 @@ namespace Aspose.WrpGen.Generic
         
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.NameValuePair[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.NameValuePair[]) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

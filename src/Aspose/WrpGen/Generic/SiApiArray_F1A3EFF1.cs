@@ -178,23 +178,12 @@ namespace Aspose.WrpGen.Generic
                     tmp = handle.Target;
                 }
                 object srcObj = tmp;
-                // Assigning the array to itself is only handled as a whole-array copy: a negative
-                // step reverses in place, and otherwise the contents stay the same.
+                // Assigning the array to itself reads the items from a copy, so none is read after
+                // being overwritten.
                 if(list == srcObj)
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = list.Clone();
                 }
-                else
                 {
                     IEnumerable<Aspose.Email.Calendar.Appointment> srcProtoSeq = srcObj as IEnumerable<Aspose.Email.Calendar.Appointment>;
                     if(srcProtoSeq == null) { return 0; }
@@ -301,9 +290,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // Adds length+1, so with length 4 an end of -1 becomes 4 and covers the last
+                    // Adds length, so with length 4 an end of -1 becomes 3 and leaves out the last
                     // item.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if(end > list.Length) { end = list.Length; }
                 if(start < end)
@@ -417,7 +406,19 @@ namespace Aspose.WrpGen.Generic
         
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Appointment[]) ? 1 : 0;
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Calendar.Appointment[]) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

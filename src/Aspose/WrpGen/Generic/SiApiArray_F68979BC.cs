@@ -179,25 +179,12 @@ namespace Aspose.WrpGen.Generic
 				// A nonzero Kind means the handle holds a struct wrapper, so the real source is
 				// the wrapper's own Target.
 				var src = (((*srcPtr).Kind != 0) ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target);
-				// Assigning the array to a slice of itself is handled without enumerating, because
+				// Assigning the array to a slice of itself enumerates a copy, because
 				// writing while enumerating the same array would read values already overwritten.
 				if (_this == src)
 				{
-					// With a negative step the self-assignment is treated as a full reversal,
-					// whatever start and length are.
-					if (step < 0)
-					{
-						Array.Reverse(_this);
-					}
-					else
-					{
-						for (int i = 0; i < _this.Length; i++)
-						{
-							_this[i] = _this[i];
-						}
-					}
+					src = _this.Clone();
 				}
-				else
 				{
 					// The source's item count must equal length exactly; with start 1, step 2 and
 					// length 3, items go to indexes 1, 3 and 5.
@@ -306,9 +293,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end counts from length + 1, so for length 5 an end of -1 becomes
-					// 5.
-					end += (_this.Length + 1);
+					// A negative end counts from the end, so for length 5 an end of -1 becomes
+					// 4.
+					end += _this.Length;
 				}
 				if (end > _this.Length)
 				{
@@ -426,13 +413,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// Not wrapped in try/catch, so an exception from the marshaler reaches the caller instead
-		/// of being reported.
+		/// An exception from the marshaler is reported and -1 is returned.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-			return ((obj is Aspose.Email.Clients.Activity.Subscription[]) ? 1 : 0);
+			try
+			{
+				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+				return ((obj is Aspose.Email.Clients.Activity.Subscription[]) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

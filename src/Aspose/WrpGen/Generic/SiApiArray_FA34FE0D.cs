@@ -171,23 +171,11 @@ namespace Aspose.WrpGen.Generic
 				// A nonzero Kind means the handle holds a struct wrapper whose Target is the real
 				// source.
 				var src = (((*srcPtr).Kind != 0) ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target);
-				// Self-assignment avoids enumerating an array while writing to it; a negative step
-				// reverses the whole array.
+				// Self-assignment enumerates a copy rather than an array while writing to it.
 				if (_this == src)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(_this);
-					}
-					else
-					{
-						for (int i = 0; i < _this.Length; i++)
-						{
-							_this[i] = _this[i];
-						}
-					}
+					src = _this.Clone();
 				}
-				else
 				{
 					// The source must supply exactly length items; with start 0, step 3 and length
 					// 2, indexes 0 and 3 are filled.
@@ -288,8 +276,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end counts from length + 1: for length 4, end -1 becomes 4.
-					end += (_this.Length + 1);
+					// A negative end counts from the length: for length 4, end -1 becomes 3.
+					end += _this.Length;
 				}
 				if (end > _this.Length)
 				{
@@ -406,12 +394,24 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// Not wrapped in try/catch, so marshaler exceptions propagate.
+		/// A marshaler exception is reported and -1 is returned.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-			return ((obj is Aspose.Email.PersonalInfo.Contact[]) ? 1 : 0);
+			try
+			{
+				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+				return ((obj is Aspose.Email.PersonalInfo.Contact[]) ? 1 : 0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 		/// <summary>

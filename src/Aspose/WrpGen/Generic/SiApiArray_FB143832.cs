@@ -195,23 +195,12 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr(((*(srcPtr))).Value);
                     obj = handle.Target;
                 }
-                // Assigning an array to a slice of itself, which keeps the length equal; a
-                // negative step is treated as reversing the whole array.
+                // Assigning an array to a slice of itself reads the items from a copy taken before
+                // any slot is written.
                 if ((ReferenceEquals(list, obj)))
                 {
-                    if ((step < 0))
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = list.Clone();
                 }
-                else
                 {
                     IEnumerable<ModifiedProperty> enumerable;
                     if ((((enumerable = (obj as IEnumerable<ModifiedProperty>))) == null))
@@ -335,9 +324,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ((end < 0))
                 {
-                    // A negative end gets Length+1 added, so for Length 5 an end of -1 becomes 5,
-                    // not 4, and the last element is still searched.
-                    end = (end + (list.Length + 1));
+                    // A negative end gets Length added, so for Length 5 an end of -1 becomes 4,
+                    // and the last element is not searched.
+                    end = (end + list.Length);
                 }
                 if ((end > list.Length))
                 {
@@ -521,16 +510,28 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Has no try/catch, so any exception thrown by the marshaler propagates out to the caller.
+        /// An exception thrown by the marshaler is reported and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            ModifiedProperty[] arr = (GenericMarshaler.ToNotNullInstance(arg_0) as ModifiedProperty[]);
-            if ((arr != null))
+            try
             {
-                return 1;
+                ModifiedProperty[] arr = (GenericMarshaler.ToNotNullInstance(arg_0) as ModifiedProperty[]);
+                if ((arr != null))
+                {
+                    return 1;
+                }
+                return 0;
             }
-            return 0;
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         
         /// <summary>

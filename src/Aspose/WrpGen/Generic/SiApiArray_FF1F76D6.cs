@@ -182,21 +182,11 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries the object directly. Any other kind is a wrapper struct whose
                 // Target holds the object.
                 Object werapperObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to a slice of itself is handled without an enumerator. A
-                // negative step means the whole array in reverse order; otherwise the contents
-                // stay the same. This branch does not look at start or length.
+                // Assigning the array to a slice of itself enumerates a copy, taken before any
+                // slot is written.
                 if (object.ReferenceEquals(target, werapperObj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                        return 1;
-                    }
-                    for (int index = 0; index < target.Length; ++index)
-                    {
-                        target[index] = target[index];
-                    }
-                    return 1;
+                    werapperObj = target.Clone();
                 }
                 System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.PidTagPropertyDescriptor> enumerable = werapperObj as System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.PidTagPropertyDescriptor>;
                 if (enumerable != null)
@@ -318,9 +308,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added, not length. For example, with a length
-                    // of 5, end -1 becomes 5.
-                    end += target.Length + 1;
+                    // A negative end gets length added. For example, with a length
+                    // of 5, end -1 becomes 4.
+                    end += target.Length;
                 }
                 if (end > target.Length)
                 {
@@ -437,9 +427,20 @@ namespace Aspose.WrpGen.Generic
         }
         public static Int32 btp_IsAssignable(System.IntPtr iarg_0)
         {
-            // This call is not wrapped in try/catch, so an exception from the conversion is not
-            // reported.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.PidTagPropertyDescriptor[]) ? 1 : 0;
+            // An exception from the conversion is reported and -1 is returned.
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.PidTagPropertyDescriptor[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
         /// <summary>
         /// This is a hard cast: a value of the wrong type throws, the exception is reported, and

@@ -253,36 +253,27 @@ namespace Aspose.WrpGen.Generic
                         (*srcPtr).Value) :
                       ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-            // When the source is the list itself, the items are taken as they stand. A negative
-            // step then means the slice maps onto the list in reverse order.
+            // When the source is the list itself, the items are read from a copy taken before
+            // any slot is written.
             if (object.ReferenceEquals(list, src))
             {
-                if (step < 0)
-                    ReverseFromSrc(list);
-                else
-                {
-                    for (int i = 0; i < list.Count; i++)
-                        list[i] = list[i];
-                }
+                src = new List<RecurrenceRule>(list);
             }
-            else
-            {
-                if (src is IEnumerable<RecurrenceRule> enu0) enumerator = enu0.GetEnumerator();
-                if (enumerator == null) return 0;
+            if (src is IEnumerable<RecurrenceRule> enu0) enumerator = enu0.GetEnumerator();
+            if (enumerator == null) return 0;
 
-                // j walks the target slice from start by step, while i counts the length items
-                // expected from the source.
-                for (int i = 0, j = start;  i < length; i++, j+=step)
-                {
-                    // Running out of source items early, or having some left over afterwards, both
-                    // mean the slice and the source differ in length.
-                    if (!enumerator.MoveNext())
-                        throw new ArgumentException("the length of extended slice not equal to sequence length");
-                    list[j] = enumerator.Current;
-                }
-                if (enumerator.MoveNext())
+            // j walks the target slice from start by step, while i counts the length items
+            // expected from the source.
+            for (int i = 0, j = start;  i < length; i++, j+=step)
+            {
+                // Running out of source items early, or having some left over afterwards, both
+                // mean the slice and the source differ in length.
+                if (!enumerator.MoveNext())
                     throw new ArgumentException("the length of extended slice not equal to sequence length");
+                list[j] = enumerator.Current;
             }
+            if (enumerator.MoveNext())
+                throw new ArgumentException("the length of extended slice not equal to sequence length");
             return 1;
 
             }catch(PyInterruptContextException) {
@@ -300,7 +291,7 @@ namespace Aspose.WrpGen.Generic
             try {
             var list = (IList<RecurrenceRule>)GCHandle.FromIntPtr(listPtr).Target;
             for (int i = 0, j = start; i < length; i++, j+=step)
-                list.RemoveAt(j);
+                list.RemoveAt(step > 0 ? j - i : j);
 
             }catch(PyInterruptContextException) {
             }catch(Exception ex) {
@@ -363,9 +354,9 @@ namespace Aspose.WrpGen.Generic
                 end = list.Count;
 
             if (end < 0) {
-                // Adding Count+1 makes -1 map to Count. With Count 4, -1 becomes 4 and -2 becomes
-                // 3.
-                end += list.Count + 1;
+                // Adding Count makes -1 map to Count-1. With Count 4, -1 becomes 3 and -2 becomes
+                // 2.
+                end += list.Count;
             }
 
             if (end > list.Count)

@@ -290,39 +290,33 @@ namespace Aspose.WrpGen.Generic {
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // A source that is the list itself is handled without enumerating it.
+                // When the source is the list itself, the items are read from a copy
+                // taken before any slot is written.
                 if (ReferenceEquals(dst, src)) {
-                    if (step < 0) {
-                        ReverseFromSrc(dst);
-                    } else {
-                        for (int i = 0; i < dst.Count; ++i) {
-                            dst[i] = dst[i];
-                        }
-                    }
-                } else {
+                    src = new List<global::Aspose.Email.MailAddress>(dst);
+                }
 
-                    // Only IEnumerable is accepted here. A bare enumerator gives 0.
-                    enumerator = (src as IEnumerable<global::Aspose.Email.MailAddress>)?.GetEnumerator();
-                    if (enumerator == null)
-                    {
-                        return 0; // RESULT_NOT_SUPPORTED
-                    }
+                // Only IEnumerable is accepted here. A bare enumerator gives 0.
+                enumerator = (src as IEnumerable<global::Aspose.Email.MailAddress>)?.GetEnumerator();
+                if (enumerator == null)
+                {
+                    return 0; // RESULT_NOT_SUPPORTED
+                }
 
-                    int i = 0;
-                    int j = start;
-                    // Slots assigned before a length mismatch are kept.
-                    while(i < length) {
-                        if (!enumerator.MoveNext()) {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        dst[j] = enumerator.Current;
-                        j += step;
-                        ++i;
-                    }
-
-                    if (enumerator.MoveNext()) {
+                int i = 0;
+                int j = start;
+                // Slots assigned before a length mismatch are kept.
+                while(i < length) {
+                    if (!enumerator.MoveNext()) {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    dst[j] = enumerator.Current;
+                    j += step;
+                    ++i;
+                }
+
+                if (enumerator.MoveNext()) {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
 
                 return 1; // SUCCESS;
@@ -338,15 +332,15 @@ namespace Aspose.WrpGen.Generic {
         }
 
         /// <summary>
-        /// Later indices refer to the list after the earlier removals, since each RemoveAt shifts
-        /// the following items left.
+        /// Each RemoveAt shifts the following items left, so a positive step advances j by step - 1;
+        /// a negative step reaches lower items, which do not shift.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try {
                 var list = (IList<global::Aspose.Email.MailAddress>)GCHandle.FromIntPtr(listPtr).Target;
 
-                for (int i = 0, j = start; i < length; ++i, j += step) {
+                for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step) {
                     list.RemoveAt(j);
                 }
 
@@ -410,9 +404,9 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Count;
                 }
 
-                // A negative end adds Count + 1. With Count 4, -2 becomes 3.
+                // A negative end counts from the end. With Count 4, -2 becomes 2.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;

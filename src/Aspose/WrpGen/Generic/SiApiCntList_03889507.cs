@@ -361,23 +361,11 @@ namespace Aspose.WrpGen.Generic
                     (srcPtr->Kind == ArgKind.Instance) ? 
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to its own full slice leaves the content unchanged, except that
-                // a negative step reverses it. Enumerating the list while writing to it is avoided
-                // this way.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (object.ReferenceEquals(list_0, arg_0))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list_0);
-                    }
-                    else
-                    {
-                        for (int i_2 = 0; i_2 < list_0.Count; i_2++)
-                        {
-                            list_0[i_2] = list_0[i_2];
-                        }
-                    }
-                    return 1;
+                    arg_0 = new System.Collections.Generic.List<Aspose.Email.Mapi.MapiCalendar>(list_0);
                 }
 
                 var enumerable_2 = arg_0 as System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiCalendar>;
@@ -434,8 +422,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes the slice items one by one. Each RemoveAt shifts the later elements, so the
-        /// caller's step must already account for that shift. No range checks are made here.
+        /// Removes the slice items one by one. Each RemoveAt shifts the later elements, so a
+        /// positive step advances by step - 1. No range checks are made here.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -445,7 +433,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, index = start; i < length; ++i)
                 {
                     list_0.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
@@ -515,9 +503,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Count + 1, not Count, for a negative end. With Count 5, end -1 becomes
-                    // 5, so the last element stays in the search range.
-                    end += list_0.Count + 1;
+                    // Adds Count for a negative end. With Count 5, end -1 becomes 4, so the last
+                    // element is not searched.
+                    end += list_0.Count;
                 }
                 if (end > list_0.Count)
                 {

@@ -335,22 +335,11 @@ namespace Aspose.WrpGen.Generic
                     (srcPtr->Kind == ArgKind.Instance) ? 
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment keeps the content unchanged, except that a negative step
-                // reverses it.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (object.ReferenceEquals(list_0, arg_0))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list_0);
-                    }
-                    else
-                    {
-                        for (int i_2 = 0; i_2 < list_0.Count; i_2++)
-                        {
-                            list_0[i_2] = list_0[i_2];
-                        }
-                    }
-                    return 1;
+                    arg_0 = new System.Collections.Generic.List<Aspose.Email.LinkedResource>(list_0);
                 }
 
                 var enumerable_2 = arg_0 as System.Collections.Generic.IEnumerable<Aspose.Email.LinkedResource>;
@@ -404,7 +393,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts the later items, so the step passed in must already allow for that.
+        /// Each RemoveAt shifts the later items, so a positive step advances by step - 1.
         /// No range checks are made.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
@@ -415,7 +404,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, index = start; i < length; ++i)
                 {
                     list_0.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
@@ -485,9 +474,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Count + 1 for a negative end. With Count 5, end -1 becomes 5 and the
-                    // last element is still searched.
-                    end += list_0.Count + 1;
+                    // Adds Count for a negative end. With Count 5, end -1 becomes 4 and the
+                    // last element is not searched.
+                    end += list_0.Count;
                 }
                 if (end > list_0.Count)
                 {

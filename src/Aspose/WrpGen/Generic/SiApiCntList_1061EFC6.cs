@@ -355,23 +355,11 @@ namespace Aspose.WrpGen.Generic
                     objsource = objpyiterator.Target;
                 }
 
-                // When a list is assigned to a slice of itself, the source and target are the same
-                // list. The only cases handled are a negative step, which reverses the whole list,
-                // and anything else, which leaves it unchanged. Start, length and step are not
-                // consulted on this path.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (list == objsource)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-
-                    return IntBool.True;
+                    objsource = new List<ImapMessageInfo>(list);
                 }
                 if (!(objsource is IEnumerable<ImapMessageInfo> pyenumerable))
                     return IntBool.False;
@@ -422,14 +410,14 @@ namespace Aspose.WrpGen.Generic
                 GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
                 IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
 
-                // The index advances by step after each removal, while the later items have
-                // already shifted down by one. For a step of 2, removing at start and then start+2
-                // therefore drops elements that were originally two apart plus one. The length and
+                // After each removal the later items have already shifted down by one, so a
+                // positive step advances the index by step-1, while a negative step moves to lower
+                // indices, which are unaffected. The length and
                 // step come from the caller and are used as given.
                 for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -497,13 +485,13 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // If no end is supplied, the search runs to Count. A negative end is offset by
-                // Count+1 rather than Count, so -1 maps to Count. Start is normalised whether or
+                // Count, so -1 maps to Count-1. Start is normalised whether or
                 // not hasStart is set.
                 if (hasEnd == IntBool.False)
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
@@ -560,12 +548,25 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// The result is True only when the argument is an IList of ImapMessageInfo, which is the
-        /// only kind of object the handle casts in these methods can succeed on.
+        /// only kind of object the handle casts in these methods can succeed on. A failure is
+        /// reported and gives -1.
         /// </summary>
         public unsafe static int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (arg0 is IList<ImapMessageInfo>) ? IntBool.True : IntBool.False;
+            try
+            {
+                var arg0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (arg0 is IList<ImapMessageInfo>) ? IntBool.True : IntBool.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
 

@@ -317,23 +317,11 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<Aspose.Email.Storage.Pst.RestoredItemEntry>)handle.Target;
                 var srcObj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is this same list, a negative step is treated as a full reversal
-                // and any other step as an unchanged reassignment, so the list is never enumerated
-                // while it is being written.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<Aspose.Email.Storage.Pst.RestoredItemEntry>(list);
                 }
                 if (srcObj is IEnumerable<Aspose.Email.Storage.Pst.RestoredItemEntry> enumerable)
                 {
@@ -396,13 +384,12 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.Storage.Pst.RestoredItemEntry>)GCHandle.FromIntPtr(listPtr).Target;
                 int i0 = 0;
                 int index0 = start;
-                // Removal shifts the later items left, so start and step are taken as they are
-                // given and are never adjusted here; the caller must supply indices that account
-                // for earlier removals.
+                // Removal shifts the later items left, so a positive step advances the index by
+                // step - 1; a negative step reaches lower items, which do not shift.
                 while (i0 < length)
                 {
                     list.RemoveAt(index0);
-                    index0 += step;
+                    index0 += step > 0 ? step - 1 : step;
                     i0++;
                 }
             }
@@ -464,11 +451,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added to it, so with Count 5 an end of -1 becomes
-                // 5.
+                // A negative end has Count added to it, so with Count 5 an end of -1 becomes
+                // 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
@@ -580,9 +567,20 @@ namespace Aspose.WrpGen.Generic
         }
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // This has no exception handler, so a failure in the marshaler reaches the caller
-            // directly.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<Aspose.Email.Storage.Pst.RestoredItemEntry> ? 1 : 0;
+            // A failure in the marshaler is reported and gives -1.
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<Aspose.Email.Storage.Pst.RestoredItemEntry> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
         public static unsafe int btp_TypeOf(nint* oarg_0)
         {

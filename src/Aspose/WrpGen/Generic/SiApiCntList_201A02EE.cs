@@ -311,25 +311,11 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<PropertyDescriptor>)GCHandle.FromIntPtr(listPtr).Target;
                 object srcObj = srcPtr->Kind == VariantObjectKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
-                // Assigning the list to a slice of itself. Only the forms list[::-1] and list[::]
-                // are expected here, so the whole list is either reversed in place or left with
-                // the same contents. Start and length are not consulted on this path.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    //caller : { list, list[::-1], list[::] }
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    //[::] - ignore
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<PropertyDescriptor>(list);
                 }
                 // Unlike concatenation, only enumerables are accepted here. A bare enumerator
                 // returns 0.
@@ -386,13 +372,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (IList<PropertyDescriptor>)GCHandle.FromIntPtr(listPtr).Target;
-                // Every RemoveAt shifts the later items down by one, so index is advanced by step
-                // on a list that has already shrunk. With step=1 the same index is removed length
-                // times. That removes a contiguous run.
+                // Every RemoveAt shifts the later items down by one, so a positive step advances
+                // index by step - 1 on a list that has already shrunk. With step=1 the same index
+                // is removed length times. That removes a contiguous run.
                 for (int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -467,11 +453,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is adjusted with Count + 1, not Count. Example: end=-1 with Count
-                // 5 gives 5. Results above Count are then capped.
+                // A negative end is adjusted with Count. Example: end=-1 with Count
+                // 5 gives 4. Results above Count are then capped.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -217,22 +217,7 @@ namespace Aspose.WrpGen.Generic
                     ((PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if ((object)target == arg_0)
                 {
-                    // A negative step with the list itself as the source is handled by reversing
-                    // the whole list, not only the slice.
-                    if (step < 0)
-                        ReverseFromSrc(target);
-                    else
-                    {
-                        int i = 0;
-                        while (i < target.Count)
-                        {
-                            // Self-assignment from the same list: each slot is written with its
-                            // own value, so the slice contents do not change.
-                            target[i] = target[i];
-                            i++;
-                        }
-                    }
-                    return 1;
+                    arg_0 = new List<global::Aspose.Email.Clients.Graph.TaskListInfo>(target);
                 }
                 if (arg_0 is IEnumerable<global::Aspose.Email.Clients.Graph.TaskListInfo> enumerable)
                     enumerator = enumerable.GetEnumerator();
@@ -267,12 +252,12 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (IList<global::Aspose.Email.Clients.Graph.TaskListInfo>)GCHandle.FromIntPtr(listPtr).Target;
-                // Each removal shifts the later items down by one, so idx + step lands on the
-                // original position only if the caller's step takes that shift into account.
+                // Each removal shifts the later items down by one, so a positive step advances idx
+                // by step - 1 to land on the original position.
                 for (int i = 0, idx = start; i < length; i++)
                 {
                     target.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException) { }
@@ -326,7 +311,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = target.Count;
                 if (end < 0)
-                    end = end + target.Count + 1;
+                    end = end + target.Count;
                 if (end > target.Count)
                     end = target.Count;
                 var arg_0 = (global::Aspose.Email.Clients.Graph.TaskListInfo)GenericMarshaler.ToObjInstance(iarg_0);

@@ -309,37 +309,27 @@ namespace Aspose.WrpGen.Generic
 
                 object src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
-                // When the list is assigned to a slice of itself, reading and writing the same
-                // list could conflict. A negative step is therefore treated as a reversal, and any
-                // other step rewrites each item with itself.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if ((object)list == src)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    src = new List<Aspose.Email.Storage.Olm.OlmItemCategory>(list);
                 }
-                else
+                if (!(src is IEnumerable<Aspose.Email.Storage.Olm.OlmItemCategory>) || (enumr = ((IEnumerable<Aspose.Email.Storage.Olm.OlmItemCategory>)src).GetEnumerator()) == null)
+                    return 0;
+
+                // The source must yield exactly length items. Running out early or having
+                // items left over throws, and the caller then gets -1.
+                for (int i = 0, idx = start; i < length; ++i)
                 {
-                    if (!(src is IEnumerable<Aspose.Email.Storage.Olm.OlmItemCategory>) || (enumr = ((IEnumerable<Aspose.Email.Storage.Olm.OlmItemCategory>)src).GetEnumerator()) == null)
-                        return 0;
-
-                    // The source must yield exactly length items. Running out early or having
-                    // items left over throws, and the caller then gets -1.
-                    for (int i = 0, idx = start; i < length; ++i)
-                    {
-                        if (!enumr.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                        list[idx] = enumr.Current;
-                        idx += step;
-                    }
-                    if (enumr.MoveNext())
+                    if (!enumr.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                    list[idx] = enumr.Current;
+                    idx += step;
                 }
+                if (enumr.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
             }
             catch (PyInterruptContextException)
             {
@@ -360,7 +350,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items, starting at start and advancing idx by step after each removal. An
+        /// Removes length items, starting at start and advancing by step over the original positions. An
         /// exception from the list is reported to the host.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
@@ -372,7 +362,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, idx = start; i < length; ++i)
                 {
                     list.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -448,7 +438,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
@@ -569,9 +559,24 @@ namespace Aspose.WrpGen.Generic
             return 0;
         }
 
+        /// <summary>
+        /// A failure is reported and gives -1.
+        /// </summary>
         public static unsafe Int32 btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IList<Aspose.Email.Storage.Olm.OlmItemCategory> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IList<Aspose.Email.Storage.Olm.OlmItemCategory> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

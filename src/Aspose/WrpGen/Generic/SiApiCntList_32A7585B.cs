@@ -351,56 +351,42 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the source is the target itself, a negative step reverses the whole list.
-                // Any other step writes each element back in place.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (ReferenceEquals(tgtList, srcInst))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(tgtList);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < tgtList.Count; ++i)
-                        {
-                            tgtList[i] = tgtList[i];
-                        }
-                    }
-
+                    srcInst = new List<GoogleContactGroup>(tgtList);
                 }
-                else
+
+                if (!(srcInst is System.Collections.Generic.IEnumerable<GoogleContactGroup> src))
                 {
+                    return 0;
+                }
 
-                    if (!(srcInst is System.Collections.Generic.IEnumerable<GoogleContactGroup> src))
-                    {
-                        return 0;
-                    }
+                srcEnumerator = src.GetEnumerator();
+                if (srcEnumerator is null)
+                {
+                    return 0;
+                }
 
-                    srcEnumerator = src.GetEnumerator();
-                    if (srcEnumerator is null)
-                    {
-                        return 0;
-                    }
-
-                    // Elements are written as they are read, so a length mismatch found partway
-                    // through leaves the earlier slots already overwritten.
-                    for (var i = 0; i < length; ++i)
-                    {
-                        if (!srcEnumerator.MoveNext())
-                        {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-
-                        tgtList[start] = srcEnumerator.Current;
-                        start += step;
-                    }
-
-                    // One more successful MoveNext means the source has more items than the slice
-                    // has slots.
-                    if (srcEnumerator.MoveNext())
+                // Elements are written as they are read, so a length mismatch found partway
+                // through leaves the earlier slots already overwritten.
+                for (var i = 0; i < length; ++i)
+                {
+                    if (!srcEnumerator.MoveNext())
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+
+                    tgtList[start] = srcEnumerator.Current;
+                    start += step;
+                }
+
+                // One more successful MoveNext means the source has more items than the slice
+                // has slots.
+                if (srcEnumerator.MoveNext())
+                {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
 
                 return 1;
@@ -421,8 +407,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts later items one place left, so j advances over positions in the
-        /// already-shortened list. length and step must be given in those terms.
+        /// Each RemoveAt shifts later items one place left, so a positive step advances j by
+        /// step - 1 in the already-shortened list.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -432,7 +418,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, j = start; i < length; ++i)
                 {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -506,11 +492,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end is offset by Count + 1. With Count 5, -1 becomes 5 and -2 becomes
-                // 4.
+                // A negative end wraps once. With Count 5, -1 becomes 4 and -2 becomes
+                // 3.
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

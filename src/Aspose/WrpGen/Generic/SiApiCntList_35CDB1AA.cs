@@ -319,25 +319,11 @@ namespace Aspose.WrpGen.Generic
                 object src = srcPtr->Kind == VarKind.Object
                     ? (object)GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is the destination list itself, enumerating it while writing to
-                // it is avoided; the contents are already the values being assigned.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (object.ReferenceEquals(dest, src))
                 {
-                    if (step < 0)
-                    {
-                        // Reversed slot assignment: just reverse in place.
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        // A forward self-assignment leaves every slot holding the same item, so
-                        // each element is written back onto itself.
-                        for (int i = 0; i < dest.Count; ++i)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return (int)ListStatus.InstanceWasProcessed;
+                    src = new List<global::Aspose.Email.MailMessage>(dest);
                 }
                 IEnumerable< global::Aspose.Email.MailMessage > collection1 = src as IEnumerable< global::Aspose.Email.MailMessage >;
                 if (collection1 is null)
@@ -386,9 +372,9 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(_sel);
                 IList< global::Aspose.Email.MailMessage > collection0 = (IList< global::Aspose.Email.MailMessage >)handle.Target;
-                // Each RemoveAt shifts every later element down by one, so the indices the caller
-                // passes in start, length and step must already take that shifting into account.
-                for (int i = 0, idx = start; i < length; ++i, idx += step)
+                // Each RemoveAt shifts every later element down by one, so a positive step advances
+                // idx by step - 1; a negative step reaches lower elements, which do not shift.
+                for (int i = 0, idx = start; i < length; ++i, idx += step > 0 ? step - 1 : step)
                 {
                     collection0.RemoveAt(idx);
                 }
@@ -469,7 +455,7 @@ namespace Aspose.WrpGen.Generic
                         end = collection0.Count;
                     if (end < 0)
                     {
-                        end += collection0.Count + 1;
+                        end += collection0.Count;
                     }
                     // An end beyond the list is clamped to Count so the loop never reads past the
                     // last item.
@@ -591,10 +577,21 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // There is no try block here, so an exception thrown by the marshaller propagates to
-            // the caller instead of being reported to the host.
-            object input = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return (input is IList< global::Aspose.Email.MailMessage > ? 1 : 0);
+            // An exception thrown by the marshaller is reported to the host and gives -1.
+            try
+            {
+                object input = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return (input is IList< global::Aspose.Email.MailMessage > ? 1 : 0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)

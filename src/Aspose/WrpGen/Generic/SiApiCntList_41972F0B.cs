@@ -290,19 +290,13 @@ namespace Aspose.WrpGen.Generic
                 object src = ((*srcPtr).Kind == 0)
                     ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-                // When a list is assigned to its own slice, the source's items would change while
-                // being read. For a negative step the whole list is reversed; otherwise the
-                // content stays the same.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i]; // becouse list count not changed
-                    return 1;
+                    src = new global::System.Collections.Generic.List<global::Aspose.Email.Mapi.UserReaction>(list);
                 }
-                else if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.UserReaction> enumerable && (it = enumerable.GetEnumerator()) != null)
+                if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.UserReaction> enumerable && (it = enumerable.GetEnumerator()) != null)
                 {
                     // Items are written at start, start+step and so on. With start 1, step 2 and
                     // length 3 that is 1, 3 and 5. The count stays unchanged, so the source must
@@ -335,8 +329,8 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Each RemoveAt shifts the later items down by one, and j still moves by step over the
-        /// shortened list. The host's start, length and step must be given with that in mind.
+        /// Each RemoveAt shifts the later items down by one, so a positive step moves j by
+        /// step - 1 over the shortened list.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -346,7 +340,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, j = start; i < length; i++)
                 {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -420,7 +414,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
@@ -542,13 +536,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no try block here, so an exception from the marshaler reaches the caller
-        /// directly.
+        /// An exception from the marshaler is reported to the host and gives -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
-            var variant = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return (variant is global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.UserReaction>) ? 1 : 0;
+            try
+            {
+                var variant = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return (variant is global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.UserReaction>) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -288,40 +288,29 @@ namespace Aspose.WrpGen.Generic
           {
             IList<global::Aspose.Email.EmlValidationError> list = (IList<global::Aspose.Email.EmlValidationError>) GCHandle.FromIntPtr(listPtr).Target;
             object source = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            // Assigning a list to itself ignores start and length: a negative step reverses the
-            // whole list, and any other step leaves the order unchanged.
+            // When the source is the list itself, the items are read from a copy taken before
+            // any slot is written.
             if (object.ReferenceEquals(list, source))
             {
-              if (step < 0)
-              {
-                SiApiCntList_58A5AB83.ReverseFromSrc(list);
-              }
-              else
-              {
-                for (int index = 0; index < list.Count; ++index)
-                  list[index] = list[index];
-              }
+              source = new List<global::Aspose.Email.EmlValidationError>(list);
             }
-            else
+            if (!(source is IEnumerable<global::Aspose.Email.EmlValidationError> items))
+              return 0;
+            enumerator = items.GetEnumerator();
+            if (enumerator == null)
+              return 0;
+            // A source shorter or longer than the slice throws, which is reported as -1, and
+            // items already written stay changed.
+            int num = 0;
+            for (int index = start; num < length; ++num)
             {
-              if (!(source is IEnumerable<global::Aspose.Email.EmlValidationError> items))
-                return 0;
-              enumerator = items.GetEnumerator();
-              if (enumerator == null)
-                return 0;
-              // A source shorter or longer than the slice throws, which is reported as -1, and
-              // items already written stay changed.
-              int num = 0;
-              for (int index = start; num < length; ++num)
-              {
-                if (!enumerator.MoveNext())
-                  throw new ArgumentException("the length of extended slice not equal to sequence length");
-                list[index] = enumerator.Current;
-                index += step;
-              }
-              if (enumerator.MoveNext())
+              if (!enumerator.MoveNext())
                 throw new ArgumentException("the length of extended slice not equal to sequence length");
+              list[index] = enumerator.Current;
+              index += step;
             }
+            if (enumerator.MoveNext())
+              throw new ArgumentException("the length of extended slice not equal to sequence length");
             return 1;
           }
           catch (PyInterruptContextException)
@@ -341,15 +330,15 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts the later items left, so start and step have to account for the
-        /// removals already made.
+        /// Each RemoveAt shifts the later items left, so a positive step advances the index by
+        /// step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
             {
                 IList<global::Aspose.Email.EmlValidationError> list = (IList<global::Aspose.Email.EmlValidationError>)GCHandle.FromIntPtr(listPtr).Target;
-                for (int i = 0, index = start; i < length; ++i, index += step)
+                for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                     list.RemoveAt(index);
             }
             catch (PyInterruptContextException)
@@ -413,14 +402,13 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0)
                         start = 0;
                 }
-                // A negative end is wrapped and then raised by one, so with 5 items -1 becomes 5
-                // and -2 becomes 4, capped at the count.
+                // A negative end is wrapped, so with 5 items -1 becomes 4 and -2 becomes 3,
+                // capped at the count.
                 if (hasEnd == 0)
                     end = _list.Count;
                 if (end < 0)
                 {
                     end += _list.Count;
-                    ++end;
                     if (end > _list.Count)
                         end = _list.Count;
                 }

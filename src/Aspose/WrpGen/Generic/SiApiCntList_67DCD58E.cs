@@ -323,24 +323,11 @@ namespace Aspose.WrpGen.Generic
                 VariantArg arg1 = *srcPtr;
                 object src0 = (arg1.Kind == 0) ? GenericMarshaler.ToNotNullInstance(arg1.Value) : (object) (structSrc0 = (ISiApiStruct) GenericMarshaler.ToNotNullInstance(arg1.Value)).Target;
 
-                // When the source is this same list, the slice values already equal the current
-                // contents, so a negative step can only mean a full reversed assignment; anything
-                // else rewrites each item with itself and changes nothing.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(instance0, src0))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(instance0);
-                    }
-                    else
-                    {
-                        for (int i0 = 0; i0 < instance0.Count; i0 ++)
-                        {
-                            instance0[i0] = instance0[i0];
-                        }
-                    }
-
-                    return 1;
+                    src0 = new List<DateTime>(instance0);
                 }
 
                 // Returns 0 without touching the list when the source is not a sequence of
@@ -391,12 +378,12 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle0 = GCHandle.FromIntPtr(listPtr);
                 var instance0 = (IList<DateTime>) handle0.Target;
-                // Each removal shifts the later items down by one, so the step passed in must
-                // already allow for that shift; the indices are used exactly as given.
+                // Each removal shifts the later items down by one, so a positive step advances by
+                // step - 1.
                 for (int i0 = 0, i1 = start; i0 < length; i0 ++)
                 {
                     instance0.RemoveAt(i1);
-                    i1 += step;
+                    i1 += step > 0 ? step - 1 : step;
                 }
             }
             catch(PyInterruptContextException)
@@ -468,11 +455,11 @@ namespace Aspose.WrpGen.Generic
                     end = instance0.Count;
                 }
 
-                // A negative end has Count + 1 added, so with 5 items an end of -1 becomes 5 and
-                // the scan reaches the last item; the end is then clamped to Count.
+                // A negative end has Count added, so with 5 items an end of -1 becomes 4 and
+                // the scan stops before the last item; the end is then clamped to Count.
                 if (end < 0)
                 {
-                    end += instance0.Count + 1;
+                    end += instance0.Count;
                 }
 
                 if (end > instance0.Count)
@@ -599,9 +586,20 @@ namespace Aspose.WrpGen.Generic
         
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // There is no try block here, so an exception goes straight to the caller instead of
-            // being reported.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<DateTime> ? 1 : 0;
+            // An exception is reported and gives -1.
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<DateTime> ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception err0)
+            {
+                ExchangeHost.ReportException(err0);
+                return -1;
+            }
         }
         
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

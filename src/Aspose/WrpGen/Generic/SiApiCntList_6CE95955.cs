@@ -317,25 +317,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
-                // Assigning a list to a slice of itself is handled before enumeration, because
-                // writing into the list while enumerating it would break the enumerator. A
-                // negative step reverses the whole list and a non-negative step rewrites each
-                // element with itself, so both cases touch every element and ignore start, length
-                // and step.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, srcObject))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcObject = new List<Appointment>(list);
                 }
         
                 IEnumerable<Appointment> enumerable = srcObject as IEnumerable<Appointment>;
@@ -390,10 +376,9 @@ namespace Aspose.WrpGen.Generic
             {
                 IList<Appointment> list = (IList<Appointment>)GCHandle.FromIntPtr(listPtr).Target;
                         
-                // RemoveAt shifts later items left, so j only matches the intended element if the
-                // caller has prepared start and step for that shift, for example by passing the
-                // indexes from highest to lowest.
-                for (Int32 i = 0, j = start; i < length; ++i, j += step)
+                // RemoveAt shifts later items left, so a positive step advances j by step - 1; a
+                // negative step reaches lower items, which do not shift.
+                for (Int32 i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(j);
                 }
@@ -471,9 +456,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        // A negative end is shifted by Count + 1, not Count. Example: with 5
-                        // items, end -1 becomes 5, so the search runs to the end of the list.
-                        end += list.Count + 1;
+                        // A negative end counts from the end of the list. Example: with 5
+                        // items, end -1 becomes 4, so the last item is excluded.
+                        end += list.Count;
                     }
                     if (end > list.Count)
                     {

@@ -282,36 +282,27 @@ public static class SiApiCntList_6D800FB1 {
             var src = srcPtr->Kind == VariantArgKind.Value ?
                 GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                 ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-            // Assigning a list to a slice of itself is handled without enumerating it, because
-            // writing through the slice would change the items still to be read.
+            // When the source is the list itself, the items are read from a copy taken before
+            // any slot is written.
             if (object.ReferenceEquals(target, src)) {
-                if (step < 0) {
-                    ReverseFromSrc(target);
-                }
-                else {
-                    for (int ind_2 = 0; ind_2 < target.Count; ind_2++) {
-                        target[ind_2] = target[ind_2];
-                    }
-                }
+                src = new List<Aspose.Email.ElementProcessingException>(target);
             }
-            else {
-                sourceEnumerator = (src as IEnumerable<Aspose.Email.ElementProcessingException>)?.GetEnumerator();
-                if (sourceEnumerator == null) {
-                    return 0;
-                }
-                // The indexes start, start+step and so on are assumed to be already in range; with
-                // start 1, step 2 and length 3, items 1, 3 and 5 are replaced.
-                for (int ind_2 = 0, ind_1 = start; ind_2 < length; ind_2++, ind_1 += step) {
-                    if (!sourceEnumerator.MoveNext()) {
-                        throw new ArgumentException("the length of extended slice not equal to sequence length");
-                    }
-                    target[ind_1] = sourceEnumerator.Current;
-                }
-                // A leftover source item means the source is longer than the slice, which is
-                // rejected just like a shorter source.
-                if (sourceEnumerator.MoveNext()) {
+            sourceEnumerator = (src as IEnumerable<Aspose.Email.ElementProcessingException>)?.GetEnumerator();
+            if (sourceEnumerator == null) {
+                return 0;
+            }
+            // The indexes start, start+step and so on are assumed to be already in range; with
+            // start 1, step 2 and length 3, items 1, 3 and 5 are replaced.
+            for (int ind_2 = 0, ind_1 = start; ind_2 < length; ind_2++, ind_1 += step) {
+                if (!sourceEnumerator.MoveNext()) {
                     throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
+                target[ind_1] = sourceEnumerator.Current;
+            }
+            // A leftover source item means the source is longer than the slice, which is
+            // rejected just like a shorter source.
+            if (sourceEnumerator.MoveNext()) {
+                throw new ArgumentException("the length of extended slice not equal to sequence length");
             }
             return 1;
         }
@@ -336,9 +327,9 @@ public static class SiApiCntList_6D800FB1 {
     public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
         try {
             var target = (TTgtType) GCHandle.FromIntPtr(listPtr).Target;
-            // Each removal shifts later items down by one, so the indexes must already allow for
-            // earlier removals; with step 1, index start is removed length times.
-            for (int ind_2 = 0, ind_1 = start; ind_2 < length; ind_2++, ind_1 += step) {
+            // Each removal shifts later items down by one, so a positive step advances by step - 1;
+            // with step 1, index start is removed length times.
+            for (int ind_2 = 0, ind_1 = start; ind_2 < length; ind_2++, ind_1 += step > 0 ? step - 1 : step) {
                 target.RemoveAt(ind_1);
             }
         }
@@ -412,9 +403,9 @@ public static class SiApiCntList_6D800FB1 {
             if (hasEnd == 0) {
                 end = target.Count;
             }
-            // A negative end gets Count + 1 added, so with 5 items -1 becomes 5.
+            // A negative end counts from the end, so with 5 items -1 becomes 4.
             if (end < 0) {
-                end += target.Count + 1;
+                end += target.Count;
             }
             if (end > target.Count) {
                 end = target.Count;
@@ -518,10 +509,19 @@ public static class SiApiCntList_6D800FB1 {
     }
 
     /// <summary>
-    /// No handler is present here, so a failing conversion is not reported to the host.
+    /// A failing conversion is reported to the host and gives -1.
     /// </summary>
     public static unsafe int btp_IsAssignable(VariantArg *iarg_0) {
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is TTgtType ? SxpBool.True : SxpBool.False;
+        try {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is TTgtType ? SxpBool.True : SxpBool.False;
+        }
+        catch(PyInterruptContextException) {
+            return -1;
+        }
+        catch(Exception ex) {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     #endregion

@@ -450,23 +450,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 IList_MapiTask dstList = (IList_MapiTask)gch.Target;
                 object src = srcPtr->Kind == VariantFlags.ArgAsWrapper ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the list is assigned to itself, only a full-length slice can match in
-                // length. A negative step can therefore only mean the reverse order, and any other
-                // step leaves the contents as they are.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (dstList == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dstList);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dstList.Count; ++i)
-                        {
-                            dstList[i] = dstList[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<Aspose.Email.Mapi.MapiTask>(dstList);
                 }
                 if (src is IEnumerable<Aspose.Email.Mapi.MapiTask> dyElementateValue)
                 {
@@ -538,11 +526,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var wrpObj = (IList_MapiTask)GCHandle.FromIntPtr(listPtr).Target;
-                // Each removal shifts the later items down, so idx follows the current layout of
-                // the list rather than the original one. With start 0, step 1 and length 3 it
-                // removes slots 0, 1 and 2 as they stand at each step, which means the original
-                // items 0, 2 and 4.
-                for (int i = 0, idx = start; i < length; ++i, idx += step)
+                // Each removal shifts the later items down, so with a positive step idx advances
+                // by one less than step to keep pointing at the original items. With start 0,
+                // step 1 and length 3 it removes the original items 0, 1 and 2.
+                for (int i = 0, idx = start; i < length; ++i, idx += step > 0 ? step - 1 : step)
                 {
                     wrpObj.RemoveAt(idx);
                 }
@@ -645,15 +632,15 @@ namespace Aspose.WrpGen.Generic
                     }
                 }
                 // Without an end, the search runs to the end of the list. A negative end is
-                // shifted by Count+1 and then capped. With Count 5, end -1 becomes 5 and end -3
-                // becomes 3; a negative result leaves the loop empty.
+                // shifted by Count and then capped. With Count 5, end -1 becomes 4 and end -3
+                // becomes 2; a negative result leaves the loop empty.
                 if (hasEnd == 0)
                 {
                     end = list.Count;
                 }
                 else if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                     if (end > list.Count)
                     {
                         end = list.Count;

@@ -325,24 +325,11 @@ namespace Aspose.WrpGen.Generic
                 var host = (IList<OlmItemCategory>)listHandle.Target;
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the list is assigned into a slice of itself, only the step sign is used: a
-                // negative step reverses the whole list and any other step leaves it as it is.
-                // Start and length are ignored here.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(host, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(host);
-                    }
-                    else
-                    {
-                        for (var index = 0; index < host.Count; index++)
-                        {
-                            host[index] = host[index];
-                        }
-                    }
-
-                    return 1;
+                    src = new List<OlmItemCategory>(host);
                 }
 
                 valIter =
@@ -401,13 +388,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var host = (IList<OlmItemCategory>)GCHandle.FromIntPtr(listPtr).Target;
 
-                // Each RemoveAt shifts later items down, so the caller's step must allow for items
-                // already removed. With step 1, k advances past the next surviving item, so the
-                // step given is not a plain source stride.
+                // Each RemoveAt shifts later items down, so a positive step advances k by step - 1.
                 for (int j = 0, k = start; j < length; j++)
                 {
                     host.RemoveAt(k);
-                    k += step;
+                    k += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -487,11 +472,11 @@ namespace Aspose.WrpGen.Generic
                     end = host.Count;
                 }
 
-                // A negative end wraps with Count + 1, so -1 on 5 items gives end 5, which
-                // includes the last item.
+                // A negative end wraps with Count, so -1 on 5 items gives end 4, which
+                // excludes the last item.
                 if (end < 0)
                 {
-                    end += host.Count + 1;
+                    end += host.Count;
                 }
 
                 if (end > host.Count)
@@ -620,9 +605,19 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            // There is no try/catch here, so a failure in the marshaler is not sent to
-            // ExchangeHost.
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<OlmItemCategory> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<OlmItemCategory> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

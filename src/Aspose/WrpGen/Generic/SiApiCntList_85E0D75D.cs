@@ -378,56 +378,42 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the list itself, only a whole-list assignment is handled: a
-                // negative step reverses it, otherwise the list is left as is, element by element.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (Object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else 
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-               
+                    src = new List<global::Aspose.Email.Clients.Imap.ImapFolderInfo>(list);
                 }
-                else 
+                if (src is IEnumerable<global::Aspose.Email.Clients.Imap.ImapFolderInfo> enumerable)
                 {
-                    if (src is IEnumerable<global::Aspose.Email.Clients.Imap.ImapFolderInfo> enumerable)
-                    {
-                        enumerator = enumerable.GetEnumerator();
-                        if (enumerator == null) 
-                        {
-                            return 0;
-                        }
-                    }
-                    else
+                    enumerator = enumerable.GetEnumerator();
+                    if (enumerator == null) 
                     {
                         return 0;
                     }
+                }
+                else
+                {
+                    return 0;
+                }
 
-                    // start, length and step come from the host already resolved, so the indices
-                    // visited are start, start+step, ... for length items. The source must yield
-                    // exactly length items; fewer or more throws, and items already written stay
-                    // written.
-                    for (int j = 0, index = start; j < length; ++j, index += step)
-                    {
-                        if (!enumerator.MoveNext())
-                        {
-                            throw new ArgumentException(
-                                "the length of extended slice not equal to sequence length");
-                        }
-                        list[index] = enumerator.Current;
-                    }
-                    if (enumerator.MoveNext())
+                // start, length and step come from the host already resolved, so the indices
+                // visited are start, start+step, ... for length items. The source must yield
+                // exactly length items; fewer or more throws, and items already written stay
+                // written.
+                for (int j = 0, index = start; j < length; ++j, index += step)
+                {
+                    if (!enumerator.MoveNext())
                     {
                         throw new ArgumentException(
                             "the length of extended slice not equal to sequence length");
                     }
+                    list[index] = enumerator.Current;
+                }
+                if (enumerator.MoveNext())
+                {
+                    throw new ArgumentException(
+                        "the length of extended slice not equal to sequence length");
                 }
                 return 1;
                
@@ -454,9 +440,8 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<global::Aspose.Email.Clients.Imap.ImapFolderInfo>)
                     GCHandle.FromIntPtr(listPtr).Target;
-                // Each removal shifts later items left, so the host must pass start and step
-                // adjusted for that shift; indices are not recomputed here.
-                for (int i = 0, index = start; i < length; ++i, index += step)
+                // Each removal shifts later items left, so a positive step advances by step - 1.
+                for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(index);
                 }
@@ -541,9 +526,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end here adds Count + 1, so with Count 5 an end of -1 becomes 5
-                    // and -2 becomes 4.
-                    end += list.Count + 1;    // 从最后往回数
+                    // A negative end here adds Count, so with Count 5 an end of -1 becomes 4
+                    // and -2 becomes 3.
+                    end += list.Count;    // 从最后往回数
                 }
                 if (end > list.Count) end = list.Count;
 
@@ -614,10 +599,24 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Returns 1 when the argument, unwrapped, is a list of folder infos the host can hand to
-        /// these functions; 0 otherwise.
+        /// these functions; 0 otherwise, and -1 on error.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0) 
-            => GenericMarshaler.ToDualGensNotNullInstance(iarg_0)
-                is IList<global::Aspose.Email.Clients.Imap.ImapFolderInfo> ? 1 : 0;
+        {
+            try
+            {
+                return GenericMarshaler.ToDualGensNotNullInstance(iarg_0)
+                    is IList<global::Aspose.Email.Clients.Imap.ImapFolderInfo> ? 1 : 0;
+            }
+            catch (PyInterruptContextException e)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1; // reports exception
+            }
+        }
     }
 }

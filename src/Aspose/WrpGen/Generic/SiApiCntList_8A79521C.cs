@@ -219,17 +219,10 @@ public static class SiApiCntList_8A79521C
             var vo_list = (IList<MapiRecipient>) handle.Target;
             var vo_value = (*srcPtr).Kind == VariantArgKind.Object ?
                 GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            // When a slice is assigned from the list itself, a negative step with a full-length
-            // slice is the same as reversing, and a positive step leaves every item where it was.
+            // When the source is the list itself, the items are read from a copy taken before any
+            // slot is written.
             if (vo_list == vo_value) {
-                if (step < 0) {
-                    ReverseFromSrc(vo_list);
-                    return 1;
-                }
-                for (int ind1 = 0; ind1 < vo_list.Count; ++ind1) {
-                    vo_list[ind1] = vo_list[ind1];
-                }
-                return 1;
+                vo_value = new List<MapiRecipient>(vo_list);
             }
             oe = (vo_value as IEnumerable<MapiRecipient>)?.GetEnumerator();
             if (oe == null) {
@@ -268,11 +261,11 @@ public static class SiApiCntList_8A79521C
             var vo_list = (IList<MapiRecipient>) GCHandle.FromIntPtr(listPtr).Target;
             int ind1 = 0;
             int ind2 = start;
-            // Each removal shifts the later items down by one, so the caller is expected to pass a
-            // start and step that still point at the intended items after every removal.
+            // Each removal shifts the later items down by one, so a positive step advances by
+            // step - 1.
             while (ind1 < length) {
                 vo_list.RemoveAt(ind2);
-                ind2 += step;
+                ind2 += step > 0 ? step - 1 : step;
                 ++ind1;
             }
         } catch (PyInterruptContextException) {
@@ -324,10 +317,10 @@ public static class SiApiCntList_8A79521C
             if (hasEnd == 0) {
                 end = vo_list.Count;
             }
-            // A negative end has Count + 1 added rather than Count, so with five items an end of
-            // -1 becomes 5, not 4.
+            // A negative end has Count added, so with five items an end of
+            // -1 becomes 4.
             if (end < 0) {
-                end += vo_list.Count + 1;
+                end += vo_list.Count;
             }
             if (end > vo_list.Count) {
                 end = vo_list.Count;

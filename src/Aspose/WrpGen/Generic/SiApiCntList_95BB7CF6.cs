@@ -371,21 +371,11 @@ namespace Aspose.WrpGen.Generic
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
-                // Assigning a list to a slice of itself only happens for a full slice. A negative
-                // step reverses the list and a positive step leaves it as it is, so the source is
-                // never enumerated while it is being written.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    srcObj = new List<MapiAttachment>(list);
                 }
 
                 var srcEnumerable = srcObj as IEnumerable<MapiAttachment>;
@@ -440,8 +430,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts the later items left by one, so the caller's step must already
-        /// account for that shift.
+        /// Each RemoveAt shifts the later items left, so a positive step advances by step - 1.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvCdecl)])]
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -454,7 +443,7 @@ namespace Aspose.WrpGen.Generic
                 for (var i = 0; i < length; i++)
                 {
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -538,10 +527,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end adds Count+1, not Count. With Count 5, end -1 becomes 5.
+                // A negative end adds Count. With Count 5, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end = end + list.Count + 1;
+                    end = end + list.Count;
                 }
 
                 if (end > list.Count)

@@ -353,20 +353,11 @@ namespace Aspose.WrpGen.Generic
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
-                // A self-assignment of a full slice either reverses the list, when the step is
-                // negative, or leaves it unchanged.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    srcObj = new List<MapiRecipient>(list);
                 }
 
                 var srcEnumerable = srcObj as IEnumerable<MapiRecipient>;
@@ -426,12 +417,11 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiRecipient>)handle.Target;
 
-                // Each RemoveAt shifts the later items left, so the caller's step must allow for
-                // that.
+                // Each RemoveAt shifts later items left, so a positive step advances by step - 1.
                 for (var i = 0; i < length; i++)
                 {
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -508,10 +498,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end adds Count+1. With Count 5, end -1 becomes 5.
+                // A negative end adds Count. With Count 5, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end = end + list.Count + 1;
+                    end = end + list.Count;
                 }
 
                 if (end > list.Count)

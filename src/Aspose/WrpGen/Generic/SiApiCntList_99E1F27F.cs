@@ -269,18 +269,11 @@ list = (IList<Aspose.Email.PersonalInfo.Url>)GCHandle.FromIntPtr(listPtr).Target
 other = (((*srcPtr).Kind != 0)?
 ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target:
 GCHandle.FromIntPtr((*srcPtr).Value).Target);
-// Assigning the list to its own slice is handled without enumerating it. A negative step reverses
-// the list in place, and a positive step writes each element back to its own slot.
+// When the source is the list itself, the items are read from a copy taken before any slot is
+// written.
 if (object.ReferenceEquals(list, other))
 {
-  if (step < 0)
-    ReverseFromSrc(list);
-  else
-  {
-    for (int pos = 0; pos < list.Count; pos++)
-      list[pos] = list[pos];
-  }
-  return 1;
+  other = new List<Aspose.Email.PersonalInfo.Url>(list);
 }
 if (!(other is IEnumerable<Aspose.Email.PersonalInfo.Url> types))
 {
@@ -325,11 +318,10 @@ public static void MpRemoveItems (IntPtr listPtr, int start, int length, int ste
 try {
 IList<Aspose.Email.PersonalInfo.Url> list;
 list = (IList<Aspose.Email.PersonalInfo.Url>)GCHandle.FromIntPtr(listPtr).Target;
-// Each RemoveAt shifts later items left, so step must already allow for earlier removals. Removing
-// every other item from index 0 needs step 1, not 2.
+// Each RemoveAt shifts later items left, so a positive step advances by step - 1.
 for (int i = 0, index = start; i < length; i++) {
   list.RemoveAt(index);
-  index += step;
+  index += step > 0 ? step - 1 : step;
 }
 }
 catch (PyInterruptContextException) { } catch(Exception exc) {
@@ -376,8 +368,8 @@ list = (IList<Aspose.Email.PersonalInfo.Url>)handle.Target;
     if (start < 0)
         { start = 0; }
 };
-// A missing end means the end of the list. A negative end adds Count + 1, so -1 on a list of 5
-// gives 5, and end is then clamped to Count.
+// A missing end means the end of the list. A negative end adds Count, so -1 on a list of 5
+// gives 4, and end is then clamped to Count.
 if (hasEnd == 0)
 {
     end = list.Count;
@@ -385,7 +377,7 @@ if (hasEnd == 0)
 ;
 if (end < 0)
 {
-    end += list.Count + 1;
+    end += list.Count;
 }
 ;
 if (end > list.Count)

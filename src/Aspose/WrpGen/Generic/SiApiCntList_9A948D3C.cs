@@ -178,30 +178,20 @@ public static class SiApiCntList_9A948D3C {
             var list = (IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>)listH.Target;
             var src = (((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
             if (object.ReferenceEquals(list, src)) {
-                // When the source is this same list, a negative step is handled as a full reversal
-                // rather than by reading from a list that is being overwritten.
-                if (step < 0) { ReverseFromSrc(list); } else
-                {
-                    // Assigning each element to itself leaves the list unchanged, because a slice
-                    // assigned from the same list with a positive step reproduces the same
-                    // sequence.
-                    for (var i = 0; i < list.Count; i++) { list[i] = list[i]; }
-                }
-                return 1;
-            } else {
-                var srcEnumerable = src as IEnumerable<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>;
-                if (srcEnumerable == null) { return 0; }
-                if ((srcEnum = srcEnumerable.GetEnumerator()) == null) { return 0; }
-                // Exactly length items must come from the source. Running out early, or having
-                // items left over after the loop, throws, which the host reports, and the method
-                // returns -1.
-                for (var i = 0; i < length; i++) {
-                    if (!srcEnum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
-                    list[start] = srcEnum.Current;
-                    start += step;
-                }
-                if (srcEnum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
+                src = new List<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>(list);
             }
+            var srcEnumerable = src as IEnumerable<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>;
+            if (srcEnumerable == null) { return 0; }
+            if ((srcEnum = srcEnumerable.GetEnumerator()) == null) { return 0; }
+            // Exactly length items must come from the source. Running out early, or having
+            // items left over after the loop, throws, which the host reports, and the method
+            // returns -1.
+            for (var i = 0; i < length; i++) {
+                if (!srcEnum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
+                list[start] = srcEnum.Current;
+                start += step;
+            }
+            if (srcEnum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
             return 1;
         } catch (PyInterruptContextException) {
             return -1;
@@ -215,12 +205,11 @@ public static class SiApiCntList_9A948D3C {
         try {
             var listH = GCHandle.FromIntPtr(listPtr);
             var list = (IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>)listH.Target;
-            // Each removal shifts later items down by one, so start advances by step from the
-            // shifted positions. This only lands on the intended items when the caller adjusts
-            // start and step for that shift.
+            // Each removal shifts later items down by one, so a positive step advances start by
+            // step - 1.
             for (var i = 0; i < length; i++) {
                 list.RemoveAt(start);
-                start += step;
+                start += step > 0 ? step - 1 : step;
             }
         } catch (PyInterruptContextException) {
         } catch (Exception ex) { ExchangeHost.ReportException(ex);
@@ -263,7 +252,7 @@ public static class SiApiCntList_9A948D3C {
             // A negative start counts from the end and is clamped at 0.
             if (start < 0) { start += list.Count; if (start < 0) { start = 0; } }
             if (hasEnd == 0) { end = list.Count; }
-            else if (end < 0) { end += list.Count + 1; }
+            else if (end < 0) { end += list.Count; }
             if (end > list.Count) { end = list.Count; }
             var value = (global::Aspose.Email.Mapi.MapiCalendarExceptionInfo)GenericMarshaler.ToObjInstance(iarg_0);
             // When the range covers the whole list, the list's own IndexOf is used instead of the
@@ -328,8 +317,14 @@ public static class SiApiCntList_9A948D3C {
 
     // non virtual
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) {
-        // Exceptions are not caught here, unlike the other entry points.
-        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo> ? 1 : 0;
+        // An exception is reported and gives -1, as in the other entry points.
+        try {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo> ? 1 : 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception ex) { ExchangeHost.ReportException(ex);
+            return -1;
+        }
     }
 
     // non virtual

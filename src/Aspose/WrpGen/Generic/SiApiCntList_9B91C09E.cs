@@ -264,18 +264,11 @@ list = (IList<Aspose.Email.Calendar.Task>)GCHandle.FromIntPtr(listPtr).Target;
 other = (((*srcPtr).Kind != 0)?
 ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target:
 GCHandle.FromIntPtr((*srcPtr).Value).Target);
-// Assigning the list to its own slice is handled without enumerating it. A negative step reverses
-// the list in place, and a positive step leaves it unchanged.
+// When the source is the list itself, the items are read from a copy taken before any slot is
+// written.
 if (object.ReferenceEquals(list, other))
 {
-  if (step < 0)
-    ReverseFromSrc(list);
-  else
-  {
-    for (int pos = 0; pos < list.Count; pos++)
-      list[pos] = list[pos];
-  }
-  return 1;
+  other = new List<Aspose.Email.Calendar.Task>(list);
 }
 if (!(other is IEnumerable<Aspose.Email.Calendar.Task> types))
 {
@@ -319,10 +312,10 @@ public static void MpRemoveItems (IntPtr listPtr, int start, int length, int ste
 try {
 IList<Aspose.Email.Calendar.Task> list;
 list = (IList<Aspose.Email.Calendar.Task>)GCHandle.FromIntPtr(listPtr).Target;
-// Each RemoveAt shifts later items left, so step must already allow for earlier removals.
+// Each RemoveAt shifts later items left, so a positive step advances by step - 1.
 for (int i = 0, index = start; i < length; i++) {
   list.RemoveAt(index);
-  index += step;
+  index += step > 0 ? step - 1 : step;
 }
 }
 catch (PyInterruptContextException) { } catch(Exception exc) {
@@ -367,7 +360,7 @@ list = (IList<Aspose.Email.Calendar.Task>)handle.Target;
     if (start < 0)
         { start = 0; }
 };
-// A negative end adds Count + 1, so -1 on a list of 5 gives 5, and end is clamped to Count.
+// A negative end adds Count, so -1 on a list of 5 gives 4, and end is clamped to Count.
 if (hasEnd == 0)
 {
     end = list.Count;
@@ -375,7 +368,7 @@ if (hasEnd == 0)
 ;
 if (end < 0)
 {
-    end += list.Count + 1;
+    end += list.Count;
 }
 ;
 if (end > list.Count)

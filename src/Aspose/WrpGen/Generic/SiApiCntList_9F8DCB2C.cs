@@ -304,21 +304,11 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind == 0
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // When the list is assigned to its own slice, a valid call can only be the full
-                // slice. A negative step means list[::-1] = list, which reverses the list;
-                // otherwise the contents are unchanged. This also avoids reading the source while
-                // writing to it.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (target == srcObj)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(target);
-                    else
-                    {
-                        // Ensure op[start::step] = op
-                        for (var i = 0; i < target.Count; i++)
-                            target[i] = target[i];
-                    }
-                    return 1;
+                    srcObj = new List<DateTime>(target);
                 }
                 // Unlike SqInplaceConcat, a bare IEnumerator source is not accepted here and gives
                 // 0.
@@ -358,9 +348,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each RemoveAt shifts the later elements down, so j moves by step from positions that
-        /// have already shifted. The caller's start and step must allow for this, because nothing
-        /// here adjusts them.
+        /// Each RemoveAt shifts the later elements down, so a positive step moves j by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -370,7 +358,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, j = start; i < length; i++)
                 {
                     target.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -445,9 +433,9 @@ namespace Aspose.WrpGen.Generic
                     end = target.Count;
                 if (end < 0)
                 {
-                    // A negative end wraps as Count+1+end, so with Count 5 an end of -1 becomes 5,
-                    // not 4 as Python slicing would give. An end above Count is clamped.
-                    end += target.Count + 1;
+                    // A negative end wraps as Count+end, so with Count 5 an end of -1 becomes 4,
+                    // as Python slicing would give. An end above Count is clamped.
+                    end += target.Count;
                 }
                 if (end > target.Count)
                     end = target.Count;
@@ -561,11 +549,23 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// There is no try block, so an exception from the marshaler passes straight to the caller.
+        /// An exception from the marshaler is reported and gives -1.
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<DateTime> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToVarNotNullInstance(arg_0) is IList<DateTime> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

@@ -301,39 +301,30 @@ namespace Aspose.WrpGen.Generic {
                                 Object srcObj = (*srcPtr).Kind == (Int32) Aspose.WrpGen.Interop.VariantArgKind.AsGcHandle
                                         ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                                         : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                                // Self-assignment avoids enumerating the target list while writing
-                                // to it. A negative step reverses the list in place.
+                                // When the source is the list itself, the items are read from a
+                                // copy taken before any slot is written.
                                 if (object.ReferenceEquals(dstList, srcObj)) {
-                                        if (step < 0) {
-                                                ReverseFromSrc(dstList);
-                                        }
-                                        else {
-                                                for (Int32 i = 0; i < dstList.Count; ++i) {
-                                                        dstList[i] = dstList[i];
-                                                }
-                                        }
+                                        srcObj = new List<Aspose.Email.Storage.Pst.FolderInfo>(dstList);
                                 }
-                                else {
-                                        IEnumerable<Aspose.Email.Storage.Pst.FolderInfo> tmpEnum = srcObj as IEnumerable<Aspose.Email.Storage.Pst.FolderInfo>;
-                                        if (tmpEnum == null) {
-                                                return 0;
-                                        }
-                                        srcIter = tmpEnum.GetEnumerator();
-                                        if (srcIter == null) {
-                                                return 0;
-                                        }
-                                        for (Int32 i = 0, j = start; i < length; ++i) {
-                                                if (!srcIter.MoveNext()) {
-                                                        throw new System.ArgumentException("the length of extended slice not equal to sequence length");/*PyExc_ValueError*/
-                                                }
-                                                dstList[j] = srcIter.Current;
-                                                j += step;
-                                        }
-                                        // Excess source items are rejected only after the slice
-                                        // has been written.
-                                        if (srcIter.MoveNext()) {
+                                IEnumerable<Aspose.Email.Storage.Pst.FolderInfo> tmpEnum = srcObj as IEnumerable<Aspose.Email.Storage.Pst.FolderInfo>;
+                                if (tmpEnum == null) {
+                                        return 0;
+                                }
+                                srcIter = tmpEnum.GetEnumerator();
+                                if (srcIter == null) {
+                                        return 0;
+                                }
+                                for (Int32 i = 0, j = start; i < length; ++i) {
+                                        if (!srcIter.MoveNext()) {
                                                 throw new System.ArgumentException("the length of extended slice not equal to sequence length");/*PyExc_ValueError*/
                                         }
+                                        dstList[j] = srcIter.Current;
+                                        j += step;
+                                }
+                                // Excess source items are rejected only after the slice
+                                // has been written.
+                                if (srcIter.MoveNext()) {
+                                        throw new System.ArgumentException("the length of extended slice not equal to sequence length");/*PyExc_ValueError*/
                                 }
                                 return 1;
                         }
@@ -361,7 +352,7 @@ namespace Aspose.WrpGen.Generic {
                                 IList<Aspose.Email.Storage.Pst.FolderInfo> list = (IList<Aspose.Email.Storage.Pst.FolderInfo>) handle.Target;
                                 for (Int32 i = 0, curIndex = start; i < length; ++i) {
                                         list.RemoveAt(curIndex);
-                                        curIndex += step;
+                                        curIndex += step > 0 ? step - 1 : step;
                                 }
                         }
                         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -430,7 +421,7 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Count;
 				}
 				if (end < 0) {
-					end = end + list.Count + 1;
+					end = end + list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;

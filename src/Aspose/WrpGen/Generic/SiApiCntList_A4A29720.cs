@@ -286,19 +286,11 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind == 0
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // Self-assignment can only be the full slice: a negative step reverses the list,
-                // and otherwise the contents stay the same.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (target == srcObj)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(target);
-                    else
-                    {
-                        // Ensure op[start::step] = op
-                        for (var i = 0; i < target.Count; i++)
-                            target[i] = target[i];
-                    }
-                    return 1;
+                    srcObj = new List<int>(target);
                 }
                 // An IEnumerator source is not accepted here and gives 0.
                 if (srcObj is IEnumerable<int>)
@@ -337,8 +329,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Each removal shifts the later items down, and j advances by step from those shifted
-        /// positions; the caller's values must already account for this.
+        /// Each removal shifts the later items down, so a positive step advances j by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -348,7 +339,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, j = start; i < length; i++)
                 {
                     target.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -402,7 +393,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// hasStart is ignored. A negative start wraps and is floored at 0, while a negative end
-        /// becomes Count+1+end, so with Count 5 an end of -1 gives 5.
+        /// becomes Count+end, so with Count 5 an end of -1 gives 4.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, int arg_0)
         {
@@ -419,7 +410,7 @@ namespace Aspose.WrpGen.Generic
                     end = target.Count;
                 if (end < 0)
                 {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count)
                     end = target.Count;

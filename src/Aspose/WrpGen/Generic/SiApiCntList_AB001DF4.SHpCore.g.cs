@@ -336,19 +336,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    src = new List<object>(list);
                 }
 
                 using var iter = src is IEnumerable<object> iterable
@@ -400,7 +388,7 @@ namespace Aspose.WrpGen.Generic
 
                 for (int i = 0, index = start; i < length; ++i, index += step)
                 {
-                    list.RemoveAt(index);
+                    list.RemoveAt(step > 0 ? index - i : index);
                 }
             }
             catch (PyInterruptContextException)
@@ -479,7 +467,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
@@ -603,11 +591,23 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <returns>0, false. 1, true.</returns>
+        /// <returns>0, false. 1, true. -1, exception.</returns>
         public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
         {
-            var src = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return src is IList<object> ? 1 : 0;
+            try
+            {
+                var src = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return src is IList<object> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ReportException(e);
+                return -1;
+            }
         }
 
         public static unsafe int btp_TypeOf(IntPtr* oarg_0)

@@ -283,36 +283,27 @@ namespace Aspose.WrpGen.Generic {
         var listHandle = GCHandle.FromIntPtr(listPtr);
         IList<string> list = (IList<string>)listHandle.Target!;
         object src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // Assigning a list to a slice of itself is handled without enumerating it. A negative step
-        // reverses the list, and any other step leaves every item in place.
+        // When the source is the list itself, the items are read from a copy taken before any slot
+        // is written.
         if (Object.ReferenceEquals(list, src)) {
-          if (step < 0) {
-            ReverseFromSrc(list);
-          }
-          else {
-            for (int x = 0; x < list.Count; ++x) {
-              list[x] = list[x];
-            }
-          }
+          src = new List<string>(list);
         }
-        else {
-          using IEnumerator<string>? srcEnum = (src as IEnumerable<string>)?.GetEnumerator();
-          if (srcEnum == null) {
-            return 0;
+        using IEnumerator<string>? srcEnum = (src as IEnumerable<string>)?.GetEnumerator();
+        if (srcEnum == null) {
+          return 0;
+        }
+        // Items are written as they arrive. If the counts differ, the positions already written
+        // keep their new values before the exception is reported.
+        for (int x = 0, y = start; x < length; ++x) {
+          if (!srcEnum.MoveNext()) {
+            throw new ArgumentException("the length of extended slice not equal to sequence length"); 
           }
-          // Items are written as they arrive. If the counts differ, the positions already written
-          // keep their new values before the exception is reported.
-          for (int x = 0, y = start; x < length; ++x) {
-            if (!srcEnum.MoveNext()) {
-              throw new ArgumentException("the length of extended slice not equal to sequence length"); 
-            }
-            list[y] = srcEnum.Current;
-            y += step;
-          }
-          // A source longer than the slice is rejected as well, so the lengths must match exactly.
-          if (srcEnum.MoveNext()) {
-            throw new ArgumentException("the length of extended slice not equal to sequence length");
-          }
+          list[y] = srcEnum.Current;
+          y += step;
+        }
+        // A source longer than the slice is rejected as well, so the lengths must match exactly.
+        if (srcEnum.MoveNext()) {
+          throw new ArgumentException("the length of extended slice not equal to sequence length");
         }
         return 1;
       }
@@ -329,12 +320,12 @@ namespace Aspose.WrpGen.Generic {
     public static void MpRemoveItems(nint listPtr, int start, int length, int step) {
       try {
         IList<string> list = (IList<string>)GCHandle.FromIntPtr(listPtr).Target!;
-        // Each RemoveAt shifts later items left by one, so step is applied to the already
-        // shortened list. For example, start 0, step 1 and length 3 on [a, b, c, d, e] remove a, c
-        // and e.
+        // Each RemoveAt shifts later items left by one, so a positive step is reduced by one to
+        // follow the shortened list. For example, start 0, step 1 and length 3 on [a, b, c, d, e]
+        // remove a, b and c.
         for (int x = 0, index = start; x < length; ++x) {
           list.RemoveAt(index);
-          index += step;
+          index += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException) {
@@ -402,10 +393,10 @@ namespace Aspose.WrpGen.Generic {
         if (hasEnd == 0) {
           end = list.Count;
         }
-        // A negative end has Count + 1 added. For example, with 5 items, end -1 becomes 5 and end
-        // -2 becomes 4.
+        // A negative end counts from the end. For example, with 5 items, end -1 becomes 4 and end
+        // -2 becomes 3.
         if (end < 0) {
-          end += list.Count + 1;
+          end += list.Count;
         }
         if (end > list.Count) {
           end = list.Count;
@@ -514,7 +505,17 @@ namespace Aspose.WrpGen.Generic {
 
     /// [wrpapi, kind=checktype]
     public static unsafe int btp_IsAssignable(VariantArg* iarg_0) {
-      return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<string> ? 1 : 0;
+      try {
+        return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IList<string> ? 1 : 0;
+      }
+      catch (PyInterruptContextException) {
+        return -1;
+      }
+#pragma warning disable CA1031 // Do not catch general exception types
+      catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
     }
         
     /// [wrpapi, kind=typeof]

@@ -303,19 +303,7 @@ namespace Aspose.WrpGen.Generic {
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target);
 
                 if (target == src_1) {
-                    // When a slice is assigned from the same list, a negative step is handled as a
-                    // full reversal and any other step leaves the contents unchanged. Neither path
-                    // uses start, length or step.
-                    if (step < 0) {
-                        ReverseFromSrc(target);
-                    } 
-                    else {
-                        for (var iter = 0; iter < target.Count; iter++) {
-                            target[iter] = target[iter];
-                        }
-                    }
-
-                    return 1;
+                    src_1 = new List<MailMessage>(target);
                 }
 
                 if (src_1 is IEnumerable<MailMessage> enumerable) {
@@ -368,12 +356,11 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var target = (IList<MailMessage>)GCHandle.FromIntPtr(listPtr).Target;
  
-                // Each removal shifts later items down by one, so the caller's step must already
-                // account for that shift. Removing indexes 0, 2 and 4 of the original list needs
-                // start 0 and step 1.
+                // Each removal shifts later items down by one, so a positive step advances by
+                // step - 1; indexes 0, 2 and 4 of the original list come as start 0 and step 2.
                 for (var idx = 0; idx < length; idx++) {
                     target.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException ex) {
@@ -452,11 +439,10 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = target.Count;
                 }
-                // A negative end counts from the back with one added, so end -1 on a 5-item list
-                // becomes 5, not 4. A result that is still negative makes the loop below find
-                // nothing.
+                // A negative end counts from the back, so end -1 on a 5-item list becomes 4. A
+                // result that is still negative makes the loop below find nothing.
                 if (end < 0) {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count) {
                     end = target.Count;
@@ -569,10 +555,18 @@ namespace Aspose.WrpGen.Generic {
 
         public static unsafe int btp_IsAssignable(
             VariantArg* arg_0) {
-            // This runs outside any try block, so a failure while unwrapping the value escapes to
-            // the caller instead of turning into a status code.
-            var src_1 = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            return (src_1 is IList<MailMessage> ? 1 : 0);
+            // A failure while unwrapping the value is reported and turned into the status code -1.
+            try {
+                var src_1 = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                return (src_1 is IList<MailMessage> ? 1 : 0);
+            }
+            catch (PyInterruptContextException ex) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

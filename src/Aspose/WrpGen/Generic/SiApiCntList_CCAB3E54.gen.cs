@@ -340,50 +340,37 @@ public unsafe static int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
 
         var btp_lqSrc = (*srcPtr).Kind ==  0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-        // Assigning a list to a slice of itself: a negative step reverses the list, and any other
-        // step rewrites each item with itself. start and length are not consulted in this case.
+        // When the source is the list itself, the items are read from a copy taken before any
+        // slot is written.
         if (ReferenceEquals(list, btp_lqSrc))
         {
-            if (step < 0)
-            {
-                ReverseFromSrc(list);
-            }
-            else
-            {
-                for (int startSrc = 0; startSrc < list.Count; startSrc++)
-                {
-                    list[startSrc] = list[startSrc];
-                }
-            }
+            btp_lqSrc = new List<Aspose.Email.PersonalInfo.PostalAddress>(list);
+        }
+        if (btp_lqSrc is IEnumerable<Aspose.Email.PersonalInfo.PostalAddress> enumerable)
+        {
+            srcEnumerator = enumerable.GetEnumerator();
+            if (srcEnumerator is null)
+                return 0;
         }
         else
+            return 0;
+
+        // Each target index is start + i*step. For example, start 1, step 2 and length 3 give
+        // indexes 1, 3 and 5.
+        for (int i = 0, j = start; i < length; i++)
         {
-            if (btp_lqSrc is IEnumerable<Aspose.Email.PersonalInfo.PostalAddress> enumerable)
-            {
-                srcEnumerator = enumerable.GetEnumerator();
-                if (srcEnumerator is null)
-                    return 0;
-            }
-            else
-                return 0;
-
-            // Each target index is start + i*step. For example, start 1, step 2 and length 3 give
-            // indexes 1, 3 and 5.
-            for (int i = 0, j = start; i < length; i++)
-            {
-                if (!srcEnumerator.MoveNext())
-                    throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                list[j] = srcEnumerator.Current;
-
-                j += step;
-            }
-
-            // The source must hold exactly length items. Items written before a shortfall stay
-            // written, since nothing is rolled back.
-            if (srcEnumerator.MoveNext())
+            if (!srcEnumerator.MoveNext())
                 throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+            list[j] = srcEnumerator.Current;
+
+            j += step;
         }
+
+        // The source must hold exactly length items. Items written before a shortfall stay
+        // written, since nothing is rolled back.
+        if (srcEnumerator.MoveNext())
+            throw new ArgumentException("the length of extended slice not equal to sequence length");
 
         return 1;
     }
@@ -404,7 +391,7 @@ srcEnumerator?.Dispose();
 
 /// <summary>
 /// Removes length items from start, stepping j by step between removals. Each RemoveAt shifts the
-/// later items left, so j indexes the list as it stands after the earlier removals.
+/// later items left, so a positive step advances j by step - 1.
 /// </summary>
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated code")]
 public static void MpRemoveItems(nint listPtr, int start, int length, int step)
@@ -416,7 +403,7 @@ public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         for (int i = 0, j = start; i < length; i++)
         {
 list.RemoveAt(j);
-j += step;
+j += step > 0 ? step - 1 : step;
         }
     }
     catch (PyInterruptContextException)
@@ -488,11 +475,10 @@ public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int
             end = list.Count;
         }
 
-        // A negative end is shifted by Count + 1, so with Count 5, -1 becomes 5. Python would give
-        // 4, so the search reaches one item further.
+        // A negative end counts from the end, so with Count 5, -1 becomes 4, as in Python.
         if (end < 0)
         {
-            end += list.Count + 1;
+            end += list.Count;
         }
 
         if (end > list.Count)

@@ -354,46 +354,33 @@ namespace Aspose.WrpGen.Generic
                              GCHandle.FromIntPtr((*srcPtr).Value).Target :
                             ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
-                // A self-assignment is handled without enumerating, because writing while
-                // enumerating would break the enumerator. This branch ignores start and length: a
-                // negative step reverses the whole list, and any other step leaves the items in
-                // place.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (tgtList == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(tgtList);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < tgtList.Count; i++)
-                            tgtList[i] = tgtList[i];
-                    }
+                    srcObj = new List<Aspose.Email.AlternateView>(tgtList);
                 }
-                else
+                var srcIEmr = srcObj as IEnumerable<Aspose.Email.AlternateView>;
+
+                if (srcIEmr == null)
+                    return 0; // signal to raise AttributeError
+
+                if ((srcEnumerator = srcIEmr.GetEnumerator()) == null)
+                    return 0; // signal to raise AttributeError
+
+                // The source must yield exactly `length` items; otherwise this throws, leaving
+                // any items already written in place.
+                for (int i = 0, j = start; i < length; i++)
                 {
-                    var srcIEmr = srcObj as IEnumerable<Aspose.Email.AlternateView>;
-
-                    if (srcIEmr == null)
-                        return 0; // signal to raise AttributeError
-
-                    if ((srcEnumerator = srcIEmr.GetEnumerator()) == null)
-                        return 0; // signal to raise AttributeError
-
-                    // The source must yield exactly `length` items; otherwise this throws, leaving
-                    // any items already written in place.
-                    for (int i = 0, j = start; i < length; i++)
-                    {
-                        if (!srcEnumerator.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                        tgtList[j] = srcEnumerator.Current;
-                        j += step;
-                    }
-
-                    if (srcEnumerator.MoveNext())
+                    if (!srcEnumerator.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                    tgtList[j] = srcEnumerator.Current;
+                    j += step;
                 }
+
+                if (srcEnumerator.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             }
             #region Catch
@@ -425,12 +412,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var tgtList = (IList<Aspose.Email.AlternateView>)
                             GCHandle.FromIntPtr(listPtr).Target;
-                // Each RemoveAt shifts later items left by one, so the caller's step must already
-                // account for earlier removals.
+                // Each RemoveAt shifts later items left by one, so a positive step advances by
+                // step - 1.
                 for (int i = 0, j = start; i < length; i++)
                 {
                     tgtList.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             #region Catch
@@ -523,9 +510,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end adds Count+1: with Count 5, an end of -1 becomes 5, which
-                    // keeps the last item in range.
-                    end += tgtList.Count + 1;
+                    // A negative end adds Count: with Count 5, an end of -1 becomes 4, which
+                    // leaves the last item out of range.
+                    end += tgtList.Count;
                 }
 
                 if (end > tgtList.Count)

@@ -348,24 +348,13 @@ namespace Aspose.WrpGen.Generic
         var self = (IList<Attachment>)selfHandle.Target;
         var srcVal = srcPtr->Kind == VariantTag.Obj ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-        // When the list is assigned into its own slice, there is no enumerator and the loop below
-        // is skipped. A negative step reverses the whole list, otherwise every element is written
-        // back onto itself. Start and length are not used in this case.
+        // When the source is the list itself, the items are read from a copy taken before any
+        // slot is written.
         if (self == srcVal)
         {
-          if (step < 0)
-          {
-            ReverseFromSrc(self);
-          }
-          else
-          {
-            for (int k = 0; k < self.Count; k++)
-            {
-              self[k] = self[k];
-            }
-          }
+          srcVal = new List<Attachment>(self);
         }
-        else if (srcVal is IEnumerable<Attachment> asEnum)
+        if (srcVal is IEnumerable<Attachment> asEnum)
         {
           if ((src = asEnum.GetEnumerator()) == null)
           {
@@ -424,13 +413,13 @@ namespace Aspose.WrpGen.Generic
       {
         var self = (IList<Attachment>)GCHandle.FromIntPtr(listPtr).Target;
 
-        // Each RemoveAt shifts the later elements down one place, so start and step must already
-        // be given in terms of the list as it shrinks during removal.
+        // Each RemoveAt shifts the later elements down one place, so a positive step advances by
+        // step - 1.
         for (int k = 0, i = start; k < length; k++)
         {
           self.RemoveAt(i);
 
-          i += step;
+          i += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException)
@@ -506,11 +495,11 @@ namespace Aspose.WrpGen.Generic
           end = self.Count;
         }
 
-        // A negative end is shifted by Count+1, not Count. On a list of 5, -1 becomes 5, so the
-        // range still covers the last element.
+        // A negative end is shifted by Count. On a list of 5, -1 becomes 4, so the range stops
+        // before the last element.
         if (end < 0)
         {
-          end += self.Count + 1;
+          end += self.Count;
         }
 
         if (end > self.Count)

@@ -345,24 +345,13 @@ namespace Aspose.WrpGen.Generic
         var self = (IList<FolderInfo>)selfHandle.Target;
         var srcVal = srcPtr->Kind == VariantTag.Obj ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-        // For assignment from itself, no enumerator is made. A negative step reverses the whole
-        // list, and otherwise each element is written back onto itself, with start and length
-        // ignored.
+        // When the source is the list itself, the items are read from a copy taken before any
+        // slot is written.
         if (self == srcVal)
         {
-          if (step < 0)
-          {
-            ReverseFromSrc(self);
-          }
-          else
-          {
-            for (int k = 0; k < self.Count; k++)
-            {
-              self[k] = self[k];
-            }
-          }
+          srcVal = new List<FolderInfo>(self);
         }
-        else if (srcVal is IEnumerable<FolderInfo> asEnum)
+        if (srcVal is IEnumerable<FolderInfo> asEnum)
         {
           if ((src = asEnum.GetEnumerator()) == null)
           {
@@ -420,13 +409,12 @@ namespace Aspose.WrpGen.Generic
       {
         var self = (IList<FolderInfo>)GCHandle.FromIntPtr(listPtr).Target;
 
-        // Each removal shifts the later items down, so the step must be given in terms of the list
-        // after earlier removals.
+        // Each removal shifts the later items down, so a positive step advances by step - 1.
         for (int k = 0, i = start; k < length; k++)
         {
           self.RemoveAt(i);
 
-          i += step;
+          i += step > 0 ? step - 1 : step;
         }
       }
       catch (PyInterruptContextException)
@@ -501,11 +489,11 @@ namespace Aspose.WrpGen.Generic
           end = self.Count;
         }
 
-        // A negative end is shifted by Count+1: on a list of 5, -1 becomes 5, so the last element
-        // stays inside the search range.
+        // A negative end is shifted by Count: on a list of 5, -1 becomes 4, so the last element
+        // stays outside the search range.
         if (end < 0)
         {
-          end += self.Count + 1;
+          end += self.Count;
         }
 
         if (end > self.Count)

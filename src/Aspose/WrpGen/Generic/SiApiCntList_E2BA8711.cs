@@ -333,22 +333,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) 
                     : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
                 
-                // When the source is the list itself, a negative step reverses it and any other
-                // step rewrites every item with itself, without using start or length.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if(object.ReferenceEquals(list, src))
-                {                    
-                    if(step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else 
-                    {
-                        for(int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];                    
-                        }
-                    }
-                    return 1;
+                {
+                    src = new List<Aspose.Email.AlternateView>(list);
                 }   
                                 
                 var en = src as IEnumerable<Aspose.Email.AlternateView>;
@@ -386,7 +375,7 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Each removal shifts later items down, so index is advanced by step on the shrunken list;
+        /// Each removal shifts later items down, so a positive step advances index by step - 1;
         /// errors are only reported.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, System.Int32 start, System.Int32 length, System.Int32 step)
@@ -398,7 +387,7 @@ namespace Aspose.WrpGen.Generic
                 for(int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }            
             catch (PyInterruptContextException) 

@@ -331,22 +331,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) 
                     : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
                 
-                // For a self-assignment, a negative step reverses the whole list and otherwise
-                // every item is rewritten in place; start and length are ignored here.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if(object.ReferenceEquals(list, src))
-                {                    
-                    if(step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else 
-                    {
-                        for(int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];                    
-                        }
-                    }
-                    return 1;
+                {
+                    src = new List<Aspose.Email.PersonalInfo.VCard.VCardEmail>(list);
                 }   
                                 
                 var en = src as IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardEmail>;
@@ -384,7 +373,7 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Later items shift down after each RemoveAt, so step applies to the shrinking list;
+        /// Later items shift down after each RemoveAt, so a positive step advances by step - 1;
         /// failures are only reported.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, System.Int32 start, System.Int32 length, System.Int32 step)
@@ -396,7 +385,7 @@ namespace Aspose.WrpGen.Generic
                 for(int i = 0, index = start; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }            
             catch (PyInterruptContextException) 

@@ -379,25 +379,11 @@ namespace Aspose.WrpGen.Generic
 				GCHandle gCHandle = GCHandle.FromIntPtr(listPtr);
 				IList<MapiDistributionListMember> list = (IList<MapiDistributionListMember>)gCHandle.Target;
 				object obj = ((((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target));
-				// Assigning a slice of the list from the list itself is only done as a whole-list
-				// copy here: a negative step reverses it and a positive step leaves the order
-				// unchanged. The start and length arguments are not used on this path.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if (list == obj)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						// Each element is assigned back onto itself, so the contents stay the same
-						// while every index still goes through the list's setter.
-						for (int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
-					return 1;
+					obj = new List<MapiDistributionListMember>(list);
 				}
 				IEnumerable<MapiDistributionListMember> enumerable = obj as IEnumerable<MapiDistributionListMember>;
 				if (enumerable == null)
@@ -464,13 +450,13 @@ namespace Aspose.WrpGen.Generic
 				GCHandle gCHandle = GCHandle.FromIntPtr(listPtr);
 				IList<MapiDistributionListMember> list = (IList<MapiDistributionListMember>)gCHandle.Target;
 				// Indexes are used in the order given, and each RemoveAt shifts the later items
-				// down, so the caller must choose start and step with that shift in mind.
+				// down, so a positive step advances by step - 1.
 				int num = 0;
 				int num2 = start;
 				while (num < length)
 				{
 					list.RemoveAt(num2);
-					num2 += step;
+					num2 += step > 0 ? step - 1 : step;
 					num++;
 				}
 			}
@@ -553,9 +539,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is moved by Count + 1, not by Count as start is. For example,
-					// with Count 5, an end of -1 becomes 5.
-					end += list.Count + 1;
+					// A negative end is moved by Count, as start is. For example, with Count 5, an
+					// end of -1 becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

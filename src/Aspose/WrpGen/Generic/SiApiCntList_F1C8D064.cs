@@ -329,47 +329,32 @@ namespace Aspose.WrpGen.Generic
 				var src = (srcPtr->Kind==0
 				           ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 				           : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
-				// When a slice is assigned from the list itself, the slice covers the whole list.
-				// A negative step then means a reversed copy, and a positive step leaves the
-				// contents unchanged. The self-assignment loop keeps a write on every index, as
-				// the general path would.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if((object)l == src)
-				{	// let srcEtor == null
-					if(step < 0)
-					{
-						ReverseFromSrc(l);
-					}
-					else
-					{
-						for(Int32 i = 0; i < l.Count; i++)
-						{
-							l[i] = l[i];
-						}
-					}
-				}
-				else
 				{
-					var srcEnumerable = src as System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.InstantMessengerAddress>;
-					if(srcEnumerable == null)
-						return 0;
-					srcEtor = srcEnumerable.GetEnumerator();
-					if(srcEtor == null)
-						return 0;
-					
-					// replace	
-					Int32 i = 0;
-					Int32 ind = start;
-					for(; i < length; i++)
-					{
-						if(srcEtor.MoveNext() == false)
-							throw new ArgumentException("the length of extended slice not equal to sequence length");
-						
-						l[ind]=srcEtor.Current;
-						ind = ind + step;
-					}
-					if(srcEtor.MoveNext())
-						throw new ArgumentException("the length of extended slice not equal to sequence length");
+					src = new System.Collections.Generic.List<Aspose.Email.PersonalInfo.InstantMessengerAddress>(l);
 				}
+				var srcEnumerable = src as System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.InstantMessengerAddress>;
+				if(srcEnumerable == null)
+					return 0;
+				srcEtor = srcEnumerable.GetEnumerator();
+				if(srcEtor == null)
+					return 0;
+				
+				// replace	
+				Int32 i = 0;
+				Int32 ind = start;
+				for(; i < length; i++)
+				{
+					if(srcEtor.MoveNext() == false)
+						throw new ArgumentException("the length of extended slice not equal to sequence length");
+					
+					l[ind]=srcEtor.Current;
+					ind = ind + step;
+				}
+				if(srcEtor.MoveNext())
+					throw new ArgumentException("the length of extended slice not equal to sequence length");
 				
 				return 1;
 			}
@@ -400,12 +385,12 @@ namespace Aspose.WrpGen.Generic
 				{
 					Int32 i = 0;
 					Int32 ind = start;
-					// Removal is not adjusted for the shift after each RemoveAt, so start and step
-					// must already describe the indices as they stand after earlier removals.
+					// Each RemoveAt shifts the later items down, so a positive step advances by
+					// step - 1.
 					for(; i < length; i++)
 					{
 						l.RemoveAt(ind);
-						ind = ind + step;
+						ind = ind + (step > 0 ? step - 1 : step);
 					}
 				}
 			}
@@ -491,9 +476,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{ 
-					// A negative end is shifted by Count + 1, not by Count, so for a list of 5 an
-					// end of -1 becomes 5.
-					end += gsl.Count + 1;
+					// A negative end is shifted by Count, so for a list of 5 an end of -1 becomes 4.
+					end += gsl.Count;
 				}
 				if (end > gsl.Count)
 					end = gsl.Count;

@@ -377,21 +377,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the list itself, it is never enumerated while its elements
-                // are being written. A negative step reverses the whole list, and any other step
-                // writes each element back in place.
+                // When the source is the list itself, the items are read from a copy taken
+                // before any slot is written.
                 if (Object.ReferenceEquals(list, obj))
                 {
-                    // Special case a and a[start::step] = a.
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++) list[i] = list[i];
-                    }
-                    return 1;
+                    obj = new List<Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber>(list);
                 }
 
                 var enumerable = obj as IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber>;
@@ -440,8 +430,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes length items, starting at start and advancing by step after each removal. Every
-        /// index is taken from the list as it stands after the previous removal.
+        /// Removes length items, starting at start; each removal shifts the later items down, so a
+        /// positive step advances by step - 1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -455,7 +445,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, idx = start; i < length; i++)
                 {
                     list.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)
@@ -537,11 +527,11 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 if (hasEnd == 0) end = list.Count;
-                // A negative end is shifted by Count + 1. Example: with 5 items, an end of -1
-                // becomes 5, and the result is then capped at Count.
+                // A negative end counts from the end. Example: with 5 items, an end of -1
+                // becomes 4, and the result is then capped at Count.
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
 

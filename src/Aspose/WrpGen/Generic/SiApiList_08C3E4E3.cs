@@ -482,22 +482,11 @@ namespace Aspose.WrpGen.Generic
 				var list = (List<global::Aspose.Email.Clients.Graph.OutlookCategory>)listHandle.Target;
 
 				var srcOption = (*srcPtr).Kind == VariantKind.Native ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// Assigning the list to a slice of itself cannot be enumerated while being
-				// written, so this case is handled without an enumerator.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if ((object)list == srcOption)
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (var x = 0; x < list.Count; ++x)
-						{
-							list[x] = list[x];
-						}
-					}
-					return 1;
+					srcOption = list.ToArray();
 				}
 
 				if (!(srcOption is IEnumerable<global::Aspose.Email.Clients.Graph.OutlookCategory> srcEnumerable))
@@ -551,7 +540,7 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// A step of -1 is handled as one contiguous RemoveRange starting at start; other steps
+		/// A step of -1 is handled as one contiguous RemoveRange ending at start; other steps
 		/// remove one index at a time.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -563,7 +552,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
@@ -572,7 +561,7 @@ namespace Aspose.WrpGen.Generic
 					for (; i < length; ++i)
 					{
 						list.RemoveAt(x);
-						x += step;
+						x += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -657,7 +646,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += (list.Count + 1);
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
@@ -772,7 +761,19 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(iarg_0) is List<global::Aspose.Email.Clients.Graph.OutlookCategory> ? 1 : 0;
+			try
+			{
+				return GenericMarshaler.ToNotNullInstance(iarg_0) is List<global::Aspose.Email.Clients.Graph.OutlookCategory> ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
 		}
 
 		/// <summary>

@@ -523,60 +523,46 @@ namespace Aspose.WrpGen.Generic
 				object src = srcPtr->Kind == (int)PyValueKind.Variant
 						   ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 						   : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the source is the list itself, the items are already in place, so a
-				// negative step only needs the order flipped and no enumerator is opened over the
-				// list being written.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if(list == src)
 				{
-					if(step < 0)
+					src = list.ToArray();
+				}
+				System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> igr = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>;
+				if(igr != null)
+				{
+					enumtr = igr.GetEnumerator();
+					if(enumtr == null)
 					{
-						list.Reverse();
-					}
-					else
-					{
-						for(int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
+						return 0;
 					}
 				}
 				else
 				{
-					System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> igr = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>;
-					if(igr != null)
-					{
-						enumtr = igr.GetEnumerator();
-						if(enumtr == null)
-						{
-							return 0;
-						}
-					}
-					else
-					{
-						return 0;
-					}
+					return 0;
+				}
 
-					// The slice positions are start, start + step and so on for length items, e.g.
-					// start 1, step 2 and length 3 write to 1, 3 and 5. The source must yield
-					// exactly length items; a short source throws here after some slots have
-					// already been overwritten.
-					for(int i = 0, j = start; i < length; ++i)
-					{
-						if(!enumtr.MoveNext())
-						{
-							throw new System.ArgumentException("the length of extended slice not equal to sequence length");
-						}
-
-						list[j] = enumtr.Current;
-						j += step;
-					}
-
-					// A source with more items than the slice is also rejected, after all slice
-					// slots have been written.
-					if(enumtr.MoveNext())
+				// The slice positions are start, start + step and so on for length items, e.g.
+				// start 1, step 2 and length 3 write to 1, 3 and 5. The source must yield
+				// exactly length items; a short source throws here after some slots have
+				// already been overwritten.
+				for(int i = 0, j = start; i < length; ++i)
+				{
+					if(!enumtr.MoveNext())
 					{
 						throw new System.ArgumentException("the length of extended slice not equal to sequence length");
 					}
+
+					list[j] = enumtr.Current;
+					j += step;
+				}
+
+				// A source with more items than the slice is also rejected, after all slice
+				// slots have been written.
+				if(enumtr.MoveNext())
+				{
+					throw new System.ArgumentException("the length of extended slice not equal to sequence length");
 				}
 
 				return 1;
@@ -610,18 +596,24 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle __gcHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Email.Clients.Imap.ImapMessageInfo> list = (List<Aspose.Email.Clients.Imap.ImapMessageInfo>)__gcHandle.Target;
-				// With a step of -1 the range removal starts at start and covers length items.
-				if(step == -1)
+				// With a step of 1 or -1 one range of length items is removed; for -1, start is
+				// the top index of that range.
+				if(step == 1)
 				{
 					list.RemoveRange(start, length);
 				}
+				else if(step == -1)
+				{
+					list.RemoveRange(start - length + 1, length);
+				}
 				else
 				{
-					// Each RemoveAt shifts later items down by one before j advances by step.
+					// Each RemoveAt shifts later items down by one, so a positive step advances j
+					// by one less than step.
 					for(int i = 0, j = start; i < length; ++i)
 					{
 						list.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 			}
@@ -709,8 +701,8 @@ namespace Aspose.WrpGen.Generic
 
 				if(end < 0)
 				{
-					// A negative end gets Count + 1 added, so -1 on 5 items becomes 5.
-					end += list.Count + 1;
+					// A negative end gets Count added, so -1 on 5 items becomes 4.
+					end += list.Count;
 				}
 
 				if(end > list.Count)
@@ -836,10 +828,21 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(IntPtr iarg_0)
 		{
-			List<Aspose.Email.Clients.Imap.ImapMessageInfo> typedList = GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.Email.Clients.Imap.ImapMessageInfo>;
-			// This path has no exception handler, so any failure in the conversion reaches the
-			// caller.
-			return typedList != null ? 1 : 0;
+			try
+			{
+				List<Aspose.Email.Clients.Imap.ImapMessageInfo> typedList = GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.Email.Clients.Imap.ImapMessageInfo>;
+				// A failure in the conversion is reported and yields -1.
+				return typedList != null ? 1 : 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
 		}
 
 

@@ -544,24 +544,11 @@ namespace Aspose.WrpGen.Generic
                                 ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                                 : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the list is assigned to its own slice, a negative step reverses it and any
-                // other step leaves the order unchanged. The source is never enumerated here, so
-                // no enumerator invalidation can occur.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, target))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Count; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
-
-                    return 1;
+                    target = list.ToArray();
                 }
 
                 IEnumerable<MessageThreadResult> enumerable;
@@ -630,21 +617,22 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<MessageThreadResult> list = (List<MessageThreadResult>)handle.Target;
-                // With step -1, start is used as the lowest index of a contiguous run, and the
+                // With step -1, start is used as the highest index of a contiguous run, and the
                 // whole run is removed in one call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
 
                 int index = start;
 
-                // Each RemoveAt shifts the later items left by one before index moves on by step.
+                // Each RemoveAt shifts the later items left by one, so a positive step moves index
+                // on by step - 1.
                 for (int i = 0; i < length; i++)
                 {
                     list.RemoveAt(index);
-                    index += step;
+                    index += (step > 0) ? step - 1 : step;
                 }
 
                 return;
@@ -731,10 +719,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // With 5 items, end -1 becomes 5 and end -3 becomes 3.
+                // With 5 items, end -1 becomes 4 and end -3 becomes 2.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
@@ -860,9 +848,19 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // There is no try/catch here, so any exception thrown while converting the handle
-            // reaches the caller directly.
-            return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is List<MessageThreadResult>) ? 1 : 0;
+            try
+            {
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is List<MessageThreadResult>) ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception x)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(x);
+                return -1;
+            }
         }
 
         /// <summary>

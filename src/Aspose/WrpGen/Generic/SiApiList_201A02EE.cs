@@ -458,14 +458,7 @@ namespace Aspose.WrpGen.Generic
                            ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                            : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (target == _src)
-                {
-                    if (step < 0)
-                        target.Reverse();
-                    else
-                        for (var i = 0; i < target.Count; ++i)
-                            target[i] = target[i];
-                    return 1;
-                }
+                    _src = target.ToArray();
                 
                 var enumerable = _src as IEnumerable<Aspose.Email.Mapi.PropertyDescriptor>;
                 if (enumerable == null)
@@ -514,16 +507,16 @@ namespace Aspose.WrpGen.Generic
             {
                 var _list_ = (GCHandle)listPtr;
                 var list = (System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor>)_list_.Target;
-                // A step of -1 is handled as one contiguous RemoveRange starting at start. That
-                // assumes the caller passes start as the lowest index of the slice.
+                // A step of -1 is handled as one contiguous RemoveRange ending at start, the
+                // highest index of the slice.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
-                // Each RemoveAt shifts the later items down by one. The caller's step must already
-                // allow for that: with step 2 over slots 0, 2 and 4, the adjusted step would be 1.
-                for(var i = 0; i < length; ++i,start += step)
+                // Each RemoveAt shifts the later items down by one, so a positive step moves on by
+                // step - 1: with step 2 over slots 0, 2 and 4, start moves by 1.
+                for(var i = 0; i < length; ++i,start += step > 0 ? step - 1 : step)
                     list.RemoveAt(start); // low efficient, buts ok
             }
             catch (PyInterruptContextException)
@@ -594,8 +587,8 @@ namespace Aspose.WrpGen.Generic
                 var _list_ = (GCHandle)listPtr;
                 var list = (System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor>)_list_.Target;
                 // Slice bounds are normalized before searching. A negative start counts from the
-                // end and is clamped at 0. A negative end has Count + 1 added, so with Count 5 an
-                // end of -1 becomes 5.
+                // end and is clamped at 0. A negative end has Count added, so with Count 5 an
+                // end of -1 becomes 4.
                 if (start < 0)
                 {
                     start += list.Count;
@@ -606,7 +599,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 else if (end > list.Count)
                     end = list.Count;
@@ -708,13 +701,24 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// There is no try/catch here, so any exception from the marshaler propagates out of this
-        /// method.
+        /// An exception from the marshaler is reported, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var _obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return _obj is System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor> ? 1 : 0;
+            try
+            {
+                var _obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return _obj is System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1; // error
+            }
+            catch (System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1; // error
+            }
         }
 
 

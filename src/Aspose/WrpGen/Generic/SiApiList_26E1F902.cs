@@ -466,19 +466,10 @@ namespace Aspose.WrpGen.Generic {
                 GCHandle li = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Amp.AmpImage> list = (List<Aspose.Email.Amp.AmpImage>)li.Target;
                 object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the list to a slice of itself is handled without enumerating the list
-                // while it is being written: a negative step reverses it in place, any other step
-                // leaves the order as it is.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if ((object)list == src) {
-                    if (step < 0) {
-                        list.Reverse();
-                    }
-                    else {
-                        for (int i = 0; i < list.Count; ++i) {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    src = list.ToArray();
                 }
                 var en1 = src as IEnumerable<Aspose.Email.Amp.AmpImage>;
                 if (en1 != null) {
@@ -533,12 +524,12 @@ namespace Aspose.WrpGen.Generic {
                 GCHandle li = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Amp.AmpImage> list = (List<Aspose.Email.Amp.AmpImage>)li.Target;
                 if (step == -1) { // --O-- shortcut for removing a contiguous block by one call for high performance
-                        list.RemoveRange(start, length);
+                        list.RemoveRange(start - length + 1, length);
                 }
                 else {
-                    // Each RemoveAt shifts later items left, so index j here is taken against the
-                    // list as it stands after the previous removals.
-                    for (int i = 0, j = start; i < length; ++i, j += step) {
+                    // Each RemoveAt shifts later items left, so a positive step moves j on by
+                    // step - 1.
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step) {
                         list.RemoveAt(j);
                     }
                 }
@@ -612,9 +603,9 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added; with 5 items, -1 becomes 5.
+                // A negative end counts from the end; with 5 items, -1 becomes 4.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;
@@ -729,13 +720,21 @@ namespace Aspose.WrpGen.Generic {
         }
         /// <summary>
         /// IsAssignable result: 1  assignable,
-        ///                      0  unassignable.
+        ///                      0  unassignable,
+        ///                     -1  error (reported).
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // This call has no catch of its own, so anything thrown while reading the handle
-            // reaches the caller.
-            return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.AmpImage>) ? 1 : 0;
+            try {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.AmpImage>) ? 1 : 0;
+            }
+            catch (PyInterruptContextException pyex) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
         /// <summary>
         /// ReInterpret object to dualgens type.

@@ -505,51 +505,37 @@ namespace Aspose.WrpGen.Generic
 				object srcObj = (srcPtr->Kind == VariantKind.Object) ?
 					GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
 					((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the list is assigned to its own slice, this branch either reverses the
-				// whole list (negative step) or rewrites each item in place. It never reads from
-				// the list while writing to it.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if ((object)list == srcObj)
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
+					srcObj = list.ToArray();
+				}
+				IEnumerable<Aspose.Email.MailMessage> srcEnumerable = srcObj as IEnumerable<Aspose.Email.MailMessage>;
+				if (srcEnumerable != null)
+				{
+					srcEnumerator = srcEnumerable.GetEnumerator();
 				}
 				else
 				{
-					IEnumerable<Aspose.Email.MailMessage> srcEnumerable = srcObj as IEnumerable<Aspose.Email.MailMessage>;
-					if (srcEnumerable != null)
+					return 0;
+				}
+				if (srcEnumerator == null)
+				{
+					return 0;
+				}
+				// Indexes are not checked here. A j outside the list makes the List indexer
+				// throw, which is reported as an error.
+				for (int i = 0, j = start; i < length; i++) {
+					if (!srcEnumerator.MoveNext())
 					{
-						srcEnumerator = srcEnumerable.GetEnumerator();
-					}
-					else
-					{
-						return 0;
-					}
-					if (srcEnumerator == null)
-					{
-						return 0;
-					}
-					// Indexes are not checked here. A j outside the list makes the List indexer
-					// throw, which is reported as an error.
-					for (int i = 0, j = start; i < length; i++) {
-						if (!srcEnumerator.MoveNext())
-						{
-							throw new ArgumentException("the length of extended slice not equal to sequence length");
-						}
-						list[j] = srcEnumerator.Current;
-						j += step;
-					}
-					if (srcEnumerator.MoveNext()) {
 						throw new ArgumentException("the length of extended slice not equal to sequence length");
 					}
+					list[j] = srcEnumerator.Current;
+					j += step;
+				}
+				if (srcEnumerator.MoveNext()) {
+					throw new ArgumentException("the length of extended slice not equal to sequence length");
 				}
 				return 1;
 			}
@@ -573,7 +559,7 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// Deletes a slice that has already been resolved. A step of exactly -1 is handled as one
-		/// contiguous RemoveRange starting at start.
+		/// contiguous RemoveRange ending at start.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -583,17 +569,17 @@ namespace Aspose.WrpGen.Generic
 				List<Aspose.Email.MailMessage> list = (List<Aspose.Email.MailMessage>)pListHandle.Target;
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts the later items down by one, so j moves by step from
-					// the shifted positions. Example: start 0, length 2, step 2 on [a,b,c,d]
-					// removes a, then c (now at index 2), which leaves [b,d].
+					// Each RemoveAt shifts the later items down by one, so for a positive step j
+					// moves by step - 1. Example: start 0, length 2, step 2 on [a,b,c,d]
+					// removes a, then c (now at index 1), which leaves [b,d].
 					for (int i = 0, j = start; i < length; i++)
 					{
 						list.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 				return;
@@ -667,8 +653,8 @@ namespace Aspose.WrpGen.Generic
 				GCHandle pListHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Email.MailMessage> list = (List<Aspose.Email.MailMessage>)pListHandle.Target;
 				// start and end are normalized even when hasStart is 0, in which case start is
-				// taken as passed. A negative end has Count + 1 added, so on 5 items, -1 becomes
-				// 5. When the range is empty, -1 is returned, the same value as not found or an
+				// taken as passed. A negative end has Count added, so on 5 items, -1 becomes
+				// 4. When the range is empty, -1 is returned, the same value as not found or an
 				// error.
 				if (start < 0)
 				{
@@ -684,7 +670,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{
@@ -798,11 +784,23 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// No try block is used, so an exception from the marshaler is not caught here.
+		/// An exception from the marshaler is reported, and -1 is returned.
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr iarg_0 /*oType*/)
 		{
-			return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.MailMessage>) ? 1 : 0;
+			try
+			{
+				return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.MailMessage>) ? 1 : 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception err)
+			{
+				ExchangeHost.ReportException(err);
+				return -1;
+			}
 		}
 
 		public static unsafe int btp_ReInterpretObj(IntPtr iarg_0 /*obj*/, IntPtr* oarg_1 /*Ret0ret*/)

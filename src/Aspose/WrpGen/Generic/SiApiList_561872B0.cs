@@ -214,35 +214,26 @@ public static class SiApiList_561872B0
 			var handle = GCHandle.FromIntPtr(listPtr);
 			var list = (List<MessageValidationError>)handle.Target;
 			var source = srcPtr->Kind == VarArgKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value): ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-			// Assigning a list to a slice of itself: with a negative step the whole list is
-			// reversed, otherwise each item is written back to its own slot, leaving contents
-			// unchanged. The start, length and step arguments are not used on this path.
+			// When the source is the list itself, the items are read from a copy taken before any
+			// slot is written.
 			if (list == source)
-			{
-				if (step < 0) list.Reverse();
-				else
-				for(int ii = 0; ii < list.Count; ii++)
-					list[ii] = list[ii];
-			}
-			else
-			{
-				eSrc= source is IEnumerable<MessageValidationError> eSrcG ? eSrcG.GetEnumerator():  null;
-				if (eSrc == null) return 0;
+				source = list.ToArray();
+			eSrc= source is IEnumerable<MessageValidationError> eSrcG ? eSrcG.GetEnumerator():  null;
+			if (eSrc == null) return 0;
 
-				for (int i = 0, j = start; i < length; i++)
-				{
-					// Throwing inside the loop means the slots already written keep their new
-					// values; the list is left partly updated when the source is shorter than the
-					// slice.
-					if(!eSrc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
-					list[j] = eSrc.Current;
-					j += step;
-				}
-
-				// After all `length` slots are filled, the source must be exhausted; one more
-				// element means the sizes differ, so this reports -1 through the general catch.
-				if(eSrc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
+			for (int i = 0, j = start; i < length; i++)
+			{
+				// Throwing inside the loop means the slots already written keep their new
+				// values; the list is left partly updated when the source is shorter than the
+				// slice.
+				if(!eSrc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
+				list[j] = eSrc.Current;
+				j += step;
 			}
+
+			// After all `length` slots are filled, the source must be exhausted; one more
+			// element means the sizes differ, so this reports -1 through the general catch.
+			if(eSrc.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
 			
 			return 1;
 		}
@@ -256,14 +247,15 @@ public static class SiApiList_561872B0
 		try 
 		{
 			var list = (List<MessageValidationError>)GCHandle.FromIntPtr(listPtr).Target;
-			// A step of -1 takes the contiguous path. Here start is passed to RemoveRange as the
-			// lowest index of the run.
-			if (step == -1) list.RemoveRange(start, length);
+			// A step of 1 or -1 takes the contiguous path. With -1, start is the highest index of
+			// the run, so the lowest index passed to RemoveRange is start - length + 1.
+			if (step == 1) list.RemoveRange(start, length);
+			else if (step == -1) list.RemoveRange(start - length + 1, length);
 			else
 				for (int i = 0, j = start; i < length; i++)
 				{
 					list.RemoveAt(j);
-					j += step;
+					j += step > 0 ? step - 1 : step;
 				}
 		}
 		catch(PyInterruptContextException) { }
@@ -293,9 +285,9 @@ public static class SiApiList_561872B0
 			// end, clamped at 0.
 			if (start < 0) { start += list.Count; if (start < 0) start = 0; }
 			if (hasEnd == 0) end = list.Count;
-			// A negative end counts from the back with one added, so -1 maps to Count; a value
-			// still negative stays below start and the search finds nothing.
-			if (end < 0) { end += list.Count + 1; }
+			// A negative end counts from the back, so -1 maps to Count - 1; a value still
+			// negative stays below start and the search finds nothing.
+			if (end < 0) { end += list.Count; }
 			if (end > list.Count) end = list.Count;
 			// An empty or inverted range returns -1, the same as not found.
 			if ((start < end))
@@ -365,13 +357,17 @@ public static class SiApiList_561872B0
 	}
 
 	/// <summary>
-	/// There is no try block here, so any exception from marshalling propagates straight to the
-	/// caller.
+	/// An exception from marshalling is reported, and -1 is returned.
 	/// </summary>
 	public static int btp_IsAssignable(nint iarg_0)
 	{
-		var _ut_obj_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-		return _ut_obj_0 is List<MessageValidationError> ? 1 : 0;
+		try
+		{
+			var _ut_obj_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+			return _ut_obj_0 is List<MessageValidationError> ? 1 : 0;
+		}
+		catch(PyInterruptContextException) { return -1; }
+		catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 	}
 
 	public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

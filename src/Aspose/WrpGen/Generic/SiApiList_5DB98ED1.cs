@@ -507,51 +507,37 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Email.Mapi.MapiElectronicAddress> list = (List<Aspose.Email.Mapi.MapiElectronicAddress>)listHandle.Target;
                 object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
-                // When the source is the list itself, the slice is not copied item by item. A
-                // negative step reverses the whole list, and any other step keeps the items in
-                // place.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = list.ToArray();
                 }
-                else
+                IEnumerable<Aspose.Email.Mapi.MapiElectronicAddress> __option_0__ = src as IEnumerable<Aspose.Email.Mapi.MapiElectronicAddress>;
+                if (__option_0__ == null)
+                    return 0;
+
+                __enum__ = __option_0__.GetEnumerator();
+                if (__enum__ == null)
+                    return 0;
+
+                // The index starts at start and moves by step, so the caller supplies the
+                // bounds of the slice already resolved. For example, start 1, length 3 and
+                // step 2 write to indexes 1, 3 and 5.
+                for (int i = 0, index = (int)start; i < length; ++i)
                 {
-                    IEnumerable<Aspose.Email.Mapi.MapiElectronicAddress> __option_0__ = src as IEnumerable<Aspose.Email.Mapi.MapiElectronicAddress>;
-                    if (__option_0__ == null)
-                        return 0;
-
-                    __enum__ = __option_0__.GetEnumerator();
-                    if (__enum__ == null)
-                        return 0;
-
-                    // The index starts at start and moves by step, so the caller supplies the
-                    // bounds of the slice already resolved. For example, start 1, length 3 and
-                    // step 2 write to indexes 1, 3 and 5.
-                    for (int i = 0, index = (int)start; i < length; ++i)
-                    {
-                        // The source must yield exactly length items. Too few fails here, and too
-                        // many fails in the check after the loop. Items assigned before the
-                        // failure stay in the list.
-                        if (!__enum__.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-
-                        list[index] = __enum__.Current;
-                        index += step;
-                    }
-
-                    if (__enum__.MoveNext())
+                    // The source must yield exactly length items. Too few fails here, and too
+                    // many fails in the check after the loop. Items assigned before the
+                    // failure stay in the list.
+                    if (!__enum__.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                    list[index] = __enum__.Current;
+                    index += step;
                 }
+
+                if (__enum__.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
 
                 return 1;
             }
@@ -582,13 +568,13 @@ namespace Aspose.WrpGen.Generic
                 // call.
                 if (step == -1)
                 {
-                    list.RemoveRange((int)start, (int)length);
+                    list.RemoveRange((int)start - (int)length + 1, (int)length);
                 }
                 else
                 {
                     // Each RemoveAt moves the later items down by one. The index therefore follows
                     // the list as it shrinks, not the original positions.
-                    for (int i = 0, index = (int)start; i < length; ++i, index += step)
+                    for (int i = 0, index = (int)start; i < length; ++i, index += step > 0 ? step - 1 : step)
                         list.RemoveAt(index);
                 }
 
@@ -678,9 +664,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = __this__.Count;
                 
-                // A negative end has Count + 1 added to it, so -1 on 5 items becomes 5.
+                // A negative end has Count added to it, so -1 on 5 items becomes 4.
                 if (end < 0)
-                    end += __this__.Count + 1;
+                    end += __this__.Count;
                 
                 if (end > __this__.Count)
                     end = __this__.Count;
@@ -808,12 +794,23 @@ namespace Aspose.WrpGen.Generic
 
 
         /// <summary>
-        /// This is outside any try block, so an exception from fetching the instance reaches the
-        /// caller rather than being reported.
+        /// An exception from fetching the instance is reported, and -1 is returned.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Mapi.MapiElectronicAddress> ? 1 : 0;
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Mapi.MapiElectronicAddress> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
 

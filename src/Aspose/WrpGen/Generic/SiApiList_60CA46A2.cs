@@ -460,55 +460,41 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = (srcPtr->Kind == VariantKind.Object ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance(srcPtr->Value))).Target);
-                // When the slice source is the list itself, a negative step gives the whole list
-                // reversed, and any other step writes each item back to its own slot, leaving the
-                // order unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if(object.ReferenceEquals(lst, srcObj))
                 {
-                    if(step < 0) //reverse all list
-                    {
-                        lst.Reverse();
-                    }
-                    else // replase to same
-                    {
-                        for(int i = 0; i < lst.Count; i++)
-                        {
-                            lst[i] = lst[i];
-                        }
-                    }
+                    srcObj = lst.ToArray();
+                }
+                if(srcObj is IEnumerable<Aspose.Email.Storage.Olm.OlmFolder> genCol)
+                {
+                    iterator = genCol.GetEnumerator();
                 }
                 else
                 {
-                    if(srcObj is IEnumerable<Aspose.Email.Storage.Olm.OlmFolder> genCol)
-                    {
-                        iterator = genCol.GetEnumerator();
-                    }
-                    else
-                    {
-                        return 0;// NotImpl
-                    }
-                    if(iterator == null)
-                    {
-                        return 0;// NotImpl
-                    }
-                    // The caller passes a resolved start, length and step; the index cur is not
-                    // checked here, so an out-of-range slot throws and is reported. For start 1,
-                    // step 2 and length 3, slots 1, 3 and 5 are written.
-                    for(int i = 0, cur = start; i < length; i++)
-                    {
-                        // The source must yield exactly length items; too few or too many throw.
-                        // Items written before a short source is found stay written.
-                        if(!(iterator.MoveNext()))
-                        {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        lst[cur] = iterator.Current;
-                        cur += step;
-                    }
-                    if(iterator.MoveNext())
+                    return 0;// NotImpl
+                }
+                if(iterator == null)
+                {
+                    return 0;// NotImpl
+                }
+                // The caller passes a resolved start, length and step; the index cur is not
+                // checked here, so an out-of-range slot throws and is reported. For start 1,
+                // step 2 and length 3, slots 1, 3 and 5 are written.
+                for(int i = 0, cur = start; i < length; i++)
+                {
+                    // The source must yield exactly length items; too few or too many throw.
+                    // Items written before a short source is found stay written.
+                    if(!(iterator.MoveNext()))
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    lst[cur] = iterator.Current;
+                    cur += step;
+                }
+                if(iterator.MoveNext())
+                {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;// Ok
             }
@@ -536,17 +522,17 @@ namespace Aspose.WrpGen.Generic
                 // Step -1 is taken as a single contiguous block and removed with RemoveRange.
                 if(step == -1) //simple mode
                 {
-                    lst.RemoveRange(start, length);
+                    lst.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one, so the step passed in must
-                    // already allow for that shift; with start 0 and step 1, every call removes
-                    // the item that is now at slot 0.
+                    // Each RemoveAt shifts the later items down by one, so a positive step moves
+                    // cur on by step - 1; with start 0 and step 1, every call removes the item
+                    // that is now at slot 0.
                     for(int i = 0, cur = start; i < length; i++)
                     {
                         lst.RemoveAt(cur);
-                        cur += step;
+                        cur += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -631,9 +617,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // This adds Count+1, not Count, so with 5 items an end of -1 becomes 5 and the
-                    // last item is still searched.
-                    end += lst.Count + 1;
+                    // This adds Count, so with 5 items an end of -1 becomes 4.
+                    end += lst.Count;
                 }
                 if(end > lst.Count)
                 {
@@ -745,13 +730,24 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// This has no try block, so an exception from the marshaler is not reported through
-        /// ExchangeHost here.
+        /// A failure is reported and returns -1.
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var src = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return src is List<Aspose.Email.Storage.Olm.OlmFolder> ? 1 : 0;
+            try
+            {
+                var src = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return src is List<Aspose.Email.Storage.Olm.OlmFolder> ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)

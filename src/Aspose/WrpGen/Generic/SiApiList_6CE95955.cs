@@ -489,56 +489,40 @@ namespace Aspose.WrpGen.Generic
 		        var inst = ((System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>)(listHdl.Target));
 		        var src = (*srcPtr).Kind == VariantArgKind.Simple ?
 		              GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-		        // When the source is the list itself, the slice is taken to cover the whole list,
-		        // so a negative step becomes an in-place reverse and a positive step leaves the
-		        // items as they are.
+		        // When the source is the list itself, the items are read from a copy taken before
+		        // any slot is written.
 		        if (object.ReferenceEquals(inst, src))
 		        {
-		            if (step < 0)
-		            {
-		                inst.Reverse();
-		            }
-		            else
-		            {
-		                for (int j = 0; j < inst.Count; j++)
-		                {
-		                    inst[j] = inst[j];
-		                }
-		            }
+		            src = inst.ToArray();
 		        }
-		        else
+		        var seq = src as System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Appointment>;
+		        if (seq != null)
 		        {
+		            enumerator = seq.GetEnumerator();
+		            if (enumerator == null) { return 0; }
+		        }
+		        if (enumerator == null)
+		        {
+		            return 0;
+		        }
+		        // Positions run start, start+step, start+2*step and so on; for example start
+		        // 1, step 2, length 3 writes indexes 1, 3 and 5, and a source with more or
+		        // fewer than three items is rejected.
+		        for (int i = 0, cur = start; i < length; i++, cur += step)
+		        {
+		            if (!enumerator.MoveNext())
 		            {
-		                var seq = src as System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Appointment>;
-		                if (seq != null)
-		                {
-		                    enumerator = seq.GetEnumerator();
-		                    if (enumerator == null) { return 0; }
-		                }
-		            }
-		            if (enumerator == null)
-		            {
-		                return 0;
-		            }
-		            // Positions run start, start+step, start+2*step and so on; for example start
-		            // 1, step 2, length 3 writes indexes 1, 3 and 5, and a source with more or
-		            // fewer than three items is rejected.
-		            for (int i = 0, cur = start; i < length; i++, cur += step)
-		            {
-		                if (!enumerator.MoveNext())
-		                {
-		                    // Items written before this throw stay written, so a length mismatch
-		                    // can leave the list partly updated.
-		                    throw new System.ArgumentException("the length of extended slice not equal to sequence length");
-		                }
-		                inst[cur] = enumerator.Current;
-		            }
-		            // The source must run out exactly when the slice does; one item left over
-		            // makes the assignment fail.
-		            if (enumerator.MoveNext())
-		            {
+		                // Items written before this throw stay written, so a length mismatch
+		                // can leave the list partly updated.
 		                throw new System.ArgumentException("the length of extended slice not equal to sequence length");
 		            }
+		            inst[cur] = enumerator.Current;
+		        }
+		        // The source must run out exactly when the slice does; one item left over
+		        // makes the assignment fail.
+		        if (enumerator.MoveNext())
+		        {
+		            throw new System.ArgumentException("the length of extended slice not equal to sequence length");
 		        }
 		        return 1;
 		    }
@@ -566,17 +550,17 @@ namespace Aspose.WrpGen.Generic
 		    try
 		    {
 		        var inst = ((System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target));
-		        // With step -1 the range is removed in one call starting at start; this treats
-		        // start as the lowest index of the slice.
+		        // With step -1 the range is removed in one call; start is the highest index of
+		        // the slice, so the range begins length-1 items below it.
 		        if (step == -1)
 		        {
-		            inst.RemoveRange(start, length);
+		            inst.RemoveRange(start - length + 1, length);
 		        }
 		        else
 		        {
 		            // Each RemoveAt shifts later items down by one, so cur must already account
 		            // for the earlier removals.
-		            for (int i = 0, cur = start; i < length; i++, cur += step)
+		            for (int i = 0, cur = start; i < length; i++, cur += step > 0 ? step - 1 : step)
 		            {
 		                inst.RemoveAt(cur);
 		            }
@@ -656,9 +640,9 @@ namespace Aspose.WrpGen.Generic
 		        }
 		        if (end < 0)
 		        {
-		            // A negative end is shifted by Count+1, so -1 maps to Count and the last item
-		            // stays in range.
-		            end += inst.Count + 1;
+		            // A negative end is shifted by Count, so -1 maps to Count-1 and the last item
+		            // is left out of range.
+		            end += inst.Count;
 		        }
 		        if (end > inst.Count)
 		        {
@@ -772,9 +756,21 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(System.IntPtr iarg_0)
 		{
-		    // This call is not wrapped in try, so exceptions from unmarshaling reach the caller.
-		    System.Collections.Generic.List<Aspose.Email.Calendar.Appointment> src = GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>;
-		    return src != null ? 1 : 0;
+		    // An exception from unmarshaling is reported, and -1 is returned.
+		    try
+		    {
+		        System.Collections.Generic.List<Aspose.Email.Calendar.Appointment> src = GenericMarshaler.ToNotNullInstance(iarg_0) as System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>;
+		        return src != null ? 1 : 0;
+		    }
+		    catch (PyInterruptContextException)
+		    {
+		        return -1;
+		    }
+		    catch (System.Exception x)
+		    {
+		        ExchangeHost.ReportException(x);
+		        return -1;
+		    }
 		}
 		//-----------------------------------------------------------
 			

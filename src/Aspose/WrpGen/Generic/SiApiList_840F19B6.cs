@@ -515,24 +515,11 @@ namespace Aspose.WrpGen.Generic
                 var gch = (System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.Email.Clients.Google.Filter>)gch.Target;
                 var obj = (*srcPtr).Kind == VariantArgKind.AsPyClass ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to a slice of itself would modify it during enumeration. This
-                // branch assumes the slice covers the whole list, so a negative step means reverse
-                // and anything else leaves the order unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    obj = list.ToArray();
                 }
 
                 var itmSrc = obj as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.Filter>;
@@ -559,14 +546,14 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Deletes a resolved slice. step == -1 is handled as one contiguous RemoveRange starting
+        /// Deletes a resolved slice. step == -1 is handled as one contiguous RemoveRange ending
         /// at start.
         /// </summary>
         private static void RemoveSpan(System.Collections.Generic.List<global::Aspose.Email.Clients.Google.Filter> list, global::System.Int32 start, global::System.Int32 length, int step)
         {
             if (step == -1)
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
                 return;
             }
 
@@ -579,7 +566,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0; i < length; i++)
                 {
                     list.RemoveAt(oldStart);
-                    oldStart += step;
+                    oldStart += step > 0 ? step - 1 : step;
                 }
             }
         }
@@ -681,9 +668,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 else if (end < 0)
                 {
-                    // A negative end becomes end + Count + 1. Example: Count 5, end -1 gives 5,
-                    // not 4.
-                    end += list.Count + 1;
+                    // A negative end becomes end + Count. Example: Count 5, end -1 gives 4.
+                    end += list.Count;
                 }
                
                 if (end > list.Count) end = list.Count;
@@ -792,14 +778,24 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Returns 1 if the argument is a List&lt;Filter&gt;, otherwise 0. There is no try block,
-        /// so exceptions from the conversion reach the caller unreported.
+        /// Returns 1 if the argument is a List&lt;Filter&gt;, otherwise 0, and -1 after an
+        /// exception from the conversion is reported.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr iarg_0)
         {
-            var objInst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            var instGec = objInst as global::System.Collections.Generic.List<global::Aspose.Email.Clients.Google.Filter>;
-            return instGec == null ? 0 : 1;
+            try
+            {
+                var objInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                var instGec = objInst as global::System.Collections.Generic.List<global::Aspose.Email.Clients.Google.Filter>;
+                return instGec == null ? 0 : 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            { return -1; }
+            catch (global::System.Exception e)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

@@ -399,22 +399,10 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-            // When the list is both the target and the source, the slice is rewritten from a copy
-            // of itself. A negative step gives the reversed order, and any other step leaves every
-            // element where it was.
+            // When the source is the list itself, the items are read from a copy taken before any
+            // slot is written.
             if ((object)listRef == srcObj) {
-                // However, this a C# exclusive scenario, e.g. list.SetItems(0, 3, 1, list)
-                if (step < 0) { // in this scenario cpython interpreter calls lockfree reverse sequence with no side action, do the same
-                    listRef.Reverse();
-                    return 1;
-                }
-
-                // fast self-overwrite
-                for (int i = 0; i < listRef.Count; i++) {
-                    var tmp = listRef[i];
-                    listRef[i] = tmp;
-                }
-                return 1;
+                srcObj = listRef.ToArray();
             }
 
             if (srcObj is IEnumerable<Aspose.Email.Amp.FormField> typedEnumerable) {
@@ -461,14 +449,14 @@ namespace Aspose.WrpGen.Generic
             var listRef = (List<Aspose.Email.Amp.FormField>)thisGch.Target;
 
             if (step == -1) {
-                listRef.RemoveRange(start, length);
+                listRef.RemoveRange(start - length + 1, length);
                 return;
             }
 
             int nextIndex = start;
             for (int i = 0; i < length; ++i) {
                 listRef.RemoveAt(nextIndex);
-                nextIndex += step;
+                nextIndex += step > 0 ? step - 1 : step;
             }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {}
@@ -533,7 +521,7 @@ namespace Aspose.WrpGen.Generic
             // Count, so the IndexOf range always stays inside the list.
             if (hasEnd == 0) end = listRef.Count;
             if (end < 0) {
-                end += listRef.Count + 1;
+                end += listRef.Count;
             }
             if (end > listRef.Count) end = listRef.Count;
 
@@ -620,7 +608,18 @@ namespace Aspose.WrpGen.Generic
         }
 
         public static int btp_IsAssignable(IntPtr iarg_0)
-            => (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.FormField>) ? 1 : 0;
+        {
+            try {
+            return (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.FormField>) ? 1 : 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            }
+            catch (System.Exception __wrpgen_ex) {
+                ExchangeHost.ReportException(__wrpgen_ex);
+                return -1;
+            }
+        }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {

@@ -367,41 +367,32 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.Email.Clients.Google.Range>)listGCHandle.Target;
                 var src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (list == src) {
-                    if (step < 0) {
-                        list.Reverse();
-                    }
-                    else {
-                        for (int i = 0; i < list.Count; i++) {
-                            list[i] = list[i];
-                        }
+                    src = list.ToArray();
+                }
+                if (src is IEnumerable<global::Aspose.Email.Clients.Google.Range> enumerable) {
+                    enumerator = enumerable.GetEnumerator();
+                    if (enumerator == null) {
+                        return 0;
                     }
                 }
                 else {
-                    if (src is IEnumerable<global::Aspose.Email.Clients.Google.Range> enumerable) {
-                        enumerator = enumerable.GetEnumerator();
-                        if (enumerator == null) {
-                            return 0;
-                        }
-                    }
-                    else {
-                        return 0;
-                    }
-                    // Exactly length items are written at start, start+step, and so on. For
-                    // example, start 1, step 2 and length 3 writes indices 1, 3 and 5.
-                    for (int i = 0, index = start; i < length; i++) {
-                        // If the source runs out early, this throws and -1 is returned. Items
-                        // already written stay in the list.
-                        if (enumerator.MoveNext() == false) {
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        }
-                        list[index] = enumerator.Current;
-                        index += step;
-                    }
-                    // A source with items left over is also rejected, so the slice length and the
-                    // source length must match exactly.
-                    if (enumerator.MoveNext()) {
+                    return 0;
+                }
+                // Exactly length items are written at start, start+step, and so on. For
+                // example, start 1, step 2 and length 3 writes indices 1, 3 and 5.
+                for (int i = 0, index = start; i < length; i++) {
+                    // If the source runs out early, this throws and -1 is returned. Items
+                    // already written stay in the list.
+                    if (enumerator.MoveNext() == false) {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
+                    list[index] = enumerator.Current;
+                    index += step;
+                }
+                // A source with items left over is also rejected, so the slice length and the
+                // source length must match exactly.
+                if (enumerator.MoveNext()) {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 }
                 return 1;
             }
@@ -422,12 +413,12 @@ namespace Aspose.WrpGen.Generic
                 var listGCHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.Email.Clients.Google.Range>)listGCHandle.Target;
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else {
                     for (int i = 0, index = start; i < length; i++) {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -488,7 +479,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
                 if (end < 0) {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
                 // Ends past the list are clamped to Count, so only the window start..end-1 is
                 // searched.
@@ -583,10 +574,18 @@ namespace Aspose.WrpGen.Generic
         }
 
         public static int btp_IsAssignable(IntPtr iarg_0) {
-            // This method has no try block, so exceptions from the conversion propagate to the
-            // caller.
-            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return obj is List<global::Aspose.Email.Clients.Google.Range> ? 1 : 0;
+            // Exceptions from the conversion are reported, and -1 is returned.
+            try {
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return obj is List<global::Aspose.Email.Clients.Google.Range> ? 1 : 0;
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {

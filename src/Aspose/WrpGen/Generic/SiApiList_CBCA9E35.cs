@@ -359,18 +359,10 @@ ExchangeHost.ReportException(exc);
                 var src = (srcPtr->Kind == VariantArgKind.Object) ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Assigning a list's slice from itself must not read entries already overwritten.
-                // Only the whole-list case is handled here, where a negative step means the list
-                // reversed and any other step leaves it as it is.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src)) {
-                    if (step < 0) {
-                        list.Reverse();
-                    } else {
-                        for (var i = 0; i < list.Count; ++i) {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    src = list.ToArray();
                 }
 
                 if ((iesrc = (src as IEnumerable<Aspose.Email.Clients.Imap.ImapQuota>)?.GetEnumerator()) == null) {
@@ -409,17 +401,17 @@ ExchangeHost.ReportException(exc);
                 var list = (List<Aspose.Email.Clients.Imap.ImapQuota>)listHandle.Target;
 
                 // A step of -1 covers a run of adjacent items, so it can be removed in one range
-                // call from start onward.
+                // call ending at start.
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 for (var i = 0; i < length; ++i) {
-                    // Each removal shifts later items down by one, so start still moves by step
-                    // after every RemoveAt, but the step is measured on the list already
-                    // shortened.
+                    // Each removal shifts later items down by one, so with a positive step start
+                    // moves by step-1 after every RemoveAt; a negative step targets lower indices,
+                    // which do not shift.
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
 
        } catch (PyInterruptContextException) {
@@ -471,9 +463,9 @@ ExchangeHost.ReportException(exc);
                     end = list.Count;
                 }
                 if (end < 0) {
-                    // An end that was passed in and is negative gets Count+1 added, so with 5
-                    // items an end of -1 becomes 5.
-                    end += list.Count + 1;
+                    // An end that was passed in and is negative gets Count added, so with 5
+                    // items an end of -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;
@@ -561,8 +553,15 @@ ExchangeHost.ReportException(exc);
         /// </summary>
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            // Null input is not counted as assignable here, unlike in btp_CastTo.
-            return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Clients.Imap.ImapQuota> ? 1 : 0;
+            try {
+                // Null input is not counted as assignable here, unlike in btp_CastTo.
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Clients.Imap.ImapQuota> ? 1 : 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception exc) {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
 
         /// <summary>

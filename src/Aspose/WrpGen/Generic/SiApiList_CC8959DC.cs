@@ -460,43 +460,33 @@ namespace Aspose.WrpGen.Generic
                     src = GenericMarshaler.ToNotNullInstance((*srcPtr).Value); 
                 else
                     src = (( ISiApiStruct )( GenericMarshaler.ToNotNullInstance((*srcPtr).Value) )).Target; 
-                // Assigning a list to its own slice cannot be enumerated while writing. When step
-                // is negative the list is reversed in place; otherwise every item is written back
-                // unchanged.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (object.ReferenceEquals(list, src))
+                    src = list.ToArray();
+                if (src is IEnumerable<Aspose.Email.Amp.Section> iguTyper) 
                 {
-                    if (step < 0)
-                        list.Reverse();
-                    else
-                        for(var i = 0; i < list.Count; i++)
-                            list[i] = list[i];
+                    tenum = iguTyper.GetEnumerator();
+                    if (tenum == null)  return  0;
+
                 }
                 else
+                    return 0;
+                var j = 0;
+                // Writes go to start, start+step, start+2*step and so on. For example, start 1
+                // with step 2 and length 3 writes to indexes 1, 3 and 5.
+                var i = start;
+                for (; j < length; j++)
                 {
-                    if (src is IEnumerable<Aspose.Email.Amp.Section> iguTyper) 
-                    {
-                        tenum = iguTyper.GetEnumerator();
-                        if (tenum == null)  return  0;
-                        
-                    }
-                    else
-                        return 0;
-                    var j = 0;
-                    // Writes go to start, start+step, start+2*step and so on. For example, start 1
-                    // with step 2 and length 3 writes to indexes 1, 3 and 5.
-                    var i = start;
-                    for (; j < length; j++)
-                    {
-                        if (!tenum.MoveNext())
-                            throw new ArgumentException("the length of extended slice not equal to sequence length");
-                        list[i] = tenum.Current;
-                        i += step;
-                    }
-                    // If there is one item left over, the slice and the source have different
-                    // lengths.
-                    if (tenum.MoveNext())
+                    if (!tenum.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    list[i] = tenum.Current;
+                    i += step;
                 }
+                // If there is one item left over, the slice and the source have different
+                // lengths.
+                if (tenum.MoveNext())
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -515,9 +505,9 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// When step is -1, the range start..start+length-1 is removed in one call. In every other
-        /// case items are removed one at a time, and each removal shifts the later items down
-        /// before index moves on by step.
+        /// When step is -1, the range start-length+1..start is removed in one call. In every other
+        /// case items are removed one at a time. Each removal shifts the later items down, so for
+        /// a positive step index moves on by step-1.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -526,12 +516,12 @@ namespace Aspose.WrpGen.Generic
                 var pin = GCHandle.FromIntPtr(listPtr);
                 var list = (( List<Aspose.Email.Amp.Section> )( pin.Target ));
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else {
                     var i = 0;
                     var index = start;
-                    for(; i < length; i++, index += step)
+                    for(; i < length; i++, index += (step > 0 ? step - 1 : step))
                         list.RemoveAt(index);
                 }
             }
@@ -613,7 +603,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
@@ -718,7 +708,22 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.Section> ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try
+            {
+                return GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Amp.Section> ? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// The direct cast throws for a different type. The error is reported and 0 is returned.

@@ -147,7 +147,7 @@ namespace Aspose.WrpGen.Generic
 #pragma warning restore CS0109
 
         /// <summary>
-        /// Uses the same start and end normalisation as the list version, including the Count + 1
+        /// Uses the same start and end normalisation as the list version, including the Count
         /// shift for a negative end. hasStart is not read.
         /// </summary>
         [JapiEntry("Aspose.Email.Clients.Google.SiApiReadOnlyCollection`1[System.String]:ExpIndexBy")]
@@ -168,7 +168,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
 
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 
@@ -305,10 +305,22 @@ namespace Aspose.WrpGen.Generic
         [JapiEntry("Aspose.Email.Clients.Google.SiApiReadOnlyCollection`1[System.String]:IsAssignable")]
         static public int btp_IsAssignable(IntPtr iarg_0)
         {
-            // let's marshal our argument to .Net object
-            var iInst = GenericMarshaler.ToNotNullInstance(iarg_0);
-            // do validation and return a value.
-            return iInst is ReadOnlyCollection<string> ? 1 : 0;
+            try
+            {
+                // let's marshal our argument to .Net object
+                var iInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+                // do validation and return a value.
+                return iInst is ReadOnlyCollection<string> ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
         }
 
         /// <summary>

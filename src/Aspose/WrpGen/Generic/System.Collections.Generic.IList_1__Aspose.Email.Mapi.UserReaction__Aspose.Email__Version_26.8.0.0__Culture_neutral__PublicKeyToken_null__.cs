@@ -386,24 +386,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 IList<global::Aspose.Email.Mapi.UserReaction> list = (IList<global::Aspose.Email.Mapi.UserReaction>)listHandle.Target;
                 object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the slice source is the list itself, it is handled without an enumerator,
-                // because the writes would otherwise change the sequence being read.
+                // When the source is the list itself, the items are read from a copy taken before
+                // any slot is written.
                 if (ReferenceEquals(list, src))
                 {
-                    // A negative step with the list as its own source is treated as a full
-                    // reverse.
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int k = 0; k < list.Count; ++k)
-                        {
-                            list[k] = list[k];
-                        }
-                    }
-                    return 1;
+                    src = new List<global::Aspose.Email.Mapi.UserReaction>(list);
                 }
 
                 var src_iter = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.UserReaction>;
@@ -466,7 +453,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 IList<global::Aspose.Email.Mapi.UserReaction> list = (IList<global::Aspose.Email.Mapi.UserReaction>)GCHandle.FromIntPtr(listPtr).Target;
-                for (int i = 0, j = start; i < length; ++i, j += step)
+                for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(j);
                 }
@@ -562,7 +549,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // An end past the list is clamped to Count. An empty range yields -1, which means
                 // not found.
@@ -701,13 +688,23 @@ namespace Aspose.WrpGen.Generic
         /// Function called by list wrapper, people cast checker. 
         /// </summary>
         /// <param name="iarg_0">source to cast [access:readonly; struct ptr: $prmitem$]</param>
-        /// <returns>0 - no cast, 1 - OK</returns>
+        /// <returns>-1 - error seted, 0 - no cast, 1 - OK</returns>
         public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
-            // There is no exception handling here, so a failure in the conversion reaches the
-            // caller directly.
-            object src = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
-            return src is IList<global::Aspose.Email.Mapi.UserReaction> ? 1 : 0;
+            try
+            {
+                object src = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+                return src is IList<global::Aspose.Email.Mapi.UserReaction> ? 1 : 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
         }
 
         /// <summary>

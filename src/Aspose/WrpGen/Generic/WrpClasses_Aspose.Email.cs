@@ -365,18 +365,10 @@ namespace Aspose.WrpGen.Generic
 					hSrc.Target :
 					((Aspose.PyGC.WrpValueTypes.ISiApiStruct)hSrc.Target).Target;
 
-				// Assigning a list to a slice of itself is handled without an enumerator. A
-				// negative step reverses the whole list. Any other step writes each item back to
-				// the same place, which leaves the content as it was.
+				// When the source is the list itself, the items are read from a copy taken before
+				// any slot is written.
 				if(object.ReferenceEquals(list, insObj))
-				{
-					if(step < 0)
-						list.Reverse();
-					else
-					for(int i=0; i<list.Count; i++)
-						list[i] = list[i];
-					return 1; // OK
-				}
+					insObj = list.ToArray();
 
                 if(insObj is System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Appointment> genEn)
 				{
@@ -427,22 +419,21 @@ namespace Aspose.WrpGen.Generic
 				System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				var list = (System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>)h.Target;
 
-				// With step -1 the call reads start as the lowest index of the range and removes
+				// With step -1 the call reads start as the highest index of the range and removes
 				// the whole block at once.
 				if(step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{
-					// Each RemoveAt shifts the later items down by one. The next target is
-					// therefore start + step in the list as it stands after the removal, not in
-					// the original list.
+					// Each RemoveAt shifts the later items down by one, so a positive step moves
+					// n on by step - 1.
 					int n = start;
 					for(int i=0; i<length; i++)
 					{
 						list.RemoveAt(n);
-						n += step;
+						n += step > 0 ? step - 1 : step;
 					}
 				}
 
@@ -497,7 +488,7 @@ namespace Aspose.WrpGen.Generic
 
 				// Negative start and end count back from the end of the list, and out-of-range
 				// values are clamped to it. With Count 5, start -2 becomes 3. The end rule adds
-				// Count + 1, so end -1 becomes 5.
+				// Count, so end -1 becomes 4.
 				if(start < 0)
 				{
 					start += list.Count;
@@ -507,7 +498,7 @@ namespace Aspose.WrpGen.Generic
 				if(hasEnd == 0)
 					end = list.Count;
 				if(end < 0)
-					end += list.Count + 1;
+					end += list.Count;
 				if(end > list.Count)
 					end = list.Count;
 
@@ -589,9 +580,14 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return
-				Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
-					arg_0) is System.Collections.Generic.List<Aspose.Email.Calendar.Appointment> ? 1 : 0;
+			try
+			{
+				return
+					Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
+						arg_0) is System.Collections.Generic.List<Aspose.Email.Calendar.Appointment> ? 1 : 0;
+			}
+			catch(Aspose.WrpGen.Interop.PyInterruptContextException ex) { return -1; }
+			catch(System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <summary>
@@ -708,7 +704,7 @@ namespace Aspose.WrpGen.Generic
 				if(hasEnd == 0)
 					end = list.Count;
 				if(end < 0)
-					end += list.Count + 1;
+					end += list.Count;
 				if(end > list.Count)
 					end = list.Count;
 
@@ -792,9 +788,14 @@ namespace Aspose.WrpGen.Generic
 
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return
-				Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
-					arg_0) is System.Collections.ObjectModel.ReadOnlyCollection<string> ? 1 : 0;
+			try
+			{
+				return
+					Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
+						arg_0) is System.Collections.ObjectModel.ReadOnlyCollection<string> ? 1 : 0;
+			}
+			catch(Aspose.WrpGen.Interop.PyInterruptContextException ex) { return -1; }
+			catch(System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		unsafe public static int btp_ReInterpretObj(nint arg_0, void** argOut_1)

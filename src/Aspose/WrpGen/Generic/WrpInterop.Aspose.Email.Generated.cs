@@ -146,22 +146,13 @@ namespace Aspose.WrpGen.Generic
                 // through ISiApiStruct.Target, and a value that is not an ISiApiStruct throws
                 // here.
                 object src = srcPtr->Kind == VariantKind.VK_Pure ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to a slice of itself is handled apart from the general copy.
-                // Reading from a live enumerator over the same array while writing into it would
-                // see values already overwritten.
+                // Assigning the array to a slice of itself enumerates a copy: reading from a live
+                // enumerator over the same array while writing into it would see values already
+                // overwritten.
                 if (arr == src)
                 {
-                    // A negative step with the array as its own source reverses the whole array.
-                    // start and length are not consulted on this path.
-                    if (step < 0)
-                        Array.Reverse(arr);
-                    else
-                    {
-                        for (int i = 0;i < arr.Length; ++i)
-                            arr[i] = arr[i];
-                    }
+                    src = arr.Clone();
                 }
-                else
                 {
 #pragma warning disable CS0618
                     IEnumerable<global::Aspose.Email.Clients.NameValuePair> varray = src as IEnumerable<global::Aspose.Email.Clients.NameValuePair>;
@@ -257,7 +248,7 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 // An end past the array is clamped, so end 100 on a 5-element array searches up to
                 // index 4.
@@ -401,9 +392,14 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// Returns 1 only when the non-null instance is exactly this array type or one compatible
-        /// with it under the is test.
+        /// with it under the is test; -1 after a reported exception.
         /// </summary>
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.NameValuePair[] ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try { return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.NameValuePair[] ? 1 : 0; }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
         /// <summary>
         /// Returns 1 on success. Returns 0 when the object is not this array type, because the cast
         /// throws.
@@ -536,19 +532,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 global::Aspose.Email.Clients.Imap.ImapFolderInfo[] arr = (global::Aspose.Email.Clients.Imap.ImapFolderInfo[])h.Target;
                 object src = srcPtr->Kind == VariantKind.VK_Pure ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // A self-assignment with a negative step reverses the whole array in place instead
-                // of enumerating the array while writing into it.
+                // A self-assignment enumerates a copy instead of the array being written into.
                 if (arr == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(arr);
-                    else
-                    {
-                        for (int i = 0;i < arr.Length; ++i)
-                            arr[i] = arr[i];
-                    }
+                    src = arr.Clone();
                 }
-                else
                 {
 #pragma warning disable CS0618
                     IEnumerable<global::Aspose.Email.Clients.Imap.ImapFolderInfo> varray = src as IEnumerable<global::Aspose.Email.Clients.Imap.ImapFolderInfo>;
@@ -627,7 +615,7 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 // The end is clamped to Length. A range with start >= end returns -1.
                 if (end > arr.Length)
@@ -749,7 +737,12 @@ namespace Aspose.WrpGen.Generic
             catch (PyInterruptContextException) { return -1; }
             catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
-        public static int btp_IsAssignable(IntPtr iarg_0) { return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapFolderInfo[] ? 1 : 0; }
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            try { return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Imap.ImapFolderInfo[] ? 1 : 0; }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             try

@@ -138,20 +138,13 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the source is this same array, no copy is made: a negative step reverses
-                // the whole array in place and any other step leaves it unchanged, so start,
-                // length and step are not applied.
+                // When the source is this same array, the items are read from a copy, so none is
+                // read after being overwritten.
                 if (ReferenceEquals(data, target))
                 {
-                    if (step < 0)
-                        Array.Reverse(data);
-                    else
-                    {
-                        for (int i = 0; i < data.Length; i++)
-                            data[i] = data[i];
-                    }
+                    target = data.Clone();
                 }
-                else if (target is IEnumerable<X509Certificate2> source)
+                if (target is IEnumerable<X509Certificate2> source)
                 {
                     enumerator = source.GetEnumerator();
                     if (enumerator is null)
@@ -252,9 +245,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = data.Length;
                 if (end < 0)
                 {
-                    // A negative end adds length + 1, so with 5 items -1 becomes 5 and the last
-                    // item is still searched.
-                    end += data.Length + 1;
+                    // A negative end counts from the end, as in Python: with 5 items -1 becomes 4
+                    // and the last item is not searched.
+                    end += data.Length;
                 }
                 if (end > data.Length) end = data.Length;
                 // An empty or inverted range returns -1 without converting the search value.
@@ -406,7 +399,18 @@ namespace Aspose.WrpGen.Generic
             }
         }
         public static int btp_IsAssignable(nint iarg_0)
-            => (GenericMarshaler.ToNotNullInstance(iarg_0) is X509Certificate2[]) ? 1 : 0;
+        {
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is X509Certificate2[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception error)
+            {
+                ExchangeHost.ReportException(error);
+                return -1;
+            }
+        }
 
         /// <summary>
         /// The cast throws when the object is not a certificate array; that is reported and yields
@@ -511,6 +515,17 @@ namespace Aspose.WrpGen.Generic
         }
 
         public static int btp_IsAssignable(nint iarg_0)
-            => (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.MailMessage[]) ? 1 : 0;
+        {
+            try
+            {
+                return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.MailMessage[]) ? 1 : 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception error)
+            {
+                ExchangeHost.ReportException(error);
+                return -1;
+            }
+        }
     }
 }// end namespace Aspose.WrpGen.Generic

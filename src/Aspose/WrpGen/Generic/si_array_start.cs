@@ -178,20 +178,11 @@ namespace Aspose.WrpGen.Generic
                 object src=(@srcPtr->Kind == 0)?
                     (@srcPtr->Value.ToNotNullInstance()):
                     ((ISiApiStruct)@srcPtr->Value.ToNotNullInstance()).Target;
-                // This is reference equality. Assigning an array to a slice of itself is handled
-                // in place, so the enumerator never walks an array that is being overwritten.
+                // This is reference equality. Assigning an array to a slice of itself enumerates
+                // a copy, so the enumerator never walks an array that is being overwritten.
                 if (target == src)
                 {
-                    // For a self-assignment, a negative step reverses the whole array. Any other
-                    // step leaves the contents as they are. The start and length arguments are not
-                    // consulted on this path.
-                    if (step<0)
-                        Array.Reverse(target);
-                    else
-                    {
-                        for (int _i=0;_i<target.Length;_i++) target[_i]=target[_i];
-                    }
-                    return 1;
+                    src = target.Clone();
                 }
 
                 // A source that does not enumerate this element type returns 0, which tells the
@@ -303,10 +294,10 @@ namespace Aspose.WrpGen.Generic
                 // ignored in that case.
                 if (hasEnd == 0) 
                     end = target.Length;
-                // A negative end is shifted by length+1. With length 5, an end of -1 becomes 5 and
-                // an end of -3 becomes 3. An end past the array is then clamped to its length.
+                // A negative end counts from the end. With length 5, an end of -1 becomes 4 and
+                // an end of -3 becomes 2. An end past the array is then clamped to its length.
                 if (end < 0)
-                    end += target.Length + 1;
+                    end += target.Length;
                 if (end > target.Length) 
                     end = target.Length;
                 // The search covers the half-open range [start, end). Array.IndexOf returns the
@@ -425,13 +416,23 @@ namespace Aspose.WrpGen.Generic
                 return -1;
             }       
         }
-        ///Return 1 if cast compatible. Else return 0.
+        ///Return 1 if cast compatible. Else return 0. Return -1 on a reported exception.
         ///obj: void* or PyObject* already in cs-object world.
         public static int @btp_IsAssignable(IntPtr @iarg_0)
         {
-            // This method has no try block, so an exception from ToNotNullInstance reaches the
-            // caller unreported.
-            return (@iarg_0.ToNotNullInstance() is global::Aspose.Email.Calendar.Appointment[])? 1 : 0;
+            try
+            {
+                return (@iarg_0.ToNotNullInstance() is global::Aspose.Email.Calendar.Appointment[])? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         ///Return 1 if obj is binded type or `null`. Else cast as other properly binded type and store the result
         ///obj: void* or PyObject* already in cs-object world.
@@ -630,17 +631,10 @@ namespace Aspose.WrpGen.Generic
                 object src=(@srcPtr->Kind == 0)?
                     (@srcPtr->Value.ToNotNullInstance()):
                     ((ISiApiStruct)@srcPtr->Value.ToNotNullInstance()).Target;
-                // A self-assignment reverses the array for a negative step and leaves it unchanged
-                // otherwise, returning 1 without enumerating.
+                // A self-assignment enumerates a copy of the array.
                 if (target == src)
                 {
-                    if (step<0)
-                        Array.Reverse(target);
-                    else
-                    {
-                        for (int _i=0;_i<target.Length;_i++) target[_i]=target[_i];
-                    }
-                    return 1;
+                    src = target.Clone();
                 }
 
                 if (!(src is IEnumerable<global::Aspose.Email.Clients.Imap.ImapNamespace> @srcPtrA))
@@ -740,10 +734,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0) 
                     end = target.Length;
-                // A negative end is shifted by length+1. With length 4, an end of -1 becomes 4,
-                // which covers the whole tail.
+                // A negative end counts from the end. With length 4, an end of -1 becomes 3,
+                // which excludes the last item.
                 if (end < 0)
-                    end += target.Length + 1;
+                    end += target.Length;
                 if (end > target.Length) 
                     end = target.Length;
                 if (start < end)
@@ -852,13 +846,23 @@ namespace Aspose.WrpGen.Generic
                 return -1;
             }       
         }
-        ///Return 1 if cast compatible. Else return 0.
+        ///Return 1 if cast compatible. Else return 0. Return -1 on a reported exception.
         ///obj: void* or PyObject* already in cs-object world.
         public static int @btp_IsAssignable(IntPtr @iarg_0)
         {
-            // There is no try block here, so exceptions from ToNotNullInstance propagate to the
-            // caller without being reported.
-            return (@iarg_0.ToNotNullInstance() is global::Aspose.Email.Clients.Imap.ImapNamespace[])? 1 : 0;
+            try
+            {
+                return (@iarg_0.ToNotNullInstance() is global::Aspose.Email.Clients.Imap.ImapNamespace[])? 1 : 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
         }
         ///Return 1 if obj is binded type or `null`. Else cast as other properly binded type and store the result
         ///obj: void* or PyObject* already in cs-object world.
