@@ -366,27 +366,24 @@ namespace Aspose.WrpGen.Generic
           return 0;
         }
 
-        if (src != null)
+        // Writes exactly length items starting at start and moving by step each time. If the
+        // source runs short, or still has items afterwards, an ArgumentException is thrown, but
+        // items already written stay changed.
+        for (int k = 0, i = start; k < length; k++)
         {
-          // Writes exactly length items starting at start and moving by step each time. If the
-          // source runs short, or still has items afterwards, an ArgumentException is thrown, but
-          // items already written stay changed.
-          for (int k = 0, i = start; k < length; k++)
-          {
-            if (!src.MoveNext())
-            {
-              throw new ArgumentException("the length of extended slice not equal to sequence length");
-            }
-
-            self[i] = src.Current;
-
-            i += step;
-          }
-
-          if (src.MoveNext())
+          if (!src.MoveNext())
           {
             throw new ArgumentException("the length of extended slice not equal to sequence length");
           }
+
+          self[i] = src.Current;
+
+          i += step;
+        }
+
+        if (src.MoveNext())
+        {
+          throw new ArgumentException("the length of extended slice not equal to sequence length");
         }
 
         return 1;

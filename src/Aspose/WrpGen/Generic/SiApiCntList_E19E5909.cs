@@ -363,26 +363,23 @@ namespace Aspose.WrpGen.Generic
           return 0;
         }
 
-        if (src != null)
+        // Writes length items, moving by step from start. A short or over-long source throws
+        // ArgumentException, but items already written are not rolled back.
+        for (int k = 0, i = start; k < length; k++)
         {
-          // Writes length items, moving by step from start. A short or over-long source throws
-          // ArgumentException, but items already written are not rolled back.
-          for (int k = 0, i = start; k < length; k++)
-          {
-            if (!src.MoveNext())
-            {
-              throw new ArgumentException("the length of extended slice not equal to sequence length");
-            }
-
-            self[i] = src.Current;
-
-            i += step;
-          }
-
-          if (src.MoveNext())
+          if (!src.MoveNext())
           {
             throw new ArgumentException("the length of extended slice not equal to sequence length");
           }
+
+          self[i] = src.Current;
+
+          i += step;
+        }
+
+        if (src.MoveNext())
+        {
+          throw new ArgumentException("the length of extended slice not equal to sequence length");
         }
 
         return 1;
