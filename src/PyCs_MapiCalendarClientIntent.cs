@@ -36,5 +36,5 @@ public static unsafe int btp_TypeOf(void**argOut_0){try{*argOut_0=GenericMarshal
 /// <summary>
 /// GetType is taken on the boxed enum, so it always yields the enum type rather than int.
 /// </summary>
-public static unsafe int btp_GetType(int arg_self,void**argOut_0){try{*argOut_0=GenericMarshaler.FromObjInstance(((object)(MapiCalendarClientIntent)arg_self).GetType()).ToPointer();return 1;}catch(PyInterruptContextException){return 0;}catch(Exception exception){ExchangeHost.ReportException(exception);return 0;}}
+public static unsafe int btp_GetType(int arg_self,void**argOut_0){try{*argOut_0=GenericMarshaler.FromObjInstance(((MapiCalendarClientIntent)arg_self).GetType()).ToPointer();return 1;}catch(PyInterruptContextException){return 0;}catch(Exception exception){ExchangeHost.ReportException(exception);return 0;}}
 }}

@@ -20,7 +20,7 @@ namespace GarvaLin.
     /// </summary>
     public static nint ctor_000_ContentDisposition() {
       try {
-	      return (nint)GenericMarshaler.FromNotNullInstance<Aspose.Email.Mime.ContentDisposition>(new Aspose.Email.Mime.ContentDisposition());
+	      return GenericMarshaler.FromNotNullInstance<Aspose.Email.Mime.ContentDisposition>(new Aspose.Email.Mime.ContentDisposition());
       }
       catch (PyInterruptContextException) {
 	      return 0;
@@ -37,7 +37,7 @@ namespace GarvaLin.
     /// </summary>
     public static nint ctor_001_ContentDisposition(PyStringArg* iarg_0) {
       try {
-	      return (nint)GenericMarshaler.FromNotNullInstance<Aspose.Email.Mime.ContentDisposition>(new Aspose.Email.Mime.ContentDisposition(GenericMarshaler.ToString(iarg_0)));
+	      return GenericMarshaler.FromNotNullInstance<Aspose.Email.Mime.ContentDisposition>(new Aspose.Email.Mime.ContentDisposition(GenericMarshaler.ToString(iarg_0)));
       }
       catch (PyInterruptContextException) {
 	      return 0;
@@ -87,7 +87,7 @@ namespace GarvaLin.
     /// </summary>
     public static nint get_Parameters (nint self) {
       try {
-        return (nint)GenericMarshaler.FromObjInstance(((Aspose.Email.Mime.ContentDisposition)GenericMarshaler.ToObjInstance(self)).Parameters);
+        return GenericMarshaler.FromObjInstance(((Aspose.Email.Mime.ContentDisposition)GenericMarshaler.ToObjInstance(self)).Parameters);
       }
       catch (PyInterruptContextException) {
 	      return 0;
@@ -249,7 +249,7 @@ namespace GarvaLin.
     
     public static void set_Size(nint self, long iarg_0) {
       try {
-        ((Aspose.Email.Mime.ContentDisposition)GenericMarshaler.ToObjInstance(self)).Size = (System.Int64)iarg_0;
+        ((Aspose.Email.Mime.ContentDisposition)GenericMarshaler.ToObjInstance(self)).Size = iarg_0;
       }
       catch (PyInterruptContextException) {
       }
@@ -270,11 +270,11 @@ namespace GarvaLin.
       try {
         object objInstance = GenericMarshaler.ToDualGensInstance(iarg_0);
         if (objInstance == null) {
-          *oarg_1 = (nint)GenericMarshaler.FromObjInstance(objInstance);
+          *oarg_1 = GenericMarshaler.FromObjInstance(objInstance);
           return 1;
         }
         if (objInstance is Aspose.Email.Mime.ContentDisposition instance) {
-          *oarg_1 = (nint)GenericMarshaler.FromObjInstance(instance);
+          *oarg_1 = GenericMarshaler.FromObjInstance(instance);
           return 1;
         }
       }
@@ -293,7 +293,7 @@ namespace GarvaLin.
     public static int btp_CastAs(nint iarg_0, nint* oarg_1) {
       try {
         if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mime.ContentDisposition instance) {
-          *oarg_1 = (nint)GenericMarshaler.FromObjInstance(instance);
+          *oarg_1 = GenericMarshaler.FromObjInstance(instance);
           return 1;
         }
       }
@@ -326,7 +326,7 @@ namespace GarvaLin.
     /// </summary>
     public static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1) {
       try {
-        *oarg_1 = (nint)GenericMarshaler.FromObjInstance((Aspose.Email.Mime.ContentDisposition)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Email.Mime.ContentDisposition)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -344,7 +344,7 @@ namespace GarvaLin.
     /// </summary>
     public static int btp_TypeOf(nint* oarg_0) {
       try {
-        *oarg_0 = (nint)GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Mime.ContentDisposition));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Mime.ContentDisposition));
         return 1;
       }
       catch (PyInterruptContextException) {

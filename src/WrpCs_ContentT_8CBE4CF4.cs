@@ -14,7 +14,7 @@ namespace GarvaLin.
     
     public static nint ctor_000_ContentType() {
       try {
-	      return (nint)GenericMarshaler.FromNotNullInstance<Aspose.Email.Mime.ContentType>(new Aspose.Email.Mime.ContentType());
+	      return GenericMarshaler.FromNotNullInstance<Aspose.Email.Mime.ContentType>(new Aspose.Email.Mime.ContentType());
       }
       catch (PyInterruptContextException) {
 	      return 0;
@@ -31,7 +31,7 @@ namespace GarvaLin.
     /// </summary>
     public static nint ctor_001_ContentType(PyStringArg* iarg_0) {
       try {
-	      return (nint)GenericMarshaler.FromNotNullInstance<Aspose.Email.Mime.ContentType>(new Aspose.Email.Mime.ContentType(GenericMarshaler.ToString(iarg_0)));
+	      return GenericMarshaler.FromNotNullInstance<Aspose.Email.Mime.ContentType>(new Aspose.Email.Mime.ContentType(GenericMarshaler.ToString(iarg_0)));
       }
       catch (PyInterruptContextException) {
 	      return 0;
@@ -153,7 +153,7 @@ namespace GarvaLin.
     /// </summary>
     public static nint get_Parameters (nint self) {
       try {
-        return (nint)GenericMarshaler.FromObjInstance(((Aspose.Email.Mime.ContentType)GenericMarshaler.ToObjInstance(self)).Parameters);
+        return GenericMarshaler.FromObjInstance(((Aspose.Email.Mime.ContentType)GenericMarshaler.ToObjInstance(self)).Parameters);
       }
       catch (PyInterruptContextException) {
 	      return 0;
@@ -175,11 +175,11 @@ namespace GarvaLin.
       try {
         object objInstance = GenericMarshaler.ToDualGensInstance(iarg_0);
         if (objInstance == null) {
-          *oarg_1 = (nint)GenericMarshaler.FromObjInstance(objInstance);
+          *oarg_1 = GenericMarshaler.FromObjInstance(objInstance);
           return 1;
         }
         if (objInstance is Aspose.Email.Mime.ContentType instance) {
-          *oarg_1 = (nint)GenericMarshaler.FromObjInstance(instance);
+          *oarg_1 = GenericMarshaler.FromObjInstance(instance);
           return 1;
         }
       }
@@ -197,7 +197,7 @@ namespace GarvaLin.
     public static int btp_CastAs(nint iarg_0, nint* oarg_1) {
       try {
         if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mime.ContentType instance) {
-          *oarg_1 = (nint)GenericMarshaler.FromObjInstance(instance);
+          *oarg_1 = GenericMarshaler.FromObjInstance(instance);
           return 1;
         }
       }
@@ -230,7 +230,7 @@ namespace GarvaLin.
     /// </summary>
     public static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1) {
       try {
-        *oarg_1 = (nint)GenericMarshaler.FromObjInstance((Aspose.Email.Mime.ContentType)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Email.Mime.ContentType)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -247,7 +247,7 @@ namespace GarvaLin.
     /// </summary>
     public static int btp_TypeOf(nint* oarg_0) {
       try {
-        *oarg_0 = (nint)GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Mime.ContentType));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Mime.ContentType));
         return 1;
       }
       catch (PyInterruptContextException) {

@@ -156,7 +156,7 @@ namespace GarvaLin.
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.Bounce.DSNAction)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Bounce.DSNAction)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -17,7 +17,7 @@ namespace GarvaLin.
     /// </summary>
     public static nint getsa_Attachment() {
       try {
-        return (nint)GenericMarshaler.FromString(Aspose.Email.Mime.DispositionTypeNames.Attachment, PyExceptionOrigin.PyInterrupt);
+        return GenericMarshaler.FromString(Aspose.Email.Mime.DispositionTypeNames.Attachment, PyExceptionOrigin.PyInterrupt);
       }
       catch (PyInterruptContextException) {
 	      return 0;
@@ -30,7 +30,7 @@ namespace GarvaLin.
     
     public static nint getsa_Inline() {
       try {
-        return (nint)GenericMarshaler.FromString(Aspose.Email.Mime.DispositionTypeNames.Inline, PyExceptionOrigin.PyInterrupt);
+        return GenericMarshaler.FromString(Aspose.Email.Mime.DispositionTypeNames.Inline, PyExceptionOrigin.PyInterrupt);
       }
       catch (PyInterruptContextException) {
 	      return 0;
@@ -49,7 +49,7 @@ namespace GarvaLin.
     /// </summary>
     public static int btp_TypeOf(nint* oarg_0) {
       try {
-        *oarg_0 = (nint)GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Mime.DispositionTypeNames));
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Mime.DispositionTypeNames));
         return 1;
       }
       catch (PyInterruptContextException) {

@@ -20,14 +20,14 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
                 // An interrupt from the host is caught before the general handler and is not
                 // reported, so the host sees only the zero handle and handles the interrupt
                 // itself.
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (System.Exception exc)
             {
                 // The host must check for a zero handle and collect the reported exception,
                 // because no managed exception crosses this boundary.
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         public static System.IntPtr ctor_001_MapiContactElectronicAddressPropertySet(System.IntPtr arg_0)
@@ -40,12 +40,12 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (System.Exception exc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         /// <summary>
@@ -83,12 +83,12 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (System.Exception exc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         /// <summary>
@@ -164,12 +164,12 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (System.Exception exc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         public static void set_Email1(System.IntPtr arg_self, System.IntPtr arg_0)
@@ -196,12 +196,12 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (System.Exception exc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         public static void set_Email2(System.IntPtr arg_self, System.IntPtr arg_0)
@@ -228,12 +228,12 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (System.Exception exc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         public static void set_Email3(System.IntPtr arg_self, System.IntPtr arg_0)
@@ -260,12 +260,12 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (System.Exception exc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         public static void set_PrimaryFax(System.IntPtr arg_self, System.IntPtr arg_0)
@@ -292,12 +292,12 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (System.Exception exc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         public static void set_BusinessFax(System.IntPtr arg_self, System.IntPtr arg_0)
@@ -324,12 +324,12 @@ namespace GarvaLin { namespace WrpNs_Email { namespace WrpNs_Mapi {
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (System.Exception exc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         public static void set_HomeFax(System.IntPtr arg_self, System.IntPtr arg_0)

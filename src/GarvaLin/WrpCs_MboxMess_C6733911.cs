@@ -212,19 +212,19 @@ namespace GarvaLin
                             if (inst == null)
                             {
                                 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
-                                return (int)1; // Cast was succeeded.
+                                return 1; // Cast was succeeded.
                             }
 
                             var objAsCls = inst as global::Aspose.Email.Storage.Mbox.MboxMessageInfo;
                             if (objAsCls != null)
                             {
                                 *argOut_1 = GenericMarshaler.FromObjInstance(objAsCls).ToPointer();
-                                return (int)1; // Cast was succeeded.
+                                return 1; // Cast was succeeded.
                             }
 
                             // Nothing is written to argOut_1 here, so its contents are undefined
                             // to the caller when the result is 0.
-                            return (int)0; // Cast is failed.
+                            return 0; // Cast is failed.
                         }
                         catch (PyInterruptContextException)
                         {
@@ -249,10 +249,10 @@ namespace GarvaLin
                             if (objAsCls != null)
                             {
                                 *argOut_1 = GenericMarshaler.FromObjInstance(objAsCls).ToPointer();
-                                return (int)1; // Cast was succeeded.
+                                return 1; // Cast was succeeded.
                             }
 
-                            return (int)0; // Cast is failed.
+                            return 0; // Cast is failed.
                         }
                         catch (PyInterruptContextException)
                         {
@@ -294,16 +294,16 @@ namespace GarvaLin
                         try
                         {
                             *argOut_1 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Storage.Mbox.MboxMessageInfo)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
-                            return (int)1;
+                            return 1;
                         }
                         catch (PyInterruptContextException)
                         {
-                            return (int)0;
+                            return 0;
                         }
                         catch (global::System.Exception rawExc)
                         {
                             ExchangeHost.ReportException(rawExc);
-                            return (int)0;
+                            return 0;
                         }
                     }
 
@@ -316,16 +316,16 @@ namespace GarvaLin
                         try
                         {
                             *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.Mbox.MboxMessageInfo)).ToPointer();
-                            return (int)1;
+                            return 1;
                         }
                         catch (PyInterruptContextException)
                         {
-                            return (int)0;
+                            return 0;
                         }
                         catch (global::System.Exception rawExc)
                         {
                             ExchangeHost.ReportException(rawExc);
-                            return (int)0;
+                            return 0;
                         }
                     }
 

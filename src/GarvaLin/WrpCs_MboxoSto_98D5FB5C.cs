@@ -212,17 +212,17 @@ namespace GarvaLin
                             if (inst == null)
                             {
                                 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
-                                return (int)1; // Cast was succeeded.
+                                return 1; // Cast was succeeded.
                             }
 
                             var objAsCls = inst as global::Aspose.Email.Storage.Mbox.MboxoStorageReader;
                             if (objAsCls != null)
                             {
                                 *argOut_1 = GenericMarshaler.FromObjInstance(objAsCls).ToPointer();
-                                return (int)1; // Cast was succeeded.
+                                return 1; // Cast was succeeded.
                             }
 
-                            return (int)0; // Cast is failed.
+                            return 0; // Cast is failed.
                         }
                         catch (PyInterruptContextException)
                         {
@@ -246,10 +246,10 @@ namespace GarvaLin
                             if (objAsCls != null)
                             {
                                 *argOut_1 = GenericMarshaler.FromObjInstance(objAsCls).ToPointer();
-                                return (int)1; // Cast was succeeded.
+                                return 1; // Cast was succeeded.
                             }
 
-                            return (int)0; // Cast is failed.
+                            return 0; // Cast is failed.
                         }
                         catch (PyInterruptContextException)
                         {
@@ -290,16 +290,16 @@ namespace GarvaLin
                         try
                         {
                             *argOut_1 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Storage.Mbox.MboxoStorageReader)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
-                            return (int)1;
+                            return 1;
                         }
                         catch (PyInterruptContextException)
                         {
-                            return (int)0;
+                            return 0;
                         }
                         catch (global::System.Exception rawExc)
                         {
                             ExchangeHost.ReportException(rawExc);
-                            return (int)0;
+                            return 0;
                         }
                     }
 
@@ -311,16 +311,16 @@ namespace GarvaLin
                         try
                         {
                             *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.Mbox.MboxoStorageReader)).ToPointer();
-                            return (int)1;
+                            return 1;
                         }
                         catch (PyInterruptContextException)
                         {
-                            return (int)0;
+                            return 0;
                         }
                         catch (global::System.Exception rawExc)
                         {
                             ExchangeHost.ReportException(rawExc);
-                            return (int)0;
+                            return 0;
                         }
                     }
 

@@ -203,17 +203,17 @@ namespace GarvaLin
                             if (inst == null)
                             {
                                 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
-                                return (int)1; // Cast was succeeded.
+                                return 1; // Cast was succeeded.
                             }
 
                             var objAsCls = inst as global::Aspose.Email.Storage.Mbox.MboxrdStorageReader;
                             if (objAsCls != null)
                             {
                                 *argOut_1 = GenericMarshaler.FromObjInstance(objAsCls).ToPointer();
-                                return (int)1; // Cast was succeeded.
+                                return 1; // Cast was succeeded.
                             }
 
-                            return (int)0; // Cast is failed.
+                            return 0; // Cast is failed.
                         }
                         catch (PyInterruptContextException)
                         {
@@ -237,10 +237,10 @@ namespace GarvaLin
                             if (objAsCls != null)
                             {
                                 *argOut_1 = GenericMarshaler.FromObjInstance(objAsCls).ToPointer();
-                                return (int)1; // Cast was succeeded.
+                                return 1; // Cast was succeeded.
                             }
 
-                            return (int)0; // Cast is failed.
+                            return 0; // Cast is failed.
                         }
                         catch (PyInterruptContextException)
                         {
@@ -282,16 +282,16 @@ namespace GarvaLin
                         try
                         {
                             *argOut_1 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Storage.Mbox.MboxrdStorageReader)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
-                            return (int)1;
+                            return 1;
                         }
                         catch (PyInterruptContextException)
                         {
-                            return (int)0;
+                            return 0;
                         }
                         catch (global::System.Exception rawExc)
                         {
                             ExchangeHost.ReportException(rawExc);
-                            return (int)0;
+                            return 0;
                         }
                     }
 
@@ -303,16 +303,16 @@ namespace GarvaLin
                         try
                         {
                             *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.Mbox.MboxrdStorageReader)).ToPointer();
-                            return (int)1;
+                            return 1;
                         }
                         catch (PyInterruptContextException)
                         {
-                            return (int)0;
+                            return 0;
                         }
                         catch (global::System.Exception rawExc)
                         {
                             ExchangeHost.ReportException(rawExc);
-                            return (int)0;
+                            return 0;
                         }
                     }
 

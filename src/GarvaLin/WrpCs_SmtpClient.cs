@@ -81,7 +81,7 @@ namespace WrpNs_Smtp {
 				// goes to the constructor as a plain int, not as SecurityOptions. The two can only
 				// be told apart by name, so the host must call the right one or the number takes
 				// on the other meaning.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), (int)arg_1));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), arg_1));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -97,7 +97,7 @@ namespace WrpNs_Smtp {
             {
 				// The argument order is string, int, SecurityOptions. arg_1 is passed as a plain
 				// int and arg_2 is cast to the enum. Swapping them still compiles and still runs.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), (int)arg_1, (Aspose.Email.Clients.SecurityOptions)arg_2));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), arg_1, (Aspose.Email.Clients.SecurityOptions)arg_2));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -143,7 +143,7 @@ namespace WrpNs_Smtp {
             {
 				// The int sits between the first string and the two later strings, unlike
 				// ctor_005. The host must pass arguments in this exact order.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), (int)arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3)));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -157,7 +157,7 @@ namespace WrpNs_Smtp {
         {
             try
             {
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), (int)arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), (Aspose.Email.Clients.SecurityOptions)arg_4));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), (Aspose.Email.Clients.SecurityOptions)arg_4));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -174,7 +174,7 @@ namespace WrpNs_Smtp {
 				// The bool arrives as a single byte (UnmanagedType.I1). The host must send a
 				// one-byte boolean, not a four-byte int, or the value and any following arguments
 				// may be read wrongly.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), (bool)arg_3));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), arg_3));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -188,7 +188,7 @@ namespace WrpNs_Smtp {
         {
             try
             {
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), (bool)arg_3, (Aspose.Email.Clients.SecurityOptions)arg_4));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), arg_3, (Aspose.Email.Clients.SecurityOptions)arg_4));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -202,7 +202,7 @@ namespace WrpNs_Smtp {
         {
             try
             {
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), (int)arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), (bool)arg_4));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), arg_4));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -216,7 +216,7 @@ namespace WrpNs_Smtp {
         {
             try
             {
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), (int)arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), (bool)arg_4, (Aspose.Email.Clients.SecurityOptions)arg_5));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), arg_4, (Aspose.Email.Clients.SecurityOptions)arg_5));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -263,7 +263,7 @@ namespace WrpNs_Smtp {
             {
 				// The handle arg_3 must refer to an ITokenProvider created through the same
 				// marshaler. A plain host object cannot be passed here.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), (int)arg_1, GenericMarshaler.ToString(arg_2), (Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToObjInstance(arg_3) /*Aspose.Email.Clients.ITokenProvider*/));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), (Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToObjInstance(arg_3) /*Aspose.Email.Clients.ITokenProvider*/));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -277,7 +277,7 @@ namespace WrpNs_Smtp {
         {
             try
             {
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), (int)arg_1, GenericMarshaler.ToString(arg_2), (Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToObjInstance(arg_3) /*Aspose.Email.Clients.ITokenProvider*/, (Aspose.Email.Clients.SecurityOptions)arg_4));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Smtp.SmtpClient(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), (Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToObjInstance(arg_3) /*Aspose.Email.Clients.ITokenProvider*/, (Aspose.Email.Clients.SecurityOptions)arg_4));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return 0; }
             catch (Exception ex)
@@ -769,7 +769,7 @@ namespace WrpNs_Smtp {
         {
             try
             {
-				((Aspose.Email.Clients.Smtp.SmtpClient)GenericMarshaler.ToObjInstance(arg_self)).UseTnef = (bool)arg_0;
+				((Aspose.Email.Clients.Smtp.SmtpClient)GenericMarshaler.ToObjInstance(arg_self)).UseTnef = arg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { }
             catch (Exception ex)

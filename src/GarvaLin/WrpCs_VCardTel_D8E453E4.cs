@@ -196,7 +196,7 @@ public static class WrpCs_VCardTel_D8E453E4
 	{
 		try
 		{
-			var objOut_0 = ((object)(S::VCardTelephoneType)arg_self).GetType();
+			var objOut_0 = ((S::VCardTelephoneType)arg_self).GetType();
 			*argOut_0 = w::GenericMarshaler.FromObjInstance(objOut_0).ToPointer();
 		return 1;
 		}

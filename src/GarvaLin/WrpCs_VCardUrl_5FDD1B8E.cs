@@ -190,7 +190,7 @@ public static class WrpCs_VCardUrl_5FDD1B8E
 		try
 		{
 			// Boxing through object makes GetType report the enum type, not Int32.
-			var objOut_0 = ((object)(S::VCardUrlType)arg_self).GetType();
+			var objOut_0 = ((S::VCardUrlType)arg_self).GetType();
 			*argOut_0 = w::GenericMarshaler.FromObjInstance(objOut_0).ToPointer();
 		return 1;
 		}

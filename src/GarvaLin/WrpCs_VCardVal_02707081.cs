@@ -187,7 +187,7 @@ public static class WrpCs_VCardVal_02707081
 		try
 		{
 			// The enum is boxed first, so GetType returns the enum type.
-			var objOut_0 = ((object)(S::VCardValueLocation)arg_self).GetType();
+			var objOut_0 = ((S::VCardValueLocation)arg_self).GetType();
 			*argOut_0 = w::GenericMarshaler.FromObjInstance(objOut_0).ToPointer();
 		return 1;
 		}

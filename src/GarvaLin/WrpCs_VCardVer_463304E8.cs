@@ -187,7 +187,7 @@ public static class WrpCs_VCardVer_463304E8
 		try
 		{
 			// Boxing makes GetType yield the enum type rather than Int32.
-			var objOut_0 = ((object)(S::VCardVersion)arg_self).GetType();
+			var objOut_0 = ((S::VCardVersion)arg_self).GetType();
 			*argOut_0 = w::GenericMarshaler.FromObjInstance(objOut_0).ToPointer();
 		return 1;
 		}

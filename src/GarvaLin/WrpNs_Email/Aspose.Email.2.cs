@@ -63,7 +63,7 @@ namespace GarvaLin.WrpNs_Email
       {
         // The ownership flag is cleared right after wrapping and before the call, matching the
         // string overload.
-        arg = GenericMarshaler.FromTwinOrgnInstance((object) parg_0);
+        arg = GenericMarshaler.FromTwinOrgnInstance(parg_0);
         ownsArg = false;
         if (PyTpApi_IMessage_577E9891.PyField_001_Save.Value(base.PyObjId, arg, results) != 1)
           throw PyExceptionFactory.CallbackInvalidOperation();
@@ -327,7 +327,7 @@ namespace GarvaLin.WrpNs_Email
         bool ownsArg = true;
         try
         {
-          variantArg = GenericMarshaler.FromTwinOrgnInstance((object) value);
+          variantArg = GenericMarshaler.FromTwinOrgnInstance(value);
           ownsArg = false;
           if (PyTpApi_IMessage_577E9891.PyField_000_Set_From.Value(base.PyObjId, variantArg, &zero) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();

@@ -1505,7 +1505,7 @@ namespace GarvaLin.WrpNs_Email {
 
                 // The "as" test yields null for any other runtime type, which is why the object
                 // check decides between success and the 0 result instead of throwing.
-                if (((object)(spp_sr_3 = (dual_instance as global::Aspose.Email.MailMessage)) != null)) {
+                if (((spp_sr_3 = (dual_instance as global::Aspose.Email.MailMessage)) != null)) {
                     *oarg_1 = GenericMarshaler.FromObjInstance(spp_sr_3);
                     return 1;
                 }

@@ -21,12 +21,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -45,12 +45,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -71,12 +71,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -97,12 +97,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>

@@ -21,12 +21,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     
@@ -42,12 +42,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     public static unsafe IntPtr ctor_002_AsposeArgumentException(PyStringArg* iarg_0, PyStringArg* iarg_1)
@@ -64,12 +64,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -90,12 +90,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -119,12 +119,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>

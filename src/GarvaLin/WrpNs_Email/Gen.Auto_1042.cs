@@ -22,12 +22,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     
@@ -43,12 +43,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -69,12 +69,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -92,12 +92,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -117,12 +117,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -141,12 +141,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -167,12 +167,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>

@@ -28,12 +28,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     
@@ -47,12 +47,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -91,12 +91,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>

@@ -26,14 +26,14 @@ namespace GarvaLin.WrpNs_Email
       catch (PyInterruptContextException)
       {
         // An interrupt context returns zero without reporting, unlike the general catch below.
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         // The host must see the error before the zero return, since zero alone cannot tell failure
         // from a valid empty result.
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     public static IntPtr get_AlternateView(IntPtr self)
@@ -50,12 +50,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch (PyInterruptContextException)
       {
-        return (IntPtr) 0;
+        return 0;
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return (IntPtr) 0;
+        return 0;
       }
     }
     /// <summary>

@@ -30,14 +30,14 @@ catch (PyInterruptContextException)
 {
 // An interruption is left unreported because the host already knows the call was interrupted; zero
 // tells the caller no object was made.
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 // Reporting first lets the host raise its own error; the zero return alone does not carry the
 // failure reason.
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -52,12 +52,12 @@ return GenericMarshaler.FromObjInstance<AlternateView>(new AlternateView(Generic
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -74,12 +74,12 @@ return GenericMarshaler.FromObjInstance<AlternateView>(new AlternateView(Generic
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -96,12 +96,12 @@ return GenericMarshaler.FromObjInstance<AlternateView>(new AlternateView(WrpStre
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -116,12 +116,12 @@ return GenericMarshaler.FromObjInstance<AlternateView>(new AlternateView(WrpStre
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -138,12 +138,12 @@ return GenericMarshaler.FromObjInstance<AlternateView>(new AlternateView(WrpStre
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -158,12 +158,12 @@ return GenericMarshaler.FromObjInstance<AlternateView>(AlternateView.CreateAlter
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -179,12 +179,12 @@ return GenericMarshaler.FromObjInstance<AlternateView>(AlternateView.CreateAlter
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -199,12 +199,12 @@ return GenericMarshaler.FromObjInstance<AlternateView>(AlternateView.CreateAlter
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -221,12 +221,12 @@ return GenericMarshaler.FromObjInstance<AlternateView>(AlternateView.CreateAlter
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -243,12 +243,12 @@ return GenericMarshaler.FromObjInstance(((AlternateView)GenericMarshaler.ToObjIn
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -265,12 +265,12 @@ return StrCodeWrapper.FromUri(((AlternateView)GenericMarshaler.ToObjInstance(arg
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 

@@ -24,12 +24,12 @@ return GenericMarshaler.FromObjInstance<AlternateViewRemovedEventArgs>(new Alter
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -45,12 +45,12 @@ return GenericMarshaler.FromObjInstance(((AlternateViewRemovedEventArgs)GenericM
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 

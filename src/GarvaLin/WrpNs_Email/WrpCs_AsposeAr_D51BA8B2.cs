@@ -170,7 +170,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try
             {
-                var instMgd = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var instMgd = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input counts as a successful cast, so a null handle is written out and 1
                 // is returned, matching reference-cast semantics.
                 if (instMgd == null)

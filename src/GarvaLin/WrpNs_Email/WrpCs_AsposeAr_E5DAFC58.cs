@@ -123,7 +123,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try
             {
-                var instMgd = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var instMgd = GenericMarshaler.ToVarInstance(arg_0);
                 // Null passes through as success, so callers cannot use this to tell null from a
                 // real instance.
                 if (instMgd == null)

@@ -25,12 +25,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentException>(new AsposeArgum
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -45,12 +45,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentException>(new AsposeArgum
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -65,12 +65,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentException>(new AsposeArgum
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -87,12 +87,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentException>(new AsposeArgum
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -109,12 +109,12 @@ return VariantMarshaler.FromVariant((object)((AsposeException)(AsposeArgumentExc
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 

@@ -24,12 +24,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentNullException>(new AsposeA
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -45,12 +45,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentNullException>(new AsposeA
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -65,12 +65,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentNullException>(new AsposeA
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -87,12 +87,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentNullException>(new AsposeA
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 

@@ -24,12 +24,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentOutOfRangeException>(new A
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -44,12 +44,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentOutOfRangeException>(new A
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -65,12 +65,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentOutOfRangeException>(new A
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -86,12 +86,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentOutOfRangeException>(new A
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -107,12 +107,12 @@ return GenericMarshaler.FromObjInstance<AsposeArgumentOutOfRangeException>(new A
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -128,12 +128,12 @@ return GenericMarshaler.FromString(((AsposeArgumentOutOfRangeException)GenericMa
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -149,12 +149,12 @@ return VariantMarshaler.FromVariant((object)((AsposeException)(AsposeArgumentOut
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 

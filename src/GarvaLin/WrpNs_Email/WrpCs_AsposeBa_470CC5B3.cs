@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try
             {
-                var instMgd = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var instMgd = GenericMarshaler.ToVarInstance(arg_0);
                 if (instMgd == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(instMgd).ToPointer();

@@ -23,12 +23,12 @@ return GenericMarshaler.FromObjInstance<AsposeBadServerResponceException>(new As
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -43,12 +43,12 @@ return GenericMarshaler.FromObjInstance<AsposeBadServerResponceException>(new As
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -65,12 +65,12 @@ return ((AsposeBadServerResponceException)GenericMarshaler.ToObjInstance(arg_sel
 }
 catch (PyInterruptContextException)
 {
-return (int)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (int)0;
+return 0;
 }
 }
 
@@ -86,12 +86,12 @@ return VariantMarshaler.FromVariant((object)((AsposeException)(AsposeBadServerRe
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 

@@ -122,7 +122,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try
             {
-                var instMgd = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var instMgd = GenericMarshaler.ToVarInstance(arg_0);
                 // Null counts as a successful reference cast and writes a null handle.
                 if (instMgd == null)
                 {

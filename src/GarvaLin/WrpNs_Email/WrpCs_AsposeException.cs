@@ -24,12 +24,12 @@ return GenericMarshaler.FromObjInstance<AsposeException>(new AsposeException());
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -44,12 +44,12 @@ return GenericMarshaler.FromObjInstance<AsposeException>(new AsposeException(Gen
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -66,12 +66,12 @@ return GenericMarshaler.FromObjInstance<AsposeException>(new AsposeException(Gen
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -87,12 +87,12 @@ return GenericMarshaler.FromObjInstance<AsposeException>(new AsposeException(Gen
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -108,12 +108,12 @@ return VariantMarshaler.FromVariant((object)((AsposeException)GenericMarshaler.T
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 

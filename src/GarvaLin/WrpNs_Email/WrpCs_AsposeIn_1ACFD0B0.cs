@@ -122,7 +122,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try
             {
-                var instMgd = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var instMgd = GenericMarshaler.ToVarInstance(arg_0);
                 // Null passes as success with a null handle written out.
                 if (instMgd == null)
                 {

@@ -24,12 +24,12 @@ return GenericMarshaler.FromObjInstance<AsposeInvalidDataException>(new AsposeIn
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -44,12 +44,12 @@ return GenericMarshaler.FromObjInstance<AsposeInvalidDataException>(new AsposeIn
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -65,12 +65,12 @@ return GenericMarshaler.FromObjInstance<AsposeInvalidDataException>(new AsposeIn
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -86,12 +86,12 @@ return VariantMarshaler.FromVariant((object)((AsposeException)(AsposeInvalidData
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 

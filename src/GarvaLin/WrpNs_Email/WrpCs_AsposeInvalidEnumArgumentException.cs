@@ -24,12 +24,12 @@ return GenericMarshaler.FromObjInstance<AsposeInvalidEnumArgumentException>(new 
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -44,12 +44,12 @@ return GenericMarshaler.FromObjInstance<AsposeInvalidEnumArgumentException>(new 
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -66,12 +66,12 @@ return GenericMarshaler.FromObjInstance<AsposeInvalidEnumArgumentException>(new 
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 
@@ -88,12 +88,12 @@ return VariantMarshaler.FromVariant((object)((AsposeException)(AsposeInvalidEnum
 }
 catch (PyInterruptContextException)
 {
-return (nint)0;
+return 0;
 }
 catch (System.Exception ex)
 {
 ExchangeHost.ReportException(ex);
-return (nint)0;
+return 0;
 }
 }
 

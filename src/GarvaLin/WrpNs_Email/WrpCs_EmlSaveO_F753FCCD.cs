@@ -50,12 +50,12 @@ namespace GarvaLin.WrpNs_Email
 			{
 				// A zero return is ambiguous, because it can be a real mode value or a failure.
 				// The caller has to tell them apart through the reported error.
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception x)
 			{
 				ExchangeHost.ReportException(x);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -96,12 +96,12 @@ namespace GarvaLin.WrpNs_Email
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Boolean)false;
+				return false;
 			}
 			catch (Exception x)
 			{
 				ExchangeHost.ReportException(x);
-				return (Boolean)false;
+				return false;
 			}
 		}
 
@@ -139,12 +139,12 @@ namespace GarvaLin.WrpNs_Email
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Boolean)false;
+				return false;
 			}
 			catch (Exception x)
 			{
 				ExchangeHost.ReportException(x);
-				return (Boolean)false;
+				return false;
 			}
 		}
 
@@ -179,12 +179,12 @@ namespace GarvaLin.WrpNs_Email
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Boolean)false;
+				return false;
 			}
 			catch (Exception x)
 			{
 				ExchangeHost.ReportException(x);
-				return (Boolean)false;
+				return false;
 			}
 		}
 

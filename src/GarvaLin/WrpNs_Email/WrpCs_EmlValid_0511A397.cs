@@ -21,12 +21,12 @@ namespace GarvaLin.WrpNs_Email
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception x)
 			{
 				ExchangeHost.ReportException(x);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -43,12 +43,12 @@ namespace GarvaLin.WrpNs_Email
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception x)
 			{
 				ExchangeHost.ReportException(x);
-				return (Int32)0;
+				return 0;
 			}
 		}
 

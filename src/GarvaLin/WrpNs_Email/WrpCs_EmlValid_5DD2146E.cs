@@ -171,7 +171,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.EmlValidationErrorType)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.EmlValidationErrorType)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

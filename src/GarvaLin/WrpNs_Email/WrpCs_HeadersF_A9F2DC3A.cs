@@ -51,7 +51,7 @@ namespace GarvaLin.WrpNs_Email
             try
             {
 				HeadersFormattingOptions inst = ((HeadersFormattingOptions)GenericMarshaler.ToObjInstance(arg_self));
-				inst.Timeout = (int)arg_0;
+				inst.Timeout = arg_0;
             }
             catch(PyInterruptContextException)
             {
@@ -137,7 +137,7 @@ namespace GarvaLin.WrpNs_Email
             try
             {
 				HeadersFormattingOptions inst = ((HeadersFormattingOptions)GenericMarshaler.ToObjInstance(arg_self));
-				inst.CssStyles = (string)GenericMarshaler.ToString(arg_0);
+				inst.CssStyles = GenericMarshaler.ToString(arg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -173,7 +173,7 @@ namespace GarvaLin.WrpNs_Email
             try
             {
 				HeadersFormattingOptions inst = ((HeadersFormattingOptions)GenericMarshaler.ToObjInstance(arg_self));
-				inst.DefaultPageHeaderFormat = (string)GenericMarshaler.ToString(arg_0);
+				inst.DefaultPageHeaderFormat = GenericMarshaler.ToString(arg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -209,7 +209,7 @@ namespace GarvaLin.WrpNs_Email
             try
             {
 				HeadersFormattingOptions inst = ((HeadersFormattingOptions)GenericMarshaler.ToObjInstance(arg_self));
-				inst.DefaultHeaderFormat = (string)GenericMarshaler.ToString(arg_0);
+				inst.DefaultHeaderFormat = GenericMarshaler.ToString(arg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -245,7 +245,7 @@ namespace GarvaLin.WrpNs_Email
             try
             {
 				HeadersFormattingOptions inst = ((HeadersFormattingOptions)GenericMarshaler.ToObjInstance(arg_self));
-				inst.BeforeHeadersFormat = (string)GenericMarshaler.ToString(arg_0);
+				inst.BeforeHeadersFormat = GenericMarshaler.ToString(arg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -281,7 +281,7 @@ namespace GarvaLin.WrpNs_Email
             try
             {
 				HeadersFormattingOptions inst = ((HeadersFormattingOptions)GenericMarshaler.ToObjInstance(arg_self));
-				inst.AfterHeadersFormat = (string)GenericMarshaler.ToString(arg_0);
+				inst.AfterHeadersFormat = GenericMarshaler.ToString(arg_0);
             }
             catch(PyInterruptContextException)
             {

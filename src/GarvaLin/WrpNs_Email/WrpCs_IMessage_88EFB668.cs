@@ -234,7 +234,7 @@ namespace GarvaLin.WrpNs_Email {
     public static unsafe void get_From(global::System.IntPtr arg_self, Wrp.PyObjectOutArg* argRes) {
       try {
         #line 1157 "Wrp_170CA0A2_Email.rhpp"
-        Wrp.GenericMarshaler.FromImplInstance((object)
+        Wrp.GenericMarshaler.FromImplInstance(
         #line default
         ((global::Aspose.Email.IMessage)Wrp.GenericMarshaler.ToObjInstance(arg_self)).From, argRes);
       } catch (Exception _exc_) {

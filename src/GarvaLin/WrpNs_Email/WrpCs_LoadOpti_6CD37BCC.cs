@@ -101,7 +101,7 @@ namespace GarvaLin.WrpNs_Email
             // assignment leaves the option unchanged.
             try
             {
-                ((LoadOptions)GenericMarshaler.ToObjInstance(arg_self)).PreserveEmbeddedMessageFormat = (bool)arg_0;
+                ((LoadOptions)GenericMarshaler.ToObjInstance(arg_self)).PreserveEmbeddedMessageFormat = arg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -139,7 +139,7 @@ namespace GarvaLin.WrpNs_Email
             // status value.
             try
             {
-                ((LoadOptions)GenericMarshaler.ToObjInstance(arg_self)).RemoveSignature = (bool)arg_0;
+                ((LoadOptions)GenericMarshaler.ToObjInstance(arg_self)).RemoveSignature = arg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

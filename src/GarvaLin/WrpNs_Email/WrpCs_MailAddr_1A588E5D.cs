@@ -32,13 +32,13 @@ namespace GarvaLin.WrpNs_Email
             {
                 // An interrupt is not passed to ReportException, so the host sees only the 0
                 // handle.
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 // Every other exception is handed to the host before 0 is returned, so a 0 handle
                 // never stands for a valid object.
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         public static unsafe nint ctor_001_MailAddress(PyStringArg* iarg_0, PyStringArg* iarg_1, int iarg_2)
@@ -55,11 +55,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         /// <summary>
@@ -80,11 +80,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         public static unsafe nint ctor_003_MailAddress(PyStringArg* iarg_0, PyStringArg* iarg_1, PyStringArg* iarg_2, int iarg_3)
@@ -102,11 +102,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         public static unsafe nint ctor_004_MailAddress(PyStringArg* iarg_0)
@@ -121,11 +121,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         public static unsafe nint ctor_005_MailAddress(PyStringArg* iarg_0, PyStringArg* iarg_1)
@@ -141,11 +141,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         /// <summary>
@@ -163,11 +163,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         /// <summary>
@@ -200,11 +200,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         public static nint get_Host(nint self)
@@ -218,11 +218,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         public static nint get_Address(nint self)
@@ -236,11 +236,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         public static unsafe void set_Address(nint self, PyStringArg* iarg_0)
@@ -269,11 +269,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         public static nint get_X500Address(nint self)
@@ -287,11 +287,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         /// <summary>
@@ -306,11 +306,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>
@@ -326,11 +326,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>
@@ -363,11 +363,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         /// <summary>

@@ -23,7 +23,7 @@ namespace GarvaLin.WrpNs_Email
             {
                 // The host string is converted first, then passed with the boolean flag; any parse
                 // error from MailAddress is reported to the host.
-                MailAddress inst_res = new MailAddress(GenericMarshaler.ToString(arg_0), (bool)arg_1);
+                MailAddress inst_res = new MailAddress(GenericMarshaler.ToString(arg_0), arg_1);
                 return GenericMarshaler.FromNotNullInstance(inst_res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Email
             {
                 // Two strings and a flag are passed in the order the host supplied them; no
                 // reordering happens in the wrapper.
-                MailAddress inst_res = new MailAddress(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (bool)arg_2);
+                MailAddress inst_res = new MailAddress(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), arg_2);
                 return GenericMarshaler.FromNotNullInstance(inst_res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -83,7 +83,7 @@ namespace GarvaLin.WrpNs_Email
             {
                 // The encoding is resolved before the flag is applied, matching the four-argument
                 // constructor overload.
-                MailAddress inst_res = new MailAddress(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), StrCodeWrapper.ToEncoding(arg_2), (bool)arg_3);
+                MailAddress inst_res = new MailAddress(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), StrCodeWrapper.ToEncoding(arg_2), arg_3);
                 return GenericMarshaler.FromNotNullInstance(inst_res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

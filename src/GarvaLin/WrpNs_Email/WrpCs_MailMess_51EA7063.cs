@@ -19,12 +19,12 @@ namespace GarvaLin.WrpNs_Email
       catch( PyInterruptContextException )
       {
         // An interrupt is not reported; zero tells the host no handle was made.
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 

@@ -19,12 +19,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -32,16 +32,16 @@ namespace GarvaLin.WrpNs_Email
     {
       try
       {
-        return GenericMarshaler.FromObjInstance( (object) Aspose.Email.MailMessageSaveType.EmlxFormat);
+        return GenericMarshaler.FromObjInstance(Aspose.Email.MailMessageSaveType.EmlxFormat);
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -49,16 +49,16 @@ namespace GarvaLin.WrpNs_Email
     {
       try
       {
-        return GenericMarshaler.FromObjInstance( (object) Aspose.Email.MailMessageSaveType.MHtmlFormat);
+        return GenericMarshaler.FromObjInstance(Aspose.Email.MailMessageSaveType.MHtmlFormat);
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -66,16 +66,16 @@ namespace GarvaLin.WrpNs_Email
     {
       try
       {
-        return GenericMarshaler.FromObjInstance( (object) Aspose.Email.MailMessageSaveType.OutlookMessageFormat);
+        return GenericMarshaler.FromObjInstance(Aspose.Email.MailMessageSaveType.OutlookMessageFormat);
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -83,16 +83,16 @@ namespace GarvaLin.WrpNs_Email
     {
       try
       {
-        return GenericMarshaler.FromObjInstance( (object) Aspose.Email.MailMessageSaveType.OutlookMessageFormatUnicode);
+        return GenericMarshaler.FromObjInstance(Aspose.Email.MailMessageSaveType.OutlookMessageFormatUnicode);
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -100,16 +100,16 @@ namespace GarvaLin.WrpNs_Email
     {
       try
       {
-        return GenericMarshaler.FromObjInstance( (object) Aspose.Email.MailMessageSaveType.OutlookTemplateFormat);
+        return GenericMarshaler.FromObjInstance(Aspose.Email.MailMessageSaveType.OutlookTemplateFormat);
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -117,16 +117,16 @@ namespace GarvaLin.WrpNs_Email
     {
       try
       {
-        return GenericMarshaler.FromObjInstance( (object) Aspose.Email.MailMessageSaveType.HtmlFormat);
+        return GenericMarshaler.FromObjInstance(Aspose.Email.MailMessageSaveType.HtmlFormat);
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 

@@ -20,11 +20,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>
@@ -59,11 +59,11 @@ namespace GarvaLin.WrpNs_Email
             }
             catch(PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             } catch (Exception _ex1)
             {
                 ExchangeHost.ReportException(_ex1);
-                return (nint)0;
+                return 0;
             }
         }
         /// <summary>

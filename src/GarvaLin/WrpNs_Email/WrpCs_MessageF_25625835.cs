@@ -17,12 +17,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -34,12 +34,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -51,12 +51,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -65,16 +65,16 @@ namespace GarvaLin.WrpNs_Email
       try
       {
         // Only this getter casts to object first; the marshalled result is the same.
-        return GenericMarshaler.FromObjInstance( (object) Aspose.Email.MessageFormat.Emlx);
+        return GenericMarshaler.FromObjInstance(Aspose.Email.MessageFormat.Emlx);
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -86,12 +86,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 
@@ -103,12 +103,12 @@ namespace GarvaLin.WrpNs_Email
       }
       catch( PyInterruptContextException )
       {
-        return (nint) 0;
+        return 0;
       }
       catch( Exception __e__ )
       {
         ExchangeHost.ReportException( __e__ );
-        return (nint) 0;
+        return 0;
       }
     }
 

@@ -144,7 +144,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(Aspose.Email.MhtFormatOptions)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.Email.MhtFormatOptions)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -25,20 +25,20 @@ public static class WrpCs_MhtForma_E7B2381C
             {
                 Aspose.Email.MhtFormatOptions tv = (Aspose.Email.MhtFormatOptions)v;
                 *oarg_1 = (int)tv;
-                return (int)1;
+                return 1;
             }
-            return (int)0;
+            return 0;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)-1;
+            return -1;
         }
         catch (Exception e)
         {
             // Ordinary exceptions are handed to the host before returning -1; an interrupt already
             // raised on the host side is not reported again.
             ExchangeHost.ReportException(e);
-            return (int)-1;
+            return -1;
         }
     }
 
@@ -55,18 +55,18 @@ public static class WrpCs_MhtForma_E7B2381C
             {
                 Aspose.Email.MhtFormatOptions tv = (Aspose.Email.MhtFormatOptions)v;
                 *oarg_1 = (int)tv;
-                return (int)1;
+                return 1;
             }
-            return (int)0;
+            return 0;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)-1;
+            return -1;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)-1;
+            return -1;
         }
     }
 
@@ -78,7 +78,7 @@ public static class WrpCs_MhtForma_E7B2381C
         try
         {
             object v = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return v is Aspose.Email.MhtFormatOptions ? (int)1 : (int)0;
+            return v is Aspose.Email.MhtFormatOptions ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -100,16 +100,16 @@ public static class WrpCs_MhtForma_E7B2381C
         try
         {
             *oarg_1 = (int)(Aspose.Email.MhtFormatOptions)GenericMarshaler.ToObjInstance(iarg_0);
-            return (int)1;
+            return 1;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -123,16 +123,16 @@ public static class WrpCs_MhtForma_E7B2381C
         {
             Aspose.Email.MhtFormatOptions tself = (Aspose.Email.MhtFormatOptions)(self);
             *oarg_0 = GenericMarshaler.FromObjInstance(tself);
-            return (int)1;
+            return 1;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -141,16 +141,16 @@ public static class WrpCs_MhtForma_E7B2381C
         try
         {
             *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.MhtFormatOptions));
-            return (int)1;
+            return 1;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -164,16 +164,16 @@ public static class WrpCs_MhtForma_E7B2381C
         {
             Aspose.Email.MhtFormatOptions tself = (Aspose.Email.MhtFormatOptions)(self);
             *oarg_0 = GenericMarshaler.FromObjInstance(tself.GetType());
-            return (int)1;
+            return 1;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 

@@ -21,12 +21,12 @@ public static class WrpCs_MhtSaveO_15590593
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -45,12 +45,12 @@ public static class WrpCs_MhtSaveO_15590593
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -86,12 +86,12 @@ public static class WrpCs_MhtSaveO_15590593
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -122,12 +122,12 @@ public static class WrpCs_MhtSaveO_15590593
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -159,12 +159,12 @@ public static class WrpCs_MhtSaveO_15590593
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -192,12 +192,12 @@ public static class WrpCs_MhtSaveO_15590593
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -225,12 +225,12 @@ public static class WrpCs_MhtSaveO_15590593
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -258,12 +258,12 @@ public static class WrpCs_MhtSaveO_15590593
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -296,12 +296,12 @@ public static class WrpCs_MhtSaveO_15590593
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -319,25 +319,25 @@ public static class WrpCs_MhtSaveO_15590593
             if (v is null)
             {
                 *oarg_1 = GenericMarshaler.FromObjInstance(v!);
-                return (int)1;
+                return 1;
             }
             Aspose.Email.MhtSaveOptions? tv;
             tv = v as Aspose.Email.MhtSaveOptions;
             if (tv is not null)
             {
                 *oarg_1 = GenericMarshaler.FromObjInstance(tv);
-                return (int)1;
+                return 1;
             }
-            return (int)0;
+            return 0;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)-1;
+            return -1;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)-1;
+            return -1;
         }
     }
 
@@ -354,18 +354,18 @@ public static class WrpCs_MhtSaveO_15590593
             if (tv is not null)
             {
                 *oarg_1 = GenericMarshaler.FromObjInstance(tv);
-                return (int)1;
+                return 1;
             }
-            return (int)0;
+            return 0;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)-1;
+            return -1;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)-1;
+            return -1;
         }
     }
 
@@ -377,7 +377,7 @@ public static class WrpCs_MhtSaveO_15590593
         try
         {
             object v = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return v is Aspose.Email.MhtSaveOptions ? (int)1 : (int)0;
+            return v is Aspose.Email.MhtSaveOptions ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -398,16 +398,16 @@ public static class WrpCs_MhtSaveO_15590593
         try
         {
             *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Email.MhtSaveOptions)GenericMarshaler.ToObjInstance(iarg_0));
-            return (int)1;
+            return 1;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -416,16 +416,16 @@ public static class WrpCs_MhtSaveO_15590593
         try
         {
             *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.MhtSaveOptions));
-            return (int)1;
+            return 1;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 

@@ -20,12 +20,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -37,12 +37,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -54,12 +54,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -71,12 +71,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -88,12 +88,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -105,12 +105,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -122,12 +122,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -139,12 +139,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -156,12 +156,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -173,12 +173,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -190,12 +190,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -207,12 +207,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -224,12 +224,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -241,12 +241,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -260,12 +260,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -277,12 +277,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -295,12 +295,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -312,12 +312,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -330,12 +330,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -348,12 +348,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -365,12 +365,12 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -382,16 +382,16 @@ public static class WrpCs_MhtTempl_5B7BF3CA
         try
         {
             *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.MhtTemplateName));
-            return (int)1;
+            return 1;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 

@@ -21,12 +21,12 @@ public static class WrpCs_MhtmlLoa_EBE8E8A5
         }
         catch (PyInterruptContextException e)
         {
-            return (nint)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (nint)0;
+            return 0;
         }
     }
 
@@ -43,12 +43,12 @@ public static class WrpCs_MhtmlLoa_EBE8E8A5
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -82,25 +82,25 @@ public static class WrpCs_MhtmlLoa_EBE8E8A5
             if (v is null)
             {
                 *oarg_1 = GenericMarshaler.FromObjInstance(v!);
-                return (int)1;
+                return 1;
             }
             Aspose.Email.MhtmlLoadOptions? tv;
             tv = v as Aspose.Email.MhtmlLoadOptions;
             if (tv is not null)
             {
                 *oarg_1 = GenericMarshaler.FromObjInstance(tv);
-                return (int)1;
+                return 1;
             }
-            return (int)0;
+            return 0;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)-1;
+            return -1;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)-1;
+            return -1;
         }
     }
 
@@ -117,18 +117,18 @@ public static class WrpCs_MhtmlLoa_EBE8E8A5
             if (tv is not null)
             {
                 *oarg_1 = GenericMarshaler.FromObjInstance(tv);
-                return (int)1;
+                return 1;
             }
-            return (int)0;
+            return 0;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)-1;
+            return -1;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)-1;
+            return -1;
         }
     }
 
@@ -140,7 +140,7 @@ public static class WrpCs_MhtmlLoa_EBE8E8A5
         try
         {
             object v = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return v is Aspose.Email.MhtmlLoadOptions ? (int)1 : (int)0;
+            return v is Aspose.Email.MhtmlLoadOptions ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -162,16 +162,16 @@ public static class WrpCs_MhtmlLoa_EBE8E8A5
         try
         {
             *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Email.MhtmlLoadOptions)GenericMarshaler.ToObjInstance(iarg_0));
-            return (int)1;
+            return 1;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 
@@ -180,16 +180,16 @@ public static class WrpCs_MhtmlLoa_EBE8E8A5
         try
         {
             *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.MhtmlLoadOptions));
-            return (int)1;
+            return 1;
         }
         catch (PyInterruptContextException e)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (int)0;
+            return 0;
         }
     }
 

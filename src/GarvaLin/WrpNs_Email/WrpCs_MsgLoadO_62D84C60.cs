@@ -269,7 +269,7 @@ namespace GarvaLin.WrpNs_Email
                 MsgLoadOptions val;
                 // The cast to object makes the null check a plain reference test rather than one
                 // that could use an overloaded operator.
-                if ((object)(val = GenericMarshaler.ToNotNullInstance(iarg_0) as MsgLoadOptions) != null)
+                if ((val = GenericMarshaler.ToNotNullInstance(iarg_0) as MsgLoadOptions) != null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(val);
                     return 1;

@@ -123,7 +123,7 @@ namespace GarvaLin.WrpNs_Email
                 MsgSaveOptions val;
                 // A value of another type gives null from "as", so the function returns 0 and
                 // raises no error.
-                if ((object)(val = GenericMarshaler.ToNotNullInstance(iarg_0) as MsgSaveOptions) != null)
+                if ((val = GenericMarshaler.ToNotNullInstance(iarg_0) as MsgSaveOptions) != null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(val);
                     return 1;

@@ -147,7 +147,7 @@ namespace GarvaLin.WrpNs_Email
             {
                 ObjectIdentifier val;
                 // The null test on the "as" result tells a type mismatch apart from success.
-                if ((object)(val = GenericMarshaler.ToNotNullInstance(iarg_0) as ObjectIdentifier) != null)
+                if ((val = GenericMarshaler.ToNotNullInstance(iarg_0) as ObjectIdentifier) != null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(val);
                     return 1;

@@ -143,7 +143,7 @@ namespace GarvaLin.WrpNs_Email
             {
                 Pop3Exception val;
                 // A type mismatch gives null from "as" and returns 0 without reporting anything.
-                if ((object)(val = GenericMarshaler.ToNotNullInstance(iarg_0) as Pop3Exception) != null)
+                if ((val = GenericMarshaler.ToNotNullInstance(iarg_0) as Pop3Exception) != null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(val);
                     return 1;

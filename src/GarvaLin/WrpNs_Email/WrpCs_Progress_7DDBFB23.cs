@@ -16,11 +16,11 @@ namespace GarvaLin.WrpNs_Email {
 				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.ProgressEventHandlerInfo());
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (global::System.Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 

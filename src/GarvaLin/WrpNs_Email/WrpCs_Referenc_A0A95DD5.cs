@@ -12,11 +12,11 @@ namespace GarvaLin.WrpNs_Email {
 				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.ReferenceAttachment());
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (global::System.Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -29,11 +29,11 @@ namespace GarvaLin.WrpNs_Email {
 				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.ReferenceAttachment(StrCodeWrapper.ToUri(arg_0)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (global::System.Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -46,11 +46,11 @@ namespace GarvaLin.WrpNs_Email {
 				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.ReferenceAttachment(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (global::System.Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -61,11 +61,11 @@ namespace GarvaLin.WrpNs_Email {
 				return StrCodeWrapper.FromUri(((global::Aspose.Email.ReferenceAttachment)GenericMarshaler.ToObjInstance(arg_self)).Uri, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (global::System.Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 

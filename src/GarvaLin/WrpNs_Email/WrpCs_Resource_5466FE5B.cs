@@ -12,11 +12,11 @@ namespace GarvaLin.WrpNs_Email {
 				return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.ResourceHtmlRenderingEventArgs());
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (global::System.Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -27,11 +27,11 @@ namespace GarvaLin.WrpNs_Email {
 				return GenericMarshaler.FromString(((global::Aspose.Email.ResourceHtmlRenderingEventArgs)GenericMarshaler.ToObjInstance(arg_self)).PathToResourceFile, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (global::System.Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -54,11 +54,11 @@ namespace GarvaLin.WrpNs_Email {
 				return GenericMarshaler.FromString(((global::Aspose.Email.ResourceHtmlRenderingEventArgs)GenericMarshaler.ToObjInstance(arg_self)).Caption, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (global::System.Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 

@@ -127,7 +127,7 @@ namespace GarvaLin.WrpNs_Email {
 		/// </summary>
 		public static unsafe int btp_GetType(int arg_self, void** argOut_0) {
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.ResourceRenderingMode)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.ResourceRenderingMode)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {

@@ -28,7 +28,7 @@ namespace Aspose.WrpGen.Generic
 			if (result == 0)
 				value = (CalendarDay)valueOut_0;
 			else
-				value = (CalendarDay)0;
+				value = 0;
 			return result;
 		}
 	}

@@ -351,7 +351,7 @@ namespace Aspose.WrpGen.Generic
             {
                 return false;
             }
-            this.Current = (int)retval_buf_;
+            this.Current = retval_buf_;
             return true;
         }
         public void Reset()
@@ -447,7 +447,7 @@ namespace Aspose.WrpGen.Generic
             {
                 return false;
             }
-            this.Current = (string)retval_buf_;
+            this.Current = retval_buf_;
             return true;
         }
         public void Reset()
@@ -525,7 +525,7 @@ namespace Aspose.WrpGen.Generic
             {
                 return false;
             }
-            this.Current = (object)retval_buf_;
+            this.Current = retval_buf_;
             return true;
         }
         public void Reset()

@@ -43,7 +43,7 @@ namespace Aspose.WrpGen.Generic
                 // The enumerator is a new object on each call, so every host iteration starts at
                 // the first element. It is marshaled as an implementation instance so the host can
                 // step it with MoveNext and Current.
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<EmailAddress>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<EmailAddress>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 // Zero means success for GetEnumerator. Casts and type queries here use 1 for
                 // success instead, so the two families must not share a caller's status check.
                 return 0;
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<MessageInfo>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<MessageInfo>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -234,7 +234,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<ExtendedProperty>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<ExtendedProperty>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -261,7 +261,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<AppointmentReminder>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<AppointmentReminder>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -288,7 +288,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<MailAddress>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<MailAddress>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -342,7 +342,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // X509Certificate2 is a .NET type, not one from the email library. The enumerator
                 // it yields is marshaled the same way as the others.
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<System.Security.Cryptography.X509Certificates.X509Certificate2>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<System.Security.Cryptography.X509Certificates.X509Certificate2>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -369,7 +369,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<VCardLabel>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<VCardLabel>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -396,7 +396,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<EmlValidationError>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<EmlValidationError>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -423,7 +423,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<SaveResult>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<SaveResult>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -450,7 +450,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<Content>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<Content>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -477,7 +477,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<ImapAttachmentInfo>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<ImapAttachmentInfo>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -504,7 +504,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<MessageObjectProperty>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<MessageObjectProperty>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -531,7 +531,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<ExchangeFolder>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<ExchangeFolder>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -560,7 +560,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The same pattern, written with nint instead of IntPtr. The two are the same type
                 // in C#, so the exported signature matches the other enumerator entry points.
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<MapiDistributionListMember>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<MapiDistributionListMember>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -587,7 +587,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<VCardDeliveryAddress>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<VCardDeliveryAddress>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)
@@ -614,7 +614,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GenericMarshaler.FromImplInstance((object)((IEnumerable<OlmItemCategory>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                GenericMarshaler.FromImplInstance(((IEnumerable<OlmItemCategory>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
                 return 0;
             }
             catch (PyInterruptContextException ex)

@@ -138,7 +138,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                return (nint)GenericMarshaler.FromObjInstance(((List<Aspose.Email.Storage.Pst.SaveResult>)listHandle.Target)[index]);
+                return GenericMarshaler.FromObjInstance(((List<Aspose.Email.Storage.Pst.SaveResult>)listHandle.Target)[index]);
             }
             catch (PyInterruptContextException)
             {

@@ -200,7 +200,7 @@ public static class SiApiCntCollection_F1C8D064
                 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             
-            var otherSharpObj = (object)otherIterableIListsSelf;
+            var otherSharpObj = otherIterableIListsSelf;
 
             // Concatenating the collection with itself would enumerate it while adding to it.
             // Doubling through InplaceRepeat avoids that and gives the same result.
@@ -496,7 +496,7 @@ public static class SiApiCntCollection_F60E919C
                 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             
-            var otherSharpObj = (object)otherIterableIListsSelf;
+            var otherSharpObj = otherIterableIListsSelf;
 
             // Self-concatenation is routed to doubling so that the collection is never enumerated
             // while it is being added to.
@@ -783,7 +783,7 @@ public static class SiApiCntCollection_FFF5FD77
                 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             
-            var otherSharpObj = (object)otherIterableIListsSelf;
+            var otherSharpObj = otherIterableIListsSelf;
 
             // A collection concatenated with itself is doubled instead of being enumerated during
             // its own growth.

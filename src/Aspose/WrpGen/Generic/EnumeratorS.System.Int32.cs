@@ -38,8 +38,8 @@ namespace Aspose.WrpGen.Generic
 				try {
 				Int32 __tmp_oarg_0 = default(Int32);
 				MoveNextResult result = (MoveNextResult)MoveNextField.Value(objId, &item, &__tmp_oarg_0);
-				if (result != 0) { value = (Int32)0;  } else {
-				value = (Int32)__tmp_oarg_0;
+				if (result != 0) { value = 0;  } else {
+				value = __tmp_oarg_0;
 				}
 				// The item reference is released in finally on every path.
 				return result;

@@ -130,7 +130,7 @@ namespace Aspose.WrpGen.Generic
                 // Non-object variants arrive wrapped in a struct holder, and its Target is what
                 // gets compared and enumerated. Both branches reject a null source before any
                 // items are added.
-                var src = (srcPtr->Kind == (byte)VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
+                var src = (srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 
                 // Concatenating a collection with itself goes through the snapshot-based repeat,
                 // because enumerating the container while adding to it would invalidate its own
@@ -307,7 +307,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var container = (ICollection<System.Int64>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = (srcPtr->Kind == (byte)VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
+                var src = (srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 
                 if (Object.ReferenceEquals(container, src))
                 {
@@ -549,7 +549,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var container = (ICollection<Aspose.Email.PersonalInfo.VCard.VCardLabel>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = (srcPtr->Kind == (byte)VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
+                var src = (srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 
                 if (Object.ReferenceEquals(container, src))
                 {
@@ -703,7 +703,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var container = (ICollection<Aspose.Email.Mapi.MapiAttachment>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = (srcPtr->Kind == (byte)VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
+                var src = (srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 
                 if (Object.ReferenceEquals(container, src))
                 {

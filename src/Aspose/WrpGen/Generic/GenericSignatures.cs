@@ -10,7 +10,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.PstItemCategory>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -30,7 +30,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.AccessControlRule>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.AccessControlRule>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -45,7 +45,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Recurrences.ByDay>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Recurrences.ByDay>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -60,7 +60,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -75,7 +75,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.InstantMessengerAddress>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.InstantMessengerAddress>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -90,7 +90,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Smtp.SmtpFailedRecipientException>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Smtp.SmtpFailedRecipientException>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -105,7 +105,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.UserReaction>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.UserReaction>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Recurrences.RecurrenceRule>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Calendar.Recurrences.RecurrenceRule>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -135,7 +135,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -150,7 +150,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardEmail>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardEmail>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -165,7 +165,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Amp.AmpImage>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Amp.AmpImage>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -180,7 +180,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.CalendarInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.CalendarInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -199,7 +199,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObject>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObject>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -298,7 +298,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.ElementProcessingException>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.ElementProcessingException>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -313,7 +313,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Amp.Section>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Amp.Section>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -328,7 +328,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.PostalAddress>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.PostalAddress>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -343,7 +343,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.OutlookCategory>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.OutlookCategory>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -358,7 +358,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapQuotaRoot>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapQuotaRoot>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -373,7 +373,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.MessageInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.MessageInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -388,7 +388,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Tools.Logging.IAppender>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Tools.Logging.IAppender>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -418,7 +418,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiTask>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiTask>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -447,7 +447,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardUrl>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardUrl>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -466,7 +466,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiMessage>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.MapiMessage>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -558,7 +558,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.ErrorDetails>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Google.ErrorDetails>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -588,7 +588,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardContact>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.PersonalInfo.VCard.VCardContact>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -603,7 +603,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.TaskListInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Graph.TaskListInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -618,7 +618,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Activity.ContentInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Activity.ContentInfo>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -633,7 +633,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.SequenceSetBaseValue>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.SequenceSetBaseValue>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -648,7 +648,7 @@ namespace Aspose.WrpGen.Generic
     {
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.MessageThreadResult>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.MessageThreadResult>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
@@ -667,7 +667,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int GetEnumerator(System.IntPtr arg, Aspose.WrpGen.Interop.PyObjectOutArg *value) {
             try {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.RestoredItemEntry>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<Aspose.Email.Storage.Pst.RestoredItemEntry>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;

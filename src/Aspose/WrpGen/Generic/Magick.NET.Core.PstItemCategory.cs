@@ -156,12 +156,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
         public unsafe static int SqSetItem(IntPtr listPtr, Int32 index, IntPtr iarg_0)

@@ -35,7 +35,7 @@ namespace Aspose.WrpGen.Generic
             }
             // On failure value becomes the enum member with value 0, which may be a real day, so
             // only the status code tells failure apart.
-            value = (Aspose.Email.Calendar.Recurrences.CalendarDay)0;
+            value = 0;
             return methodRc;
         }
 

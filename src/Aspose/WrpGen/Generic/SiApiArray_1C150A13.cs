@@ -61,15 +61,15 @@ internal static int[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
             // The kind tag picks the source: an existing managed array is returned as the same
             // instance, while lists and sequences are copied into a new array.
-            if (arg->Kind == (int)VariantArgKind.Gc)
+            if (arg->Kind == VariantArgKind.Gc)
             {
                 return (int[])GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == (int)VariantArgKind.List)
+            else if (arg->Kind == VariantArgKind.List)
             {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == (int)VariantArgKind.Seq)
+            else if (arg->Kind == VariantArgKind.Seq)
             {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }

@@ -170,7 +170,7 @@ public static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int 
                 PropertyDescriptor[] thisObj = (PropertyDescriptor[])handle.Target;
                 // The source is either a managed object or a struct wrapper whose Target holds the
                 // real object.
-                object src = srcPtr->Kind == (int)VariantArgKind.Gc ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = srcPtr->Kind == VariantArgKind.Gc ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When a slice is assigned from the array itself, reading while writing would
                 // corrupt the data, so the items are read from a copy.
                 if (thisObj == src)

@@ -89,7 +89,7 @@ namespace Aspose.WrpGen.Generic
                 // 0..Length-1 maps to IndexError.
                 if (index < 0 || index >= boxedArray.Length)
                 {
-                    return (int)PyExceptionType.IndexError;
+                    return PyExceptionType.IndexError;
                 }
                 
                 *oarg_0 = GenericMarshaler.FromObjInstance(boxedArray[index]);
@@ -97,12 +97,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException )
             {
-                 return (int)PyExceptionType.RuntimeError;
+                 return PyExceptionType.RuntimeError;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyExceptionType.RuntimeError;
+                return PyExceptionType.RuntimeError;
             }
         }
 
@@ -142,7 +142,7 @@ namespace Aspose.WrpGen.Generic
                 Aspose.Email.Clients.Activity.ExchangeItem[] boxedArray = (Aspose.Email.Clients.Activity.ExchangeItem[])(listHadnle.Target);
                 if (index < 0 || index >= boxedArray.Length)
                 {
-                    return (int)PyExceptionType.IndexError;
+                    return PyExceptionType.IndexError;
                 }
 
                 boxedArray[index] = (Aspose.Email.Clients.Activity.ExchangeItem)GenericMarshaler.ToObjInstance(iarg_0);
@@ -150,12 +150,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException )
             {
-                 return (int)PyExceptionType.RuntimeError;
+                 return PyExceptionType.RuntimeError;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyExceptionType.RuntimeError;
+                return PyExceptionType.RuntimeError;
             }
         }
 
@@ -292,7 +292,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHadnle = GCHandle.FromIntPtr(listPtr);
                 Aspose.Email.Clients.Activity.ExchangeItem[] array = (Aspose.Email.Clients.Activity.ExchangeItem[])(listHadnle.Target);
-                if(reverse == (byte)PyVarBool.Condition)
+                if(reverse == PyVarBool.Condition)
                 {
                     Array.Sort(array,btp_mHiToLoSort);
                 }

@@ -256,7 +256,7 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is a plain wrapped object. Otherwise the wrapped struct's Target holds
                 // the actual source.
                 object input = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
-                    (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // When the source is the target array itself, a copy of it is taken before any
                 // enumeration starts.

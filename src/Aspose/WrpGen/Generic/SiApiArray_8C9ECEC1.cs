@@ -250,7 +250,7 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is a plain wrapped object. Otherwise the wrapped struct's Target holds
                 // the source.
                 object input = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
-                    (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // When the source is the target array itself, a copy of it is taken before
                 // enumeration.

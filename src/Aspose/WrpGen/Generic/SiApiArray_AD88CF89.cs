@@ -46,15 +46,15 @@ public static unsafe int SqGetItem(IntPtr listPtr, int index, IntPtr* oarg_0) {
   try {
     var list = (ExchangeFolder[])GCHandle.FromIntPtr(listPtr).Target;
     if (index < 0 || index >= list.Length) {
-      return (int)Py_ssize_t_error_code.PY_SSIZE_T_OUT_OF_RANGE_ERROR;
+      return Py_ssize_t_error_code.PY_SSIZE_T_OUT_OF_RANGE_ERROR;
     }
     *oarg_0 = GenericMarshaler.FromObjInstance(list[index]);
     
-    return (int)Py_ssize_t_error_code.PY_SSIZE_T_NO_ERROR;
+    return Py_ssize_t_error_code.PY_SSIZE_T_NO_ERROR;
   } catch (PyInterruptContextException ie) {
-    return (int)Py_ssize_t_error_code.PY_SSIZE_T_INTERRUPT_ERROR;
+    return Py_ssize_t_error_code.PY_SSIZE_T_INTERRUPT_ERROR;
   } catch(Exception e) { ExchangeHost.ReportException(e); }
-  return (int)Py_ssize_t_error_code.PY_SSIZE_T_INTERRUPT_ERROR;
+  return Py_ssize_t_error_code.PY_SSIZE_T_INTERRUPT_ERROR;
 }
 
 /// <summary>
@@ -75,14 +75,14 @@ public static Int32 SqSetItem(IntPtr listPtr, int index, IntPtr iarg_0) {
   try {
     var list = (ExchangeFolder[])GCHandle.FromIntPtr(listPtr).Target;
     if (index < 0 || index >= list.Length) {
-      return (int)Py_ssize_t_error_code.PY_SSIZE_T_OUT_OF_RANGE_ERROR;
+      return Py_ssize_t_error_code.PY_SSIZE_T_OUT_OF_RANGE_ERROR;
     }
     list[index] = (ExchangeFolder)GenericMarshaler.ToObjInstance(iarg_0);
-    return (int)Py_ssize_t_error_code.PY_SSIZE_T_NO_ERROR;
+    return Py_ssize_t_error_code.PY_SSIZE_T_NO_ERROR;
   } catch (PyInterruptContextException ie) {
-    return (int)Py_ssize_t_error_code.PY_SSIZE_T_INTERRUPT_ERROR;
+    return Py_ssize_t_error_code.PY_SSIZE_T_INTERRUPT_ERROR;
   } catch(Exception e) { ExchangeHost.ReportException(e); }
-  return (int)Py_ssize_t_error_code.PY_SSIZE_T_INTERRUPT_ERROR;
+  return Py_ssize_t_error_code.PY_SSIZE_T_INTERRUPT_ERROR;
 }
 
 /// <summary>
@@ -312,7 +312,7 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
 
 public static int btp_IsAssignable(IntPtr iarg_0) {
   try {
-    return GenericMarshaler.ToNotNullInstance(iarg_0) is ExchangeFolder[] ? (int)1 : (int)0;
+    return GenericMarshaler.ToNotNullInstance(iarg_0) is ExchangeFolder[] ? 1 : 0;
   } catch (PyInterruptContextException ie) {
     return -1;
   } catch(Exception e) { ExchangeHost.ReportException(e); }

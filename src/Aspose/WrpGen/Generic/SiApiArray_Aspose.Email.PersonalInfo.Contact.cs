@@ -334,7 +334,7 @@ namespace Aspose.WrpGen.Generic
                         count = count + 1;
                     }
                 }
-                return (int)count;
+                return count;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

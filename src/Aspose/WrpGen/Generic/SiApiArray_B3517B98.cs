@@ -53,11 +53,11 @@ namespace Aspose.WrpGen.Generic
                     // Equals and a null argument matches null slots.
                     if (EqualityComparer<G_t_cbb7ffbf__c_7bc17e3>.Default.Equals(array[i], arg))
                     {
-                        return (int)PyBool.Truth;
+                        return PyBool.Truth;
                     }
                 }
 
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -85,20 +85,20 @@ namespace Aspose.WrpGen.Generic
                 // end must be normalised before this call.
                 if ((index < 0) || (index >= array.Length))
                 {
-                    return (int)PyStatus.IndexError;
+                    return PyStatus.IndexError;
                 }
 
                 *argOut_0 = GenericMarshaler.FromObjInstance(array[index]).ToPointer();
-                return (int)PyStatus.Ok;
+                return PyStatus.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyStatus.Error;
+                return PyStatus.Error;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyStatus.Error;
+                return PyStatus.Error;
             }
         }
 
@@ -137,20 +137,20 @@ namespace Aspose.WrpGen.Generic
                 G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
                 if ((index < 0) || (index >= array.Length))
                 {
-                    return (int)PyStatus.IndexError;
+                    return PyStatus.IndexError;
                 }
 
                 array[index] = (G_t_cbb7ffbf__c_7bc17e3)GenericMarshaler.ToObjInstance(arg_0);
-                return (int)PyStatus.Ok;
+                return PyStatus.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyStatus.Error;
+                return PyStatus.Error;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyStatus.Error;
+                return PyStatus.Error;
             }
         }
 
@@ -408,17 +408,17 @@ namespace Aspose.WrpGen.Generic
                 if (objInstance == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(objInstance).ToPointer();
-                    return (int)PyBool.Truth;
+                    return PyBool.Truth;
                 }
 
                 var typedInstance = objInstance as G_t_cbb7ffbf__c_7bc17e3[];
                 if (typedInstance != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
-                    return (int)PyBool.Truth;
+                    return PyBool.Truth;
                 }
 
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -445,10 +445,10 @@ namespace Aspose.WrpGen.Generic
                 if (typedInstance != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
-                    return (int)PyBool.Truth;
+                    return PyBool.Truth;
                 }
 
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -469,7 +469,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                return (objInstance is G_t_cbb7ffbf__c_7bc17e3[]) ? (int)PyBool.Truth : (int)PyBool.False;
+                return (objInstance is G_t_cbb7ffbf__c_7bc17e3[]) ? PyBool.Truth : PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -491,16 +491,16 @@ namespace Aspose.WrpGen.Generic
             {
                 var typedInstance = (G_t_cbb7ffbf__c_7bc17e3[])GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
-                return (int)PyBool.Truth;
+                return PyBool.Truth;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyBool.False;
+                return PyBool.False;
             }
         }
 
@@ -512,16 +512,16 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(G_t_cbb7ffbf__c_7bc17e3[])).ToPointer();
-                return (int)PyBool.Truth;
+                return PyBool.Truth;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyBool.False;
+                return PyBool.False;
             }
         }
     }

@@ -48,11 +48,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (EqualityComparer<G_t_6a9c3817__c_56ad58fb>.Default.Equals(array[i], arg))
                     {
-                        return (int)PyBool.Truth;
+                        return PyBool.Truth;
                     }
                 }
 
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -75,20 +75,20 @@ namespace Aspose.WrpGen.Generic
                 // by the caller. The output pointer is written only on Ok.
                 if ((index < 0) || (index >= array.Length))
                 {
-                    return (int)PyStatus.IndexError;
+                    return PyStatus.IndexError;
                 }
 
                 *argOut_0 = GenericMarshaler.FromObjInstance(array[index]).ToPointer();
-                return (int)PyStatus.Ok;
+                return PyStatus.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyStatus.Error;
+                return PyStatus.Error;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyStatus.Error;
+                return PyStatus.Error;
             }
         }
 
@@ -123,20 +123,20 @@ namespace Aspose.WrpGen.Generic
                 G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
                 if ((index < 0) || (index >= array.Length))
                 {
-                    return (int)PyStatus.IndexError;
+                    return PyStatus.IndexError;
                 }
 
                 array[index] = (G_t_6a9c3817__c_56ad58fb)GenericMarshaler.ToObjInstance(arg_0);
-                return (int)PyStatus.Ok;
+                return PyStatus.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyStatus.Error;
+                return PyStatus.Error;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyStatus.Error;
+                return PyStatus.Error;
             }
         }
 
@@ -374,17 +374,17 @@ namespace Aspose.WrpGen.Generic
                 if (objInstance == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(objInstance).ToPointer();
-                    return (int)PyBool.Truth;
+                    return PyBool.Truth;
                 }
 
                 var typedInstance = objInstance as G_t_6a9c3817__c_56ad58fb[];
                 if (typedInstance != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
-                    return (int)PyBool.Truth;
+                    return PyBool.Truth;
                 }
 
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -407,10 +407,10 @@ namespace Aspose.WrpGen.Generic
                 if (typedInstance != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
-                    return (int)PyBool.Truth;
+                    return PyBool.Truth;
                 }
 
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -431,7 +431,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                return (objInstance is G_t_6a9c3817__c_56ad58fb[]) ? (int)PyBool.Truth : (int)PyBool.False;
+                return (objInstance is G_t_6a9c3817__c_56ad58fb[]) ? PyBool.Truth : PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -453,16 +453,16 @@ namespace Aspose.WrpGen.Generic
             {
                 var typedInstance = (G_t_6a9c3817__c_56ad58fb[])GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
-                return (int)PyBool.Truth;
+                return PyBool.Truth;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyBool.False;
+                return PyBool.False;
             }
         }
 
@@ -471,16 +471,16 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(G_t_6a9c3817__c_56ad58fb[])).ToPointer();
-                return (int)PyBool.Truth;
+                return PyBool.Truth;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBool.False;
+                return PyBool.False;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyBool.False;
+                return PyBool.False;
             }
         }
     }

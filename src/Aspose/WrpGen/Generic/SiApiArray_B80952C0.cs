@@ -84,7 +84,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                return (objInstance is G_t_f12a1c27__c_439f56dd[]) ? (int)PyBool.Truth : (int)PyBool.False;
+                return (objInstance is G_t_f12a1c27__c_439f56dd[]) ? PyBool.Truth : PyBool.False;
             }
             catch (PyInterruptContextException)
             {

@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
         ExtendedCalendar[] list = (ExtendedCalendar[])listHandle.Target;
         object src = srcPtr->Kind == InteropKind.Native
           ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
-          : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+          : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
         // When src is this same array, the items are read from a copy, so none is read after
         // being overwritten.
         if (list == src)

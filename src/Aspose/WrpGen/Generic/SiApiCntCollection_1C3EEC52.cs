@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                InplaceRepeat(((ICollection<Aspose.Email.Storage.Pst.RestoredItemEntry>)handle.Target), (int)value);
+                InplaceRepeat(((ICollection<Aspose.Email.Storage.Pst.RestoredItemEntry>)handle.Target), value);
             }
             catch (PyInterruptContextException)
             {

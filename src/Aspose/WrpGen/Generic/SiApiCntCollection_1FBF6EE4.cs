@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                InplaceRepeat(((ICollection<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target), (int)value);
+                InplaceRepeat(((ICollection<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target), value);
             }
             catch (PyInterruptContextException)
             {

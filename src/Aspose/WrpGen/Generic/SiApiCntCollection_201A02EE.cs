@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                InplaceRepeat(((ICollection<Aspose.Email.Mapi.PropertyDescriptor>)handle.Target), (int)value);
+                InplaceRepeat(((ICollection<Aspose.Email.Mapi.PropertyDescriptor>)handle.Target), value);
             }
             catch (PyInterruptContextException)
             {

@@ -45,7 +45,7 @@ public static class SiApiCntCollection_AB001DF4
         try
         {
             var listHandle = GCHandle.FromIntPtr(listPtr);
-            ((ICollection<object>)listHandle.Target).Add((object)VariantMarshaler.ToVariant(iarg_0, PyExceptionOrigin.PyInterrupt));
+            ((ICollection<object>)listHandle.Target).Add(VariantMarshaler.ToVariant(iarg_0, PyExceptionOrigin.PyInterrupt));
         }
         catch (PyInterruptContextException)
         {
@@ -65,7 +65,7 @@ public static class SiApiCntCollection_AB001DF4
             var listHandle = GCHandle.FromIntPtr(listPtr);
             var list = (ICollection<object>)listHandle.Target;
             var count = list.Count;
-            list.Remove((object)VariantMarshaler.ToVariant(iarg_0, PyExceptionOrigin.PyInterrupt));
+            list.Remove(VariantMarshaler.ToVariant(iarg_0, PyExceptionOrigin.PyInterrupt));
             // Compares counts because Remove's own result is ignored: 1 if an item was removed, 0
             // if none matched.
             return list.Count < count ? 1 : 0;
@@ -203,7 +203,7 @@ public static class SiApiCntCollection_AB001DF4
         {
             var listHandle = GCHandle.FromIntPtr(listPtr);
             var list = (ICollection<object>)listHandle.Target;
-            return list.Contains((object)VariantMarshaler.ToVariant(iarg_0, PyExceptionOrigin.PyInterrupt)) ? 1 : 0;
+            return list.Contains(VariantMarshaler.ToVariant(iarg_0, PyExceptionOrigin.PyInterrupt)) ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -226,7 +226,7 @@ public static class SiApiCntCollection_AB001DF4
         {
             var listHandle = GCHandle.FromIntPtr(listPtr);
             var list = (IEnumerable<object>)listHandle.Target;
-            var value = (object)VariantMarshaler.ToVariant(iarg_0, PyExceptionOrigin.PyInterrupt);
+            var value = VariantMarshaler.ToVariant(iarg_0, PyExceptionOrigin.PyInterrupt);
             var counter = 0;
             foreach (var item in list)
             {

@@ -220,7 +220,7 @@ namespace Aspose.WrpGen.Generic {
                 // Target.
                 var src = (*srcPtr).Kind == 0
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // Self-concat is done as doubling, so the loop never reads the list it is
                 // appending to.
@@ -288,7 +288,7 @@ namespace Aspose.WrpGen.Generic {
                 var dst = (IList<global::Aspose.Email.MailAddress>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = (*srcPtr).Kind == 0
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // When the source is the list itself, the items are read from a copy
                 // taken before any slot is written.

@@ -227,7 +227,7 @@ namespace Aspose.WrpGen.Generic {
                 // whose Target holds the object.
                 var src = (*srcPtr).Kind == 0
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // Adding a list to itself would read the list while it grows. Doubling it through
                 // InplaceRepeat gives the same result from a fixed length.
@@ -298,7 +298,7 @@ namespace Aspose.WrpGen.Generic {
                 var dst = (IList<global::Aspose.Email.Mapi.MapiContact>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = (*srcPtr).Kind == 0
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
-                    : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                    : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.

@@ -26,23 +26,23 @@ namespace Aspose.WrpGen.Generic
                 // of an exception that would be reported to the host.
                 if (index < 0 || index >= list_0.Count)
                 {
-                    return (int)ApiCntCallResult.IndexError;
+                    return ApiCntCallResult.IndexError;
                 }
                 *oarg_0 = GenericMarshaler.FromObjInstance(list_0[index]);
-                return (int)ApiCntCallResult.Ok;
+                return ApiCntCallResult.Ok;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
                 // An interrupt raised on the host side is already known to the host, so it is not
                 // reported again, only turned into Error.
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
             catch (System.Exception ex)
             {
                 // Every other exception is reported to the host before Error is returned, so the
                 // host can raise it on the script side.
                 ExchangeHost.ReportException(ex);
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
         }
 
@@ -80,19 +80,19 @@ namespace Aspose.WrpGen.Generic
                 var list_0 = (System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendar>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list_0.Count)
                 {
-                    return (int)ApiCntCallResult.IndexError;
+                    return ApiCntCallResult.IndexError;
                 }
                 ((System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendar>)list_0)[index] = (Aspose.Email.Mapi.MapiCalendar)GenericMarshaler.ToObjInstance(iarg_0);
-                return (int)ApiCntCallResult.Ok;
+                return ApiCntCallResult.Ok;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
         }
 
@@ -160,19 +160,19 @@ namespace Aspose.WrpGen.Generic
                 var list_0 = (System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendar>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list_0.Count)
                 {
-                    return (int)ApiCntCallResult.IndexError;
+                    return ApiCntCallResult.IndexError;
                 }
                 list_0.RemoveAt(index);
-                return (int)ApiCntCallResult.Ok;
+                return ApiCntCallResult.Ok;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
         }
 
@@ -189,7 +189,7 @@ namespace Aspose.WrpGen.Generic
                 // to pop" from "bad index".
                 if (list_0.Count == 0)
                 {
-                    return (int)ApiCntCallResult.ValueError;
+                    return ApiCntCallResult.ValueError;
                 }
                 if (hasIndex == 0)
                 {
@@ -201,23 +201,23 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list_0.Count)
                 {
-                    return (int)ApiCntCallResult.IndexError;
+                    return ApiCntCallResult.IndexError;
                 }
                 // The item is read before removal because RemoveAt shifts the later items down and
                 // the slot would then hold a different element.
                 var item_0 = list_0[index];
                 list_0.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromObjInstance(item_0);
-                return (int)ApiCntCallResult.Ok;
+                return ApiCntCallResult.Ok;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
         }
 

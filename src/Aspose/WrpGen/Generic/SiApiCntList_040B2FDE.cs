@@ -21,20 +21,20 @@ namespace Aspose.WrpGen.Generic
                 // and no exception reaches the host.
                 if (index < 0 || index >= list_0.Count)
                 {
-                    return (int)ApiCntCallResult.IndexError;
+                    return ApiCntCallResult.IndexError;
                 }
                 *oarg_0 = GenericMarshaler.FromObjInstance(list_0[index]);
-                return (int)ApiCntCallResult.Ok;
+                return ApiCntCallResult.Ok;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
                 // An interrupt is already known to the host and is not reported again.
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
         }
 
@@ -67,19 +67,19 @@ namespace Aspose.WrpGen.Generic
                 var list_0 = (System.Collections.Generic.IList<Aspose.Email.LinkedResource>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list_0.Count)
                 {
-                    return (int)ApiCntCallResult.IndexError;
+                    return ApiCntCallResult.IndexError;
                 }
                 ((System.Collections.Generic.IList<Aspose.Email.LinkedResource>)list_0)[index] = (Aspose.Email.LinkedResource)GenericMarshaler.ToObjInstance(iarg_0);
-                return (int)ApiCntCallResult.Ok;
+                return ApiCntCallResult.Ok;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
         }
 
@@ -144,19 +144,19 @@ namespace Aspose.WrpGen.Generic
                 var list_0 = (System.Collections.Generic.IList<Aspose.Email.LinkedResource>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list_0.Count)
                 {
-                    return (int)ApiCntCallResult.IndexError;
+                    return ApiCntCallResult.IndexError;
                 }
                 list_0.RemoveAt(index);
-                return (int)ApiCntCallResult.Ok;
+                return ApiCntCallResult.Ok;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
         }
 
@@ -173,7 +173,7 @@ namespace Aspose.WrpGen.Generic
                 // index.
                 if (list_0.Count == 0)
                 {
-                    return (int)ApiCntCallResult.ValueError;
+                    return ApiCntCallResult.ValueError;
                 }
                 if (hasIndex == 0)
                 {
@@ -185,22 +185,22 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list_0.Count)
                 {
-                    return (int)ApiCntCallResult.IndexError;
+                    return ApiCntCallResult.IndexError;
                 }
                 // The item is read before RemoveAt shifts the later elements down.
                 var item_0 = list_0[index];
                 list_0.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromObjInstance(item_0);
-                return (int)ApiCntCallResult.Ok;
+                return ApiCntCallResult.Ok;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ApiCntCallResult.Error;
+                return ApiCntCallResult.Error;
             }
         }
 

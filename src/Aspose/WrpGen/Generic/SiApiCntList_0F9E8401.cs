@@ -35,7 +35,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0 || index >= originalInstance.Count) 
                     return 2;
                 
-                MessageObjectProperty cxx_result = originalInstance[(int)index];
+                MessageObjectProperty cxx_result = originalInstance[index];
 
                 *argOut_0 = GenericMarshaler.FromObjInstance(cxx_result).ToPointer();
 
@@ -63,7 +63,7 @@ namespace Aspose.WrpGen.Generic
                 
                 IList<MessageObjectProperty> originalInstance = (IList<MessageObjectProperty>)handle.Target;
                 
-                MessageObjectProperty cxx_result = originalInstance[(int)index];
+                MessageObjectProperty cxx_result = originalInstance[index];
 
                 return GenericMarshaler.FromObjInstance(cxx_result);
             }
@@ -88,7 +88,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0 || index >= originalInstance.Count) 
                     return 2;
 
-                originalInstance[(int)index] = (MessageObjectProperty)GenericMarshaler.ToObjInstance(arg_0);
+                originalInstance[index] = (MessageObjectProperty)GenericMarshaler.ToObjInstance(arg_0);
 
                 return 0;
             }
@@ -115,7 +115,7 @@ namespace Aspose.WrpGen.Generic
                 
                 IList<MessageObjectProperty> originalInstance = (IList<MessageObjectProperty>)handle.Target;
 
-                originalInstance[(int)index] = (MessageObjectProperty)GenericMarshaler.ToObjInstance(arg_0);
+                originalInstance[index] = (MessageObjectProperty)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -143,7 +143,7 @@ namespace Aspose.WrpGen.Generic
                 if (index > originalInstance.Count)
                     index = originalInstance.Count;
 
-                originalInstance.Insert((int)index, (MessageObjectProperty)GenericMarshaler.ToObjInstance(arg_0));
+                originalInstance.Insert(index, (MessageObjectProperty)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -165,7 +165,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0 || index >= originalInstance.Count) 
                     return 2;
                 
-                originalInstance.RemoveAt((int)index);
+                originalInstance.RemoveAt(index);
 
                 return 0;
             }
@@ -202,8 +202,8 @@ namespace Aspose.WrpGen.Generic
                     return 2;
 
                 // The item is read before removal so it can still be handed back to the host.
-                MessageObjectProperty cxx_result = originalInstance[(int)index];
-                originalInstance.RemoveAt((int)index);
+                MessageObjectProperty cxx_result = originalInstance[index];
+                originalInstance.RemoveAt(index);
 
                 *argOut_0 = GenericMarshaler.FromObjInstance(cxx_result).ToPointer();
 
@@ -379,7 +379,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (!srcitr.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
-                    dest[(int)l] = srcitr.Current;
+                    dest[l] = srcitr.Current;
                     l += step;
                 }
                 // A source with more items than the slice is rejected only after earlier slots

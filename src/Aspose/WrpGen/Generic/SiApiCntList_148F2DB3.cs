@@ -218,7 +218,7 @@ public static class SiApiCntList_148F2DB3
   /// </summary>
   public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
   {
-    IEnumerator<MessageInfo> enumerator1 = (IEnumerator<MessageInfo>) null;
+    IEnumerator<MessageInfo> enumerator1 = null;
     try
     {
       IList<MessageInfo> list = (IList<MessageInfo>)GCHandle.FromIntPtr(listPtr).Target;
@@ -304,7 +304,7 @@ public static class SiApiCntList_148F2DB3
   /// </summary>
   public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
   {
-    IEnumerator<MessageInfo> src = (IEnumerator<MessageInfo>) null;
+    IEnumerator<MessageInfo> src = null;
     try
     {
       IList<MessageInfo> list = (IList<MessageInfo>)GCHandle.FromIntPtr(listPtr).Target;

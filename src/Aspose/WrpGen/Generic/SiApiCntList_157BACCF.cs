@@ -216,7 +216,7 @@ public static class SiApiCntList_157BACCF
   /// </summary>
   public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
   {
-    IEnumerator<EmailAddress> enumerator1 = (IEnumerator<EmailAddress>) null;
+    IEnumerator<EmailAddress> enumerator1 = null;
     try
     {
       IList<EmailAddress> list = (IList<EmailAddress>)GCHandle.FromIntPtr(listPtr).Target;
@@ -301,7 +301,7 @@ public static class SiApiCntList_157BACCF
   /// </summary>
   public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
   {
-    IEnumerator<EmailAddress> src = (IEnumerator<EmailAddress>) null;
+    IEnumerator<EmailAddress> src = null;
     try
     {
       IList<EmailAddress> list = (IList<EmailAddress>)GCHandle.FromIntPtr(listPtr).Target;

@@ -19,20 +19,20 @@ namespace Aspose.WrpGen.Generic
                 // Negative indices are rejected here, not wrapped, so any Python-style negative
                 // index must be converted by the caller.
                 if (index < 0 || index >= collection0.Count)
-                    return (int)ListStatus.OutOfRange;
+                    return ListStatus.OutOfRange;
                 *oarg_0 = GenericMarshaler.FromObjInstance(collection0[index]);
-                return (int)ListStatus.Ok;
+                return ListStatus.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ListStatus.Error;
+                return ListStatus.Error;
             }
             catch (System.Exception __ex)
             {
                 // Exceptions are reported to the host and turned into a status code so they never
                 // unwind across the native boundary.
                 ExchangeHost.ReportException(__ex);
-                return (int)ListStatus.Error;
+                return ListStatus.Error;
             }
         }
 
@@ -48,12 +48,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (System.Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -64,18 +64,18 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(_sel);
                 IList< global::Aspose.Email.MailMessage > collection0 = (IList< global::Aspose.Email.MailMessage >)handle.Target;
                 if (index < 0 || index >= collection0.Count)
-                    return (int)ListStatus.OutOfRange;
+                    return ListStatus.OutOfRange;
                 collection0[index] = (global::Aspose.Email.MailMessage)GenericMarshaler.ToObjInstance(iarg_0);
-                return (int)ListStatus.Ok;
+                return ListStatus.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ListStatus.Error;
+                return ListStatus.Error;
             }
             catch (System.Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)ListStatus.Error;
+                return ListStatus.Error;
             }
         }
 
@@ -135,18 +135,18 @@ namespace Aspose.WrpGen.Generic
                 // Only indices in 0..Count-1 are removed; anything else returns OutOfRange and
                 // leaves the list untouched.
                 if (index < 0 || index >= collection0.Count)
-                    return (int)ListStatus.OutOfRange;
+                    return ListStatus.OutOfRange;
                 collection0.RemoveAt(index);
-                return (int)ListStatus.Ok;
+                return ListStatus.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ListStatus.Error;
+                return ListStatus.Error;
             }
             catch (System.Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)ListStatus.Error;
+                return ListStatus.Error;
             }
         }
 
@@ -159,7 +159,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty list reports NotFound before the index is looked at, so pop() on [] is
                 // told apart from a bad index.
                 if (collection0.Count == 0)
-                    return (int)ListStatus.NotFound;
+                    return ListStatus.NotFound;
                 // Without an index the last item is popped, as Python list.pop() does.
                 if (hasIndex == 0)
                     index = collection0.Count - 1;
@@ -168,22 +168,22 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0)
                     index += collection0.Count;
                 if (index < 0 || index >= collection0.Count)
-                    return (int)ListStatus.OutOfRange;
+                    return ListStatus.OutOfRange;
                 // The item is read before RemoveAt so it can still be handed back after it leaves
                 // the list.
                 global::Aspose.Email.MailMessage item = collection0[index];
                 collection0.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromObjInstance(item);
-                return (int)ListStatus.Ok;
+                return ListStatus.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ListStatus.Error;
+                return ListStatus.Error;
             }
             catch (System.Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)ListStatus.Error;
+                return ListStatus.Error;
             }
         }
 
@@ -223,13 +223,13 @@ namespace Aspose.WrpGen.Generic
                 // An Object variant is the wrapped instance itself; any other kind carries a
                 // struct wrapper whose Target holds the real object.
                 object src = srcPtr->Kind == VarKind.Object
-                    ? (object)GenericMarshaler.ToNotNullInstance(srcPtr->Value)
-                    : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                    ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
+                    : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Self-aliasing (l += l): Python list semantics duplicate the contents.
                 if (object.ReferenceEquals(dest, src))
                 {
                     InplaceRepeat(dest, 2);
-                    return (int)ListStatus.InstanceWasProcessed;
+                    return ListStatus.InstanceWasProcessed;
                 }
                 // An enumerable source is tried first; a bare enumerator is accepted only after
                 // that, so a type that is both goes down this path.
@@ -241,13 +241,13 @@ namespace Aspose.WrpGen.Generic
                         // A null enumerator is treated as an unsupported source rather than an
                         // error.
                         if (en is null)
-                            return (int)ListStatus.UnsupportedSrcType;
+                            return ListStatus.UnsupportedSrcType;
                         while (en.MoveNext())
                         {
                             dest.Add(en.Current);
                         }
                     }
-                    return (int)ListStatus.InstanceWasProcessed;
+                    return ListStatus.InstanceWasProcessed;
                 }
                 IEnumerator<  global::Aspose.Email.MailMessage > enumerator1 = src as IEnumerator< global::Aspose.Email.MailMessage >;
                 if (enumerator1 is not null)
@@ -261,11 +261,11 @@ namespace Aspose.WrpGen.Generic
                             dest.Add(enumerator1.Current);
                         }
                     }
-                    return (int)ListStatus.InstanceWasProcessed;
+                    return ListStatus.InstanceWasProcessed;
                 }
                 // A source that is neither an enumerable nor an enumerator of MailMessage leaves
                 // the list unchanged and lets the caller decide how to report it.
-                return (int)ListStatus.UnsupportedSrcType;
+                return ListStatus.UnsupportedSrcType;
             }
             catch (PyInterruptContextException)
             {
@@ -317,8 +317,8 @@ namespace Aspose.WrpGen.Generic
                 handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(_sel);
                 IList< global::Aspose.Email.MailMessage > dest = (IList< global::Aspose.Email.MailMessage >)handle.Target;
                 object src = srcPtr->Kind == VarKind.Object
-                    ? (object)GenericMarshaler.ToNotNullInstance(srcPtr->Value)
-                    : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                    ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
+                    : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if (object.ReferenceEquals(dest, src))
@@ -327,11 +327,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 IEnumerable< global::Aspose.Email.MailMessage > collection1 = src as IEnumerable< global::Aspose.Email.MailMessage >;
                 if (collection1 is null)
-                    return (int)ListStatus.UnsupportedSrcType;
+                    return ListStatus.UnsupportedSrcType;
                 using (IEnumerator< global::Aspose.Email.MailMessage > enumerator1 = collection1.GetEnumerator())
                 {
                     if (enumerator1 is null)
-                        return (int)ListStatus.UnsupportedSrcType;
+                        return ListStatus.UnsupportedSrcType;
                     // Extended slice assignment requires the source length to match
                     // the slot count exactly (CPython raises ValueError otherwise).
                     int idx = start;
@@ -353,7 +353,7 @@ namespace Aspose.WrpGen.Generic
                         throw new System.ArgumentException(
                             "the length of extended slice not equal to sequence length");
                 }
-                return (int)ListStatus.InstanceWasProcessed;
+                return ListStatus.InstanceWasProcessed;
             }
             catch (PyInterruptContextException)
             {

@@ -203,7 +203,7 @@ public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr)
   {
     var list = (System.Collections.Generic.IList<Aspose.Email.Clients.Graph.Notebook>)GCHandle.FromIntPtr(listPtr).Target;
     object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-      (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+      ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
     // Concatenating a list to itself is handled as doubling, because enumerating the list while
     // adding to it would fail.
     if (object.ReferenceEquals(list, src))
@@ -283,7 +283,7 @@ public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
     var handle = GCHandle.FromIntPtr(listPtr);
     var list = (System.Collections.Generic.IList<Aspose.Email.Clients.Graph.Notebook>)handle.Target;
     object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-      (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+      ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
     // When the source is the list itself, the items are read from a copy taken before any slot is
     // written.
     if (object.ReferenceEquals(list, src))

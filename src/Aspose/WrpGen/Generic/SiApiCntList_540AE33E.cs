@@ -200,7 +200,7 @@ public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr)
   {
     var list = (System.Collections.Generic.IList<Aspose.Email.Storage.Pst.MessageInfo>)GCHandle.FromIntPtr(listPtr).Target;
     object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-      (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+      ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
     // Self-concatenation becomes doubling so the list is never enumerated while it grows.
     if (object.ReferenceEquals(list, src))
     {
@@ -277,7 +277,7 @@ public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
     var handle = GCHandle.FromIntPtr(listPtr);
     var list = (System.Collections.Generic.IList<Aspose.Email.Storage.Pst.MessageInfo>)handle.Target;
     object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
-      (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+      ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
     // When the source is the list itself, the items are read from a copy taken before any slot is
     // written.
     if (object.ReferenceEquals(list, src))

@@ -284,7 +284,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<global::Aspose.Email.Clients.Imap.ImapFolderInfo>)
                     GCHandle.FromIntPtr(listPtr).Target;
 
-                var src = (*srcPtr).Kind == (short)VarKind.Direct ?
+                var src = (*srcPtr).Kind == VarKind.Direct ?
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
@@ -374,7 +374,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<global::Aspose.Email.Clients.Imap.ImapFolderInfo>)handle.Target;
-                var src = (*srcPtr).Kind == (short)VarKind.Direct ?
+                var src = (*srcPtr).Kind == VarKind.Direct ?
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 

@@ -16,20 +16,20 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.Mapi.MapiCalendarTimeZoneInfo>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ExceptionCode.IndexError;
+                    return ExceptionCode.IndexError;
                 }
 
                 *oarg_0 = GenericMarshaler.FromObjInstance(list[index]);
-                return (int)ExceptionCode.NoError;
+                return ExceptionCode.NoError;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ExceptionCode.InterrupError;
+                return ExceptionCode.InterrupError;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ExceptionCode.InterrupError;
+                return ExceptionCode.InterrupError;
             }
         }
 
@@ -62,20 +62,20 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.Mapi.MapiCalendarTimeZoneInfo>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ExceptionCode.IndexError;
+                    return ExceptionCode.IndexError;
                 }
 
                 list[index] = (Aspose.Email.Mapi.MapiCalendarTimeZoneInfo)GenericMarshaler.ToObjInstance(iarg_0);
-                return (int)ExceptionCode.NoError;
+                return ExceptionCode.NoError;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ExceptionCode.InterrupError;
+                return ExceptionCode.InterrupError;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ExceptionCode.InterrupError;
+                return ExceptionCode.InterrupError;
             }
         }
 
@@ -134,20 +134,20 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.Mapi.MapiCalendarTimeZoneInfo>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ExceptionCode.IndexError;
+                    return ExceptionCode.IndexError;
                 }
 
                 list.RemoveAt(index);
-                return (int)ExceptionCode.NoError;
+                return ExceptionCode.NoError;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ExceptionCode.InterrupError;
+                return ExceptionCode.InterrupError;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ExceptionCode.InterrupError;
+                return ExceptionCode.InterrupError;
             }
         }
 
@@ -162,7 +162,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.Mapi.MapiCalendarTimeZoneInfo>)GCHandle.FromIntPtr(listPtr).Target;
                 if (list.Count == 0)
                 {
-                    return (int)ExceptionCode.EmptyError;
+                    return ExceptionCode.EmptyError;
                 }
 
                 if (hasIndex == 0)
@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)ExceptionCode.IndexError;
+                    return ExceptionCode.IndexError;
                 }
 
                 // The element is read before RemoveAt so it can still be marshaled back after it
@@ -184,16 +184,16 @@ namespace Aspose.WrpGen.Generic
                 var obj = list[index];
                 list.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromObjInstance(obj);
-                return (int)ExceptionCode.NoError;
+                return ExceptionCode.NoError;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ExceptionCode.InterrupError;
+                return ExceptionCode.InterrupError;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)ExceptionCode.InterrupError;
+                return ExceptionCode.InterrupError;
             }
         }
 

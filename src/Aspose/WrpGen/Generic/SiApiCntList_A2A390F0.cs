@@ -24,7 +24,7 @@ namespace Aspose.WrpGen.Generic
                 IList<MessageObjectProperty> src = (IList<MessageObjectProperty>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index >= 0 && index < src.Count)
                 {
-                    *oarg_0 = (IntPtr)GenericMarshaler.FromObjInstance(src[index]);
+                    *oarg_0 = GenericMarshaler.FromObjInstance(src[index]);
                     return 0;
                 }
                 else
@@ -202,7 +202,7 @@ namespace Aspose.WrpGen.Generic
                 // next item.
                 MessageObjectProperty tmp = (MessageObjectProperty)src[index];
                 src.RemoveAt(index);
-                *oarg_0 = (IntPtr)GenericMarshaler.FromObjInstance(tmp);
+                *oarg_0 = GenericMarshaler.FromObjInstance(tmp);
                 return 0;
             }
             catch (PyInterruptContextException)

@@ -171,7 +171,7 @@ namespace Aspose.WrpGen.Generic
                     return 2;
                 var item = target[index];
                 target.RemoveAt(index);
-                *argOut_0 = (int)item;
+                *argOut_0 = item;
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -414,7 +414,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end > target.Count)
                     end = target.Count;
-                var arg0 = (int)arg_0;
+                var arg0 = arg_0;
                 // A full-range search uses IndexOf; partial ranges scan with the default comparer.
                 // -1 covers both not found and error.
                 if (start == 0 && end == target.Count)
@@ -445,7 +445,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (IList<int>)GCHandle.FromIntPtr(listPtr).Target;
-                var arg0 = (int)arg_0;
+                var arg0 = arg_0;
                 var n = 0;
                 for (int i = 0; i < target.Count; i++)
                 {

@@ -27,19 +27,19 @@ namespace Aspose.WrpGen.Generic
                 // already have been resolved by the caller.
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PostcallProcessing.SqIndexError;
+                    return PostcallProcessing.SqIndexError;
                 }
                 *oarg_0 = GenericMarshaler.FromObjInstance(list[index]);
-                return (int)PostcallProcessing.Ok;
+                return PostcallProcessing.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PostcallProcessing.ManagedEx;
+                return PostcallProcessing.ManagedEx;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PostcallProcessing.ManagedEx;
+                return PostcallProcessing.ManagedEx;
             }
         }
 
@@ -74,19 +74,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<global::Aspose.Email.Calendar.ReminderAttachment>)targetHandle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PostcallProcessing.SqIndexError;
+                    return PostcallProcessing.SqIndexError;
                 }
                 list[index] = (global::Aspose.Email.Calendar.ReminderAttachment)GenericMarshaler.ToObjInstance(iarg_0);
-                return (int)PostcallProcessing.Ok;
+                return PostcallProcessing.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PostcallProcessing.ManagedEx;
+                return PostcallProcessing.ManagedEx;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PostcallProcessing.ManagedEx;
+                return PostcallProcessing.ManagedEx;
             }
         }
 
@@ -150,19 +150,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<global::Aspose.Email.Calendar.ReminderAttachment>)targetHandle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PostcallProcessing.SqIndexError;
+                    return PostcallProcessing.SqIndexError;
                 }
                 list.RemoveAt(index);
-                return (int)PostcallProcessing.Ok;
+                return PostcallProcessing.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PostcallProcessing.ManagedEx;
+                return PostcallProcessing.ManagedEx;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PostcallProcessing.ManagedEx;
+                return PostcallProcessing.ManagedEx;
             }
         }
 
@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 // error.
                 if (list.Count == 0)
                 {
-                    return (int)PostcallProcessing.Error;
+                    return PostcallProcessing.Error;
                 }
                 // With no index given, the last item is popped. A negative index counts from the
                 // end, so -1 on 4 items pops index 3.
@@ -190,22 +190,22 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PostcallProcessing.SqIndexError;
+                    return PostcallProcessing.SqIndexError;
                 }
                 // The item is read before it is removed so it can be returned to the host.
                 var result = list[index];
                 list.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromObjInstance(result);
-                return (int)PostcallProcessing.Ok;
+                return PostcallProcessing.Ok;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PostcallProcessing.ManagedEx;
+                return PostcallProcessing.ManagedEx;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PostcallProcessing.ManagedEx;
+                return PostcallProcessing.ManagedEx;
             }
         }
 

@@ -495,7 +495,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					if(System.Collections.Generic.EqualityComparer<Aspose.Email.PersonalInfo.InstantMessengerAddress>.Default.Equals(gsl[i], obj))
 					{
-						return (Int32)i;
+						return i;
 					}
 				}
 				return -1;
@@ -531,7 +531,7 @@ namespace Aspose.WrpGen.Generic
 						++count;
 					}
 				}
-				return (Int32)count;
+				return count;
 			}
 			catch(PyInterruptContextException)
 			{

@@ -14,7 +14,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((global::System.Collections.Generic.IEnumerable<global::Aspose.Email.MailMessage>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+				global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((global::System.Collections.Generic.IEnumerable<global::Aspose.Email.MailMessage>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
 				return 0;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
                     // IAppender is an interface, so the item is passed as object to
                     // FromImplInstance, which writes into argOut_0 itself instead of returning a
                     // pointer.
-                    GenericMarshaler.FromImplInstance((object)self.Current, argOut_0);
+                    GenericMarshaler.FromImplInstance(self.Current, argOut_0);
                     return 0;
                 }
             }

@@ -33,14 +33,14 @@ namespace Aspose.WrpGen.Generic
                 }
             }
             catch(PyInterruptContextException) 
-            { return (int)PyResult.NETCoreException; }
+            { return PyResult.NETCoreException; }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyResult.NETCoreException;
+                return PyResult.NETCoreException;
             }
             // At the end of the sequence oarg_0 is left unwritten.
-            return (int)PyResult.False;
+            return PyResult.False;
         }
 
 
@@ -57,7 +57,7 @@ namespace Aspose.WrpGen.Generic
                 if (casted_instance == null) 
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(casted_instance);
-                    return (int)PyCastResult.ToNone;
+                    return PyCastResult.ToNone;
                 }
                 else
                 {
@@ -66,19 +66,19 @@ namespace Aspose.WrpGen.Generic
                     if (instance0 != null) 
                     {
                         *oarg_1 = GenericMarshaler.FromObjInstance(instance0);
-                        return (int)PyCastResult.Success;
+                        return PyCastResult.Success;
                     }
 
                 }
             }
             catch(PyInterruptContextException) 
-            { return (int)PyCastResult.Exception; }
+            { return PyCastResult.Exception; }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyCastResult.Exception;
+                return PyCastResult.Exception;
             }
-            return (int)PyCastResult.TypeMismatch;
+            return PyCastResult.TypeMismatch;
         }
 
 
@@ -95,17 +95,17 @@ namespace Aspose.WrpGen.Generic
                 if (instance != null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(instance);
-                    return (int)PyCastResult.Success;
+                    return PyCastResult.Success;
                 }
             }
             catch(PyInterruptContextException) 
-            { return (int)PyCastResult.Exception; }
+            { return PyCastResult.Exception; }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyCastResult.Exception;
+                return PyCastResult.Exception;
             }
-            return (int)PyCastResult.TypeMismatch;
+            return PyCastResult.TypeMismatch;
         }
 
 
@@ -115,8 +115,8 @@ namespace Aspose.WrpGen.Generic
             
                 System.Collections.Generic.IEnumerator<T> instance0 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<T>;
                 if (instance0 != null)
-                    return (int)PyCastResult.Success;
-                return (int)PyCastResult.TypeMismatch;
+                    return PyCastResult.Success;
+                return PyCastResult.TypeMismatch;
             }
             catch(PyInterruptContextException) {
                 return -1;
@@ -137,14 +137,14 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<T>));
-                return (int)PyCastResult.Success;
+                return PyCastResult.Success;
             }
             catch(PyInterruptContextException) 
-            { return (int)PyCastResult.TypeMismatch; }
+            { return PyCastResult.TypeMismatch; }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyCastResult.TypeMismatch;
+                return PyCastResult.TypeMismatch;
             }
         }
     }

@@ -430,7 +430,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle __gcHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Email.Clients.Imap.ImapMessageInfo> list = (List<Aspose.Email.Clients.Imap.ImapMessageInfo>)__gcHandle.Target;
-				object src = srcPtr->Kind == (int)PyValueKind.Variant
+				object src = srcPtr->Kind == PyValueKind.Variant
 						   ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 						   : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				// Appending a list to itself would enumerate it while it grows, which throws;
@@ -520,7 +520,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle __gcHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Email.Clients.Imap.ImapMessageInfo> list = (List<Aspose.Email.Clients.Imap.ImapMessageInfo>)__gcHandle.Target;
-				object src = srcPtr->Kind == (int)PyValueKind.Variant
+				object src = srcPtr->Kind == PyValueKind.Variant
 						   ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 						   : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				// When the source is the list itself, the items are read from a copy taken before

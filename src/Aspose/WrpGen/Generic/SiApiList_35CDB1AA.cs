@@ -167,12 +167,12 @@ namespace Aspose.WrpGen.Generic
 			}
 			catch (PyInterruptContextException)
 			{
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception err)
 			{
 				ExchangeHost.ReportException(err);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 

@@ -524,7 +524,7 @@ namespace Aspose.WrpGen.Generic
                 // The index starts at start and moves by step, so the caller supplies the
                 // bounds of the slice already resolved. For example, start 1, length 3 and
                 // step 2 write to indexes 1, 3 and 5.
-                for (int i = 0, index = (int)start; i < length; ++i)
+                for (int i = 0, index = start; i < length; ++i)
                 {
                     // The source must yield exactly length items. Too few fails here, and too
                     // many fails in the check after the loop. Items assigned before the
@@ -568,13 +568,13 @@ namespace Aspose.WrpGen.Generic
                 // call.
                 if (step == -1)
                 {
-                    list.RemoveRange((int)start - (int)length + 1, (int)length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
                     // Each RemoveAt moves the later items down by one. The index therefore follows
                     // the list as it shrinks, not the original positions.
-                    for (int i = 0, index = (int)start; i < length; ++i, index += step > 0 ? step - 1 : step)
+                    for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                         list.RemoveAt(index);
                 }
 

@@ -128,19 +128,19 @@ namespace Aspose.WrpGen.Generic
                     var lst = (System.Collections.Generic.List<Aspose.Email.Clients.Google.Filter>)gch.Target;
                         // The bounds check comes before the indexer so that an out-of-range index
                         // gives IndexError and not an exception mapped to PythonException.
-                        if (index < 0 || index >= lst.Count) return (int)InvokeResultKind.IndexError;
+                        if (index < 0 || index >= lst.Count) return InvokeResultKind.IndexError;
                         var item = lst[index];
                         *oarg_0 = GenericMarshaler.FromObjInstance(item);
-                    return (int)InvokeResultKind.Ok;
+                    return InvokeResultKind.Ok;
                     
                 }
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
-            { return (int)InvokeResultKind.PythonException; }
+            { return InvokeResultKind.PythonException; }
             catch (global::System.Exception e)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)InvokeResultKind.PythonException;
+                return InvokeResultKind.PythonException;
             }
         }
         /// <summary>
@@ -177,19 +177,19 @@ namespace Aspose.WrpGen.Generic
                     var lst = (System.Collections.Generic.List<Aspose.Email.Clients.Google.Filter>)gch.Target;
                         // The bounds are checked before the argument is converted, so an
                         // out-of-range call does not touch iarg_0.
-                        if (index < 0 || index >= lst.Count) return (int)InvokeResultKind.IndexError;
+                        if (index < 0 || index >= lst.Count) return InvokeResultKind.IndexError;
                         var item = (global::Aspose.Email.Clients.Google.Filter)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
                         lst[index] = item;
-                    return (int)InvokeResultKind.Ok;
+                    return InvokeResultKind.Ok;
                     
                 }
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
-            { return (int)InvokeResultKind.PythonException; }
+            { return InvokeResultKind.PythonException; }
             catch (global::System.Exception e)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)InvokeResultKind.PythonException;
+                return InvokeResultKind.PythonException;
             }
         }
         /// <summary>
@@ -268,17 +268,17 @@ namespace Aspose.WrpGen.Generic
                 {
                     var gch = (System.Runtime.InteropServices.GCHandle)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                     var lst = (System.Collections.Generic.List<Aspose.Email.Clients.Google.Filter>)gch.Target;
-                    if (index < 0 || index >= lst.Count) return (int)InvokeResultKind.IndexError;
+                    if (index < 0 || index >= lst.Count) return InvokeResultKind.IndexError;
                     lst.RemoveAt(index);
-                    return (int)InvokeResultKind.Ok;
+                    return InvokeResultKind.Ok;
                 }
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
-            { return (int)InvokeResultKind.PythonException; }
+            { return InvokeResultKind.PythonException; }
             catch (global::System.Exception e)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)InvokeResultKind.PythonException;
+                return InvokeResultKind.PythonException;
             }
         }
 
@@ -296,25 +296,25 @@ namespace Aspose.WrpGen.Generic
                 var lst = (System.Collections.Generic.List<Aspose.Email.Clients.Google.Filter>)gch.Target;
                 // An empty list gives LookupError, which is different from IndexError. This check
                 // must come before the Count - 1 default, or the default would be -1.
-                if (lst.Count == 0) return (int)InvokeResultKind.LookupError;
+                if (lst.Count == 0) return InvokeResultKind.LookupError;
                 if (hasIndex == 0) index = lst.Count - 1;
                 // Example: with Count 5, index -2 becomes 3. Index -6 becomes -1 and fails the
                 // next check.
                 if (index < 0) index += lst.Count;
-                if (index < 0 || index >= lst.Count) return (int)InvokeResultKind.IndexError;
+                if (index < 0 || index >= lst.Count) return InvokeResultKind.IndexError;
 
                 // The item is read before RemoveAt so that it can still be returned after removal.
                 var item = lst[index];
                 lst.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromObjInstance(item);
-                return (int)InvokeResultKind.Ok;
+                return InvokeResultKind.Ok;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
-            { return (int)InvokeResultKind.PythonException; }
+            { return InvokeResultKind.PythonException; }
             catch (global::System.Exception e)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)InvokeResultKind.PythonException;
+                return InvokeResultKind.PythonException;
             }
         }
 

@@ -92,17 +92,17 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.Email.Clients.Google.Range>)listGCHandle.Target;
                 // Negative indexes are not wrapped here. They are rejected with the Index code.
                 if (index < 0 || index >= list.Count) {
-                    return (int)PyGenErrors.Index;  
+                    return PyGenErrors.Index;  
                 }
                 *oarg_0 = GenericMarshaler.FromObjInstance(list[index]);
-                return (int)PyGenErrors.Ok;
+                return PyGenErrors.Ok;
             }
             catch (PyInterruptContextException) {
-                return (int)PyGenErrors.Failure;
+                return PyGenErrors.Failure;
             }
             catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (int)PyGenErrors.Failure;
+                return PyGenErrors.Failure;
             }
         }
 
@@ -131,17 +131,17 @@ namespace Aspose.WrpGen.Generic
                 // As in SqGetItem, only 0..Count-1 is accepted, and negative indexes are not
                 // wrapped.
                 if (index < 0 || index >= list.Count) {
-                    return (int)PyGenErrors.Index;
+                    return PyGenErrors.Index;
                 }
                 list[index] = (global::Aspose.Email.Clients.Google.Range)GenericMarshaler.ToObjInstance(iarg_0);
-                return (int)PyGenErrors.Ok;
+                return PyGenErrors.Ok;
             }
             catch (PyInterruptContextException) {
-                return (int)PyGenErrors.Failure;
+                return PyGenErrors.Failure;
             }
             catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (int)PyGenErrors.Failure;
+                return PyGenErrors.Failure;
             }
         }
 
@@ -187,17 +187,17 @@ namespace Aspose.WrpGen.Generic
                 // This uses the same strict range as SqGetItem. The list is left unchanged when
                 // the index is rejected.
                 if (index < 0 || index >= list.Count) {
-                    return (int)PyGenErrors.Index;   
+                    return PyGenErrors.Index;   
                 }
                 list.RemoveAt(index);
-                return (int)PyGenErrors.Ok;
+                return PyGenErrors.Ok;
             }
             catch (PyInterruptContextException) {
-                return (int)PyGenErrors.Failure;
+                return PyGenErrors.Failure;
             }
             catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (int)PyGenErrors.Failure;
+                return PyGenErrors.Failure;
             }
         }
 
@@ -208,7 +208,7 @@ namespace Aspose.WrpGen.Generic
                 // The empty check comes before any index handling, so popping an empty list
                 // reports EmptyCollection rather than Index.
                 if (list.Count == 0) {
-                    return (int)PyGenErrors.EmptyCollection;
+                    return PyGenErrors.EmptyCollection;
                 }
                 // When no index is given, the last item is popped.
                 if (hasIndex == 0) {
@@ -219,20 +219,20 @@ namespace Aspose.WrpGen.Generic
                     index += list.Count;
                 }
                 if (index < 0 || index >= list.Count) {
-                    return (int)PyGenErrors.Index;
+                    return PyGenErrors.Index;
                 }
                 // The item is read before removal because RemoveAt does not return it.
                 var item = list[index];
                 list.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromObjInstance(item);
-                return (int)PyGenErrors.Ok;
+                return PyGenErrors.Ok;
             }
             catch (PyInterruptContextException) {
-                return (int)PyGenErrors.Failure;
+                return PyGenErrors.Failure;
             }
             catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (int)PyGenErrors.Failure;
+                return PyGenErrors.Failure;
             }
         }
 

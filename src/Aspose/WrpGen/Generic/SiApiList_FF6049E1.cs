@@ -201,18 +201,18 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<GmailMessageInfo>)gch.Target;
 
                 if (index < 0 || index >= list.Count)
-                    return (int)SetElementRes.IndexError;
+                    return SetElementRes.IndexError;
                 *oarg_0 = GenericMarshaler.FromObjInstance(list[index]);
-                return (int)SetElementRes.OK;
+                return SetElementRes.OK;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
         }
         #endregion
@@ -266,20 +266,20 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<GmailMessageInfo>)gch.Target;
 
                 if (index < 0 || index >= list.Count)
-                    return (int)SetElementRes.IndexError;
+                    return SetElementRes.IndexError;
 
                 list[index] = (GmailMessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
 
-                return (int)SetElementRes.OK;
+                return SetElementRes.OK;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
         }
         #endregion
@@ -370,18 +370,18 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<GmailMessageInfo>)gch.Target;
 
                 if (index < 0 || index >= list.Count)
-                    return (int)SetElementRes.IndexError;
+                    return SetElementRes.IndexError;
                 list.RemoveAt(index);
-                return (int)SetElementRes.OK;
+                return SetElementRes.OK;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
         }
         #endregion
@@ -408,7 +408,7 @@ namespace Aspose.WrpGen.Generic
                 // This check runs first, so an empty list gives KeyError rather than IndexError,
                 // whatever index is passed.
                 if (list.Count == 0)
-                    return (int)SetElementRes.KeyError;
+                    return SetElementRes.KeyError;
 
                 if (hasIndex == 0)
                     index = list.Count - 1;
@@ -417,23 +417,23 @@ namespace Aspose.WrpGen.Generic
                     index += list.Count;
 
                 if (index < 0 || index >= list.Count)
-                    return (int)SetElementRes.IndexError;
+                    return SetElementRes.IndexError;
 
                 // The element is read before RemoveAt, because the slot holds a different element
                 // once it is removed.
                 var value = list[index];
                 list.RemoveAt(index);
                 *oarg_0 = GenericMarshaler.FromObjInstance(value);
-                return (int)SetElementRes.OK;
+                return SetElementRes.OK;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
         }
         #endregion

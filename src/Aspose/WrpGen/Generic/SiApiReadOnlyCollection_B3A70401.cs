@@ -97,18 +97,18 @@ namespace Aspose.WrpGen.Generic
                 var list = (ReadOnlyCollection<string>)gch.Target;
 
                 if (index < 0 || index >= list.Count)
-                    return (int)SetElementRes.IndexError;
+                    return SetElementRes.IndexError;
                 *oarg_0 = GenericMarshaler.FromString(list[index], PyExceptionOrigin.PyInterrupt);
-                return (int)SetElementRes.OK;
+                return SetElementRes.OK;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SetElementRes.AnyError;
+                return SetElementRes.AnyError;
             }
         }
         #endregion

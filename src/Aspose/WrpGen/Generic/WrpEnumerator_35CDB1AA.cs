@@ -20,7 +20,7 @@ namespace Aspose.WrpGen.Generic
     {
       get
       {
-        return (object) Current;
+        return Current;
       }
     }
     

@@ -1079,7 +1079,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
         {
             try
             {
-                return VariantMarshaler.FromVariant((object)((Aspose.Email.Amp.SectionValue)GenericMarshaler.ToObjInstance(arg_self)).Data, PyExceptionOrigin.PyInterrupt);
+                return VariantMarshaler.FromVariant(((Aspose.Email.Amp.SectionValue)GenericMarshaler.ToObjInstance(arg_self)).Data, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

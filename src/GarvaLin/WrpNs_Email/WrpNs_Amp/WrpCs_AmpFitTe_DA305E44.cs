@@ -21,7 +21,7 @@ public static unsafe class WrpCs_AmpFitTe_DA305E44
         // and the same neutral value is returned, so no managed exception crosses into the host.
         try
         {
-            var res = new Aspose.Email.Amp.AmpFitText((System.String)GenericMarshaler.ToString(arg_0));
+            var res = new Aspose.Email.Amp.AmpFitText(GenericMarshaler.ToString(arg_0));
             // A freshly constructed instance is never null, so the not-null marshaler is used for
             // the handle.
             return GenericMarshaler.FromNotNullInstance(res);
@@ -73,7 +73,7 @@ public static unsafe class WrpCs_AmpFitTe_DA305E44
     {
         try
         {
-            ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).Value = (System.String)GenericMarshaler.ToString(arg_0);
+            ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
         }
         catch (PyInterruptContextException) { }
         catch (Exception exc) { ExchangeHost.ReportException(exc); }
@@ -101,7 +101,7 @@ public static unsafe class WrpCs_AmpFitTe_DA305E44
     {
         try
         {
-            ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).MinFontSize = (System.Int32)arg_0;
+            ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).MinFontSize = arg_0;
         }
         catch (PyInterruptContextException) { }
         catch (Exception exc) { ExchangeHost.ReportException(exc); }
@@ -123,7 +123,7 @@ public static unsafe class WrpCs_AmpFitTe_DA305E44
     {
         try
         {
-            ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).MaxFontSize = (System.Int32)arg_0;
+            ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).MaxFontSize = arg_0;
         }
         catch (PyInterruptContextException) { }
         catch (Exception exc) { ExchangeHost.ReportException(exc); }

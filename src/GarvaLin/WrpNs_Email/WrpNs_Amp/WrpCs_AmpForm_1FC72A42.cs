@@ -121,7 +121,7 @@ return 0; }
     {
         try
         {
-          return (object)ToNotNullInstance(iarg_0) is Aspose.Email.Amp.AmpForm ? 1 : 0;
+          return ToNotNullInstance(iarg_0) is Aspose.Email.Amp.AmpForm ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {

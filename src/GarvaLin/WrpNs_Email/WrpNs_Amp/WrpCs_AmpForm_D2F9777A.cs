@@ -143,7 +143,7 @@ public static unsafe class WrpCs_AmpForm_D2F9777A
     {
         try
         {
-            ((Aspose.Email.Amp.AmpForm)GenericMarshaler.ToObjInstance(arg_self)).Action = (System.String)GenericMarshaler.ToString(arg_0);
+            ((Aspose.Email.Amp.AmpForm)GenericMarshaler.ToObjInstance(arg_self)).Action = GenericMarshaler.ToString(arg_0);
         }
         catch (PyInterruptContextException) { }
         catch (Exception exc) { ExchangeHost.ReportException(exc); }
@@ -165,7 +165,7 @@ public static unsafe class WrpCs_AmpForm_D2F9777A
     {
         try
         {
-            ((Aspose.Email.Amp.AmpForm)GenericMarshaler.ToObjInstance(arg_self)).ActionXhr = (System.String)GenericMarshaler.ToString(arg_0);
+            ((Aspose.Email.Amp.AmpForm)GenericMarshaler.ToObjInstance(arg_self)).ActionXhr = GenericMarshaler.ToString(arg_0);
         }
         catch (PyInterruptContextException) { }
         catch (Exception exc) { ExchangeHost.ReportException(exc); }

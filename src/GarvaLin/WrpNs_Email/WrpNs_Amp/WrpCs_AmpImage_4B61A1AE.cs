@@ -21,7 +21,7 @@ public static unsafe class WrpCs_AmpImage_4B61A1AE
         // becomes 300.0. Fractional sizes cannot be passed through this entry point.
         try
         {
-            var res = new Aspose.Email.Amp.AmpImage((System.Double)arg_0, (System.Double)arg_1);
+            var res = new Aspose.Email.Amp.AmpImage(arg_0, arg_1);
             return GenericMarshaler.FromNotNullInstance(res);
         }
         catch (PyInterruptContextException) { return IntPtr.Zero; }
@@ -73,7 +73,7 @@ public static unsafe class WrpCs_AmpImage_4B61A1AE
     {
         try
         {
-            ((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).Src = (System.String)GenericMarshaler.ToString(arg_0);
+            ((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).Src = GenericMarshaler.ToString(arg_0);
         }
         catch (PyInterruptContextException) { }
         catch (Exception exc) { ExchangeHost.ReportException(exc); }
@@ -95,7 +95,7 @@ public static unsafe class WrpCs_AmpImage_4B61A1AE
     {
         try
         {
-            ((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).Alt = (System.String)GenericMarshaler.ToString(arg_0);
+            ((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).Alt = GenericMarshaler.ToString(arg_0);
         }
         catch (PyInterruptContextException) { }
         catch (Exception exc) { ExchangeHost.ReportException(exc); }

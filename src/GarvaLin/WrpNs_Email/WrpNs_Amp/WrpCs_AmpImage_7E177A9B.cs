@@ -92,7 +92,7 @@ return 0; }
     {
         try
         {
-          return (object)ToNotNullInstance(iarg_0) is Aspose.Email.Amp.AmpImage ? 1 : 0;
+          return ToNotNullInstance(iarg_0) is Aspose.Email.Amp.AmpImage ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {

@@ -22,12 +22,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         
@@ -39,12 +39,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         
@@ -56,12 +56,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
 
@@ -76,12 +76,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         

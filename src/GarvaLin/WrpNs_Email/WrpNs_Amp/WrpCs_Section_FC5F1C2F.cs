@@ -20,12 +20,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         
@@ -37,12 +37,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         
@@ -54,12 +54,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
 
@@ -75,12 +75,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (int)0;
+                return 0;
             }
         }
         
@@ -112,12 +112,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         
@@ -150,12 +150,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Amp
             }
             catch (PyInterruptContextException)
             {
-                return (System.IntPtr)0;
+                return 0;
             }
             catch (Exception __e)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(__e);
-                return (System.IntPtr)0;
+                return 0;
             }
         }
         

@@ -126,7 +126,7 @@ catch (Exception _ex_) {
 public unsafe static int btp_GetType(int arg_self, void** argOut_0)
 {
 try {
-	*(argOut_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(Aspose.Email.Calendar.AppointmentAction)arg_self).GetType()).ToPointer();
+	*(argOut_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.AppointmentAction)arg_self).GetType()).ToPointer();
 	return 1;
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException) {

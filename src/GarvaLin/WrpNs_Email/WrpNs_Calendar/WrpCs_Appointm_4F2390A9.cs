@@ -49,7 +49,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
       try {
         var self = (Aspose.Email.Calendar.AppointmentLoadOptions)
           GenericMarshaler.ToObjInstance(arg_self);
-        self.IgnoreSmtpAddressCheck = (System.Boolean)arg_0;
+        self.IgnoreSmtpAddressCheck = arg_0;
       }
       catch(PyInterruptContextException) { }
       catch(Exception ex) {
@@ -73,7 +73,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
       try {
         var self = (Aspose.Email.Calendar.AppointmentLoadOptions)
           GenericMarshaler.ToObjInstance(arg_self);
-        self.ApplyLocalTZ = (System.Boolean)arg_0;
+        self.ApplyLocalTZ = arg_0;
       }
       catch(PyInterruptContextException) { }
       catch(Exception ex) {
@@ -97,7 +97,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
       try {
         var self = (Aspose.Email.Calendar.AppointmentLoadOptions)
           GenericMarshaler.ToObjInstance(arg_self);
-        self.DetectEncoding = (System.Boolean)arg_0;
+        self.DetectEncoding = arg_0;
       }
       catch(PyInterruptContextException) { }
       catch(Exception ex) {
@@ -124,7 +124,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
       try {
         var self = (Aspose.Email.Calendar.AppointmentLoadOptions)
           GenericMarshaler.ToObjInstance(arg_self);
-        self.EventIndex = (System.Int32)arg_0;
+        self.EventIndex = arg_0;
       }
       catch(PyInterruptContextException) { }
       catch(Exception ex) {

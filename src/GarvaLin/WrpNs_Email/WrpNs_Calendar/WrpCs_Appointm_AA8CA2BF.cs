@@ -1431,13 +1431,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 // Null is let through before the type test because "null as Appointment" is also
                 // null and would otherwise be reported as a type mismatch (0).
                 if (srcInst == null) {
-                    *oarg_1 = (nint)GenericMarshaler.FromObjInstance(srcInst);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(srcInst);
                     return 1;
                 }
 
                 var dstInst = srcInst as Aspose.Email.Calendar.Appointment;
                 if (dstInst != null) {
-                    *oarg_1 = (nint)GenericMarshaler.FromObjInstance(dstInst);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(dstInst);
                     return 1;
                 }
                 // Zero means "not an Appointment". It is distinct from -1 so the host can tell a
@@ -1460,7 +1460,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
             try {
                 var srcInst = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Email.Calendar.Appointment;
                 if (srcInst != null) {
-                    *oarg_1 = (nint)GenericMarshaler.FromObjInstance(srcInst);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(srcInst);
                     return 1;
                 }
                 return 0;
@@ -1504,7 +1504,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
         {
             try {
-                *oarg_1 = (nint)GenericMarshaler.FromObjInstance((Aspose.Email.Calendar.Appointment)GenericMarshaler.ToObjInstance(iarg_0));
+                *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.Email.Calendar.Appointment)GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -1520,7 +1520,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         public static unsafe int btp_TypeOf(nint* oarg_0)
         {
             try {
-                *oarg_0 = (nint)GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Calendar.Appointment));
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Calendar.Appointment));
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

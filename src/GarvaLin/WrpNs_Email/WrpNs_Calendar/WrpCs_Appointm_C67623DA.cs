@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 object iarg_2 = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Only a boxed value of this exact enum passes. A boxed plain int does not, even
                 // if it holds a valid member value.
-                if (!((object)iarg_2 is Aspose.Email.Calendar.AppointmentStatus))
+                if (!(iarg_2 is Aspose.Email.Calendar.AppointmentStatus))
                     return 0; // Incompatible instance
                 *oarg_1 = unchecked((int)((Aspose.Email.Calendar.AppointmentStatus)iarg_2));
                 // The unchecked conversion gives the raw member value, so any value this enum can

@@ -26,7 +26,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 object iarg_2 = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // The test matches only a boxed value of this enum type. A boxed int holding the
                 // same number is rejected.
-                if (!((object)iarg_2 is Aspose.Email.Calendar.AppointmentTransparency))
+                if (!(iarg_2 is Aspose.Email.Calendar.AppointmentTransparency))
                     return 0; // Incompatible instance
                 *oarg_1 = unchecked((int)((Aspose.Email.Calendar.AppointmentTransparency)iarg_2));
                 // The value goes out as its raw number through an unchecked conversion, so no

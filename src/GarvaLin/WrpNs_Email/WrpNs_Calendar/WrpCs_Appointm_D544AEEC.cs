@@ -26,7 +26,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 object iarg_2 = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Only a boxed value of this enum type is accepted. A boxed int with a matching
                 // number is not.
-                if (!((object)iarg_2 is Aspose.Email.Calendar.AppointmentFlags))
+                if (!(iarg_2 is Aspose.Email.Calendar.AppointmentFlags))
                     return 0; // Incompatible instance
                 *oarg_1 = unchecked((int)((Aspose.Email.Calendar.AppointmentFlags)iarg_2));
                 // The conversion is unchecked, so combined bit values pass through as a single

@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
 
             // A zero pointer tells the host that construction failed; any pending error has
             // already been reported or is an interrupt.
-            return (IntPtr)0;
+            return 0;
         }
 
         public static IntPtr call_000_CreateAsHtml()
@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ExchangeHost.ReportException(exc);
             }
 
-            return (IntPtr)0;
+            return 0;
         }
 
         public static IntPtr get_DescriptionFormat(IntPtr arg_self)
@@ -74,7 +74,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ExchangeHost.ReportException(exc);
             }
 
-            return (IntPtr)0;
+            return 0;
         }
 
         public static unsafe void set_DescriptionFormat(IntPtr arg_self, PyStringArg* arg_0)
@@ -110,7 +110,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ExchangeHost.ReportException(exc);
             }
 
-            return (IntPtr)0;
+            return 0;
         }
 
         public static unsafe void set_OrganizerFormat(IntPtr arg_self, PyStringArg* arg_0)
@@ -144,7 +144,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ExchangeHost.ReportException(exc);
             }
 
-            return (IntPtr)0;
+            return 0;
         }
 
         public static unsafe void set_TimezoneFormat(IntPtr arg_self, PyStringArg* arg_0)
@@ -178,7 +178,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ExchangeHost.ReportException(exc);
             }
 
-            return (IntPtr)0;
+            return 0;
         }
 
         public static unsafe void set_TitleFormat(IntPtr arg_self, PyStringArg* arg_0)
@@ -212,7 +212,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ExchangeHost.ReportException(exc);
             }
 
-            return (IntPtr)0;
+            return 0;
         }
 
         public static unsafe void set_LocationFormat(IntPtr arg_self, PyStringArg* arg_0)
@@ -246,7 +246,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ExchangeHost.ReportException(exc);
             }
 
-            return (IntPtr)0;
+            return 0;
         }
 
         public static unsafe void set_EndDateFormat(IntPtr arg_self, PyStringArg* arg_0)
@@ -280,7 +280,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ExchangeHost.ReportException(exc);
             }
 
-            return (IntPtr)0;
+            return 0;
         }
 
         public static unsafe void set_StartDateFormat(IntPtr arg_self, PyStringArg* arg_0)
@@ -314,7 +314,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ExchangeHost.ReportException(exc);
             }
 
-            return (IntPtr)0;
+            return 0;
         }
 
         public static unsafe void set_CssStyles(IntPtr arg_self, PyStringArg* arg_0)

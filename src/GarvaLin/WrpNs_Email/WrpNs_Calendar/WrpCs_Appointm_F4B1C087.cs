@@ -26,7 +26,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 object iarg_2 = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Only a boxed value of this enum type passes. A boxed int with the same number
                 // does not.
-                if (!((object)iarg_2 is Aspose.Email.Calendar.AppointmentAction))
+                if (!(iarg_2 is Aspose.Email.Calendar.AppointmentAction))
                     return 0; // Incompatible instance
                 *oarg_1 = unchecked((int)((Aspose.Email.Calendar.AppointmentAction)iarg_2));
                 // The raw value is converted unchecked and sent to the host.

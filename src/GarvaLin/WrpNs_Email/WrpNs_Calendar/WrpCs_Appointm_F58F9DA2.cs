@@ -26,7 +26,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 object iarg_2 = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Only a boxed value of this enum type matches. A boxed int holding a valid number
                 // does not.
-                if (!((object)iarg_2 is Aspose.Email.Calendar.AppointmentMethodType))
+                if (!(iarg_2 is Aspose.Email.Calendar.AppointmentMethodType))
                     return 0; // Incompatible instance
                 *oarg_1 = unchecked((int)((Aspose.Email.Calendar.AppointmentMethodType)iarg_2));
                 // The unchecked conversion passes the raw number to the host.

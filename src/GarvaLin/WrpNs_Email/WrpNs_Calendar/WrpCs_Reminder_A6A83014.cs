@@ -23,10 +23,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 				ReminderAttendee vio = new ReminderAttendee(GenericMarshaler.ToString(arg_0));
 				return GenericMarshaler.FromNotNullInstance(vio);
 			} catch (PyInterruptContextException) {
-				return (IntPtr) 0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr) 0;
+				return 0;
 			}
 		}
 
@@ -40,10 +40,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 				string vio = cso.Address;
 				return GenericMarshaler.FromString(vio, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
-				return (IntPtr) 0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr) 0;
+				return 0;
 			}
 		}
 

@@ -19,10 +19,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 				var vio = new ReminderAttendeeCollection();
 				return GenericMarshaler.FromNotNullInstance(vio);
 			} catch (PyInterruptContextException) {
-				return (IntPtr) 0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr) 0;
+				return 0;
 			}
 		}
 

@@ -23,10 +23,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 				ReminderAttachment vio = new ReminderAttachment(GenericMarshaler.ToBytes(arg_0));
 				return GenericMarshaler.FromNotNullInstance(vio);
 			} catch (PyInterruptContextException) {
-				return (IntPtr) 0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr) 0;
+				return 0;
 			}
 		}
 
@@ -38,10 +38,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 				ReminderAttachment vio = new ReminderAttachment(StrCodeWrapper.ToUri(arg_0));
 				return GenericMarshaler.FromNotNullInstance(vio);
 			} catch (PyInterruptContextException) {
-				return (IntPtr) 0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr) 0;
+				return 0;
 			}
 		}
 
@@ -55,10 +55,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 				byte[] vio = cso.BinaryData;
 				return GenericMarshaler.FromBytes(vio);
 			} catch (PyInterruptContextException) {
-				return (IntPtr) 0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr) 0;
+				return 0;
 			}
 		}
 
@@ -87,10 +87,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 				Uri vio = cso.Uri;
 				return StrCodeWrapper.FromUri(vio, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
-				return (IntPtr) 0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (IntPtr) 0;
+				return 0;
 			}
 		}
 

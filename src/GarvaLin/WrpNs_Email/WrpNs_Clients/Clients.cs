@@ -17,9 +17,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             // The three strings are passed on in the order given. A zero return means failure and
             // is never a valid instance handle.
-            try { return GenericMarshaler.FromObjInstance(Aspose.Email.Clients.TokenProvider.Outlook.GetInstance((string)GenericMarshaler.ToString(arg_0), (string)GenericMarshaler.ToString(arg_1), (string)GenericMarshaler.ToString(arg_2))); }
-            catch (PyInterruptContextException) { return (nint)0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return (nint)0; }
+            try { return GenericMarshaler.FromObjInstance(Aspose.Email.Clients.TokenProvider.Outlook.GetInstance(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2))); }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
     }
     /// <summary>
@@ -30,16 +30,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
     {
         public static nint ctor_000_PageInfo(int arg_0)
         {
-            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.PageInfo((int)arg_0)); }
-            catch (PyInterruptContextException) { return (nint)0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return (nint)0; }
+            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.PageInfo(arg_0)); }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static nint ctor_001_PageInfo(int arg_0, int arg_1)
         {
-            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.PageInfo((int)arg_0, (int)arg_1)); }
-            catch (PyInterruptContextException) { return (nint)0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return (nint)0; }
+            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.PageInfo(arg_0, arg_1)); }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -48,16 +48,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static nint ctor_002_PageInfo(int arg_0, int arg_1, int arg_2, [MarshalAs(UnmanagedType.I1)] bool arg_3)
         {
-            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.PageInfo((int)arg_0, (int)arg_1, (int)arg_2, (bool)arg_3)); }
-            catch (PyInterruptContextException) { return (nint)0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return (nint)0; }
+            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.PageInfo(arg_0, arg_1, arg_2, arg_3)); }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static nint ctor_003_PageInfo(int arg_0, int arg_1, int arg_2, int arg_3, [MarshalAs(UnmanagedType.I1)] bool arg_4)
         {
-            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.PageInfo((int)arg_0, (int)arg_1, (int)arg_2, (int)arg_3, (bool)arg_4)); }
-            catch (PyInterruptContextException) { return (nint)0; }
-            catch (Exception ex) { ExchangeHost.ReportException(ex); return (nint)0; }
+            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.PageInfo(arg_0, arg_1, arg_2, arg_3, arg_4)); }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static int get_PageOffset(nint arg_self)
@@ -73,7 +73,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static void set_PageOffset(nint arg_self, int arg_0)
         {
-            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).PageOffset = (int)arg_0; }
+            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).PageOffset = arg_0; }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -91,7 +91,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static void set_AbsoluteOffset(nint arg_self, int arg_0)
         {
-            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).AbsoluteOffset = (int)arg_0; }
+            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).AbsoluteOffset = arg_0; }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -110,7 +110,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 
         public static void set_LastPage(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
         {
-            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).LastPage = (bool)arg_0; }
+            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).LastPage = arg_0; }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -128,7 +128,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static void set_TotalCount(nint arg_self, int arg_0)
         {
-            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).TotalCount = (int)arg_0; }
+            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).TotalCount = arg_0; }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -146,7 +146,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static void set_ItemsPerPage(nint arg_self, int arg_0)
         {
-            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).ItemsPerPage = (int)arg_0; }
+            try { ((Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self)).ItemsPerPage = arg_0; }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -281,7 +281,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static unsafe void call_000_GetStream(nint arg_self, PyStringArg* arg_0, int arg_1, PyCollectionArg* argRes)
         {
-            try { ProtoObjectMarshaler.FromProtoImplInstance(((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).GetStream((string)GenericMarshaler.ToString(arg_0), (int)arg_1), argRes); }
+            try { ProtoObjectMarshaler.FromProtoImplInstance(((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).GetStream(GenericMarshaler.ToString(arg_0), arg_1), argRes); }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -312,7 +312,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static unsafe void set_Address(nint arg_self, PyStringArg* arg_0)
         {
-            try { ((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).Address = (string)GenericMarshaler.ToString(arg_0); }
+            try { ((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).Address = GenericMarshaler.ToString(arg_0); }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -329,7 +329,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static void set_Port(nint arg_self, int arg_0)
         {
-            try { ((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).Port = (int)arg_0; }
+            try { ((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).Port = arg_0; }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -346,7 +346,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 
         public static unsafe void set_Username(nint arg_self, PyStringArg* arg_0)
         {
-            try { ((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).Username = (string)GenericMarshaler.ToString(arg_0); }
+            try { ((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).Username = GenericMarshaler.ToString(arg_0); }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -366,7 +366,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static unsafe void set_Password(nint arg_self, PyStringArg* arg_0)
         {
-            try { ((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).Password = (string)GenericMarshaler.ToString(arg_0); }
+            try { ((Aspose.Email.Clients.Proxy)GenericMarshaler.ToObjInstance(arg_self)).Password = GenericMarshaler.ToString(arg_0); }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
@@ -465,7 +465,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         /// </summary>
         public static unsafe nint ctor_000_SocksProxy(PyStringArg* arg_0, int arg_1)
         {
-            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.SocksProxy((string)GenericMarshaler.ToString(arg_0), (int)arg_1)); }
+            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.SocksProxy(GenericMarshaler.ToString(arg_0), arg_1)); }
             catch (PyInterruptContextException) { return default(nint); }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default(nint); }
         }
@@ -478,7 +478,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             // The third argument is a byte cast to SocksVersion, with no check that it is one of
             // the values exposed by the version class below.
-            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.SocksProxy((string)GenericMarshaler.ToString(arg_0), (int)arg_1, (Aspose.Email.Clients.SocksVersion)arg_2)); }
+            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.SocksProxy(GenericMarshaler.ToString(arg_0), arg_1, (Aspose.Email.Clients.SocksVersion)arg_2)); }
             catch (PyInterruptContextException) { return default(nint); }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default(nint); }
         }
@@ -488,7 +488,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             // This overload takes a second string after the port. It is forwarded unchanged, and
             // its meaning is decided by the library constructor.
-            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.SocksProxy((string)GenericMarshaler.ToString(arg_0), (int)arg_1, (string)GenericMarshaler.ToString(arg_2))); }
+            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.SocksProxy(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2))); }
             catch (PyInterruptContextException) { return default(nint); }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default(nint); }
         }
@@ -501,7 +501,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             // Both strings after the port are passed in order, so swapping them on the script side
             // changes which credential is which.
-            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.SocksProxy((string)GenericMarshaler.ToString(arg_0), (int)arg_1, (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3))); }
+            try { return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.SocksProxy(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3))); }
             catch (PyInterruptContextException) { return default(nint); }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return default(nint); }
         }

@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             {
                 // Undefined is 0, the same as the failure return, though these constant returns
                 // cannot throw.
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 // Successfully is 1; Failed is 2 and Cancelled is 3 in the getters below.
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (int)2;
+                return 2;
             }
             catch (PyInterruptContextException)
             {
@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (int)3;
+                return 3;
             }
             catch (PyInterruptContextException)
             {

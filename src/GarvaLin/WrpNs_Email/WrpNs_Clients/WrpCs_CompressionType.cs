@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 // NotDefined is -1, which keeps it distinct from the zero returned on failure.
-                return (int)-1;
+                return -1;
             }
             catch (PyInterruptContextException)
             {
@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             {
                 // None is 0, the same as the failure value; this getter has no operation that can
                 // fail.
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {

@@ -154,7 +154,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.Clients.ConnectionState)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.ConnectionState)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

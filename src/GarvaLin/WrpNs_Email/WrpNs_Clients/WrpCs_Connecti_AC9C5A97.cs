@@ -153,7 +153,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.Clients.ConnectionAsgmtType)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.ConnectionAsgmtType)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

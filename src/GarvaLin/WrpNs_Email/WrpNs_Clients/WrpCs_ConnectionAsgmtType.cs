@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 // UseMainOrDefault is 0, the same value that failure returns would produce.
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
@@ -34,7 +34,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 // UseMain is 1 and UseDefault is 2.
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
@@ -51,7 +51,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (int)2;
+                return 2;
             }
             catch (PyInterruptContextException)
             {

@@ -15,7 +15,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 // Open is 1 and Broken is 16, so no state maps to the zero failure value.
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (int)16;
+                return 16;
             }
             catch (PyInterruptContextException)
             {

@@ -70,16 +70,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CreateConnection());
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CreateConnection());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -91,16 +91,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CreateConnection(System.Convert.ToBoolean(iarg_0)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CreateConnection(System.Convert.ToBoolean(iarg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -148,16 +148,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetCapabilities());
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetCapabilities());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -232,12 +232,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -345,16 +345,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).UsePipelining);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).UsePipelining);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -388,12 +388,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -614,16 +614,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Proxy);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Proxy);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -730,12 +730,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -765,12 +765,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -796,16 +796,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).TokenProvider);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).TokenProvider);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -840,12 +840,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -895,16 +895,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CurrentConnection);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.EmailClient)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CurrentConnection);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -1027,7 +1027,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                System.Object v_src_obj = (System.Object)
+                System.Object v_src_obj =
                     Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null source counts as a successful cast, and the null is marshaled out through
                 // FromObjInstance instead of being rejected.
@@ -1068,7 +1068,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             {
                 // ToNotNullInstance is used here, unlike CastTo, so a null handle goes down the
                 // exception path and gives -1.
-                System.Object v_src_obj = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                System.Object v_src_obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
                 Aspose.Email.Clients.EmailClient v_tgt4 = v_src_obj as Aspose.Email.Clients.EmailClient;
                 if (v_tgt4 != null)
                 {
@@ -1097,7 +1097,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             // As in CastAs, an exception from ToNotNullInstance is reported here and gives -1.
             try
             {
-                System.Object v_src_obj = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                System.Object v_src_obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
                 Aspose.Email.Clients.EmailClient v_tgt4 = v_src_obj as Aspose.Email.Clients.EmailClient;
                 return (v_tgt4 != null) ? 1 : 0;
             }

@@ -19,16 +19,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             {
                 // A zero handle from this call means an error was reported or an interrupt
                 // occurred.
-                return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Clients.TokenProvider.Google.GetInstance(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_2)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Clients.TokenProvider.Google.GetInstance(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_2)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException((System.Exception)ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

@@ -27,12 +27,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (PyInterruptContextException bf5)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex2)
             {
                 ExchangeHost.ReportException(ex2);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -55,12 +55,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (PyInterruptContextException bfa)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex2)
             {
                 ExchangeHost.ReportException(ex2);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -140,12 +140,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (PyInterruptContextException bfa)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex2)
             {
                 ExchangeHost.ReportException(ex2);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

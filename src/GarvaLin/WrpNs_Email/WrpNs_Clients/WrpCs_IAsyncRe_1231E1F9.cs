@@ -78,12 +78,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (PyInterruptContextException bf9)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex4)
             {
                 ExchangeHost.ReportException(ex4);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

@@ -27,12 +27,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             }
             catch (PyInterruptContextException bf6)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception ex3)
             {
                 ExchangeHost.ReportException(ex3);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

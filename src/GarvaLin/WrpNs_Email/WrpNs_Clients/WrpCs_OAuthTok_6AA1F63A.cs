@@ -54,7 +54,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try {
                 var argCsSelf = (global::Aspose.Email.Clients.OAuthToken)GenericMarshaler.ToObjInstance(arg_self);
                 var result__gen = argCsSelf.TokenType;
-                return (int)result__gen;
+                return result__gen;
             } catch (PyInterruptContextException) { return 0;} catch (Exception exc__gen) { ExchangeHost.ReportException(exc__gen); return 0; }
         }
         public static nint get_Token(nint arg_self) {

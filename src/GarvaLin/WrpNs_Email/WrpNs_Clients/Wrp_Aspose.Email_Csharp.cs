@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 // The result of `new` is never null, so the not-null conversion is used for it.
-                return (nint)GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Clients.SocksProxy((string)GenericMarshaler.ToString(arg_0), arg_1)); ;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Clients.SocksProxy(GenericMarshaler.ToString(arg_0), arg_1)); ;
             }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (nint)GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Clients.SocksProxy((string)GenericMarshaler.ToString(arg_0), arg_1, (global::Aspose.Email.Clients.SocksVersion)arg_2)); ;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Clients.SocksProxy(GenericMarshaler.ToString(arg_0), arg_1, (global::Aspose.Email.Clients.SocksVersion)arg_2)); ;
             }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (nint)GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Clients.SocksProxy((string)GenericMarshaler.ToString(arg_0), arg_1, (string)GenericMarshaler.ToString(arg_2))); ;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Clients.SocksProxy(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2))); ;
             }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
@@ -60,7 +60,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                return (nint)GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Clients.SocksProxy((string)GenericMarshaler.ToString(arg_0), arg_1, (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3))); ;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Clients.SocksProxy(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3))); ;
             }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
@@ -309,7 +309,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static nint call_000_GetAccessToken(nint arg_self)
         {
             try
-            { return (nint)GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).GetAccessToken()); }
+            { return GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).GetAccessToken()); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
@@ -321,7 +321,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static nint call_001_GetAccessToken(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
         {
             try
-            { return (nint)GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).GetAccessToken(arg_0)); }
+            { return GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).GetAccessToken(arg_0)); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
@@ -333,7 +333,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static unsafe nint call_000_GetInstance(PyStringArg* arg_0, PyStringArg* arg_1, PyStringArg* arg_2, PyStringArg* arg_3)
         {
             try
-            { return (nint)GenericMarshaler.FromObjInstance(global::Aspose.Email.Clients.TokenProvider.GetInstance((string)GenericMarshaler.ToString(arg_0), (string)GenericMarshaler.ToString(arg_1), (string)GenericMarshaler.ToString(arg_2), (string)GenericMarshaler.ToString(arg_3))); }
+            { return GenericMarshaler.FromObjInstance(global::Aspose.Email.Clients.TokenProvider.GetInstance(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3))); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
@@ -367,7 +367,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static nint get_Login(nint arg_self)
         {
             try
-            { return (nint)GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).Login, PyExceptionOrigin.PyInterrupt); }
+            { return GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).Login, PyExceptionOrigin.PyInterrupt); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
@@ -379,7 +379,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static unsafe void set_Login(nint arg_self, PyStringArg* arg_0)
         {
             try
-            { ((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).Login = (string)GenericMarshaler.ToString(arg_0); }
+            { ((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).Login = GenericMarshaler.ToString(arg_0); }
             catch(PyInterruptContextException) {            }
             catch(Exception e1) { ExchangeHost.ReportException(e1); }
         }
@@ -387,7 +387,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static nint get_Password(nint arg_self)
         {
             try
-            { return (nint)GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).Password, PyExceptionOrigin.PyInterrupt); }
+            { return GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).Password, PyExceptionOrigin.PyInterrupt); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
@@ -395,7 +395,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static unsafe void set_Password(nint arg_self, PyStringArg* arg_0)
         {
             try
-            { ((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).Password = (string)GenericMarshaler.ToString(arg_0); }
+            { ((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).Password = GenericMarshaler.ToString(arg_0); }
             catch(PyInterruptContextException) {            }
             catch(Exception e1) { ExchangeHost.ReportException(e1); }
         }
@@ -406,7 +406,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static nint get_RequestUrl(nint arg_self)
         {
             try
-            { return (nint)GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).RequestUrl, PyExceptionOrigin.PyInterrupt); }
+            { return GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).RequestUrl, PyExceptionOrigin.PyInterrupt); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
@@ -414,7 +414,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static nint get_ClientId(nint arg_self)
         {
             try
-            { return (nint)GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).ClientId, PyExceptionOrigin.PyInterrupt); }
+            { return GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).ClientId, PyExceptionOrigin.PyInterrupt); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
@@ -422,7 +422,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static nint get_ClientSecret(nint arg_self)
         {
             try
-            { return (nint)GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).ClientSecret, PyExceptionOrigin.PyInterrupt); }
+            { return GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).ClientSecret, PyExceptionOrigin.PyInterrupt); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
@@ -430,7 +430,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static nint get_RefreshToken(nint arg_self)
         {
             try
-            { return (nint)GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).RefreshToken, PyExceptionOrigin.PyInterrupt); }
+            { return GenericMarshaler.FromString(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).RefreshToken, PyExceptionOrigin.PyInterrupt); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }

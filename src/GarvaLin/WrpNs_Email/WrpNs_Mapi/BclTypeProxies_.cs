@@ -165,7 +165,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.Mapi.MapiTaskState)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Mapi.MapiTaskState)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -327,7 +327,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.Mapi.MapiTaskStatus)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Mapi.MapiTaskStatus)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -487,7 +487,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.Mapi.MapiTaskMode)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Mapi.MapiTaskMode)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -648,7 +648,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.Mapi.MapiTaskFlags)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Mapi.MapiTaskFlags)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -125,7 +125,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static int btp_GetType(int arg_self, void** argOut_0) {
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(((Object)(ContactSaveFormat)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((ContactSaveFormat)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) {

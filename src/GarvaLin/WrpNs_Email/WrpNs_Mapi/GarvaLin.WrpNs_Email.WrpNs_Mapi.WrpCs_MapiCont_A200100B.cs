@@ -418,7 +418,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 var o = (Aspose.Email.Mapi.MapiContactNamePropertySet)GenericMarshaler.ToObjInstance(self);
-                o.FileUnderID = (uint)iarg_0;
+                o.FileUnderID = iarg_0;
             }
             catch (PyInterruptContextException)
             {

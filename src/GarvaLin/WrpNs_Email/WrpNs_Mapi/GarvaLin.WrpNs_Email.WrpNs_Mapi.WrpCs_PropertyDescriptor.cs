@@ -21,11 +21,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.PropertyDescriptor.GetInstance(arg_0, (Aspose.Email.Mapi.PropertyDataType)arg_1));
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
         public static unsafe IntPtr call_001_GetInstance(Int64 arg_0)
@@ -35,11 +35,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.PropertyDescriptor.GetInstance(arg_0));
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
         /// <summary>
@@ -50,14 +50,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.PropertyDescriptor.GetInstance(arg_0, (Aspose.Email.Mapi.PropertyDataType)arg_1, GenericMarshaler.ToGuid((void*)arg_2)));
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.PropertyDescriptor.GetInstance(arg_0, (Aspose.Email.Mapi.PropertyDataType)arg_1, GenericMarshaler.ToGuid(arg_2)));
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
         /// <summary>
@@ -68,14 +68,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.PropertyDescriptor.GetInstance(GenericMarshaler.ToString(arg_0), (Aspose.Email.Mapi.PropertyDataType)arg_1, GenericMarshaler.ToGuid((void*)arg_2)));
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.PropertyDescriptor.GetInstance(GenericMarshaler.ToString(arg_0), (Aspose.Email.Mapi.PropertyDataType)arg_1, GenericMarshaler.ToGuid(arg_2)));
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
         public static unsafe IntPtr call_004_GetInstance(IntPtr arg_0)
@@ -87,11 +87,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.PropertyDescriptor.GetInstance((Aspose.Email.Mapi.MapiProperty)GenericMarshaler.ToObjInstance(arg_0)));
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
         /// <summary>
@@ -104,11 +104,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.PropertyDescriptor.Parse(GenericMarshaler.ToString(arg_0)));
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
         // Instance Method Wrappers
@@ -170,11 +170,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromString(((Aspose.Email.Mapi.PropertyDescriptor)GenericMarshaler.ToObjInstance(arg_self)).CanonicalName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
         public static unsafe IntPtr get_Name(IntPtr arg_self)
@@ -184,11 +184,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromString(((Aspose.Email.Mapi.PropertyDescriptor)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

@@ -15,11 +15,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromObjInstance(new Aspose.Email.Mapi.WebDavContactSaveOptions());
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
         public static unsafe IntPtr get_Default()
@@ -31,11 +31,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.WebDavContactSaveOptions.Default);
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
     }

@@ -106,7 +106,7 @@ public static IntPtr get_Content(IntPtr arg_self) {
 try {
 // Content goes through the variant marshaler, so the host receives whatever Python type matches
 // the runtime value rather than one fixed wrapper type.
-return VariantMarshaler.FromVariant((object)((Aspose.Email.Mapi.MapiRecipient)GenericMarshaler.ToObjInstance(arg_self)).Content, PyExceptionOrigin.PyInterrupt);
+return VariantMarshaler.FromVariant(((Aspose.Email.Mapi.MapiRecipient)GenericMarshaler.ToObjInstance(arg_self)).Content, PyExceptionOrigin.PyInterrupt);
 } catch (PyInterruptContextException e) {
 return IntPtr.Zero;
 } catch (Exception e) {

@@ -524,7 +524,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 OleDocumentFormat val1; var rVal0 = GenericMarshaler.ToNotNullInstance(arg_0);
                 // The input is required to be non-null by ToNotNullInstance. Only a type mismatch
                 // gives 0.
-                if ((object)(val1 = rVal0 as OleDocumentFormat) != null) { *argOut_1 = GenericMarshaler.FromObjInstance(val1).ToPointer(); return 1; }
+                if ((val1 = rVal0 as OleDocumentFormat) != null) { *argOut_1 = GenericMarshaler.FromObjInstance(val1).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -898,7 +898,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 PidLidPropertyDescriptor val1; var rVal0 = GenericMarshaler.ToNotNullInstance(arg_0);
                 // Only a non-null PidLidPropertyDescriptor gives 1. Any other type gives 0.
-                if ((object)(val1 = rVal0 as PidLidPropertyDescriptor) != null) { *argOut_1 = GenericMarshaler.FromObjInstance(val1).ToPointer(); return 1; }
+                if ((val1 = rVal0 as PidLidPropertyDescriptor) != null) { *argOut_1 = GenericMarshaler.FromObjInstance(val1).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException)

@@ -245,7 +245,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Content is boxed to object and goes through the variant marshaler, so the host
                 // receives whatever runtime type Content holds rather than a fixed wrapper type.
-                return VariantMarshaler.FromVariant((object)((ASemMapi.MapiPropertyStream)GenericMarshaler.ToObjInstance(arg_self)).Content, PyExceptionOrigin.PyInterrupt);
+                return VariantMarshaler.FromVariant(((ASemMapi.MapiPropertyStream)GenericMarshaler.ToObjInstance(arg_self)).Content, PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception ex) { ExchangeHost.ReportException(ex); return 0; }

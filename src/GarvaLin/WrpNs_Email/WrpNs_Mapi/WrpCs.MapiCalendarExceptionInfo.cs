@@ -376,7 +376,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                  
                 int result_inst__ = self_inst__.ReminderDelta;
 
-                return (int) result_inst__;
+                return result_inst__;
             }
             catch (PyInterruptContextException)
             {
@@ -592,7 +592,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                  
                 int result_inst__ = self_inst__.SubType;
 
-                return (int) result_inst__;
+                return result_inst__;
             }
             catch (PyInterruptContextException)
             {

@@ -18,12 +18,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -38,12 +38,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
     }

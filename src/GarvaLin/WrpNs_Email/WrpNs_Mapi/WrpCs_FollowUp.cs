@@ -21,12 +21,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Mapi.FollowUpOptions());
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 // Any other managed exception is handed to the host so Python can raise it. The
                 // zero return tells the caller to check for that pending error.
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -39,10 +39,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Mapi.FollowUpOptions(GenericMarshaler.ToString(iarg_0)));
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -56,10 +56,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Mapi.FollowUpOptions(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToDateTime(iarg_1), GenericMarshaler.ToDateTime(iarg_2)));
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -72,10 +72,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Mapi.FollowUpOptions(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToDateTime(iarg_1), GenericMarshaler.ToDateTime(iarg_2), GenericMarshaler.ToDateTime(iarg_3)));
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -91,10 +91,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // PyInterruptContextException.
                 return GenericMarshaler.FromString(((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).FlagRequest, PyExceptionOrigin.PyInterrupt);
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -124,10 +124,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromDateTime(((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).StartDate, PyExceptionOrigin.PyInterrupt);
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -153,10 +153,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromDateTime(((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).DueDate, PyExceptionOrigin.PyInterrupt);
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -178,10 +178,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromDateTime(((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).ReminderTime, PyExceptionOrigin.PyInterrupt);
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -203,10 +203,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromString(((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).RecipientsFlagRequest, PyExceptionOrigin.PyInterrupt);
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -228,10 +228,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromDateTime(((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).RecipientsReminderTime, PyExceptionOrigin.PyInterrupt);
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -257,10 +257,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return Convert.ToInt32(((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).IsCompleted);
             } catch (PyInterruptContextException) {
-                return (Int32)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -269,10 +269,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromString(((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).Categories, PyExceptionOrigin.PyInterrupt);
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -294,10 +294,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromString(((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).VotingButtons, PyExceptionOrigin.PyInterrupt);
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -323,10 +323,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return ((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(self)).CodePage;
             } catch (PyInterruptContextException) {
-                return (Int32)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -438,10 +438,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 *oarg_1 = GenericMarshaler.FromObjInstance((global::Aspose.Email.Mapi.FollowUpOptions)GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             } catch (PyInterruptContextException) {
-                return (Int32)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (Int32)0;
+                return 0;
             }
         }
 
@@ -455,10 +455,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Mapi.FollowUpOptions));
                 return 1;
             } catch (PyInterruptContextException) {
-                return (Int32)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (Int32)0;
+                return 0;
             }
         }
     }
@@ -602,7 +602,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         public static unsafe void call_000_GetCategories(IntPtr iarg_0, VariantArg* rbpval)
         {
             try {
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance((object)global::Aspose.Email.Mapi.FollowUpManager.GetCategories((global::Aspose.Email.Mapi.MapiMessageItemBase)GenericMarshaler.ToObjInstance(iarg_0)));
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(global::Aspose.Email.Mapi.FollowUpManager.GetCategories((global::Aspose.Email.Mapi.MapiMessageItemBase)GenericMarshaler.ToObjInstance(iarg_0)));
                 return;
             } catch (PyInterruptContextException) {
                 return;
@@ -619,7 +619,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         public static unsafe void call_000_GetReactions(IntPtr iarg_0, VariantArg* rbpval)
         {
             try {
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance((object)global::Aspose.Email.Mapi.FollowUpManager.GetReactions((global::Aspose.Email.Mapi.MapiMessageItemBase)GenericMarshaler.ToObjInstance(iarg_0)));
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(global::Aspose.Email.Mapi.FollowUpManager.GetReactions((global::Aspose.Email.Mapi.MapiMessageItemBase)GenericMarshaler.ToObjInstance(iarg_0)));
                 return;
             } catch (PyInterruptContextException) {
                 return;
@@ -677,10 +677,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(global::Aspose.Email.Mapi.FollowUpManager.GetVotingButtons((global::Aspose.Email.Mapi.MapiMessageItemBase)GenericMarshaler.ToObjInstance(iarg_0)));
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -710,10 +710,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(global::Aspose.Email.Mapi.FollowUpManager.GetOptions((global::Aspose.Email.Mapi.MapiMessageItemBase)GenericMarshaler.ToObjInstance(iarg_0)));
             } catch (PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -727,10 +727,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Mapi.FollowUpManager));
                 return 1;
             } catch (PyInterruptContextException) {
-                return (Int32)0;
+                return 0;
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
-                return (Int32)0;
+                return 0;
             }
         }
     }

@@ -44,7 +44,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // A result of 0 can be a real tag or the default returned after a caught
                 // exception. The host has to inspect the error state to tell them apart.
-                return ((Aspose.Email.Mapi.INamedPropertyTagProvider)GenericMarshaler.ToObjInstance(arg_self)).GenerateNamedPropertyTag((System.Int64)arg_0);
+                return ((Aspose.Email.Mapi.INamedPropertyTagProvider)GenericMarshaler.ToObjInstance(arg_self)).GenerateNamedPropertyTag(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return default(System.Int64); }
 #pragma warning disable CS0168 // Variable is declared but never used
@@ -58,7 +58,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Overload that takes a numeric tag. call_001 below takes the property name as a
                 // string.
-                return ((Aspose.Email.Mapi.INamedPropertyTagProvider)GenericMarshaler.ToObjInstance(arg_self)).GetTagFromNamedProperty((System.Int64)arg_0);
+                return ((Aspose.Email.Mapi.INamedPropertyTagProvider)GenericMarshaler.ToObjInstance(arg_self)).GetTagFromNamedProperty(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e) { return default(System.Int64); }
 #pragma warning disable CS0168 // Variable is declared but never used

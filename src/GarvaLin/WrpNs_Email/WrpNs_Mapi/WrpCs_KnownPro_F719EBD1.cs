@@ -161,7 +161,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				// -> GenericMarshaler.ToString
 				// -> GenericMarshaler.FromObjInstance
 				
-				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(GenericMarshaler.ToString(arg_0), (PropertyDataType)arg_1, GenericMarshaler.ToGuid((void*)arg_2)));
+				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(GenericMarshaler.ToString(arg_0), (PropertyDataType)arg_1, GenericMarshaler.ToGuid(arg_2)));
 				
 			} catch (PyInterruptContextException e) {
 				// Disallowed - Possible interrupt, state undefined
@@ -188,7 +188,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				// -> GenericMarshaler.ToString
 				// -> GenericMarshaler.FromObjInstance
 				
-				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToGuid((void*)arg_1)));
+				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToGuid(arg_1)));
 				
 			} catch (PyInterruptContextException e) {
 				// Disallowed - Possible interrupt, state undefined
@@ -213,7 +213,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				// -> GenericMarshaler.ToObjInstance
 				// -> GenericMarshaler.FromObjInstance
 				
-				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(arg_0, (PropertyDataType)arg_1, GenericMarshaler.ToGuid((void*)arg_2)));
+				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(arg_0, (PropertyDataType)arg_1, GenericMarshaler.ToGuid(arg_2)));
 				
 			} catch (PyInterruptContextException e) {
 				// Disallowed - Possible interrupt, state undefined
@@ -236,7 +236,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				// -> GenericMarshaler.ToObjInstance
 				// -> GenericMarshaler.FromObjInstance
 				
-				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(arg_0, GenericMarshaler.ToGuid((void*)arg_1)));
+				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(arg_0, GenericMarshaler.ToGuid(arg_1)));
 				
 			} catch (PyInterruptContextException e) {
 				// Disallowed - Possible interrupt, state undefined

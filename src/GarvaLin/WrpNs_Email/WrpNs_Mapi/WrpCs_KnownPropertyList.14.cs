@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // The marshaler turns the library object into a value the host can hold, and the
                 // cast gives the pointer-sized type the host side expects. A zero result here
                 // means failure to the caller, so a successful hand-over must not yield zero.
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.DesignInProgress);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.DesignInProgress);
             }
             catch (PyInterruptContextException)
             {
@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.DisableFullFidelity);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.DisableFullFidelity);
             }
             catch (PyInterruptContextException)
             {
@@ -73,7 +73,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.DisableWinsock);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.DisableWinsock);
             }
             catch (PyInterruptContextException)
             {
@@ -94,7 +94,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.DlReportFlags);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.DlReportFlags);
             }
             catch (PyInterruptContextException)
             {
@@ -115,7 +115,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EformsForLocaleEntryid);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EformsForLocaleEntryid);
             }
             catch (PyInterruptContextException)
             {
@@ -135,7 +135,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EformsLocaleId);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EformsLocaleId);
             }
             catch (PyInterruptContextException)
             {
@@ -156,7 +156,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EformsRegistryEntryid);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EformsRegistryEntryid);
             }
             catch (PyInterruptContextException)
             {
@@ -177,7 +177,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAccessCategory);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAccessCategory);
             }
             catch (PyInterruptContextException)
             {
@@ -197,7 +197,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbActivationSchedule);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbActivationSchedule);
             }
             catch (PyInterruptContextException)
             {
@@ -217,7 +217,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbActivationStyle);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbActivationStyle);
             }
             catch (PyInterruptContextException)
             {
@@ -237,7 +237,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAddressEntryDisplayTable);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAddressEntryDisplayTable);
             }
             catch (PyInterruptContextException)
             {
@@ -258,7 +258,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAddressEntryDisplayTableMsdos);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAddressEntryDisplayTableMsdos);
             }
             catch (PyInterruptContextException)
             {
@@ -278,7 +278,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAddressSyntax);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAddressSyntax);
             }
             catch (PyInterruptContextException)
             {
@@ -298,7 +298,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAddressType);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAddressType);
             }
             catch (PyInterruptContextException)
             {
@@ -318,7 +318,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAdmd);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAdmd);
             }
             catch (PyInterruptContextException)
             {
@@ -338,7 +338,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAdminDescription);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAdminDescription);
             }
             catch (PyInterruptContextException)
             {
@@ -359,7 +359,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAdminDisplayName);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAdminDisplayName);
             }
             catch (PyInterruptContextException)
             {
@@ -379,7 +379,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAdminExtensionDll);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAdminExtensionDll);
             }
             catch (PyInterruptContextException)
             {
@@ -400,7 +400,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAliasedObjectName);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAliasedObjectName);
             }
             catch (PyInterruptContextException)
             {
@@ -420,7 +420,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAliasedObjectNameO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAliasedObjectNameO);
             }
             catch (PyInterruptContextException)
             {
@@ -440,7 +440,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAltRecipient);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAltRecipient);
             }
             catch (PyInterruptContextException)
             {
@@ -460,7 +460,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAltRecipientBl);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAltRecipientBl);
             }
             catch (PyInterruptContextException)
             {
@@ -480,7 +480,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAltRecipientBlO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAltRecipientBlO);
             }
             catch (PyInterruptContextException)
             {
@@ -500,7 +500,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAltRecipientO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAltRecipientO);
             }
             catch (PyInterruptContextException)
             {
@@ -520,7 +520,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAncestorId);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAncestorId);
             }
             catch (PyInterruptContextException)
             {
@@ -540,7 +540,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAnonymousAccess);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAnonymousAccess);
             }
             catch (PyInterruptContextException)
             {
@@ -560,7 +560,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAnonymousAccount);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAnonymousAccount);
             }
             catch (PyInterruptContextException)
             {
@@ -580,7 +580,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocNtAccount);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocNtAccount);
             }
             catch (PyInterruptContextException)
             {
@@ -600,7 +600,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocProtocolCfgNntp);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocProtocolCfgNntp);
             }
             catch (PyInterruptContextException)
             {
@@ -620,7 +620,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocProtocolCfgNntpO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocProtocolCfgNntpO);
             }
             catch (PyInterruptContextException)
             {
@@ -640,7 +640,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocRemoteDxa);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocRemoteDxa);
             }
             catch (PyInterruptContextException)
             {
@@ -660,7 +660,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocRemoteDxaO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssocRemoteDxaO);
             }
             catch (PyInterruptContextException)
             {
@@ -680,7 +680,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssociationLifetime);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAssociationLifetime);
             }
             catch (PyInterruptContextException)
             {
@@ -700,7 +700,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAttributeCertificate);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAttributeCertificate);
             }
             catch (PyInterruptContextException)
             {
@@ -720,7 +720,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthOrigBl);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthOrigBl);
             }
             catch (PyInterruptContextException)
             {
@@ -740,7 +740,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthOrigBlO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthOrigBlO);
             }
             catch (PyInterruptContextException)
             {
@@ -760,7 +760,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthenticationToUse);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthenticationToUse);
             }
             catch (PyInterruptContextException)
             {
@@ -780,7 +780,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorityRevocationList);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorityRevocationList);
             }
             catch (PyInterruptContextException)
             {
@@ -800,7 +800,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorizedDomain);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorizedDomain);
             }
             catch (PyInterruptContextException)
             {
@@ -821,7 +821,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorizedPassword);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorizedPassword);
             }
             catch (PyInterruptContextException)
             {
@@ -841,7 +841,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorizedPasswordConfirm);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorizedPasswordConfirm);
             }
             catch (PyInterruptContextException)
             {
@@ -861,7 +861,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorizedUser);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAuthorizedUser);
             }
             catch (PyInterruptContextException)
             {
@@ -881,7 +881,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAutoreply);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAutoreply);
             }
             catch (PyInterruptContextException)
             {
@@ -901,7 +901,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAutoreplyMessage);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAutoreplyMessage);
             }
             catch (PyInterruptContextException)
             {
@@ -921,7 +921,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAutoreplySubject);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAutoreplySubject);
             }
             catch (PyInterruptContextException)
             {
@@ -941,7 +941,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAvailableAuthorizationPackages);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAvailableAuthorizationPackages);
             }
             catch (PyInterruptContextException)
             {
@@ -961,7 +961,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAvailableDistributions);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbAvailableDistributions);
             }
             catch (PyInterruptContextException)
             {
@@ -981,7 +981,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbBridgeheadServers);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbBridgeheadServers);
             }
             catch (PyInterruptContextException)
             {
@@ -1001,7 +1001,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbBridgeheadServersO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbBridgeheadServersO);
             }
             catch (PyInterruptContextException)
             {
@@ -1021,7 +1021,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbBusinessCategory);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbBusinessCategory);
             }
             catch (PyInterruptContextException)
             {
@@ -1041,7 +1041,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbBusinessRoles);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbBusinessRoles);
             }
             catch (PyInterruptContextException)
             {
@@ -1061,7 +1061,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCaCertificate);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCaCertificate);
             }
             catch (PyInterruptContextException)
             {
@@ -1082,7 +1082,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePf);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePf);
             }
             catch (PyInterruptContextException)
             {
@@ -1102,7 +1102,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfBl);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfBl);
             }
             catch (PyInterruptContextException)
             {
@@ -1122,7 +1122,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfBlO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfBlO);
             }
             catch (PyInterruptContextException)
             {
@@ -1142,7 +1142,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfDl);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfDl);
             }
             catch (PyInterruptContextException)
             {
@@ -1162,7 +1162,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfDlBl);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfDlBl);
             }
             catch (PyInterruptContextException)
             {
@@ -1182,7 +1182,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfDlBlO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfDlBlO);
             }
             catch (PyInterruptContextException)
             {
@@ -1202,7 +1202,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfDlO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfDlO);
             }
             catch (PyInterruptContextException)
             {
@@ -1222,7 +1222,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanCreatePfO);
             }
             catch (PyInterruptContextException)
             {
@@ -1243,7 +1243,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePf);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePf);
             }
             catch (PyInterruptContextException)
             {
@@ -1263,7 +1263,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfBl);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfBl);
             }
             catch (PyInterruptContextException)
             {
@@ -1283,7 +1283,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfBlO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfBlO);
             }
             catch (PyInterruptContextException)
             {
@@ -1303,7 +1303,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfDl);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfDl);
             }
             catch (PyInterruptContextException)
             {
@@ -1323,7 +1323,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfDlBl);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfDlBl);
             }
             catch (PyInterruptContextException)
             {
@@ -1343,7 +1343,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfDlBlO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfDlBlO);
             }
             catch (PyInterruptContextException)
             {
@@ -1363,7 +1363,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfDlO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfDlO);
             }
             catch (PyInterruptContextException)
             {
@@ -1383,7 +1383,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfO);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanNotCreatePfO);
             }
             catch (PyInterruptContextException)
             {
@@ -1403,7 +1403,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanPreserveDns);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCanPreserveDns);
             }
             catch (PyInterruptContextException)
             {
@@ -1423,7 +1423,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCertificateChainV3);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCertificateChainV3);
             }
             catch (PyInterruptContextException)
             {
@@ -1444,7 +1444,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (System.IntPtr) GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCertificateRevocationList);
+                return GenericMarshaler.FromObjInstance(KnownPropertyList.EmsAbCertificateRevocationList);
             }
             catch (PyInterruptContextException)
             {

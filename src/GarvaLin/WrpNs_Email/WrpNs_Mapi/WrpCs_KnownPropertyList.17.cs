@@ -32,7 +32,7 @@ public static partial class WrpCs_KnownPropertyList
             // reporting. This clause must stay above catch(Exception). C# rejects a general catch
             // placed before a more specific one, and folding the two together would report
             // interrupts as errors.
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
@@ -41,7 +41,7 @@ public static partial class WrpCs_KnownPropertyList
             ExchangeHost.ReportException(e);
             // (IntPtr)0 equals IntPtr.Zero. Both catch paths return it, so the handle alone does
             // not tell an interrupt apart from a reported error.
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -58,12 +58,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -80,12 +80,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -102,12 +102,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -124,12 +124,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -146,12 +146,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -168,12 +168,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -190,12 +190,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -212,12 +212,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -233,12 +233,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -255,12 +255,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -277,12 +277,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -298,12 +298,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -319,12 +319,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -341,12 +341,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -363,12 +363,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -384,12 +384,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -406,12 +406,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -427,12 +427,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -448,12 +448,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -469,12 +469,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -490,12 +490,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -511,12 +511,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -532,12 +532,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -553,12 +553,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -574,12 +574,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -595,12 +595,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -616,12 +616,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -638,12 +638,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -659,12 +659,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -680,12 +680,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -701,12 +701,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -722,12 +722,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -743,12 +743,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -764,12 +764,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -785,12 +785,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -806,12 +806,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -827,12 +827,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -848,12 +848,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -869,12 +869,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -890,12 +890,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -911,12 +911,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -932,12 +932,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -953,12 +953,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -974,12 +974,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -995,12 +995,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1016,12 +1016,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1037,12 +1037,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1058,12 +1058,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1079,12 +1079,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1100,12 +1100,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1121,12 +1121,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1142,12 +1142,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1163,12 +1163,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1184,12 +1184,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1205,12 +1205,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1226,12 +1226,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1247,12 +1247,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1268,12 +1268,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1289,12 +1289,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1310,12 +1310,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1331,12 +1331,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1352,12 +1352,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1373,12 +1373,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1394,12 +1394,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1415,12 +1415,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1436,12 +1436,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1457,12 +1457,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1478,12 +1478,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1499,12 +1499,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1520,12 +1520,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 
@@ -1542,12 +1542,12 @@ public static partial class WrpCs_KnownPropertyList
         }
         catch(PyInterruptContextException)
         {
-            return (IntPtr)0;
+            return 0;
         }
         catch(Exception e)
         {
             ExchangeHost.ReportException(e);
-            return (IntPtr)0;
+            return 0;
         }
     }
 }

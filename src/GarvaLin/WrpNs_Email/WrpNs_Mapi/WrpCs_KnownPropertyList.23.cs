@@ -27,7 +27,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // FromObjInstance is called on every access, and this class keeps no handle
                 // between calls. Repeated calls for the same descriptor each go through the
                 // marshaller again.
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicaServer);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicaServer);
             }
             catch (PyInterruptContextException)
             {
@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicaVersion);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicaVersion);
             }
             catch (PyInterruptContextException)
             {
@@ -76,7 +76,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationAlwaysInterval);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationAlwaysInterval);
             }
             catch (PyInterruptContextException)
             {
@@ -95,7 +95,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationMessagePriority);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationMessagePriority);
             }
             catch (PyInterruptContextException)
             {
@@ -114,7 +114,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationMsgSize);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationMsgSize);
             }
             catch (PyInterruptContextException)
             {
@@ -133,7 +133,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationSchedule);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationSchedule);
             }
             catch (PyInterruptContextException)
             {
@@ -152,7 +152,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationStyle);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplicationStyle);
             }
             catch (PyInterruptContextException)
             {
@@ -171,7 +171,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplyRecipientSmtpProxies);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReplyRecipientSmtpProxies);
             }
             catch (PyInterruptContextException)
             {
@@ -190,7 +190,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReportDestinationEntryid);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReportDestinationEntryid);
             }
             catch (PyInterruptContextException)
             {
@@ -209,7 +209,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReportDestinationName);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ReportDestinationName);
             }
             catch (PyInterruptContextException)
             {
@@ -228,7 +228,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RestrictionCount);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RestrictionCount);
             }
             catch (PyInterruptContextException)
             {
@@ -247,7 +247,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RetentionAgeLimit);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RetentionAgeLimit);
             }
             catch (PyInterruptContextException)
             {
@@ -266,7 +266,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RuleTriggerHistory);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RuleTriggerHistory);
             }
             catch (PyInterruptContextException)
             {
@@ -285,7 +285,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RulesData);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RulesData);
             }
             catch (PyInterruptContextException)
             {
@@ -304,7 +304,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RulesTable);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.RulesTable);
             }
             catch (PyInterruptContextException)
             {
@@ -323,7 +323,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ScheduleFolderEntryid);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ScheduleFolderEntryid);
             }
             catch (PyInterruptContextException)
             {
@@ -342,7 +342,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SecureInSite);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SecureInSite);
             }
             catch (PyInterruptContextException)
             {
@@ -361,7 +361,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SecureOrigination);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SecureOrigination);
             }
             catch (PyInterruptContextException)
             {
@@ -380,7 +380,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.StorageLimitInformation);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.StorageLimitInformation);
             }
             catch (PyInterruptContextException)
             {
@@ -399,7 +399,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.StorageQuotaLimit);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.StorageQuotaLimit);
             }
             catch (PyInterruptContextException)
             {
@@ -418,7 +418,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.StoreOffline);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.StoreOffline);
             }
             catch (PyInterruptContextException)
             {
@@ -437,7 +437,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.StoreSlowlink);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.StoreSlowlink);
             }
             catch (PyInterruptContextException)
             {
@@ -456,7 +456,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SubjectTraceInfo);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SubjectTraceInfo);
             }
             catch (PyInterruptContextException)
             {
@@ -475,7 +475,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SvrGeneratingQuotaMsg);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SvrGeneratingQuotaMsg);
             }
             catch (PyInterruptContextException)
             {
@@ -494,7 +494,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SynchronizeFlags);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SynchronizeFlags);
             }
             catch (PyInterruptContextException)
             {
@@ -513,7 +513,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SysConfigFolderEntryid);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.SysConfigFolderEntryid);
             }
             catch (PyInterruptContextException)
             {
@@ -532,7 +532,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TestLineSpeed);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TestLineSpeed);
             }
             catch (PyInterruptContextException)
             {
@@ -551,7 +551,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TraceInfo);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TraceInfo);
             }
             catch (PyInterruptContextException)
             {
@@ -570,7 +570,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TransferEnabled);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TransferEnabled);
             }
             catch (PyInterruptContextException)
             {
@@ -589,7 +589,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.UserName);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.UserName);
             }
             catch (PyInterruptContextException)
             {
@@ -608,7 +608,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.X400EnvelopeType);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.X400EnvelopeType);
             }
             catch (PyInterruptContextException)
             {
@@ -627,7 +627,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbDefaultDir);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbDefaultDir);
             }
             catch (PyInterruptContextException)
             {
@@ -646,7 +646,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbDefaultPab);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbDefaultPab);
             }
             catch (PyInterruptContextException)
             {
@@ -665,7 +665,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbProviderId);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbProviderId);
             }
             catch (PyInterruptContextException)
             {
@@ -684,7 +684,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbProviders);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbProviders);
             }
             catch (PyInterruptContextException)
             {
@@ -703,7 +703,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbSearchPath);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbSearchPath);
             }
             catch (PyInterruptContextException)
             {
@@ -722,7 +722,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbSearchPathUpdate);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AbSearchPathUpdate);
             }
             catch (PyInterruptContextException)
             {
@@ -741,7 +741,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AlternateRecipient);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AlternateRecipient);
             }
             catch (PyInterruptContextException)
             {
@@ -760,7 +760,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AssocContentCount);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AssocContentCount);
             }
             catch (PyInterruptContextException)
             {
@@ -779,7 +779,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AttachmentX400Parameters);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AttachmentX400Parameters);
             }
             catch (PyInterruptContextException)
             {
@@ -798,7 +798,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AuthorizingUsers);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.AuthorizingUsers);
             }
             catch (PyInterruptContextException)
             {
@@ -817,7 +817,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.BodyCrc);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.BodyCrc);
             }
             catch (PyInterruptContextException)
             {
@@ -836,7 +836,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CommonViewsEntryid);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CommonViewsEntryid);
             }
             catch (PyInterruptContextException)
             {
@@ -855,7 +855,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactAddrtypes);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactAddrtypes);
             }
             catch (PyInterruptContextException)
             {
@@ -874,7 +874,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactDefaultAddressIndex);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactDefaultAddressIndex);
             }
             catch (PyInterruptContextException)
             {
@@ -893,7 +893,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactEmailAddresses);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactEmailAddresses);
             }
             catch (PyInterruptContextException)
             {
@@ -912,7 +912,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactEntryids);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactEntryids);
             }
             catch (PyInterruptContextException)
             {
@@ -931,7 +931,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactVersion);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactVersion);
             }
             catch (PyInterruptContextException)
             {
@@ -950,7 +950,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContainerModifyVersion);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContainerModifyVersion);
             }
             catch (PyInterruptContextException)
             {
@@ -970,7 +970,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentConfidentialityAlgorithmId);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentConfidentialityAlgorithmId);
             }
             catch (PyInterruptContextException)
             {
@@ -989,7 +989,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentCorrelator);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentCorrelator);
             }
             catch (PyInterruptContextException)
             {
@@ -1008,7 +1008,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentIdentifier);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentIdentifier);
             }
             catch (PyInterruptContextException)
             {
@@ -1027,7 +1027,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentIntegrityCheck);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentIntegrityCheck);
             }
             catch (PyInterruptContextException)
             {
@@ -1046,7 +1046,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentLength);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentLength);
             }
             catch (PyInterruptContextException)
             {
@@ -1065,7 +1065,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentReturnRequested);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentReturnRequested);
             }
             catch (PyInterruptContextException)
             {
@@ -1084,7 +1084,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentsSortOrder);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContentsSortOrder);
             }
             catch (PyInterruptContextException)
             {
@@ -1103,7 +1103,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ControlFlags);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ControlFlags);
             }
             catch (PyInterruptContextException)
             {
@@ -1122,7 +1122,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ControlId);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ControlId);
             }
             catch (PyInterruptContextException)
             {
@@ -1141,7 +1141,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ControlStructure);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ControlStructure);
             }
             catch (PyInterruptContextException)
             {
@@ -1160,7 +1160,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ControlType);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ControlType);
             }
             catch (PyInterruptContextException)
             {
@@ -1179,7 +1179,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationKey);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationKey);
             }
             catch (PyInterruptContextException)
             {
@@ -1198,7 +1198,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversionEits);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversionEits);
             }
             catch (PyInterruptContextException)
             {
@@ -1217,7 +1217,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversionProhibited);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversionProhibited);
             }
             catch (PyInterruptContextException)
             {
@@ -1236,7 +1236,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversionWithLossProhibited);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversionWithLossProhibited);
             }
             catch (PyInterruptContextException)
             {
@@ -1255,7 +1255,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConvertedEits);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConvertedEits);
             }
             catch (PyInterruptContextException)
             {
@@ -1274,7 +1274,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Correlate);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Correlate);
             }
             catch (PyInterruptContextException)
             {
@@ -1293,7 +1293,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CorrelateMtsid);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CorrelateMtsid);
             }
             catch (PyInterruptContextException)
             {
@@ -1312,7 +1312,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CreateTemplates);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CreateTemplates);
             }
             catch (PyInterruptContextException)
             {
@@ -1331,7 +1331,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CreationVersion);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CreationVersion);
             }
             catch (PyInterruptContextException)
             {
@@ -1350,7 +1350,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExCurrentVersion);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExCurrentVersion);
             }
             catch (PyInterruptContextException)
             {
@@ -1369,7 +1369,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefCreateDl);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefCreateDl);
             }
             catch (PyInterruptContextException)
             {
@@ -1388,7 +1388,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefCreateMailuser);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefCreateMailuser);
             }
             catch (PyInterruptContextException)
             {
@@ -1407,7 +1407,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefaultProfile);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefaultProfile);
             }
             catch (PyInterruptContextException)
             {
@@ -1426,7 +1426,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefaultStore);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefaultStore);
             }
             catch (PyInterruptContextException)
             {
@@ -1445,7 +1445,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefaultViewEntryid);
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DefaultViewEntryid);
             }
             catch (PyInterruptContextException)
             {

@@ -165,7 +165,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				// The id is 64-bit in this overload and is paired with a type and a property-set
 				// Guid. The Int32 type value is cast without validation, as in the other typed
 				// overloads.
-				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(arg_0, (PropertyDataType)arg_1, GenericMarshaler.ToGuid((void*)arg_2)));
+				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(arg_0, (PropertyDataType)arg_1, GenericMarshaler.ToGuid(arg_2)));
 			}
 			catch(PyInterruptContextException)
 			{
@@ -184,7 +184,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				// The pointer must stay valid until ToGuid returns. Nothing here keeps it after
 				// the call.
-				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(arg_0, GenericMarshaler.ToGuid((void*)arg_1)));
+				return GenericMarshaler.FromObjInstance(((KnownPropertyList)GenericMarshaler.ToObjInstance(arg_self)).Find(arg_0, GenericMarshaler.ToGuid(arg_1)));
 			}
 			catch(PyInterruptContextException)
 			{

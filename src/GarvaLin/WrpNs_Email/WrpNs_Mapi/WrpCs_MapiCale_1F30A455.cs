@@ -152,7 +152,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(Aspose.Email.Mapi.MapiCalendarDayOfWeek)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.Email.Mapi.MapiCalendarDayOfWeek)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -24,12 +24,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromDateTime(
                     this_O_nstnc.StartDate, PyExceptionOrigin.PyInterrupt);
             }
-            catch(PyInterruptContextException ) { return (IntPtr)0; }
+            catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
                 // On failure the host receives a null handle, so callers should check for zero
                 // before using the date.
                 ExchangeHost.ReportException(host_xcptn);
-                return (IntPtr)0; }
+                return 0; }
         }
 
         /// <summary>
@@ -65,10 +65,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromDateTime(
                     this_O_nstnc.EndDate, PyExceptionOrigin.PyInterrupt);
             }
-            catch(PyInterruptContextException ) { return (IntPtr)0; }
+            catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
                 ExchangeHost.ReportException(host_xcptn);
-                return (IntPtr)0; }
+                return 0; }
         }
 
         public static void set_EndDate(
@@ -376,7 +376,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // Null is handled before the `as` test, because `as` would also give null and the
                 // input would be wrongly reported as a type mismatch.
                 if(inObject == null) {
-                    *(IntPtr*)oarg_1 = (IntPtr) GenericMarshaler.FromObjInstance(
+                    *oarg_1 = GenericMarshaler.FromObjInstance(
                         inObject);
                     return 1; }
                 MapiCalendarRecurrencePattern outObject = inObject as

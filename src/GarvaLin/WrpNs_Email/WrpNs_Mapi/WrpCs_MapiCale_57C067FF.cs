@@ -20,10 +20,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return(IntPtr)
                 GenericMarshaler.FromNotNullInstance(new MapiCalendarAttendees());
             }
-            catch(PyInterruptContextException ) { return (IntPtr)0; }
+            catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
                 ExchangeHost.ReportException(host_xcptn);
-                return (IntPtr)0; }
+                return 0; }
         }
         public static int get_ResponseRequested(IntPtr self)
         {
@@ -99,10 +99,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromObjInstance(
                     this_O_nstnc.AppointmentRecipients);
             }
-            catch(PyInterruptContextException ) { return (IntPtr)0; }
+            catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
                 ExchangeHost.ReportException(host_xcptn);
-                return (IntPtr)0; }
+                return 0; }
         }
 
         public static void set_AppointmentRecipients(
@@ -132,10 +132,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 return GenericMarshaler.FromObjInstance(
                     this_O_nstnc.AppointmentUnsendableRecipients);
             }
-            catch(PyInterruptContextException ) { return (IntPtr)0; }
+            catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
                 ExchangeHost.ReportException(host_xcptn);
-                return (IntPtr)0; }
+                return 0; }
         }
 
         public static void set_AppointmentUnsendableRecipients(
@@ -168,7 +168,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // The null check comes first so a null input counts as success, not as a failed
                 // `as` cast.
                 if(inObject == null) {
-                    *(IntPtr*)oarg_1 = (IntPtr) GenericMarshaler.FromObjInstance(
+                    *oarg_1 = GenericMarshaler.FromObjInstance(
                         inObject);
                     return 1; }
                 MapiCalendarAttendees outObject = inObject as

@@ -106,7 +106,7 @@ public static void set_Year(IntPtr self1, ushort iarg_0)
 try
 {
 var self = (Aspose.Email.Mapi.MapiCalendarTimeZoneInfo)GenericMarshaler.ToObjInstance(self1);
-self.@Year = (ushort)iarg_0;
+self.@Year = iarg_0;
 }
 catch(PyInterruptContextException)
 {
@@ -140,7 +140,7 @@ public static void set_Bias(IntPtr self1, int iarg_0)
 try
 {
 var self = (Aspose.Email.Mapi.MapiCalendarTimeZoneInfo)GenericMarshaler.ToObjInstance(self1);
-self.@Bias = (int)iarg_0;
+self.@Bias = iarg_0;
 }
 catch(PyInterruptContextException)
 {
@@ -174,7 +174,7 @@ public static void set_StandardBias(IntPtr self1, int iarg_0)
 try
 {
 var self = (Aspose.Email.Mapi.MapiCalendarTimeZoneInfo)GenericMarshaler.ToObjInstance(self1);
-self.@StandardBias = (int)iarg_0;
+self.@StandardBias = iarg_0;
 }
 catch(PyInterruptContextException)
 {
@@ -208,7 +208,7 @@ public static void set_DaylightBias(IntPtr self1, int iarg_0)
 try
 {
 var self = (Aspose.Email.Mapi.MapiCalendarTimeZoneInfo)GenericMarshaler.ToObjInstance(self1);
-self.@DaylightBias = (int)iarg_0;
+self.@DaylightBias = iarg_0;
 }
 catch(PyInterruptContextException)
 {

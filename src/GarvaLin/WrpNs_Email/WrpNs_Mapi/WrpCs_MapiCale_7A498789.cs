@@ -19,12 +19,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.MapiCalendarRecurrencePatternFactory.FromString(GenericMarshaler.ToString(iarg_0)));
       }
       catch (PyInterruptContextException) {
-        return (nint) 0;
+        return 0;
       }
       catch (System.Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (nint) 0;
+        return 0;
       }
     }
     /// <summary>

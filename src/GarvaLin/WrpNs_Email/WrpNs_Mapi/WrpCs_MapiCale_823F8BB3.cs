@@ -19,12 +19,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mapi.MapiCalendarMsgSaveOptions());
       }
       catch (PyInterruptContextException) {
-        return (nint) 0;
+        return 0;
       }
       catch (System.Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (nint) 0;
+        return 0;
       }
     }
     public static unsafe int btp_CastTo(VariantArg* iarg_0,

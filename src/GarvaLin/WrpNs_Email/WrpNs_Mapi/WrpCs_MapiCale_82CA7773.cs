@@ -17,12 +17,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mapi.MapiCalendarYearlyAndMonthlyRecurrencePattern());
       }
       catch (PyInterruptContextException) {
-        return (nint) 0;
+        return 0;
       }
       catch (System.Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (nint) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -54,12 +54,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         return ((Aspose.Email.Mapi.MapiCalendarRecurrencePattern) ((Aspose.Email.Mapi.MapiCalendarYearlyAndMonthlyRecurrencePattern) GenericMarshaler.ToObjInstance(self))).Period;
       }
       catch (PyInterruptContextException) {
-        return (uint) 0;
+        return 0;
       }
       catch (System.Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (uint) 0;
+        return 0;
       }
     }
     /// <summary>
@@ -89,12 +89,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         return ((Aspose.Email.Mapi.MapiCalendarYearlyAndMonthlyRecurrencePattern) GenericMarshaler.ToObjInstance(self)).Day;
       }
       catch (PyInterruptContextException) {
-        return (uint) 0;
+        return 0;
       }
       catch (System.Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (uint) 0;
+        return 0;
       }
     }
     public static void set_Day(System.IntPtr self, uint iarg_0) {

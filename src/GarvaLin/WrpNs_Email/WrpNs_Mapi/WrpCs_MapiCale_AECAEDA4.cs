@@ -510,7 +510,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				Aspose.Email.Mapi.MapiCalendar __self_inst = (Aspose.Email.Mapi.MapiCalendar) GenericMarshaler.ToObjInstance (arg_self);
 				// The cast is an identity conversion, because both sides are already 32-bit ints.
-				Int32 __arg_0 = (Int32) arg_0;
+				Int32 __arg_0 = arg_0;
 
 				__self_inst.ReminderDelta = __arg_0;
 			}
@@ -570,7 +570,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				Aspose.Email.Mapi.MapiCalendar __self_inst = (Aspose.Email.Mapi.MapiCalendar) GenericMarshaler.ToObjInstance (arg_self);
-				Boolean __arg_0 = (Boolean) arg_0;
+				Boolean __arg_0 = arg_0;
 
 				__self_inst.ReminderSet = __arg_0;
 			}
@@ -687,7 +687,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				Aspose.Email.Mapi.MapiCalendar __self_inst = (Aspose.Email.Mapi.MapiCalendar) GenericMarshaler.ToObjInstance (arg_self);
-				Boolean __arg_0 = (Boolean) arg_0;
+				Boolean __arg_0 = arg_0;
 
 				__self_inst.AppointmentCounterProposal = __arg_0;
 			}
@@ -1030,7 +1030,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				Aspose.Email.Mapi.MapiCalendar __self_inst = (Aspose.Email.Mapi.MapiCalendar) GenericMarshaler.ToObjInstance (arg_self);
-				Boolean __arg_0 = (Boolean) arg_0;
+				Boolean __arg_0 = arg_0;
 
 				__self_inst.IsAllDay = __arg_0;
 			}
@@ -1257,7 +1257,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				Aspose.Email.Mapi.MapiCalendar __self_inst = (Aspose.Email.Mapi.MapiCalendar) GenericMarshaler.ToObjInstance (arg_self);
-				Int32 __arg_0 = (Int32) arg_0;
+				Int32 __arg_0 = arg_0;
 
 				__self_inst.Sequence = __arg_0;
 			}

@@ -87,7 +87,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance((object)Aspose.Email.Mapi.MapiContact.FromVCard(GenericMarshaler.ToString(iarg_0)));
+				return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.MapiContact.FromVCard(GenericMarshaler.ToString(iarg_0)));
 			} catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
 				return 0;
 			} catch (global::System.Exception x) {
@@ -104,7 +104,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance((object)Aspose.Email.Mapi.MapiContact.FromVCard(GenericMarshaler.ToString(iarg_0), (Aspose.Email.PersonalInfo.VCard.VCardLoadOptions)GenericMarshaler.ToObjInstance(iarg_1)));
+				return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.MapiContact.FromVCard(GenericMarshaler.ToString(iarg_0), (Aspose.Email.PersonalInfo.VCard.VCardLoadOptions)GenericMarshaler.ToObjInstance(iarg_1)));
 			} catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
 				return 0;
 			} catch (global::System.Exception x) {
@@ -121,7 +121,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance((object)Aspose.Email.Mapi.MapiContact.FromVCard(GenericMarshaler.ToString(iarg_0), StrCodeWrapper.ToEncoding(iarg_1)));
+				return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.MapiContact.FromVCard(GenericMarshaler.ToString(iarg_0), StrCodeWrapper.ToEncoding(iarg_1)));
 			} catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
 				return 0;
 			} catch (global::System.Exception x) {
@@ -138,7 +138,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance((object)Aspose.Email.Mapi.MapiContact.FromVCard(WrpStream.ToProtoStream(iarg_0)));
+				return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.MapiContact.FromVCard(WrpStream.ToProtoStream(iarg_0)));
 			} catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
 				return 0;
 			} catch (global::System.Exception x) {
@@ -151,7 +151,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance((object)Aspose.Email.Mapi.MapiContact.FromVCard(WrpStream.ToProtoStream(iarg_0), (Aspose.Email.PersonalInfo.VCard.VCardLoadOptions)GenericMarshaler.ToObjInstance(iarg_1)));
+				return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.MapiContact.FromVCard(WrpStream.ToProtoStream(iarg_0), (Aspose.Email.PersonalInfo.VCard.VCardLoadOptions)GenericMarshaler.ToObjInstance(iarg_1)));
 			} catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
 				return 0;
 			} catch (global::System.Exception x) {
@@ -164,7 +164,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance((object)Aspose.Email.Mapi.MapiContact.FromVCard(WrpStream.ToProtoStream(iarg_0), StrCodeWrapper.ToEncoding(iarg_1)));
+				return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.MapiContact.FromVCard(WrpStream.ToProtoStream(iarg_0), StrCodeWrapper.ToEncoding(iarg_1)));
 			} catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
 				return 0;
 			} catch (global::System.Exception x) {
@@ -270,7 +270,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance((object)((Aspose.Email.Mapi.MapiContact)GenericMarshaler.ToObjInstance(self)).GetUnderlyingMessage());
+				return GenericMarshaler.FromObjInstance(((Aspose.Email.Mapi.MapiContact)GenericMarshaler.ToObjInstance(self)).GetUnderlyingMessage());
 			} catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
 				return 0;
 			} catch (global::System.Exception x) {

@@ -766,7 +766,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Results are only 1 (the object is a MapiContact) or 0 (it is not).
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(argIn_0) is global::Aspose.Email.Mapi.MapiContact ? (int)1 : (int)0;
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(argIn_0) is global::Aspose.Email.Mapi.MapiContact ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {

@@ -87,17 +87,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				if ((object)(__arg_0 = GenericMarshaler.ToVarInstance( arg_0 )) == (object)null)
 				{
 					*argOut_1= GenericMarshaler.FromObjInstance( __arg_0 ).ToPointer();
-					return (int)1;
+					return 1;
 				}
 
 				global::Aspose.Email.Mapi.MapiDistributionListSaveOptions __ret ;
 				if ((object)(__ret = (__arg_0 as global::Aspose.Email.Mapi.MapiDistributionListSaveOptions)) != (object)null)
 				{
 					*argOut_1= GenericMarshaler.FromObjInstance( __ret ).ToPointer();
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -123,10 +123,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				if ((object)(__ret = (GenericMarshaler.ToNotNullInstance( arg_0 ) as global::Aspose.Email.Mapi.MapiDistributionListSaveOptions)) != (object)null)
 				{
 					*argOut_1= GenericMarshaler.FromObjInstance( __ret ).ToPointer();
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -144,9 +144,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				if ((GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.Email.Mapi.MapiDistributionListSaveOptions))
-					return (int)1;
+					return 1;
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -164,16 +164,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_1= GenericMarshaler.FromObjInstance( ((global::Aspose.Email.Mapi.MapiDistributionListSaveOptions)GenericMarshaler.ToObjInstance( arg_0 )) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -185,16 +185,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( typeof(global::Aspose.Email.Mapi.MapiDistributionListSaveOptions) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 	}

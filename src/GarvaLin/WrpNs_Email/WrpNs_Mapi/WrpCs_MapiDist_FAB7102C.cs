@@ -40,10 +40,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				{
 					global::Aspose.Email.Mapi.MapiDistributionListContactAddressType __ret = (global::Aspose.Email.Mapi.MapiDistributionListContactAddressType)__arg_0;
 					*argOut_1 = (int)__ret;
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -68,10 +68,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				{
 					__ret = (global::Aspose.Email.Mapi.MapiDistributionListContactAddressType)__tmpW;
 					*argOut_1 = (int)__ret;
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -89,9 +89,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				if ((GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.Email.Mapi.MapiDistributionListContactAddressType))
-					return (int)1;
+					return 1;
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -109,16 +109,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_1= ((int)((global::Aspose.Email.Mapi.MapiDistributionListContactAddressType)GenericMarshaler.ToObjInstance( arg_0 ))) ;
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -131,16 +131,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( ((object)(((global::Aspose.Email.Mapi.MapiDistributionListContactAddressType)arg_self))) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -149,16 +149,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( typeof(global::Aspose.Email.Mapi.MapiDistributionListContactAddressType) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -170,16 +170,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( ((object)(((global::Aspose.Email.Mapi.MapiDistributionListContactAddressType)arg_self))).GetType() ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 	}

@@ -315,26 +315,26 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				if ((object)(__arg_0 = GenericMarshaler.ToVarInstance( arg_0 )) == (object)null)
 				{
 					*argOut_1= GenericMarshaler.FromObjInstance( __arg_0 ).ToPointer();
-					return (int)1;
+					return 1;
 				}
 
 				global::Aspose.Email.Mapi.MapiElectronicAddress __ret ;
 				if ((object)(__ret = (__arg_0 as global::Aspose.Email.Mapi.MapiElectronicAddress)) != (object)null)
 				{
 					*argOut_1= GenericMarshaler.FromObjInstance( __ret ).ToPointer();
-					return (int)1;
+					return 1;
 				}
 
 				// A string is turned into a new address through the type's conversion operator.
 				// Only this cast path accepts strings.
 				string s ;
-				if ((object)(s = (__arg_0 as string)) != (object)null)
+				if ((s = (__arg_0 as string)) != (object)null)
 				{
 					*argOut_1= GenericMarshaler.FromObjInstance( ((global::Aspose.Email.Mapi.MapiElectronicAddress)s) ).ToPointer();
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -359,10 +359,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				if ((object)(__ret = (GenericMarshaler.ToNotNullInstance( arg_0 ) as global::Aspose.Email.Mapi.MapiElectronicAddress)) != (object)null)
 				{
 					*argOut_1= GenericMarshaler.FromObjInstance( __ret ).ToPointer();
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -380,9 +380,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				if ((GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.Email.Mapi.MapiElectronicAddress))
-					return (int)1;
+					return 1;
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -400,16 +400,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_1= GenericMarshaler.FromObjInstance( ((global::Aspose.Email.Mapi.MapiElectronicAddress)GenericMarshaler.ToObjInstance( arg_0 )) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -418,16 +418,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( typeof(global::Aspose.Email.Mapi.MapiElectronicAddress) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 	}

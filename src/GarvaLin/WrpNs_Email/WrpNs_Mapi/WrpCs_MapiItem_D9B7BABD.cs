@@ -39,10 +39,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				{
 					global::Aspose.Email.Mapi.MapiItemType __ret = (global::Aspose.Email.Mapi.MapiItemType)__arg_0;
 					*argOut_1 = (int)__ret;
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -66,10 +66,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				{
 					__ret = (global::Aspose.Email.Mapi.MapiItemType)__tmpW;
 					*argOut_1 = (int)__ret;
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -87,9 +87,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				if ((GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.Email.Mapi.MapiItemType))
-					return (int)1;
+					return 1;
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -107,16 +107,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_1= ((int)((global::Aspose.Email.Mapi.MapiItemType)GenericMarshaler.ToObjInstance( arg_0 ))) ;
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -128,16 +128,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( ((object)(((global::Aspose.Email.Mapi.MapiItemType)arg_self))) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -146,16 +146,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( typeof(global::Aspose.Email.Mapi.MapiItemType) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -167,16 +167,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( ((object)(((global::Aspose.Email.Mapi.MapiItemType)arg_self))).GetType() ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 	}

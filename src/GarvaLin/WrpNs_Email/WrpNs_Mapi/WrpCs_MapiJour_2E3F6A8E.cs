@@ -39,10 +39,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				{
 					global::Aspose.Email.Mapi.MapiJournalDocumentStatus __ret = (global::Aspose.Email.Mapi.MapiJournalDocumentStatus)__arg_0;
 					*argOut_1 = (int)__ret;
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -68,10 +68,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				{
 					__ret = (global::Aspose.Email.Mapi.MapiJournalDocumentStatus)__tmpW;
 					*argOut_1 = (int)__ret;
-					return (int)1;
+					return 1;
 				}
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -89,9 +89,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				if ((GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.Email.Mapi.MapiJournalDocumentStatus))
-					return (int)1;
+					return 1;
 
-				return (int)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -109,16 +109,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_1= ((int)((global::Aspose.Email.Mapi.MapiJournalDocumentStatus)GenericMarshaler.ToObjInstance( arg_0 ))) ;
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -130,16 +130,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( ((object)(((global::Aspose.Email.Mapi.MapiJournalDocumentStatus)arg_self))) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -148,16 +148,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( typeof(global::Aspose.Email.Mapi.MapiJournalDocumentStatus) ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -169,16 +169,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				*argOut_0= GenericMarshaler.FromObjInstance( ((object)(((global::Aspose.Email.Mapi.MapiJournalDocumentStatus)arg_self))).GetType() ).ToPointer();
-				return (int)1;
+				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception exception)
 			{
 				ExchangeHost.ReportException(exception);
-				return (int)0;
+				return 0;
 			}
 		}
 	}

@@ -20,14 +20,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				// Other failures are handed to the host before returning the null handle, so the
 				// caller must check for a zero pointer.
 				ExchangeHost.ReportException(ex);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -42,12 +42,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -92,12 +92,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -112,12 +112,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -145,12 +145,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -243,12 +243,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int64)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (Int64)0;
+				return 0;
 			}
 		}
 
@@ -263,12 +263,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -296,12 +296,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (Int32)0;
+				return 0;
 			}
 		}
 

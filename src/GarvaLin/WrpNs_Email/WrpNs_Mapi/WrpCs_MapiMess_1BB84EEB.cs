@@ -699,7 +699,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                ((Aspose.Email.Mapi.MapiMessage)GenericMarshaler.ToObjInstance(self)).SetStringPropertyValue((System.Int64)iarg_0, GenericMarshaler.ToString(iarg_1));
+                ((Aspose.Email.Mapi.MapiMessage)GenericMarshaler.ToObjInstance(self)).SetStringPropertyValue(iarg_0, GenericMarshaler.ToString(iarg_1));
             }
             catch (PyInterruptContextException)
             {

@@ -20,12 +20,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -39,12 +39,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException)
 			{
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 

@@ -458,7 +458,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         /// </summary>
         public static unsafe void call_000_ToMapiMessageItem(nint arg_self, PyObjectOutArg* argRes) {
             try {
-                GenericMarshaler.FromImplInstance((object)((MapiMessage)GenericMarshaler.ToObjInstance(arg_self)).ToMapiMessageItem(), argRes);
+                GenericMarshaler.FromImplInstance(((MapiMessage)GenericMarshaler.ToObjInstance(arg_self)).ToMapiMessageItem(), argRes);
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);

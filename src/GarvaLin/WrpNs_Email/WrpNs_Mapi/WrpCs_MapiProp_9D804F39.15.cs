@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // This clause must stay ahead of the general Exception clause, because C# rejects
                 // a catch for a derived type placed after a catch for its base. Moving it down
                 // would also send interrupts to ReportException.
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 ExchangeHost.ReportException(_pye_exc);
                 // Same fallback as the interrupt path, so the host gets a value of the declared
                 // type on every exit.
-                return (long)0;
+                return 0;
             }
         }
         /// <summary>
@@ -53,12 +53,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_3_W()
@@ -69,12 +69,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_4()
@@ -85,12 +85,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_4_A()
@@ -101,12 +101,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_4_W()
@@ -117,12 +117,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_5()
@@ -133,12 +133,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_5_A()
@@ -149,12 +149,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_5_W()
@@ -165,12 +165,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_6()
@@ -181,12 +181,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_6_A()
@@ -197,12 +197,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_6_W()
@@ -213,12 +213,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_7()
@@ -229,12 +229,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_7_A()
@@ -245,12 +245,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_7_W()
@@ -261,12 +261,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_8()
@@ -277,12 +277,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_8_A()
@@ -293,12 +293,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_8_W()
@@ -309,12 +309,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_9()
@@ -325,12 +325,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_9_A()
@@ -341,12 +341,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_ATTRIBUTE_9_W()
@@ -357,12 +357,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         /// <summary>
@@ -377,12 +377,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_NAME()
@@ -393,12 +393,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_EXTENSION_NAME_INHERITED()
@@ -409,12 +409,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FACSIMILE_TELEPHONE_NUMBER()
@@ -425,12 +425,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FILE_VERSION()
@@ -441,12 +441,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FILTER_LOCAL_ADDRESSES()
@@ -457,12 +457,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FOLDER_PATHNAME()
@@ -473,12 +473,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FOLDER_PATHNAME_A()
@@ -489,12 +489,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FOLDER_PATHNAME_W()
@@ -505,12 +505,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FOLDERS_CONTAINER()
@@ -521,12 +521,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FOLDERS_CONTAINER_A()
@@ -537,12 +537,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FOLDERS_CONTAINER_W()
@@ -553,12 +553,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         /// <summary>
@@ -572,12 +572,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FORM_DATA()
@@ -588,12 +588,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FORWARDING_ADDRESS()
@@ -604,12 +604,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FORWARDING_ADDRESS_A()
@@ -620,12 +620,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_FORWARDING_ADDRESS_W()
@@ -636,12 +636,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GARBAGE_COLL_PERIOD()
@@ -652,12 +652,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GATEWAY_LOCAL_CRED()
@@ -668,12 +668,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GATEWAY_LOCAL_CRED_A()
@@ -684,12 +684,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GATEWAY_LOCAL_CRED_W()
@@ -700,12 +700,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GATEWAY_LOCAL_DESIG()
@@ -716,12 +716,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GATEWAY_LOCAL_DESIG_A()
@@ -732,12 +732,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GATEWAY_LOCAL_DESIG_W()
@@ -748,12 +748,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GATEWAY_PROXY()
@@ -764,12 +764,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GATEWAY_ROUTING_TREE()
@@ -780,12 +780,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GENERATION_QUALIFIER()
@@ -796,12 +796,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GENERATION_QUALIFIER_A()
@@ -812,12 +812,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GENERATION_QUALIFIER_W()
@@ -828,12 +828,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_1()
@@ -844,12 +844,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_1_A()
@@ -860,12 +860,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_1_W()
@@ -876,12 +876,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_2()
@@ -892,12 +892,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_2_A()
@@ -908,12 +908,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_2_W()
@@ -924,12 +924,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_3()
@@ -940,12 +940,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_3_A()
@@ -956,12 +956,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_3_W()
@@ -972,12 +972,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_4()
@@ -988,12 +988,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_4_A()
@@ -1004,12 +1004,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_4_W()
@@ -1020,12 +1020,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_VALUE_DN()
@@ -1036,12 +1036,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_VALUE_DN_A()
@@ -1052,12 +1052,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_VALUE_DN_W()
@@ -1068,12 +1068,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         /// <summary>
@@ -1089,12 +1089,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_VALUE_STR()
@@ -1105,12 +1105,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
         public static long getsa_PR_EMS_AB_GROUP_BY_ATTR_VALUE_STR_A()
@@ -1121,12 +1121,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (long)0;
+                return 0;
             }
             catch (Exception _pye_exc)
             {
                 ExchangeHost.ReportException(_pye_exc);
-                return (long)0;
+                return 0;
             }
         }
     }

@@ -122,7 +122,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var clrObj = (MapiPropertyType) (int) self;
+                var clrObj = (MapiPropertyType)self;
                 *oarg_0 = GenericMarshaler.FromObjInstance(clrObj);
                 return 1;
             }

@@ -216,7 +216,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		{
 			try
 			{
-				return VariantMarshaler.FromVariant((object)((GarvaLin_WrpNs_Email_WrpNs_Mapi::MapiProperty)GenericMarshaler.ToObjInstance(arg_self)).GetValue(), PyExceptionOrigin.PyInterrupt);
+				return VariantMarshaler.FromVariant(((GarvaLin_WrpNs_Email_WrpNs_Mapi::MapiProperty)GenericMarshaler.ToObjInstance(arg_self)).GetValue(), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return IntPtr.Zero; }
 			catch (Exception ex_) { ExchangeHost.ReportException(ex_); return IntPtr.Zero; }

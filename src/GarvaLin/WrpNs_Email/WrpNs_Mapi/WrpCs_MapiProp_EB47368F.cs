@@ -113,7 +113,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(((object)(GarvaLin_WrpNs_Email_WrpNs_Mapi::MapiPropertyType)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((GarvaLin_WrpNs_Email_WrpNs_Mapi::MapiPropertyType)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; }

@@ -35,13 +35,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -62,13 +62,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -89,13 +89,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -116,13 +116,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -143,13 +143,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -170,13 +170,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -197,13 +197,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -224,13 +224,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -251,13 +251,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -278,13 +278,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -309,13 +309,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -340,13 +340,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -367,13 +367,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -394,13 +394,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -421,13 +421,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -448,13 +448,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -475,13 +475,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -502,13 +502,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -529,13 +529,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -556,13 +556,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -583,13 +583,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -610,13 +610,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -641,13 +641,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -668,13 +668,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -699,13 +699,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -726,13 +726,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -753,13 +753,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -784,13 +784,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -811,13 +811,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -838,13 +838,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -865,13 +865,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -892,13 +892,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -919,13 +919,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -946,13 +946,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -973,13 +973,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1000,13 +1000,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1027,13 +1027,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1058,13 +1058,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1085,13 +1085,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1112,13 +1112,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1143,13 +1143,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1170,13 +1170,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1197,13 +1197,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1224,13 +1224,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1255,13 +1255,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1286,13 +1286,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1313,13 +1313,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1340,13 +1340,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1371,13 +1371,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1398,13 +1398,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1425,13 +1425,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1452,13 +1452,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1479,13 +1479,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1506,13 +1506,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1533,13 +1533,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1560,13 +1560,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1587,13 +1587,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1614,13 +1614,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1641,13 +1641,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1668,13 +1668,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1695,13 +1695,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1722,13 +1722,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1749,13 +1749,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1776,13 +1776,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1803,13 +1803,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1830,13 +1830,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1857,13 +1857,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1884,13 +1884,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1911,13 +1911,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1938,13 +1938,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -1969,13 +1969,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2000,13 +2000,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2027,13 +2027,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2058,13 +2058,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2089,13 +2089,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2120,13 +2120,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2151,13 +2151,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2178,13 +2178,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2209,13 +2209,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2236,13 +2236,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }
@@ -2267,13 +2267,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = (long)0L;
+                long vr_result = 0L;
                 return vr_result;
             }
         }

@@ -26,7 +26,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				// An interrupt from the host is swallowed without a report, and the getter returns
 				// zero. The host is already unwinding, so reporting it would only add a second
 				// error on top of the interruption.
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				ExchangeHost.ReportException(ex);
 				// Zero is the fallback on every failure path, so a caller can only tell a failure
 				// from a real tag by checking for a reported exception, not by the value.
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -53,13 +53,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -75,13 +75,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -98,13 +98,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -120,13 +120,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -143,13 +143,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -165,13 +165,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -187,13 +187,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -209,13 +209,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -231,13 +231,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -253,13 +253,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -275,13 +275,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -297,13 +297,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -319,13 +319,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -341,13 +341,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -363,13 +363,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -385,13 +385,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -407,13 +407,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -429,13 +429,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -451,13 +451,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -473,13 +473,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -495,13 +495,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -517,13 +517,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -539,13 +539,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -561,13 +561,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -583,13 +583,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -605,13 +605,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -627,13 +627,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -649,13 +649,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -671,13 +671,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -693,13 +693,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -715,13 +715,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -737,13 +737,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -759,13 +759,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -781,13 +781,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -803,13 +803,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -825,13 +825,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -847,13 +847,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -869,13 +869,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -891,13 +891,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -913,13 +913,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -935,13 +935,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -957,13 +957,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -979,13 +979,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1001,13 +1001,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1023,13 +1023,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1045,13 +1045,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1067,13 +1067,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1089,13 +1089,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1111,13 +1111,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1133,13 +1133,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1155,13 +1155,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1177,13 +1177,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1199,13 +1199,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1221,13 +1221,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1243,13 +1243,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1265,13 +1265,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1287,13 +1287,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1309,13 +1309,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1331,13 +1331,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1353,13 +1353,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1375,13 +1375,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1397,13 +1397,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1419,13 +1419,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1441,13 +1441,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1463,13 +1463,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1485,13 +1485,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1507,13 +1507,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1529,13 +1529,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1551,13 +1551,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1573,13 +1573,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1595,13 +1595,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1617,13 +1617,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1639,13 +1639,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1661,13 +1661,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1683,13 +1683,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1705,13 +1705,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1727,13 +1727,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1749,13 +1749,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 
@@ -1772,13 +1772,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			}
 			catch (PyInterruptContextException ex)
 			{
-				return (long) 0L;
+				return 0L;
 
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (long) 0L;
+				return 0L;
 
 			}
 

@@ -113,7 +113,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     {
       try
       {
-        var output0 = (object)(Aspose.Email.Mapi.MapiRecipientTrackStatus)(int)arg_self;
+        var output0 = (object)(Aspose.Email.Mapi.MapiRecipientTrackStatus)arg_self;
         *argOut_0 = GenericMarshaler.FromObjInstance(output0).ToPointer();
         return 1;
       }
@@ -155,7 +155,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     {
       try
       {
-        var output0 = ((object)(Aspose.Email.Mapi.MapiRecipientTrackStatus)(int)arg_self).GetType();
+        var output0 = ((Aspose.Email.Mapi.MapiRecipientTrackStatus)arg_self).GetType();
         *argOut_0 = GenericMarshaler.FromObjInstance(output0).ToPointer();
         return 1;
       }

@@ -144,7 +144,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try
       {
         var _prop_ = ((Aspose.Email.Mapi.MapiRecipient)GenericMarshaler.ToObjInstance(arg_self)).RecipientClass;
-        return (int)_prop_;
+        return _prop_;
       }
       catch (PyInterruptContextException)
       {

@@ -111,7 +111,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     {
       try
       {
-        var output0 = (object)(Aspose.Email.Mapi.MapiTaskPriority)(int)arg_self;
+        var output0 = (object)(Aspose.Email.Mapi.MapiTaskPriority)arg_self;
         *argOut_0 = GenericMarshaler.FromObjInstance(output0).ToPointer();
         return 1;
       }
@@ -152,7 +152,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     {
       try
       {
-        var output0 = ((object)(Aspose.Email.Mapi.MapiTaskPriority)(int)arg_self).GetType();
+        var output0 = ((Aspose.Email.Mapi.MapiTaskPriority)arg_self).GetType();
         *argOut_0 = GenericMarshaler.FromObjInstance(output0).ToPointer();
         return 1;
       }

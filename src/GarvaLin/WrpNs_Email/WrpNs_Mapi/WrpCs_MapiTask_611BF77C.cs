@@ -31,12 +31,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				// that may return null use FromObjInstance instead.
 				return GenericMarshaler.FromNotNullInstance(retVal);
 			} catch (PyInterruptContextException) {
-				return (nint)0;
+				return 0;
 			} catch (Exception e) {
 				// A returned 0 handle is the only failure signal. The host must check for a
 				// reported exception to tell failure from success.
 				ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 
@@ -47,10 +47,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				ApHlpRef.MapiTask retVal = new ApHlpRef.MapiTask(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToDateTime(arg_2), GenericMarshaler.ToDateTime(arg_3));
 				return GenericMarshaler.FromNotNullInstance(retVal);
 			} catch (PyInterruptContextException) {
-				return (nint)0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 
@@ -95,10 +95,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				System.Object retVal = ApHlpRef.MapiTask.FromVTodo(GenericMarshaler.ToString(arg_0));
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
-				return (nint)0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
         }
 
@@ -110,10 +110,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				System.Object retVal = ApHlpRef.MapiTask.FromVTodo(GenericMarshaler.ToString(arg_0), arg_1);
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
-				return (nint)0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 
@@ -125,10 +125,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				System.Object retVal = ApHlpRef.MapiTask.FromVTodo(WrpStream.ToProtoStream(arg_0, null));
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
-				return (nint)0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 
@@ -137,10 +137,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				System.Object retVal = ApHlpRef.MapiTask.FromVTodo(WrpStream.ToProtoStream(arg_0, null), arg_1);
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
-				return (nint)0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
         }
 
@@ -152,10 +152,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				System.Object retVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).GetUnderlyingMessage();
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
-				return (nint)0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
         }
 
@@ -321,10 +321,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				ApHlpRef.MapiCalendarRecurrencePattern accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Recurrence;
 				return GenericMarshaler.FromObjInstance(accdRetVal);
 			} catch (PyInterruptContextException) {
-				return (nint)0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 
@@ -375,10 +375,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				ApHlpRef.MapiTaskUsers accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Users;
 				return GenericMarshaler.FromObjInstance(accdRetVal);
 			} catch (PyInterruptContextException) {
-				return (nint)0;
+				return 0;
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 
@@ -615,13 +615,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 			try {
 				System.Object obj = GenericMarshaler.ToVarInstance(arg_0);
 				if (null == obj) {
-					*argOut_1 = (void*)GenericMarshaler.FromObjInstance(obj).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
 
 				ApHlpRef.MapiTask castedTo = obj as ApHlpRef.MapiTask;
 				if (null != castedTo) {
-					*argOut_1 = (void*)GenericMarshaler.FromObjInstance(castedTo).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(castedTo).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -642,7 +642,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 			try {
 				ApHlpRef.MapiTask castedAs = GenericMarshaler.ToNotNullInstance(arg_0) as ApHlpRef.MapiTask;
 				if (null != castedAs) {
-					*argOut_1 = (void*)GenericMarshaler.FromObjInstance(castedAs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(castedAs).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -693,7 +693,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static int btp_TypeOf(void** argOut_0) {
 			try {
-				*argOut_0 = (void*)GenericMarshaler.FromObjInstance(typeof(ApHlpRef.MapiTask)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(ApHlpRef.MapiTask)).ToPointer();
 				return 1;
 			} catch (PyInterruptContextException) {
 				return 0;

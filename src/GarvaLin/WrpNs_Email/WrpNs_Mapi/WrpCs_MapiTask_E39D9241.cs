@@ -112,7 +112,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // if the conversion fails, the old value stays.
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
-                var param   = (System.String) GenericMarshaler.ToString(arg_0);
+                var param   = GenericMarshaler.ToString(arg_0);
                 obj.LastAssigner = param;
             } catch(PyInterruptContextException) {
             } catch(Exception ex) {
@@ -144,7 +144,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // the record and the string convert without error.
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
-                var param   = (System.String) GenericMarshaler.ToString(arg_0);
+                var param   = GenericMarshaler.ToString(arg_0);
                 obj.Delegator = param;
             } catch(PyInterruptContextException) {
             } catch(Exception ex) {
@@ -176,7 +176,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // partial value.
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
-                var param   = (System.String) GenericMarshaler.ToString(arg_0);
+                var param   = GenericMarshaler.ToString(arg_0);
                 obj.LastUser = param;
             } catch(PyInterruptContextException) {
             } catch(Exception ex) {
@@ -208,7 +208,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // is not signaled to the caller.
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
-                var param   = (System.String) GenericMarshaler.ToString(arg_0);
+                var param   = GenericMarshaler.ToString(arg_0);
                 obj.LastDelegate = param;
             } catch(PyInterruptContextException) {
             } catch(Exception ex) {
@@ -240,7 +240,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // an enum value.
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
-                var param   = (System.String) GenericMarshaler.ToString(arg_0);
+                var param   = GenericMarshaler.ToString(arg_0);
                 obj.Owner = param;
             } catch(PyInterruptContextException) {
             } catch(Exception ex) {

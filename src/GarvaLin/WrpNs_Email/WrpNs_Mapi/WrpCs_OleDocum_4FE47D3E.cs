@@ -374,7 +374,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try
       {
         // FromNotNullInstance is used because a freshly constructed object is never null.
-        return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Mapi.OleDocumentFormat(GenericMarshaler.ToGuid((void*)iarg_0)));
+        return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Mapi.OleDocumentFormat(GenericMarshaler.ToGuid(iarg_0)));
       }
       catch(PyInterruptContextException)
       {

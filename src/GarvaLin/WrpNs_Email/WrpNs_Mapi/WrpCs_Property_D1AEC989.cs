@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		    // so the pointer must stay valid for the whole call.
 		    try
 		    {
-		        return GenericMarshaler.FromObjInstance( Aspose.Email.Mapi.PropertyDescriptor . GetInstance ( iarg_0, (Aspose.Email.Mapi.PropertyDataType)iarg_1, GenericMarshaler.ToGuid( (void*)iarg_2) ));
+		        return GenericMarshaler.FromObjInstance( Aspose.Email.Mapi.PropertyDescriptor . GetInstance ( iarg_0, (Aspose.Email.Mapi.PropertyDataType)iarg_1, GenericMarshaler.ToGuid(iarg_2) ));
 		    
 		    }
 		    catch (global::Aspose.WrpGen.Interop.PyInterruptContextException xe)
@@ -131,7 +131,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 		    // is reported like any library failure.
 		    try
 		    {
-		        return GenericMarshaler.FromObjInstance( Aspose.Email.Mapi.PropertyDescriptor . GetInstance ( GenericMarshaler.ToString( iarg_0), (Aspose.Email.Mapi.PropertyDataType)iarg_1, GenericMarshaler.ToGuid( (void*)iarg_2) ));
+		        return GenericMarshaler.FromObjInstance( Aspose.Email.Mapi.PropertyDescriptor . GetInstance ( GenericMarshaler.ToString( iarg_0), (Aspose.Email.Mapi.PropertyDataType)iarg_1, GenericMarshaler.ToGuid(iarg_2) ));
 		    
 		    }
 		    catch (global::Aspose.WrpGen.Interop.PyInterruptContextException xe)

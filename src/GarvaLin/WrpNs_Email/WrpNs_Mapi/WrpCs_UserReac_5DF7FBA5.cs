@@ -28,12 +28,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception ex_0)
             {
                 ExchangeHost.ReportException(ex_0);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -57,12 +57,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception ex_0)
             {
                 ExchangeHost.ReportException(ex_0);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -112,12 +112,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception ex_0)
             {
                 ExchangeHost.ReportException(ex_0);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -211,17 +211,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 obj_1 = (global::Aspose.Email.Mapi.UserReaction)obj_0;
                 obj_2 = obj_1.ReactionDateTime;
                 iobj_0 = GenericMarshaler.FromDateTime(obj_2, PyExceptionOrigin.PyInterrupt);
-                auto_0 = (IntPtr) iobj_0;
+                auto_0 = iobj_0;
                 return auto_0;
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception ex_0)
             {
                 ExchangeHost.ReportException(ex_0);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 

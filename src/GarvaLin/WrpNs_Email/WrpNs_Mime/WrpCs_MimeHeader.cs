@@ -18,14 +18,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 // Other failures are handed to the host so the script sees an exception instead of
                 // a silent zero.
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -40,12 +40,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -59,12 +59,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -76,12 +76,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
     }

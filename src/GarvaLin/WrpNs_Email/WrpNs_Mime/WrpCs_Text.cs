@@ -20,12 +20,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -37,12 +37,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -57,12 +57,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -74,12 +74,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (nint)0;
+                return 0;
             }
         }
     }

@@ -223,7 +223,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         /// </summary>
         public static nint get_SyncRoot(nint arg_self)
         {
-            try { return VariantMarshaler.FromVariant((System.Object)((Aspose.Email.PersonalInfo.AssociatedPersonsList)GenericMarshaler.ToObjInstance(arg_self)).SyncRoot, PyExceptionOrigin.PyInterrupt); }
+            try { return VariantMarshaler.FromVariant(((Aspose.Email.PersonalInfo.AssociatedPersonsList)GenericMarshaler.ToObjInstance(arg_self)).SyncRoot, PyExceptionOrigin.PyInterrupt); }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception x) { ExchangeHost.ReportException(x); return 0; }
         }

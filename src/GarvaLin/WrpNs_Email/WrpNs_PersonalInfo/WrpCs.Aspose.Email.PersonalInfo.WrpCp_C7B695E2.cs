@@ -74,7 +74,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         /// </summary>
         public static void set_Prefered(nint arg_self, [MarshalAs(UnmanagedType.I1)]  Boolean arg_0)
         {
-            try { ((Aspose.Email.PersonalInfo.AssociatedPerson)GenericMarshaler.ToObjInstance(arg_self)).Prefered = (Boolean)arg_0; }
+            try { ((Aspose.Email.PersonalInfo.AssociatedPerson)GenericMarshaler.ToObjInstance(arg_self)).Prefered = arg_0; }
             catch (PyInterruptContextException) { } catch (Exception x) { ExchangeHost.ReportException(x); }
         }
 

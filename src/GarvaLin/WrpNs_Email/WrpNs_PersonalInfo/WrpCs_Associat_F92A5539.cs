@@ -590,13 +590,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 				// output, so Python None passes through.
 				if (obj == null)
 				{
-					*(nint*)oarg_1 = GenericMarshaler.FromObjInstance(obj);
+					*oarg_1 = GenericMarshaler.FromObjInstance(obj);
 					return 1;
 				}
 				AssociatedPersonsList associatedPersonsList;
 				if ((associatedPersonsList = obj as AssociatedPersonsList) != null)
 				{
-					*(nint*)oarg_1 = GenericMarshaler.FromObjInstance(associatedPersonsList);
+					*oarg_1 = GenericMarshaler.FromObjInstance(associatedPersonsList);
 					return 1;
 				}
 				// When the type does not match, the output is left unwritten, so the caller must
@@ -625,7 +625,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 				AssociatedPersonsList associatedPersonsList;
 				if ((associatedPersonsList = (GenericMarshaler.ToNotNullInstance(iarg_0) as AssociatedPersonsList)) != null)
 				{
-					*(nint*)oarg_1 = GenericMarshaler.FromObjInstance(associatedPersonsList);
+					*oarg_1 = GenericMarshaler.FromObjInstance(associatedPersonsList);
 					return 1;
 				}
 				return 0;
@@ -668,7 +668,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*(nint*)oarg_1 = GenericMarshaler.FromObjInstance((AssociatedPersonsList)GenericMarshaler.ToObjInstance(iarg_0));
+				*oarg_1 = GenericMarshaler.FromObjInstance((AssociatedPersonsList)GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -690,7 +690,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*(nint*)oarg_0 = GenericMarshaler.FromObjInstance(typeof(AssociatedPersonsList));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(AssociatedPersonsList));
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 				if (obj is ContactLoadFormat)
 				{
 					ContactLoadFormat o = (ContactLoadFormat)obj;
-					*(int*)oarg_1 = (int)o;
+					*oarg_1 = (int)o;
 					return 1;
 				}
 				return 0;
@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 				if (obj is ContactLoadFormat)
 				{
 					ContactLoadFormat o = (ContactLoadFormat)obj;
-					*(int*)oarg_1 = (int)o;
+					*oarg_1 = (int)o;
 					return 1;
 				}
 				return 0;
@@ -82,7 +82,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*(int*)oarg_1 = (int)((ContactLoadFormat)GenericMarshaler.ToObjInstance(iarg_0)!);
+				*oarg_1 = (int)((ContactLoadFormat)GenericMarshaler.ToObjInstance(iarg_0)!);
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -105,7 +105,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				ContactLoadFormat o = (ContactLoadFormat)self;
-				*(nint*)oarg_0 = GenericMarshaler.FromObjInstance(o);
+				*oarg_0 = GenericMarshaler.FromObjInstance(o);
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -123,7 +123,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*(nint*)oarg_0 = GenericMarshaler.FromObjInstance(typeof(ContactLoadFormat));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(ContactLoadFormat));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -146,7 +146,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				ContactLoadFormat arg0 = (ContactLoadFormat)self;
-				*(nint*)oarg_0 = GenericMarshaler.FromObjInstance(arg0.GetType());
+				*oarg_0 = GenericMarshaler.FromObjInstance(arg0.GetType());
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -95,13 +95,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 				// null.
 				if (obj == null)
 				{
-					*(nint*)oarg_1 = GenericMarshaler.FromObjInstance(obj);
+					*oarg_1 = GenericMarshaler.FromObjInstance(obj);
 					return 1;
 				}
 				ContactPhoto contactPhoto;
 				if ((contactPhoto = (obj as ContactPhoto)) != null)
 				{
-					*(nint*)oarg_1 = GenericMarshaler.FromObjInstance(contactPhoto);
+					*oarg_1 = GenericMarshaler.FromObjInstance(contactPhoto);
 					return 1;
 				}
 				return 0;
@@ -125,7 +125,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 				// A null handle is not a successful cast here, unlike in CastTo.
 				if ((contactPhoto = (GenericMarshaler.ToNotNullInstance(iarg_0) as ContactPhoto)) != null)
 				{
-					*(nint*)oarg_1 = GenericMarshaler.FromObjInstance(contactPhoto);
+					*oarg_1 = GenericMarshaler.FromObjInstance(contactPhoto);
 					return 1;
 				}
 				return 0;
@@ -165,7 +165,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*(nint*)oarg_1 = GenericMarshaler.FromObjInstance((ContactPhoto)GenericMarshaler.ToObjInstance(iarg_0));
+				*oarg_1 = GenericMarshaler.FromObjInstance((ContactPhoto)GenericMarshaler.ToObjInstance(iarg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -183,7 +183,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*(nint*)oarg_0 = GenericMarshaler.FromObjInstance(typeof(ContactPhoto));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(ContactPhoto));
 				return 1;
 			}
 			catch (PyInterruptContextException)

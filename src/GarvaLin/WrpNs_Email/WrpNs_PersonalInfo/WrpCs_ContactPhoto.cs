@@ -65,7 +65,7 @@ public static class WrpCs_ContactPhoto {
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj) {
         try {
-            return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.ContactPhoto;
+            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.ContactPhoto;
         } catch (PyInterruptContextException) {
             return false;
         } catch (Exception ex_0) {

@@ -119,7 +119,7 @@ public static class WrpCs_CustomerEvent {
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj) {
         try {
-            return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.CustomerEvent;
+            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.CustomerEvent;
         } catch (PyInterruptContextException) {
             return false;
         } catch (Exception ex_0) {

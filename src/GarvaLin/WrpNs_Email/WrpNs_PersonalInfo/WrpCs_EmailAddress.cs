@@ -116,7 +116,7 @@ public static class WrpCs_EmailAddress {
     /// </summary>
     public static void set_Prefered(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
         try {
-            ((Aspose.Email.PersonalInfo.EmailAddress)GenericMarshaler.ToObjInstance(arg_self)).Prefered = (bool)arg_0;
+            ((Aspose.Email.PersonalInfo.EmailAddress)GenericMarshaler.ToObjInstance(arg_self)).Prefered = arg_0;
         } catch (PyInterruptContextException) {
         } catch (Exception ex_0) {
             ExchangeHost.ReportException(ex_0);
@@ -168,7 +168,7 @@ public static class WrpCs_EmailAddress {
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj) {
         try {
-            return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.EmailAddress;
+            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.EmailAddress;
         } catch (PyInterruptContextException) {
             return false;
         } catch (Exception ex_0) {

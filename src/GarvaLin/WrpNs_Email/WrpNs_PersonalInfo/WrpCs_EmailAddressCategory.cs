@@ -203,7 +203,7 @@ public static class WrpCs_EmailAddressCategory {
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool btp_IsAssignableTo(IntPtr obj) {
         try {
-            return GCHandle.FromIntPtr((IntPtr)obj).Target is Aspose.Email.PersonalInfo.EmailAddressCategory;
+            return GCHandle.FromIntPtr(obj).Target is Aspose.Email.PersonalInfo.EmailAddressCategory;
         } catch (PyInterruptContextException) {
             return false;
         } catch (Exception ex_0) {

@@ -149,7 +149,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*argOut_0 = _sys_.FromObjInstance(((object)(Aspose.Email.PersonalInfo.TextFormat)arg_self).GetType()).ToPointer();
+				*argOut_0 = _sys_.FromObjInstance(((Aspose.Email.PersonalInfo.TextFormat)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }

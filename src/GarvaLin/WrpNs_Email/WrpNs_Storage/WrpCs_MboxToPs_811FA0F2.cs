@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage
         {
             try
             {
-                ((global::Aspose.Email.Storage.MboxToPstConversionOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).RemoveSignature = (bool)arg_0;
+                ((global::Aspose.Email.Storage.MboxToPstConversionOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).RemoveSignature = arg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -111,7 +111,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0) {
             try {
-                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.MboxToPstConversionOptions ? (int)1 : (int)0;
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.MboxToPstConversionOptions ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;

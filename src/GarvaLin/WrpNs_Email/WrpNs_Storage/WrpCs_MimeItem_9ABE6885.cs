@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0) {
             try {
-                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.MimeItemCopyEventArgs ? (int)1 : (int)0;
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Storage.MimeItemCopyEventArgs ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;

@@ -78,7 +78,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
          try
          {
             Object o = GenericMarshaler.ToDualGensInstance(iarg_0);
-            if (o is null) { (*(IntPtr*)outval) = GenericMarshaler.FromObjInstance(o); return 1; }
+            if (o is null) { (*outval) = GenericMarshaler.FromObjInstance(o); return 1; }
             {
                DomainValidatingEventArgs argsT = o as DomainValidatingEventArgs;
                if (!((object)argsT is null))

@@ -692,12 +692,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception exception__)
             {
                 ExchangeHost.ReportException(exception__);
-                return (Int32)0;
+                return 0;
             }
         }
         

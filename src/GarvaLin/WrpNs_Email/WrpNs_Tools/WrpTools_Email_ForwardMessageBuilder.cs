@@ -80,7 +80,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools
          {
             Object o = GenericMarshaler.ToDualGensInstance(iarg_0);
             // A null input counts as a successful cast and writes the handle for null.
-            if (o is null) { (*(IntPtr*)outval) = GenericMarshaler.FromObjInstance(o); return 1; }
+            if (o is null) { (*outval) = GenericMarshaler.FromObjInstance(o); return 1; }
             {
                ForwardMessageBuilder builderT = o as ForwardMessageBuilder;
                if (!((object)builderT is null))

@@ -156,7 +156,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools
          try
          {
             Object o = GenericMarshaler.ToDualGensInstance(iarg_0);
-            if (o is null) { (*(IntPtr*)outval) = GenericMarshaler.FromObjInstance(o); return 1; }
+            if (o is null) { (*outval) = GenericMarshaler.FromObjInstance(o); return 1; }
             {
                ResponseMessageBuilder builderT = o as ResponseMessageBuilder;
                if (!((object)builderT is null))

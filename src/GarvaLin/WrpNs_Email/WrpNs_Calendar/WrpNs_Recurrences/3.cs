@@ -215,8 +215,8 @@ public static class WrpCs_Calendar_137EB86C
 /// </summary>
 public static IntPtr ctor_000_CalendarRecurrence() {
 try { return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Calendar.Recurrences.CalendarRecurrence()); 
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 /// <summary>
@@ -224,21 +224,21 @@ try { return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Calendar.Recu
 /// zero handle.
 /// </summary>
 public static unsafe IntPtr ctor_001_CalendarRecurrence(PyStringArg* iarg_0) {
-try { return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Calendar.Recurrences.CalendarRecurrence((System.String)GenericMarshaler.ToString(iarg_0))); 
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+try { return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Calendar.Recurrences.CalendarRecurrence(GenericMarshaler.ToString(iarg_0))); 
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static IntPtr call_000_GenerateOccurrences(IntPtr self) {
 try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).GenerateOccurrences());
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static IntPtr call_001_GenerateOccurrences(IntPtr self, int iarg_0) {
-try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).GenerateOccurrences((System.Int32)iarg_0));
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).GenerateOccurrences(iarg_0));
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 /// <summary>
@@ -247,17 +247,17 @@ try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrence
 /// </summary>
 public static IntPtr call_002_GenerateOccurrences(IntPtr self, long iarg_0, long iarg_1) {
 try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).GenerateOccurrences(GenericMarshaler.ToDateTime(iarg_0), GenericMarshaler.ToDateTime(iarg_1)));
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 /// <summary>
 /// Same as the two-date overload, plus an int passed straight through as the third argument.
 /// </summary>
 public static IntPtr call_003_GenerateOccurrences(IntPtr self, long iarg_0, long iarg_1, int iarg_2) {
-try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).GenerateOccurrences(GenericMarshaler.ToDateTime(iarg_0), GenericMarshaler.ToDateTime(iarg_1), (System.Int32)iarg_2));
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).GenerateOccurrences(GenericMarshaler.ToDateTime(iarg_0), GenericMarshaler.ToDateTime(iarg_1), iarg_2));
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 /// <summary>
@@ -266,14 +266,14 @@ try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrence
 /// </summary>
 public static unsafe IntPtr call_000_FromiCalendar(PyStringArg* iarg_0) {
 try { return GenericMarshaler.FromObjInstance(Aspose.Email.Calendar.Recurrences.CalendarRecurrence.FromiCalendar(GenericMarshaler.ToString(iarg_0)));
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static unsafe IntPtr call_000_FromRecurrence(PyStringArg* iarg_0) {
 try { return GenericMarshaler.FromObjInstance(Aspose.Email.Calendar.Recurrences.CalendarRecurrence.FromRecurrence(GenericMarshaler.ToString(iarg_0)));
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 /// <summary>
@@ -282,8 +282,8 @@ try { return GenericMarshaler.FromObjInstance(Aspose.Email.Calendar.Recurrences.
 /// </summary>
 public static IntPtr call_000_ToiCalendar(IntPtr self) {
 try { return GenericMarshaler.FromString(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).ToiCalendar(), PyExceptionOrigin.PyInterrupt);
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static int call_000_Equals(IntPtr self, IntPtr iarg_0) {
@@ -298,8 +298,8 @@ public static IntPtr get_StartDate(IntPtr self) {
 // The DateTime is returned as a marshaled handle, while the setter takes a raw long. The two
 // directions use different representations.
 try { return GenericMarshaler.FromDateTime(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).StartDate, PyExceptionOrigin.PyInterrupt);
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static void set_StartDate(IntPtr self, long iarg_0) {
@@ -311,8 +311,8 @@ try { ((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.To
 }
 public static IntPtr get_EndDate(IntPtr self) {
 try { return GenericMarshaler.FromDateTime(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).EndDate, PyExceptionOrigin.PyInterrupt);
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static void set_EndDate(IntPtr self, long iarg_0) {
@@ -326,26 +326,26 @@ public static IntPtr get_RRules(IntPtr self) {
 // This returns a handle to whatever RRules yields. The same pattern applies to ExRules, RDates and
 // ExDates below.
 try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).RRules); 
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static IntPtr get_ExRules(IntPtr self) {
 try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).ExRules); 
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static IntPtr get_RDates(IntPtr self) {
 try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).RDates); 
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static IntPtr get_ExDates(IntPtr self) {
 try { return GenericMarshaler.FromObjInstance(((Aspose.Email.Calendar.Recurrences.CalendarRecurrence)GenericMarshaler.ToObjInstance(self)).ExDates); 
-} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return (IntPtr)0;
-} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return (IntPtr)0;
+} catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
+} catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }
 }
 public static unsafe int btp_CastTo(VariantArg* iarg_0, System.IntPtr* oarg_1) {
@@ -433,7 +433,7 @@ try { *oarg_1 = (int)(Aspose.Email.Calendar.Recurrences.CalendarMonth)GenericMar
 /// out-of-range numbers come back as boxed CalendarMonth values too.
 /// </summary>
 public static unsafe int btp_AsUniEnum(int self, System.IntPtr* oarg_0) {
-try { Aspose.Email.Calendar.Recurrences.CalendarMonth items = (Aspose.Email.Calendar.Recurrences.CalendarMonth)self; *oarg_0 = (System.IntPtr)GenericMarshaler.FromObjInstance((System.Object)items); return 1;
+try { Aspose.Email.Calendar.Recurrences.CalendarMonth items = (Aspose.Email.Calendar.Recurrences.CalendarMonth)self; *oarg_0 = GenericMarshaler.FromObjInstance((System.Object)items); return 1;
 } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0;
 } catch (System.Exception xcp01) { ExchangeHost.ReportException(xcp01); return 0;
 }

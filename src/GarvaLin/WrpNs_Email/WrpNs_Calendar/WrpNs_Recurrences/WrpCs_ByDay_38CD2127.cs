@@ -25,14 +25,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 // An interrupt raised from the scripting side yields 0 without reporting, so
                 // callers cannot tell it from a real zero value.
-                return (Int32) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 // Any other failure is handed to the host for reporting before the default value
                 // is returned.
                 ExchangeHost.ReportException(_ex_);
-                return (Int32) 0;
+                return 0;
             }
         }
 
@@ -68,12 +68,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 // False is also the result on interrupt or error, so it does not by itself mean
                 // the property was false.
-                return (bool) false;
+                return false;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (bool) false;
+                return false;
             }
         }
 

@@ -23,12 +23,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (Int32) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (Int32) 0;
+                return 0;
             }
         }
 

@@ -22,12 +22,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -42,12 +42,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -63,12 +63,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -84,12 +84,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -107,12 +107,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -129,12 +129,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -149,12 +149,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -169,12 +169,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -191,12 +191,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -214,12 +214,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (bool) false;
+                return false;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (bool) false;
+                return false;
             }
         }
 
@@ -311,12 +311,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -332,12 +332,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -353,12 +353,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 
@@ -374,12 +374,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception _ex_)
             {
                 ExchangeHost.ReportException(_ex_);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 

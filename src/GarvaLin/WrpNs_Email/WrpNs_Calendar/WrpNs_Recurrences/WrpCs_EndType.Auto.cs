@@ -144,7 +144,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                *ret0 = GenericMarshaler.FromObjInstance(((object)(C_NS_Calendar_Recur::EndType)arg_self).GetType()).ToPointer();
+                *ret0 = GenericMarshaler.FromObjInstance(((C_NS_Calendar_Recur::EndType)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)

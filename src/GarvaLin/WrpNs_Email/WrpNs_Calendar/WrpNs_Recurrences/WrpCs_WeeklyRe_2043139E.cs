@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             try
             {
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
-                    (int)iarg_0);
+                    iarg_0);
                 nint r_Q = GenericMarshaler.FromNotNullInstance(r);
                 return r_Q;
             }
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     (System.DateTime)(GenericMarshaler.ToDateTime(iarg_0)), 
-                    (int)iarg_1);
+                    iarg_1);
                 nint r_Q = GenericMarshaler.FromNotNullInstance(r);
                 return r_Q;
             }
@@ -92,7 +92,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     (int)iarg_0, 
-                    (int)iarg_1);
+                    iarg_1);
                 nint r_Q = GenericMarshaler.FromNotNullInstance(r);
                 return r_Q;
             }

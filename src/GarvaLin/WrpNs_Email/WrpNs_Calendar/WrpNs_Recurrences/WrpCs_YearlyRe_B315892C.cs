@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             try
             {
                 YearlyRecurrencePattern r = new YearlyRecurrencePattern(
-                    (int)iarg_0, 
+                    iarg_0, 
                     (CalendarMonth)iarg_1);
                 nint r_IQ = GenericMarshaler.FromNotNullInstance(r);
                 return r_IQ;

@@ -48,11 +48,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
                 // GenericMarshaler.ToDateTime is only called when the flag is nonzero, so an unset
                 // bound never reaches that conversion.
                 var varUnmarshalled_1 = argHasValue_1 == 0
-                    ? (Nullable<DateTime>)null
+                    ? null
                     : (Nullable<DateTime>)GenericMarshaler.ToDateTime(arg_1);
 
                 var varUnmarshalled_2 = argHasValue_2 == 0
-                    ? (Nullable<DateTime>)null
+                    ? null
                     : (Nullable<DateTime>)GenericMarshaler.ToDateTime(arg_2);
 
                 var boxed_1 = (IActivityClient)GenericMarshaler.ToObjInstance(arg_self);
@@ -167,7 +167,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
             try {
                 var boxed_1 = (IActivityClient)GenericMarshaler.ToObjInstance(arg_self);
                 GenericMarshaler.FromImplInstance(
-                    (object)boxed_1.MultipleServicesTokenProvider,
+                    boxed_1.MultipleServicesTokenProvider,
                     argRes
                 );
             } catch (PyInterruptContextException) {
@@ -200,7 +200,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
             try {
                 var boxed_1 = (IActivityClient)GenericMarshaler.ToObjInstance(arg_self);
                 GenericMarshaler.FromImplInstance(
-                    (object)boxed_1.TokenProvider,
+                    boxed_1.TokenProvider,
                     argRes
                 );
             } catch (PyInterruptContextException) {

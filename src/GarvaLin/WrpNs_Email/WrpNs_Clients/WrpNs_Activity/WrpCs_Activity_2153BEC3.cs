@@ -289,7 +289,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         {
             try
             {
-                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ActivityClient) ? (int)1 : (int)0;
+                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Activity.ActivityClient) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {

@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         {
             try
             {
-                ((Content)GenericMarshaler.ToObjInstance(self)).Id = GenericMarshaler.ToGuid((void*)iarg_0);
+                ((Content)GenericMarshaler.ToObjInstance(self)).Id = GenericMarshaler.ToGuid(iarg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -221,7 +221,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         {
             try
             {
-                ((Content)GenericMarshaler.ToObjInstance(self)).OrganizationId = GenericMarshaler.ToGuid((void*)iarg_0);
+                ((Content)GenericMarshaler.ToObjInstance(self)).OrganizationId = GenericMarshaler.ToGuid(iarg_0);
             }
             catch(PyInterruptContextException)
             {

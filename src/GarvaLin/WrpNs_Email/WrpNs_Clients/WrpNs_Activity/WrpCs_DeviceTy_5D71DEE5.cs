@@ -27,7 +27,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 {
                     var __res = (global::Aspose.Email.Clients.Activity.DeviceType)__inst;
                     *oarg_1 = (int)__res;
-                    return (int)1;
+                    return 1;
                 }
 
                 return 0;
@@ -61,7 +61,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 {
                     var __instcast = (global::Aspose.Email.Clients.Activity.DeviceType)__obj;
                     *oarg_1 = (int)__instcast;
-                    return (int)1;
+                    return 1;
                 }
 
                 return 0;
@@ -86,8 +86,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try
             {
                 return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Activity.DeviceType
-                    ? (int)1
-                    : (int)0;
+                    ? 1
+                    : 0;
             }
             catch (PyInterruptContextException)
             {

@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 var __inst = (global::Aspose.Email.Clients.Activity.ExchangeMetadata)GenericMarshaler.ToObjInstance(self);
                 var __arg = GenericMarshaler.ToString(iarg_0);
-                __inst.MessageID = (System.String)__arg;
+                __inst.MessageID = __arg;
             }
             catch (PyInterruptContextException)
             {
@@ -110,7 +110,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 var __inst = (global::Aspose.Email.Clients.Activity.ExchangeMetadata)GenericMarshaler.ToObjInstance(self);
                 var __arg = GenericMarshaler.ToString(iarg_0);
-                __inst.From = (System.String)__arg;
+                __inst.From = __arg;
             }
             catch (PyInterruptContextException)
             {
@@ -287,7 +287,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 var __inst = (global::Aspose.Email.Clients.Activity.ExchangeMetadata)GenericMarshaler.ToObjInstance(self);
                 var __arg = GenericMarshaler.ToString(iarg_0);
-                __inst.Subject = (System.String)__arg;
+                __inst.Subject = __arg;
             }
             catch (PyInterruptContextException)
             {
@@ -354,7 +354,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 var __inst = (global::Aspose.Email.Clients.Activity.ExchangeMetadata)GenericMarshaler.ToObjInstance(self);
                 var __res = __inst.RecipientCount;
-                return (int)__res;
+                return __res;
             }
             catch (PyInterruptContextException)
             {
@@ -401,13 +401,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 if (__inst == null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(__inst);
-                    return (int)1;
+                    return 1;
                 }
                 if (__inst is global::Aspose.Email.Clients.Activity.ExchangeMetadata)
                 {
                     var __res = (global::Aspose.Email.Clients.Activity.ExchangeMetadata)__inst;
                     *oarg_1 = GenericMarshaler.FromObjInstance(__res);
-                    return (int)1;
+                    return 1;
                 }
 
                 return 0;
@@ -436,7 +436,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 {
                     var __instcast = (global::Aspose.Email.Clients.Activity.ExchangeMetadata)__obj;
                     *oarg_1 = GenericMarshaler.FromObjInstance(__instcast);
-                    return (int)1;
+                    return 1;
                 }
 
                 return 0;
@@ -461,8 +461,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try
             {
                 return GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Clients.Activity.ExchangeMetadata
-                    ? (int)1
-                    : (int)0;
+                    ? 1
+                    : 0;
             }
             catch (PyInterruptContextException)
             {

@@ -123,7 +123,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 var _self = (a.ExchangeMailboxActivity)GenericMarshaler.ToObjInstance(__self);
                 //ExchangeMailboxActivity#MailboxGuid_set
                 
-				_self.MailboxGuid = GenericMarshaler.ToGuid((void*)value);
+				_self.MailboxGuid = GenericMarshaler.ToGuid(value);
             } catch (PyInterruptContextException) {
             } catch (System.Exception ex) {
                 ExchangeHost.ReportException(ex);

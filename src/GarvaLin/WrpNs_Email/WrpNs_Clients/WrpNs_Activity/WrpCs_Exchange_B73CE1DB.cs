@@ -126,7 +126,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		{
 			try
 			{
-				((Aspose.Email.Clients.Activity.ExchangeMailboxActivity)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).MailboxGuid = Aspose.WrpGen.Interop.GenericMarshaler.ToGuid((void*)iarg_0);
+				((Aspose.Email.Clients.Activity.ExchangeMailboxActivity)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).MailboxGuid = Aspose.WrpGen.Interop.GenericMarshaler.ToGuid(iarg_0);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException pyex)
 			{

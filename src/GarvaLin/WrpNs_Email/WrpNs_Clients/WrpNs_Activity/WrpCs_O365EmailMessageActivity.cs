@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 // The object lives on the managed side; the host only ever holds the handle
                 // returned by FromObjInstance.
                 return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Activity.O365EmailMessageActivity());
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         #region Auto-Properties
@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.AttachmentData get_
                 return GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).AttachmentData);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.DetectionType get_
                 return (Int32) ((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).DetectionType;
-            } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.DetectionMethod get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).DetectionMethod, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             // object is touched.
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.DetectionMethod set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).DetectionMethod = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -126,7 +126,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.InternetMessageId get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).InternetMessageId, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 3
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.InternetMessageId set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).InternetMessageId = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -152,7 +152,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.NetworkMessageId get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).NetworkMessageId, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 4
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.NetworkMessageId set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).NetworkMessageId = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -178,7 +178,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.P1Sender get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).P1Sender, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 5
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.P1Sender set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).P1Sender = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -204,7 +204,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.P2Sender get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).P2Sender, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 6
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.P2Sender set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).P2Sender = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -231,7 +231,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.Recipients get_
                 return GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).Recipients);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.SenderIp get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).SenderIp, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 8
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.SenderIp set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).SenderIp = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -286,7 +286,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.Subject get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).Subject, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 9
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.Subject set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).Subject = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -312,7 +312,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.Verdict get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).Verdict, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -322,7 +322,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 10
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365EmailMessageActivity.Verdict set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365EmailMessageActivity) GenericMarshaler.ToObjInstance(arg_self)).Verdict = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }

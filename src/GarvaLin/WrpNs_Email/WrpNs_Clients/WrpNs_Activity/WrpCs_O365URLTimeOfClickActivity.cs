@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // The host owns only the handle; the object itself stays managed.
                 return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity());
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         #region Auto-Properties
@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity.AppName get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) GenericMarshaler.ToObjInstance(arg_self)).AppName, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 0
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity.AppName set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) GenericMarshaler.ToObjInstance(arg_self)).AppName = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -127,7 +127,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity.SourceId get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) GenericMarshaler.ToObjInstance(arg_self)).SourceId, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 3
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity.SourceId set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) GenericMarshaler.ToObjInstance(arg_self)).SourceId = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -187,7 +187,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity.URL get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) GenericMarshaler.ToObjInstance(arg_self)).URL, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 5
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity.URL set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) GenericMarshaler.ToObjInstance(arg_self)).URL = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -213,7 +213,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity.UserIp get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) GenericMarshaler.ToObjInstance(arg_self)).UserIp, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 6
             try {
                 // JPrp:Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity.UserIp set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.O365URLTimeOfClickActivity) GenericMarshaler.ToObjInstance(arg_self)).UserIp = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }

@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // Id and Name are set afterwards through the setters below.
                 return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Activity.ObjectName());
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         #region Auto-Properties
@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.ObjectName.Id get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.ObjectName) GenericMarshaler.ToObjInstance(arg_self)).Id, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 0
             try {
                 // JPrp:Aspose.Email.Clients.Activity.ObjectName.Id set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.ObjectName) GenericMarshaler.ToObjInstance(arg_self)).Id = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -61,7 +61,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 // JPrp:Aspose.Email.Clients.Activity.ObjectName.Name get_
                 return GenericMarshaler.FromString(((Aspose.Email.Clients.Activity.ObjectName) GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
-            } catch (PyInterruptContextException) { return (IntPtr) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (IntPtr) 0; }
+            } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         { // 1
             try {
                 // JPrp:Aspose.Email.Clients.Activity.ObjectName.Name set_
-                var tmpArg_0 = (System.String) GenericMarshaler.ToString(arg_0);
+                var tmpArg_0 = GenericMarshaler.ToString(arg_0);
 
                 ((Aspose.Email.Clients.Activity.ObjectName) GenericMarshaler.ToObjInstance(arg_self)).Name = tmpArg_0;
             } catch (PyInterruptContextException) { return; } catch (Exception ex) { ExchangeHost.ReportException(ex); return; }

@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         {
             // The catch paths also return 0, so a failed read cannot be told from a member whose
             // value is 0.
-            try { return (Int32)Aspose.Email.Clients.Activity.OperationResult.Succeeded; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.OperationResult.Succeeded; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         /// </summary>
         public static Int32 get_Failed()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.OperationResult.Failed; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.OperationResult.Failed; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
         #endregion Constants
 

@@ -21,17 +21,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         {
             // Failure returns 0 here and in every getter below, which can match a member whose
             // value is 0.
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Accepted; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Accepted; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Accessed()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Accessed; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Accessed; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Activated()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Activated; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Activated; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         /// </summary>
         public static Int32 get_Cancelled()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Cancelled; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Cancelled; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -48,37 +48,37 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         /// </summary>
         public static Int32 get_CheckedIn()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.CheckedIn; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.CheckedIn; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_CheckedOut()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.CheckedOut; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.CheckedOut; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Copied()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Copied; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Copied; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Created()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Created; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Created; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Deactivated()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Deactivated; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Deactivated; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Deleted()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Deleted; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Deleted; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Exported()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Exported; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Exported; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -86,42 +86,42 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         /// </summary>
         public static Int32 get_ForceCheckedIn()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.ForceCheckedIn; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.ForceCheckedIn; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Modified()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Modified; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Modified; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Published()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Published; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Published; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Redacted()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Redacted; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Redacted; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Rejected()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Rejected; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Rejected; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Restarted()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Restarted; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Restarted; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Saved()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Saved; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Saved; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static Int32 get_Sent()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Sent; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Sent; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
         /// </summary>
         public static Int32 get_Submitted()
         {
-            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Submitted; } catch (PyInterruptContextException) { return (Int32) 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return (Int32) 0; }
+            try { return (Int32)Aspose.Email.Clients.Activity.ProjectAction.Submitted; } catch (PyInterruptContextException) { return 0; } catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
         #endregion Constants
 

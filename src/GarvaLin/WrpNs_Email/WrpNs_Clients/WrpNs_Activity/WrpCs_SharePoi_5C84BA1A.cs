@@ -182,7 +182,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		{	
 			try 
 			{	
-				*argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(Aspose.Email.Clients.Activity.SharePointAuditOperation)arg_self).GetType()).ToPointer();
+				*argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Activity.SharePointAuditOperation)arg_self).GetType()).ToPointer();
 				return 1;		
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -139,7 +139,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		{
 			try
 			{
-				((global::Aspose.Email.Clients.Activity.SharePointMetadata)GenericMarshaler.ToObjInstance(self)).SiteCollectionGuid = GenericMarshaler.ToGuid((void*)iarg_0);
+				((global::Aspose.Email.Clients.Activity.SharePointMetadata)GenericMarshaler.ToObjInstance(self)).SiteCollectionGuid = GenericMarshaler.ToGuid(iarg_0);
 			}
 			catch (PyInterruptContextException)
 			{

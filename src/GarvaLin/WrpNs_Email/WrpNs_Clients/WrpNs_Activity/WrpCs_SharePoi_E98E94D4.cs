@@ -16,12 +16,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -43,12 +43,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -187,12 +187,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -231,12 +231,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -275,12 +275,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -319,12 +319,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -363,12 +363,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -407,12 +407,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -451,12 +451,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		

@@ -14,12 +14,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -37,12 +37,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		
@@ -83,12 +83,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (int)0;
+				return 0;
 			}
 		}
 		
@@ -131,12 +131,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (nint)0;
+				return 0;
 			}
 			catch (System.Exception e)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-				return (nint)0;
+				return 0;
 			}
 		}
 		

@@ -48,7 +48,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Base
         {
             try
             {
-                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Base.EncryptionProtocols) ? (int)1 : (int)0;
+                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Base.EncryptionProtocols) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {

@@ -18,10 +18,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 			try {
 				return ((IntPtr)GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Google.FreebusyQuery()));
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		/// <summary>
@@ -33,20 +33,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 			try {
 				return ((IntPtr)GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Google.FreebusyQuery(GenericMarshaler.ToDateTime(arg_0), GenericMarshaler.ToDateTime(arg_1), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<System.String>, WrpEnumerable_CBE911FC>(arg_2, null))));
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		public static unsafe IntPtr ctor_002_FreebusyQuery(long arg_0, long arg_1, PyStringArg* arg_2, VariantArg* arg_3) {
 			try {
 				return ((IntPtr)GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Google.FreebusyQuery(GenericMarshaler.ToDateTime(arg_0), GenericMarshaler.ToDateTime(arg_1), GenericMarshaler.ToString(arg_2), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<System.String>, WrpEnumerable_CBE911FC>(arg_3, null))));
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		/// <summary>
@@ -66,10 +66,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 				if (argHasValue_4 != 0) var_argloc_4 = (System.Nullable<System.Int32>)arg_4;
 				return ((IntPtr)GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Google.FreebusyQuery(GenericMarshaler.ToDateTime(arg_0), GenericMarshaler.ToDateTime(arg_1), GenericMarshaler.ToString(arg_2), var_argloc_3, var_argloc_4, ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<System.String>, WrpEnumerable_CBE911FC>(arg_5, null))));
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		public static unsafe IntPtr ctor_004_FreebusyQuery(long arg_0, long arg_1, VariantArg* arg_2) {
@@ -79,20 +79,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 				// as a reported exception.
 				return ((IntPtr)GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Google.FreebusyQuery(GenericMarshaler.ToDateTime(arg_0), GenericMarshaler.ToDateTime(arg_1), SiApiArray_CBE911FC.ToProtoArray(arg_2, PyExceptionOrigin.PyInterrupt))));
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		public static unsafe IntPtr ctor_005_FreebusyQuery(long arg_0, long arg_1, PyStringArg* arg_2, VariantArg* arg_3) {
 			try {
 				return ((IntPtr)GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Google.FreebusyQuery(GenericMarshaler.ToDateTime(arg_0), GenericMarshaler.ToDateTime(arg_1), GenericMarshaler.ToString(arg_2), SiApiArray_CBE911FC.ToProtoArray(arg_3, PyExceptionOrigin.PyInterrupt))));
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		public static unsafe IntPtr ctor_006_FreebusyQuery(long arg_0, long arg_1, PyStringArg* arg_2, int argHasValue_3, int arg_3, int argHasValue_4, int arg_4, VariantArg* arg_5) {
@@ -105,10 +105,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 				if (argHasValue_4 != 0) var_argloc_4 = (System.Nullable<System.Int32>)arg_4;
 				return ((IntPtr)GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Google.FreebusyQuery(GenericMarshaler.ToDateTime(arg_0), GenericMarshaler.ToDateTime(arg_1), GenericMarshaler.ToString(arg_2), var_argloc_3, var_argloc_4, SiApiArray_CBE911FC.ToProtoArray(arg_5, PyExceptionOrigin.PyInterrupt))));
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		/// <summary>
@@ -164,10 +164,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 			try {
 				return GenericMarshaler.FromString(((Aspose.Email.Clients.Google.FreebusyQuery)GenericMarshaler.ToObjInstance(arg_self)).TimeZone, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		public static unsafe void set_TimeZone(IntPtr arg_self, PyStringArg* arg_0) {
@@ -188,10 +188,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 		public static unsafe int get_GroupExpansionMax(IntPtr arg_self, int* argResHasValue) {
 			try {
 				System.Nullable<System.Int32> res = ((Aspose.Email.Clients.Google.FreebusyQuery)GenericMarshaler.ToObjInstance(arg_self)).GroupExpansionMax;
-				*argResHasValue = (res.HasValue == true ? (int)1 : (int)0);
+				*argResHasValue = (res.HasValue == true ? 1 : 0);
 				int resValue = default;
 				if (res.HasValue == true) resValue = (int)res.Value;
-				return (int)resValue;
+				return resValue;
 			} catch (PyInterruptContextException) {
 				// On failure argResHasValue may never be written, so the returned 0 carries no
 				// information about whether the property had a value.
@@ -221,10 +221,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 		public static unsafe int get_CalendarExpansionMax(IntPtr arg_self, int* argResHasValue) {
 			try {
 				System.Nullable<System.Int32> res = ((Aspose.Email.Clients.Google.FreebusyQuery)GenericMarshaler.ToObjInstance(arg_self)).CalendarExpansionMax;
-				*argResHasValue = (res.HasValue == true ? (int)1 : (int)0);
+				*argResHasValue = (res.HasValue == true ? 1 : 0);
 				int resValue = default;
 				if (res.HasValue == true) resValue = (int)res.Value;
-				return (int)resValue;
+				return resValue;
 			} catch (PyInterruptContextException) {
 				return 0;
 			} catch (Exception exc) {
@@ -317,7 +317,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 		{
 			try
 			{
-				return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.FreebusyQuery ? (int)1 : (int)0);
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.FreebusyQuery ? 1 : 0);
 			}
 			catch (PyInterruptContextException)
 			{

@@ -16,10 +16,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 			try {
 				return ((IntPtr)GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Google.FreebusyResponse()));
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		/// <summary>
@@ -30,10 +30,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 			try {
 				return ((IntPtr)GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Google.FreebusyResponse(GenericMarshaler.ToDateTime(arg_0), GenericMarshaler.ToDateTime(arg_1))));
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 		public static unsafe void get_TimeMin(IntPtr arg_self, long* argRes) {
@@ -83,10 +83,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 			try {
 				return GenericMarshaler.FromString(Aspose.Email.Clients.Google.FreebusyResponse.KIND, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			} catch (Exception exc) {
 				ExchangeHost.ReportException(exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google {
 		{
 			try
 			{
-				return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.FreebusyResponse ? (int)1 : (int)0);
+				return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.FreebusyResponse ? 1 : 0);
 			}
 			catch (PyInterruptContextException)
 			{

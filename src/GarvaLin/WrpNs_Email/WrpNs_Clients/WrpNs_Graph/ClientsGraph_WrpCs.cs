@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 
 		public static void set_CanEdit(global::System.IntPtr arg_self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
 			try {
-				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CanEdit = (bool)arg_0;
+				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CanEdit = arg_0;
 			}
 			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
 			catch(global::System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }
@@ -77,7 +77,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 
 		public static void set_CanShare(global::System.IntPtr arg_self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
 			try {
-				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CanShare = (bool)arg_0;
+				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CanShare = arg_0;
 			}
 			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
 			catch(global::System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }
@@ -97,7 +97,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 
 		public static void set_CanViewPrivateItems(global::System.IntPtr arg_self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
 			try {
-				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CanViewPrivateItems = (bool)arg_0;
+				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CanViewPrivateItems = arg_0;
 			}
 			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
 			catch(global::System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }
@@ -166,7 +166,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 
 		public static void set_IsDefaultCalendar(global::System.IntPtr arg_self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
 			try {
-				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).IsDefaultCalendar = (bool)arg_0;
+				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).IsDefaultCalendar = arg_0;
 			}
 			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
 			catch(global::System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }
@@ -186,7 +186,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 
 		public static void set_IsRemovable(global::System.IntPtr arg_self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
 			try {
-				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).IsRemovable = (bool)arg_0;
+				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).IsRemovable = arg_0;
 			}
 			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
 			catch(global::System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }
@@ -206,7 +206,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
 
 		public static void set_IsTallyingResponses(global::System.IntPtr arg_self, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
 			try {
-				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).IsTallyingResponses = (bool)arg_0;
+				((global::Aspose.Email.Clients.Graph.CalendarInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).IsTallyingResponses = arg_0;
 			}
 			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return; }
 			catch(global::System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }

@@ -159,7 +159,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         {
             try
             {
-                var result = GenericMarshaler.FromObjInstance(((object)(Aspose.Email.Clients.Graph.ResourceType)arg_self).GetType()).ToPointer();
+                var result = GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Graph.ResourceType)arg_self).GetType()).ToPointer();
                 
                 *argOut_0 = result;
                 return 1;

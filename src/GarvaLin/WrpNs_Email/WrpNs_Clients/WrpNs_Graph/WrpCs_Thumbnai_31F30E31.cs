@@ -26,12 +26,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             {
                 // An interrupt already raised in the host is left to propagate there, so it is not
                 // reported a second time.
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -198,12 +198,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -236,12 +236,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -270,12 +270,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

@@ -22,12 +22,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -42,12 +42,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -80,12 +80,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -118,12 +118,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -152,12 +152,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -186,12 +186,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

@@ -21,12 +21,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception x)
             {
                 ExchangeHost.ReportException(x);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

@@ -158,7 +158,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((/*BOX*/(object)(Aspose.Email.Clients.Graph.UserRole)arg_self/*BOX*/).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((/*BOX*/(Aspose.Email.Clients.Graph.UserRole)arg_self/*BOX*/).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

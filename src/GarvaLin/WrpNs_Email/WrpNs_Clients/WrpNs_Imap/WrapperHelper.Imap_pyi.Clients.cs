@@ -247,7 +247,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 		}
 		public static unsafe void call_010_MoveMessages(System.IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0, Aspose.WrpGen.Interop.PyStringArg* arg_1, Aspose.WrpGen.Interop.PyStringArg* arg_2, Aspose.WrpGen.Interop.PyStringArg* arg_3) {
 			try {
-				((ImapClient) GenericMarshaler.ToObjInstance(arg_self)).MoveMessages((Aspose.Email.Clients.IConnection) GenericMarshaler.ToVarInstance(arg_0), (System.String) GenericMarshaler.ToString(arg_1), (System.String) GenericMarshaler.ToString(arg_2), (System.String) GenericMarshaler.ToString(arg_3));
+				((ImapClient) GenericMarshaler.ToObjInstance(arg_self)).MoveMessages((Aspose.Email.Clients.IConnection) GenericMarshaler.ToVarInstance(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3));
 			}
 			catch (PyInterruptContextException) {
 			}
@@ -257,7 +257,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 		}
 		public static unsafe void call_011_MoveMessages(System.IntPtr arg_self, Aspose.WrpGen.Interop.PyStringArg* arg_0, Aspose.WrpGen.Interop.PyStringArg* arg_1, Aspose.WrpGen.Interop.PyStringArg* arg_2) {
 			try {
-				((ImapClient) GenericMarshaler.ToObjInstance(arg_self)).MoveMessages((System.String) GenericMarshaler.ToString(arg_0), (System.String) GenericMarshaler.ToString(arg_1), (System.String) GenericMarshaler.ToString(arg_2));
+				((ImapClient) GenericMarshaler.ToObjInstance(arg_self)).MoveMessages(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2));
 			}
 			catch (PyInterruptContextException) {
 			}
@@ -403,7 +403,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 		/// </summary>
 		public static unsafe void call_001_RemoveMessageFlags(System.IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0, Aspose.WrpGen.Interop.PyStringArg* arg_1, System.IntPtr arg_2) {
 			try {
-				((ImapClient) GenericMarshaler.ToObjInstance(arg_self)).RemoveMessageFlags((Aspose.Email.Clients.IConnection) GenericMarshaler.ToVarInstance(arg_0), (System.String) GenericMarshaler.ToString(arg_1), (ImapMessageFlags) GenericMarshaler.ToObjInstance(arg_2));
+				((ImapClient) GenericMarshaler.ToObjInstance(arg_self)).RemoveMessageFlags((Aspose.Email.Clients.IConnection) GenericMarshaler.ToVarInstance(arg_0), GenericMarshaler.ToString(arg_1), (ImapMessageFlags) GenericMarshaler.ToObjInstance(arg_2));
 			}
 			catch (PyInterruptContextException) {
 			}

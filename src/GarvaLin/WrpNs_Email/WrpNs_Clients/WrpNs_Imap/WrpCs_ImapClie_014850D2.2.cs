@@ -37,7 +37,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 /// </summary>
 public static unsafe void call_020_AddMessageFlags(nint arg_self, VariantArg* arg_0, nint arg_1, long arg_2) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<string>, WrpEnumerable_CBE911FC>(arg_0, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), (long)arg_2);
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<string>, WrpEnumerable_CBE911FC>(arg_0, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), arg_2);
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -45,7 +45,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 
 public static unsafe void call_021_AddMessageFlags(nint arg_self, VariantArg* arg_0, nint arg_1, long arg_2) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<int>, WrpEnumerable_A4A29720>(arg_0, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), (long)arg_2);
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<int>, WrpEnumerable_A4A29720>(arg_0, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), arg_2);
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -58,7 +58,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 /// </summary>
 public static unsafe void call_022_AddMessageFlags(nint arg_self, VariantArg* arg_0, VariantArg* arg_1, nint arg_2, long arg_3) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<string>, WrpEnumerable_CBE911FC>(arg_1, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), (long)arg_3);
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<string>, WrpEnumerable_CBE911FC>(arg_1, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), arg_3);
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -66,7 +66,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 
 public static unsafe void call_023_AddMessageFlags(nint arg_self, VariantArg* arg_0, VariantArg* arg_1, nint arg_2, long arg_3) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<int>, WrpEnumerable_A4A29720>(arg_1, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), (long)arg_3);
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<int>, WrpEnumerable_A4A29720>(arg_1, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), arg_3);
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -94,7 +94,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 
 public static unsafe void call_026_AddMessageFlags(nint arg_self, VariantArg* arg_0, nint arg_1, long arg_2) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<ImapMessageInfo>, WrpEnumerable_9DFA7BB7>(arg_0, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), (long)arg_2);
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<ImapMessageInfo>, WrpEnumerable_9DFA7BB7>(arg_0, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), arg_2);
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -102,7 +102,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 
 public static unsafe void call_027_AddMessageFlags(nint arg_self, VariantArg* arg_0, VariantArg* arg_1, nint arg_2, long arg_3) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<ImapMessageInfo>, WrpEnumerable_9DFA7BB7>(arg_1, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), (long)arg_3);
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<ImapMessageInfo>, WrpEnumerable_9DFA7BB7>(arg_1, null), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), arg_3);
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -280,7 +280,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 /// </summary>
 public static unsafe void call_001_ChangeMessageFlags(nint arg_self, int arg_0, nint arg_1) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags((int)arg_0, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1));
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags(arg_0, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1));
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -296,7 +296,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 
 public static unsafe void call_003_ChangeMessageFlags(nint arg_self, VariantArg* arg_0, int arg_1, nint arg_2) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), (int)arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -308,7 +308,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 /// </summary>
 public static unsafe void call_004_ChangeMessageFlags(nint arg_self, PyStringArg* arg_0, nint arg_1, long arg_2) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags(GenericMarshaler.ToString(arg_0), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), (long)arg_2);
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags(GenericMarshaler.ToString(arg_0), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), arg_2);
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -316,7 +316,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 
 public static unsafe void call_005_ChangeMessageFlags(nint arg_self, int arg_0, nint arg_1, long arg_2) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags((int)arg_0, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), (long)arg_2);
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags(arg_0, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), arg_2);
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}
@@ -324,7 +324,7 @@ catch(Exception exc){ExchangeHost.ReportException(exc);}
 
 public static unsafe void call_006_ChangeMessageFlags(nint arg_self, VariantArg* arg_0, PyStringArg* arg_1, nint arg_2, long arg_3) {
 try {
-((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), (long)arg_3);
+((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ChangeMessageFlags((IConnection)GenericMarshaler.ToVarInstance(arg_0), GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), arg_3);
 }
 catch(PyInterruptContextException){}
 catch(Exception exc){ExchangeHost.ReportException(exc);}

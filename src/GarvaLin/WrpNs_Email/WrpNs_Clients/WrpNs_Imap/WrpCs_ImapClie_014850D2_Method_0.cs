@@ -290,13 +290,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
    catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
     // The interrupt is not reported because the host already knows about it. The zero pointer only
     // satisfies the return type.
-    return (IntPtr)0;
+    return 0;
    }
    catch (global::System.Exception _wrp_outer_e_11031972) {
     // The report must come before the return, because the host reads the error after seeing the
     // zero result.
     global::Aspose.WrpGen.Interop.ExchangeHost.ReportException((_wrp_outer_e_11031972));
-    return (IntPtr)0;
+    return 0;
    }
   }
   /// <summary>
@@ -308,11 +308,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     return GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(arg_self)).ClientCapabilities((global::Aspose.Email.Clients.IConnection)GenericMarshaler.ToVarInstance(arg_0), SiApiArray_CBE911FC.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt)));
    }
    catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-    return (IntPtr)0;
+    return 0;
    }
    catch (global::System.Exception _wrp_outer_e_11031972) {
     global::Aspose.WrpGen.Interop.ExchangeHost.ReportException((_wrp_outer_e_11031972));
-    return (IntPtr)0;
+    return 0;
    }
   }
   /// <summary>
@@ -447,13 +447,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
    }
    catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
     // No report is made for an interrupt. The host gets a zero pointer instead of a string.
-    return (IntPtr)0;
+    return 0;
    }
    catch (global::System.Exception _wrp_outer_e_11031972) {
     // The error is reported, then a zero pointer is returned in place of the copied message's
     // string.
     global::Aspose.WrpGen.Interop.ExchangeHost.ReportException((_wrp_outer_e_11031972));
-    return (IntPtr)0;
+    return 0;
    }
   }
  }

@@ -424,14 +424,14 @@ public static unsafe IntPtr call_000_ClientCapabilities(IntPtr arg_self, Variant
     {
         // The interrupt path returns zero without reporting, so the host sees a zero handle with
         // no new error raised from this call.
-        return (IntPtr)0;
+        return 0;
     }
     catch (Exception ex)
     {
         // The exception is reported first, then zero is returned. The host should check for the
         // reported error before trusting the zero handle.
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
     }
 }
 
@@ -453,12 +453,12 @@ public static unsafe IntPtr call_001_ClientCapabilities(IntPtr arg_self, IntPtr 
     }
     catch (PyInterruptContextException)
     {
-        return (IntPtr)0;
+        return 0;
     }
     catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
     }
 }
 
@@ -699,14 +699,14 @@ public static unsafe IntPtr call_000_CopyMessage(IntPtr arg_self, IntPtr arg_0, 
     {
         // Zero is returned without a report, in the same way as the ClientCapabilities interrupt
         // path.
-        return (IntPtr)0;
+        return 0;
     }
     catch (Exception ex)
     {
         // This is reported before returning zero, so the host sees an error together with a zero
         // result.
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
     }
 }
 
@@ -726,12 +726,12 @@ public static unsafe IntPtr call_001_CopyMessage(IntPtr arg_self, IntPtr arg_0, 
     }
     catch (PyInterruptContextException)
     {
-        return (IntPtr)0;
+        return 0;
     }
     catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
     }
 }
 
@@ -754,12 +754,12 @@ public static unsafe IntPtr call_002_CopyMessage(IntPtr arg_self, int arg_0, PyS
     }
     catch (PyInterruptContextException)
     {
-        return (IntPtr)0;
+        return 0;
     }
     catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
     }
 }
 
@@ -778,12 +778,12 @@ public static unsafe IntPtr call_003_CopyMessage(IntPtr arg_self, PyStringArg* a
     }
     catch (PyInterruptContextException)
     {
-        return (IntPtr)0;
+        return 0;
     }
     catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
     }
 }
 

@@ -247,7 +247,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
         /// </summary>
         public static void call_000_AddMessageFlags(nint arg_self, nint arg_0, int arg_1, nint arg_2) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), (int)arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -260,7 +260,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
         /// </summary>
         public static unsafe void call_001_AddMessageFlags(nint arg_self, nint arg_0, PyStringArg* arg_1, nint arg_2) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), (string)GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -273,7 +273,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
         /// </summary>
         public static void call_002_AddMessageFlags(nint arg_self, int arg_0, nint arg_1) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((int)arg_0, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1));
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(arg_0, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1));
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -282,7 +282,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static unsafe void call_003_AddMessageFlags(nint arg_self, PyStringArg* arg_0, nint arg_1) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((string)GenericMarshaler.ToString(arg_0), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1));
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(GenericMarshaler.ToString(arg_0), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1));
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -296,7 +296,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
         /// </summary>
         public static void call_004_AddMessageFlags(nint arg_self, nint arg_0, int arg_1, nint arg_2, long arg_3) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), (int)arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), (long)arg_3);
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), arg_3);
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -305,7 +305,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static unsafe void call_005_AddMessageFlags(nint arg_self, nint arg_0, PyStringArg* arg_1, nint arg_2, long arg_3) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), (string)GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), (long)arg_3);
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), arg_3);
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -314,7 +314,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static void call_006_AddMessageFlags(nint arg_self, int arg_0, nint arg_1, long arg_2) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((int)arg_0, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), (long)arg_2);
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(arg_0, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), arg_2);
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -323,7 +323,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static unsafe void call_007_AddMessageFlags(nint arg_self, PyStringArg* arg_0, nint arg_1, long arg_2) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((string)GenericMarshaler.ToString(arg_0), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), (long)arg_2);
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(GenericMarshaler.ToString(arg_0), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_1), arg_2);
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -336,7 +336,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
         /// </summary>
         public static unsafe void call_008_AddMessageFlags(nint arg_self, PyStringArg* arg_0, PyStringArg* arg_1, nint arg_2) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((string)GenericMarshaler.ToString(arg_0), (string)GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -349,7 +349,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
         /// </summary>
         public static void call_009_AddMessageFlags(nint arg_self, int arg_0, int arg_1, nint arg_2) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((int)arg_0, (int)arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(arg_0, arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2));
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -358,7 +358,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static unsafe void call_010_AddMessageFlags(nint arg_self, nint arg_0, PyStringArg* arg_1, PyStringArg* arg_2, nint arg_3) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), (string)GenericMarshaler.ToString(arg_1), (string)GenericMarshaler.ToString(arg_2), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_3));
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_3));
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -367,7 +367,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static void call_011_AddMessageFlags(nint arg_self, nint arg_0, int arg_1, int arg_2, nint arg_3) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), (int)arg_1, (int)arg_2, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_3));
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1, arg_2, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_3));
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -376,7 +376,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static unsafe void call_012_AddMessageFlags(nint arg_self, PyStringArg* arg_0, PyStringArg* arg_1, nint arg_2, long arg_3) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((string)GenericMarshaler.ToString(arg_0), (string)GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), (long)arg_3);
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), arg_3);
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -385,7 +385,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static void call_013_AddMessageFlags(nint arg_self, int arg_0, int arg_1, nint arg_2, long arg_3) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((int)arg_0, (int)arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), (long)arg_3);
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags(arg_0, arg_1, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_2), arg_3);
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -394,7 +394,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static unsafe void call_014_AddMessageFlags(nint arg_self, nint arg_0, PyStringArg* arg_1, PyStringArg* arg_2, nint arg_3, long arg_4) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), (string)GenericMarshaler.ToString(arg_1), (string)GenericMarshaler.ToString(arg_2), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_3), (long)arg_4);
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_3), arg_4);
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);
@@ -403,7 +403,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
 
         public static void call_015_AddMessageFlags(nint arg_self, nint arg_0, int arg_1, int arg_2, nint arg_3, long arg_4) {
             try {
-                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), (int)arg_1, (int)arg_2, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_3), (long)arg_4);
+                ((ImapClient)GenericMarshaler.ToObjInstance(arg_self)).AddMessageFlags((IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1, arg_2, (ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_3), arg_4);
             } catch (PyInterruptContextException) {
             } catch (Exception err) {
                 ExchangeHost.ReportException(err);

@@ -162,7 +162,7 @@ public static class WrpCs_ImapKnow_4B120649
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(((object)(ImapKnownAuthenticationType)arg_self).GetType()).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(((ImapKnownAuthenticationType)arg_self).GetType()).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -322,7 +322,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                var orgnInst_0 = (object)GenericMarshaler.
+                var orgnInst_0 = GenericMarshaler.
                     ToDualGensInstance(iarg_0);
 
                 // A null input counts as a successful cast and writes a null handle. Because of

@@ -134,7 +134,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                var orgnInst_0 = (object)GenericMarshaler.
+                var orgnInst_0 = GenericMarshaler.
                     ToDualGensInstance(iarg_0);
 
                 // A null input succeeds with a null handle, the same as the other CastTo entry

@@ -77,7 +77,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                var orgnInst_0 = (object)GenericMarshaler.
+                var orgnInst_0 = GenericMarshaler.
                     ToDualGensInstance(iarg_0);
 
                 if (orgnInst_0 == null)

@@ -45,12 +45,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             {
                 // False here cannot be told apart from a real false value without checking for a
                 // pending error.
-                return (bool)default;
+                return default;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (bool)default;
+                return default;
             }
         }
         public static int get_SequenceNumber(IntPtr arg_self)

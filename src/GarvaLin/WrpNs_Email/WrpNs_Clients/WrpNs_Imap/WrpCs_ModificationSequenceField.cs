@@ -52,12 +52,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             {
                 // A failed read yields 0, which the host cannot tell from a real modification
                 // sequence of 0.
-                return (long)default;
+                return default;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (long)default;
+                return default;
             }
         }
     }

@@ -71,12 +71,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
             catch (PyInterruptContextException)
             {
-                return (bool)default;
+                return default;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (bool)default;
+                return default;
             }
         }
         public static void set_IgnoreExceptions(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
@@ -137,12 +137,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
             catch (PyInterruptContextException)
             {
-                return (bool)default;
+                return default;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (bool)default;
+                return default;
             }
         }
         public static void set_AscendingSorting(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)

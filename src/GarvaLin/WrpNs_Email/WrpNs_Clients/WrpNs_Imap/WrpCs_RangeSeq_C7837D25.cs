@@ -279,7 +279,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.RangeSeqSet rangeSeqSet = ((object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Clients.Imap.RangeSeqSet);
+                Aspose.Email.Clients.Imap.RangeSeqSet rangeSeqSet = (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Clients.Imap.RangeSeqSet);
                 if (rangeSeqSet != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(rangeSeqSet).ToPointer();

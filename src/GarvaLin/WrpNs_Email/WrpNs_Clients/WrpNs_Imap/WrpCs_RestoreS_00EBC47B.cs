@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         
             try
             {
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance((object)((RestoreSettings)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Connection, argRes);
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((RestoreSettings)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Connection, argRes);
                 return;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

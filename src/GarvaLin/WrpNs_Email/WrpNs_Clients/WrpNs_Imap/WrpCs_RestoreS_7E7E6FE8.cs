@@ -111,7 +111,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                RestoreSettingsAsync restoreSettingsAsync = ((object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as RestoreSettingsAsync);
+                RestoreSettingsAsync restoreSettingsAsync = (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as RestoreSettingsAsync);
                 if (restoreSettingsAsync != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(restoreSettingsAsync).ToPointer();

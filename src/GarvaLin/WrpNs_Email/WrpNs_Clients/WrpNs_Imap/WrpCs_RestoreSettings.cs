@@ -139,12 +139,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
             catch (PyInterruptContextException)
             {
-                return (bool)default;
+                return default;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (bool)default;
+                return default;
             }
         }
         public static void set_RestoreConnection(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
@@ -240,12 +240,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
             catch (PyInterruptContextException)
             {
-                return (bool)default;
+                return default;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (bool)default;
+                return default;
             }
         }
         public static void set_RemoveNonexistentFolders(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
@@ -271,12 +271,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
             catch (PyInterruptContextException)
             {
-                return (bool)default;
+                return default;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (bool)default;
+                return default;
             }
         }
         public static void set_RemoveNonexistentItems(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
@@ -302,12 +302,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             }
             catch (PyInterruptContextException)
             {
-                return (bool)default;
+                return default;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (bool)default;
+                return default;
             }
         }
         public static void set_Recursive(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)

@@ -116,7 +116,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     
     public static unsafe int btp_GetType(int arg_self, void** argOut_0) {
       try {
-        *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.Clients.Imap.SortingKey)arg_self).GetType()).ToPointer();
+        *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.Imap.SortingKey)arg_self).GetType()).ToPointer();
         return 1;
       }
       catch (PyInterruptContextException) {

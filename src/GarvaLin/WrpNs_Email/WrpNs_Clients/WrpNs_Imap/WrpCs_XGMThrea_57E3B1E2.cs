@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
             try{
-                object _abc_var_0 = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object _abc_var_0 = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input counts as a successful cast and yields the handle for null, which
                 // mirrors a C# cast of null to a reference type.
                 if(_abc_var_0 == null) {

@@ -31,13 +31,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			catch (PyInterruptContextException) {
 				// A null handle here means the construction was interrupted; no client object
 				// exists for the host to hold.
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				// The failure goes to the host instead of crossing the native boundary. An
 				// unhandled managed exception at that boundary would take the host process down.
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -45,14 +45,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0)));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -63,14 +63,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				// The Int32 is cast straight to SecurityOptions. A C# enum cast never checks the
 				// value, so any integer the host sends, including one with no named member,
 				// reaches the client unchanged.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0), (Aspose.Email.Clients.SecurityOptions)arg_1));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0), (Aspose.Email.Clients.SecurityOptions)arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -81,14 +81,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				// Same string-plus-Int32 signature as ctor_002. Here the Int32 goes in as a plain
 				// integer (a port), not as a SecurityOptions value, so the host has to pick
 				// between the two by their index.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0), arg_1));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0), arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -98,14 +98,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			{
 				// The first Int32 is passed as a plain integer. Only the second is cast to
 				// SecurityOptions, without any range check.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0), arg_1, (Aspose.Email.Clients.SecurityOptions)arg_2));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0), arg_1, (Aspose.Email.Clients.SecurityOptions)arg_2));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -113,14 +113,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0), (String)GenericMarshaler.ToString(arg_1), (String)GenericMarshaler.ToString(arg_2)));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -128,14 +128,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0), (String)GenericMarshaler.ToString(arg_1), (String)GenericMarshaler.ToString(arg_2), (Aspose.Email.Clients.SecurityOptions)arg_3));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), (Aspose.Email.Clients.SecurityOptions)arg_3));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -143,14 +143,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0), arg_1, (String)GenericMarshaler.ToString(arg_2), (String)GenericMarshaler.ToString(arg_3)));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -158,14 +158,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0), arg_1, (String)GenericMarshaler.ToString(arg_2), (String)GenericMarshaler.ToString(arg_3), (Aspose.Email.Clients.SecurityOptions)arg_4));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), (Aspose.Email.Clients.SecurityOptions)arg_4));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -175,14 +175,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			{
 				// arg_4 is a one-byte bool, per the MarshalAs(I1) attribute. The host has to pass
 				// exactly one byte here, not a four-byte int.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0), arg_1, (String)GenericMarshaler.ToString(arg_2), (String)GenericMarshaler.ToString(arg_3), arg_4, (Aspose.Email.Clients.SecurityOptions)arg_5));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), GenericMarshaler.ToString(arg_3), arg_4, (Aspose.Email.Clients.SecurityOptions)arg_5));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -193,14 +193,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				// arg_3 is a host handle that is unwrapped and cast to ITokenProvider. A handle to
 				// some other object type makes the cast throw, and that failure is reported and
 				// comes back as a null handle.
-				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client((String)GenericMarshaler.ToString(arg_0), arg_1, (String)GenericMarshaler.ToString(arg_2), (Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToObjInstance(arg_3), (Aspose.Email.Clients.SecurityOptions)arg_4));
+				return GenericMarshaler.FromObjInstance(new Aspose.Email.Clients.Pop3.Pop3Client(GenericMarshaler.ToString(arg_0), arg_1, GenericMarshaler.ToString(arg_2), (Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToObjInstance(arg_3), (Aspose.Email.Clients.SecurityOptions)arg_4));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				// like any other.
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
 				// The Int32 is passed as a plain integer, not as an enum.
-				__self.CommitDeletes((Int32)arg_0);
+				__self.CommitDeletes(arg_0);
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -251,7 +251,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
 				// The number and string overloads of DeleteMessage share this pattern. Which
 				// overload the host reaches depends only on the entry point index it calls.
-				__self.DeleteMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Int32)arg_1);
+				__self.DeleteMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1);
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -262,7 +262,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				__self.DeleteMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (String)GenericMarshaler.ToString(arg_1));
+				__self.DeleteMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -273,7 +273,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				__self.DeleteMessage((Int32)arg_0);
+				__self.DeleteMessage(arg_0);
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -284,7 +284,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				__self.DeleteMessage((String)GenericMarshaler.ToString(arg_0));
+				__self.DeleteMessage(GenericMarshaler.ToString(arg_0));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -319,14 +319,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.FetchMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (String)GenericMarshaler.ToString(arg_1)));
+				return GenericMarshaler.FromObjInstance(__self.FetchMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -335,14 +335,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.FetchMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Int32)arg_1));
+				return GenericMarshaler.FromObjInstance(__self.FetchMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -351,14 +351,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.FetchMessage((String)GenericMarshaler.ToString(arg_0)));
+				return GenericMarshaler.FromObjInstance(__self.FetchMessage(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -367,14 +367,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.FetchMessage((Int32)arg_0));
+				return GenericMarshaler.FromObjInstance(__self.FetchMessage(arg_0));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -438,11 +438,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.GetMailboxInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -451,14 +451,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMailboxInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Boolean)arg_1));
+				return GenericMarshaler.FromObjInstance(__self.GetMailboxInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -467,14 +467,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMailboxInfo((Boolean)arg_0));
+				return GenericMarshaler.FromObjInstance(__self.GetMailboxInfo(arg_0));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -486,11 +486,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.GetMailboxInfo());
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -504,11 +504,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int64)__self.GetMailboxSize((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0));
 			}
 			catch (PyInterruptContextException) {
-				return (Int64)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int64)0;
+				return 0;
 			}
 		}
 
@@ -521,11 +521,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int64)__self.GetMailboxSize();
 			}
 			catch (PyInterruptContextException) {
-				return (Int64)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int64)0;
+				return 0;
 			}
 		}
 
@@ -538,11 +538,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int32)__self.GetMessageCount((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0));
 			}
 			catch (PyInterruptContextException) {
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -555,11 +555,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int32)__self.GetMessageCount((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Boolean)arg_1);
 			}
 			catch (PyInterruptContextException) {
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -571,11 +571,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int32)__self.GetMessageCount();
 			}
 			catch (PyInterruptContextException) {
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -587,11 +587,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int32)__self.GetMessageCount((Boolean)arg_0);
 			}
 			catch (PyInterruptContextException) {
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -600,14 +600,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageHeaders((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Int32)arg_1));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageHeaders((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -616,14 +616,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageHeaders((Int32)arg_0));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageHeaders(arg_0));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -632,14 +632,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageHeaders((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (String)GenericMarshaler.ToString(arg_1)));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageHeaders((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -648,14 +648,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageHeaders((String)GenericMarshaler.ToString(arg_0)));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageHeaders(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -667,11 +667,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int64)__self.GetMessageSize((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (String)GenericMarshaler.ToString(arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (Int64)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int64)0;
+				return 0;
 			}
 		}
 
@@ -683,11 +683,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int64)__self.GetMessageSize((String)GenericMarshaler.ToString(arg_0));
 			}
 			catch (PyInterruptContextException) {
-				return (Int64)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int64)0;
+				return 0;
 			}
 		}
 
@@ -699,11 +699,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int64)__self.GetMessageSize((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Int32)arg_1);
 			}
 			catch (PyInterruptContextException) {
-				return (Int64)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int64)0;
+				return 0;
 			}
 		}
 
@@ -715,11 +715,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int64)__self.GetMessageSize((Int32)arg_0);
 			}
 			catch (PyInterruptContextException) {
-				return (Int64)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int64)0;
+				return 0;
 			}
 		}
 
@@ -731,14 +731,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				// The returned string is marshaled with FromString, passing
 				// PyExceptionOrigin.PyInterrupt. A null handle can mean an interrupt or a reported
 				// error.
-				return GenericMarshaler.FromString(__self.GetMessageUniqueId((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Int32)arg_1), PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(__self.GetMessageUniqueId((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -749,14 +749,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
 				// Same string marshaling as call_000_GetMessageUniqueId, without an explicit
 				// connection.
-				return GenericMarshaler.FromString(__self.GetMessageUniqueId((Int32)arg_0), PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(__self.GetMessageUniqueId(arg_0), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -767,14 +767,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
 				// arg_2 is cast to Pop3ListFields without any check. An undefined value is passed
 				// through to GetMessageInfo.
-				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (String)GenericMarshaler.ToString(arg_1), (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_2));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1), (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_2));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -783,14 +783,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (String)GenericMarshaler.ToString(arg_1)));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -799,14 +799,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((String)GenericMarshaler.ToString(arg_0)));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -815,14 +815,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((String)GenericMarshaler.ToString(arg_0), (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_1));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo(GenericMarshaler.ToString(arg_0), (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -834,14 +834,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				// The message number and the Pop3ListFields value are both Int32. Their order is
 				// the only thing that tells them apart, so swapping them on the host side compiles
 				// and runs with the wrong meaning.
-				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Int32)arg_1, (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_2));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1, (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_2));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -850,14 +850,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Int32)arg_1));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -866,14 +866,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Int32)arg_0));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo(arg_0));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -882,14 +882,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo((Int32)arg_0, (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_1));
+				return GenericMarshaler.FromObjInstance(__self.GetMessageInfo(arg_0, (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -903,11 +903,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages(ProtoObjectMarshaler.ToProtoInstance<IEnumerable<String>, WrpEnumerable_CBE911FC>(arg_0, null)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -919,11 +919,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages(ProtoObjectMarshaler.ToProtoInstance<IEnumerable<Int32>, WrpEnumerable_A4A29720>(arg_0, null)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -935,11 +935,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), ProtoObjectMarshaler.ToProtoInstance<IEnumerable<String>, WrpEnumerable_CBE911FC>(arg_1, null)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -951,11 +951,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), ProtoObjectMarshaler.ToProtoInstance<IEnumerable<Int32>, WrpEnumerable_A4A29720>(arg_1, null)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -967,11 +967,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -980,14 +980,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Boolean)arg_1));
+				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1001,11 +1001,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Email.Tools.Search.MailQuery)GenericMarshaler.ToObjInstance(arg_1)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1018,11 +1018,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_1));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1033,14 +1033,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
 				// Argument order is connection, fields, bool, query. The bool is one byte, per
 				// MarshalAs(I1).
-				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_1, (Boolean)arg_2, (Aspose.Email.Tools.Search.MailQuery)GenericMarshaler.ToObjInstance(arg_3)));
+				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Aspose.Email.Clients.Pop3.Pop3ListFields)arg_1, arg_2, (Aspose.Email.Tools.Search.MailQuery)GenericMarshaler.ToObjInstance(arg_3)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1052,11 +1052,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages());
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1065,14 +1065,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				return GenericMarshaler.FromObjInstance(__self.ListMessages((Boolean)arg_0));
+				return GenericMarshaler.FromObjInstance(__self.ListMessages(arg_0));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1087,11 +1087,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Tools.Search.MailQuery)GenericMarshaler.ToObjInstance(arg_0)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1104,11 +1104,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.Pop3.Pop3ListFields)arg_0));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1118,14 +1118,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
 				// Argument order is fields, bool, query. This is call_008 without the connection.
-				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.Pop3.Pop3ListFields)arg_0, (Boolean)arg_1, (Aspose.Email.Tools.Search.MailQuery)GenericMarshaler.ToObjInstance(arg_2)));
+				return GenericMarshaler.FromObjInstance(__self.ListMessages((Aspose.Email.Clients.Pop3.Pop3ListFields)arg_0, arg_1, (Aspose.Email.Tools.Search.MailQuery)GenericMarshaler.ToObjInstance(arg_2)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1139,11 +1139,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.LoadMessageInfoList(ProtoObjectMarshaler.ToProtoInstance<IEnumerable<Int32>, WrpEnumerable_A4A29720>(arg_0, null)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1155,11 +1155,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.LoadMessageInfoList((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), ProtoObjectMarshaler.ToProtoInstance<IEnumerable<Int32>, WrpEnumerable_A4A29720>(arg_1, null)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1173,11 +1173,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.LoadMessageInfoList(ProtoObjectMarshaler.ToProtoInstance<IEnumerable<Aspose.Email.Clients.Pop3.Pop3MessageInfo>, WrpEnumerable_9526DD05>(arg_0, null)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1189,11 +1189,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return GenericMarshaler.FromObjInstance(__self.LoadMessageInfoList((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), ProtoObjectMarshaler.ToProtoInstance<IEnumerable<Aspose.Email.Clients.Pop3.Pop3MessageInfo>, WrpEnumerable_9526DD05>(arg_1, null)));
 			}
 			catch (PyInterruptContextException) {
-				return (IntPtr)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (IntPtr)0;
+				return 0;
 			}
 		}
 
@@ -1228,7 +1228,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
 				// The host's variant is turned into a stream by WrpStream.ToProtoStream with null
 				// as the second argument. The message is written to that stream, not returned.
-				__self.SaveMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (String)GenericMarshaler.ToString(arg_1), WrpStream.ToProtoStream(arg_2, null));
+				__self.SaveMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1), WrpStream.ToProtoStream(arg_2, null));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -1242,7 +1242,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				// This overload takes a string as the third argument instead of a stream variant.
 				// It shares the pointer shape of call_000, so the entry point index picks the
 				// meaning.
-				__self.SaveMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (String)GenericMarshaler.ToString(arg_1), (String)GenericMarshaler.ToString(arg_2));
+				__self.SaveMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -1253,7 +1253,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				__self.SaveMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Int32)arg_1, WrpStream.ToProtoStream(arg_2, null));
+				__self.SaveMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1, WrpStream.ToProtoStream(arg_2, null));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -1264,7 +1264,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				__self.SaveMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), (Int32)arg_1, (String)GenericMarshaler.ToString(arg_2));
+				__self.SaveMessage((Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(arg_0), arg_1, GenericMarshaler.ToString(arg_2));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -1276,7 +1276,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
 				// The message is identified by a string and written to the converted stream.
-				__self.SaveMessage((String)GenericMarshaler.ToString(arg_0), WrpStream.ToProtoStream(arg_1, null));
+				__self.SaveMessage(GenericMarshaler.ToString(arg_0), WrpStream.ToProtoStream(arg_1, null));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -1287,7 +1287,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				__self.SaveMessage((String)GenericMarshaler.ToString(arg_0), (String)GenericMarshaler.ToString(arg_1));
+				__self.SaveMessage(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -1299,7 +1299,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
 				// The message is identified by number and written to the converted stream.
-				__self.SaveMessage((Int32)arg_0, WrpStream.ToProtoStream(arg_1, null));
+				__self.SaveMessage(arg_0, WrpStream.ToProtoStream(arg_1, null));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -1310,7 +1310,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 			try
 			{
 				var __self = (Aspose.Email.Clients.Pop3.Pop3Client)GenericMarshaler.ToObjInstance(arg_self);
-				__self.SaveMessage((Int32)arg_0, (String)GenericMarshaler.ToString(arg_1));
+				__self.SaveMessage(arg_0, GenericMarshaler.ToString(arg_1));
 			}
 			catch (PyInterruptContextException) {}
 			catch (Exception __exc) { ExchangeHost.ReportException(__exc); }
@@ -1389,11 +1389,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int32)((Aspose.Email.Clients.EmailClient)__self).DefaultPort;
 			}
 			catch (PyInterruptContextException) {
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -1407,11 +1407,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int64)__self.AllowedAuthentication;
 			}
 			catch (PyInterruptContextException) {
-				return (Int64)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int64)0;
+				return 0;
 			}
 		}
 
@@ -1437,11 +1437,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
 				return (Int64)__self.SupportedAuthentication;
 			}
 			catch (PyInterruptContextException) {
-				return (Int64)0;
+				return 0;
 			}
 			catch (Exception __exc) {
 				ExchangeHost.ReportException(__exc);
-				return (Int64)0;
+				return 0;
 			}
 		}
 	}

@@ -14,10 +14,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                 // message argument goes through the general unwrapper and may itself be null.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Smtp.MailMessageEventArgs(((Aspose.Email.MailMessage)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0))));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (System.Exception ex) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -27,10 +27,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                 // FromNotNullInstance.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Smtp.MailMessageEventArgs)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Message);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (System.Exception ex) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -275,10 +275,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Smtp.SendMessagesResult());
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (System.Exception ex) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -288,10 +288,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                 // receives a handle, not a copied collection.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Smtp.SendMessagesResult)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Succeeded);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (System.Exception ex) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -301,10 +301,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                 // becomes a zero handle.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Smtp.SendMessagesResult)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).NotHandled);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (IntPtr)0;
+                return 0;
             } catch (System.Exception ex) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

@@ -61,7 +61,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp {
         public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0) {
             try {
                 object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
-                bool res = (object)instance is Aspose.Email.Clients.Smtp.IAsyncSmtpClient;
+                bool res = instance is Aspose.Email.Clients.Smtp.IAsyncSmtpClient;
                 return (res) ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {

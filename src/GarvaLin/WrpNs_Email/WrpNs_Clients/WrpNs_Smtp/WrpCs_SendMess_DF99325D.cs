@@ -112,7 +112,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp {
         public static int btp_IsAssignable(IntPtr arg_0) {
             try {
                 object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-                bool res = (object)instance is Aspose.Email.Clients.Smtp.SendMessagesResult;
+                bool res = instance is Aspose.Email.Clients.Smtp.SendMessagesResult;
                 return (res) ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {

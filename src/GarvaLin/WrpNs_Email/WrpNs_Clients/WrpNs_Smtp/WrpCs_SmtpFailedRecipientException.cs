@@ -25,12 +25,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             {
                 // A zero handle means no object was created; the host must not dereference or free
                 // it.
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -42,12 +42,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -63,12 +63,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -84,12 +84,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -103,16 +103,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             {
                 // The string is marshalled back with the interrupt origin, so a host interrupt
                 // while converting surfaces as the interrupt exception caught below.
-                return GenericMarshaler.FromString(((Aspose.Email.Clients.Smtp.SmtpFailedRecipientException)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).FailedRecipient, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Aspose.Email.Clients.Smtp.SmtpFailedRecipientException)GenericMarshaler.ToObjInstance(arg_self)).FailedRecipient, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

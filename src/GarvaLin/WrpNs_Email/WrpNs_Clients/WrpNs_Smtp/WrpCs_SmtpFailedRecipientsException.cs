@@ -18,12 +18,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -35,12 +35,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -56,12 +56,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (IntPtr)0;
+                return 0;
             }
         }
 
@@ -75,16 +75,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             {
                 // A handle to any other object type makes the cast throw, which is reported and
                 // gives a zero handle.
-                return GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Smtp.SmtpFailedRecipientsException)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).InnerExceptions);
+                return GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Smtp.SmtpFailedRecipientsException)GenericMarshaler.ToObjInstance(arg_self)).InnerExceptions);
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (IntPtr)0;
+                return 0;
             }
         }
     }

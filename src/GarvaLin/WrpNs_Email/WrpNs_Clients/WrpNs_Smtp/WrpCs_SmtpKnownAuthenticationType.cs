@@ -24,12 +24,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -43,12 +43,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -60,12 +60,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -79,12 +79,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -96,12 +96,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -113,12 +113,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -130,12 +130,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -148,12 +148,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -165,12 +165,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -182,12 +182,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -199,12 +199,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -217,12 +217,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -234,12 +234,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -251,12 +251,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -268,12 +268,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -286,12 +286,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -303,12 +303,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -320,12 +320,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -339,12 +339,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -356,12 +356,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -373,12 +373,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -391,12 +391,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -408,12 +408,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -425,12 +425,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -442,12 +442,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -459,12 +459,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
 
@@ -478,12 +478,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             }
             catch (PyInterruptContextException)
             {
-                return (Int64)0;
+                return 0;
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return (Int64)0;
+                return 0;
             }
         }
     }

@@ -16,11 +16,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
                 return GenericMarshaler.FromObjInstance(new Aspose.Email.Mapi.Msg.CustomAttachmentStorage());
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
 

@@ -15,11 +15,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
                 return GenericMarshaler.FromObjInstance(((Aspose.Email.Mapi.Msg.IMessageObjectPropertyContainer)GenericMarshaler.ToObjInstance(arg_self)).Properties);
             }
             catch (PyInterruptContextException)  {
-                return (IntPtr)0;
+                return 0;
             }
             catch (Exception e_)  {
                 ExchangeHost.ReportException(e_);
-                return (IntPtr)0;
+                return 0;
             }
         }
     }

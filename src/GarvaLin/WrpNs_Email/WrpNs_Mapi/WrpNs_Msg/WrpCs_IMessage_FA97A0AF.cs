@@ -33,12 +33,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
             }
             catch (PyInterruptContextException)
             {
-                return (IntPtr) 0;
+                return 0;
             }
             catch (Exception ex_0)
             {
                 ExchangeHost.ReportException(ex_0);
-                return (IntPtr) 0;
+                return 0;
             }
         }
 

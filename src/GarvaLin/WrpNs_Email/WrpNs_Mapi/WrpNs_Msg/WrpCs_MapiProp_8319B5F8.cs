@@ -103,7 +103,7 @@ public static class WrpCs_MapiProp_8319B5F8
   public static unsafe int btp_GetType(int arg_self, void** argOut_0)
   {
     try {
-      *argOut_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.Email.Mapi.Msg.MapiPropertyFlags)arg_self).GetType()).ToPointer();
+      *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.Email.Mapi.Msg.MapiPropertyFlags)arg_self).GetType()).ToPointer();
       return 1;
     } catch (PyInterruptContextException) { return 0; } catch (Exception ex) {
       ExchangeHost.ReportException(ex);      

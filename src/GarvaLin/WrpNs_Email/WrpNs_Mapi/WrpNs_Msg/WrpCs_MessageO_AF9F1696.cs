@@ -21,14 +21,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       {
         // An interrupt raised from the host side is not reported again; the zero handle alone
         // tells the caller the call did not finish.
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         // Any other failure is handed to the host before returning zero, so the host can raise it
         // as a Python error.
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -44,12 +44,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
       catch(PyInterruptContextException)
       {
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -63,7 +63,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToVarInstance(arg_0);
+        object __this = GenericMarshaler.ToVarInstance(arg_0);
         if (__this == null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(__this).ToPointer();
@@ -93,7 +93,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       {
         // CastAs requires a non-null handle, unlike CastTo, which accepts a variant that may hold
         // null.
-        object __this = (object) GenericMarshaler.ToNotNullInstance(arg_0);
+        object __this = GenericMarshaler.ToNotNullInstance(arg_0);
         MessageObjectPropertiesCollection castResult = __this as MessageObjectPropertiesCollection;
         if (castResult != null)
         {

@@ -18,12 +18,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
       catch(PyInterruptContextException)
       {
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToVarInstance(arg_0);
+        object __this = GenericMarshaler.ToVarInstance(arg_0);
         // A null variant still succeeds and writes a null handle, so the host can pass None
         // through a typed slot.
         if (__this == null)
@@ -64,7 +64,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToNotNullInstance(arg_0);
+        object __this = GenericMarshaler.ToNotNullInstance(arg_0);
         MessageObjectRecipientsCollection castResult = __this as MessageObjectRecipientsCollection;
         if (castResult != null)
         {

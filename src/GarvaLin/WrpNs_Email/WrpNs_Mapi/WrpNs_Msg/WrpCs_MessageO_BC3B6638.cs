@@ -18,12 +18,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
       catch(PyInterruptContextException)
       {
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToVarInstance(arg_0);
+        object __this = GenericMarshaler.ToVarInstance(arg_0);
         // A null variant is reported as a successful cast to null, not as a mismatch.
         if (__this == null)
         {
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       try
       {
         // A null handle is rejected here instead of being passed through as in CastTo.
-        object __this = (object) GenericMarshaler.ToNotNullInstance(arg_0);
+        object __this = GenericMarshaler.ToNotNullInstance(arg_0);
         MessageObjectPropertyComparerById castResult = __this as MessageObjectPropertyComparerById;
         if (castResult != null)
         {

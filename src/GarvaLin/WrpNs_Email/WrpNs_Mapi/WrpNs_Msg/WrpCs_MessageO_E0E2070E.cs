@@ -18,12 +18,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
       catch(PyInterruptContextException)
       {
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -39,12 +39,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
       catch(PyInterruptContextException)
       {
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -55,7 +55,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       try
       {
         // Null passes as a successful cast so that None can stand for a missing entity.
-        object __this = (object) GenericMarshaler.ToVarInstance(arg_0);
+        object __this = GenericMarshaler.ToVarInstance(arg_0);
         if (__this == null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(__this).ToPointer();
@@ -83,7 +83,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToNotNullInstance(arg_0);
+        object __this = GenericMarshaler.ToNotNullInstance(arg_0);
         MessageObjectRecipientEntity castResult = __this as MessageObjectRecipientEntity;
         if (castResult != null)
         {

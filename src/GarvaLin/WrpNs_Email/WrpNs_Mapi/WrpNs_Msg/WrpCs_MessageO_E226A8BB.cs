@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToVarInstance(arg_0);
+        object __this = GenericMarshaler.ToVarInstance(arg_0);
         // An `is` check on a boxed enum matches only that exact enum type; a boxed int fails and
         // returns 0.
         if (__this is MessageObjectSaveFormat)
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToNotNullInstance(arg_0);
+        object __this = GenericMarshaler.ToNotNullInstance(arg_0);
         if (__this is MessageObjectSaveFormat)
         {
           MessageObjectSaveFormat castRes = (MessageObjectSaveFormat) __this;

@@ -20,12 +20,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
       catch(PyInterruptContextException)
       {
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -39,12 +39,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
       catch(PyInterruptContextException)
       {
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -59,12 +59,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
       catch(PyInterruptContextException)
       {
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -99,12 +99,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       }
       catch(PyInterruptContextException)
       {
-        return (IntPtr)0;
+        return 0;
       }
       catch(Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (IntPtr)0;
+        return 0;
       }
     }
     #endregion
@@ -131,7 +131,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
       try
       {
         // A null variant succeeds with a null handle; a non-null value of another type returns 0.
-        object __this = (object) GenericMarshaler.ToVarInstance(arg_0);
+        object __this = GenericMarshaler.ToVarInstance(arg_0);
         if (__this == null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(__this).ToPointer();
@@ -159,7 +159,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToNotNullInstance(arg_0);
+        object __this = GenericMarshaler.ToNotNullInstance(arg_0);
         MessageObjectAttachmentEntity castResult = __this as MessageObjectAttachmentEntity;
         if (castResult != null)
         {

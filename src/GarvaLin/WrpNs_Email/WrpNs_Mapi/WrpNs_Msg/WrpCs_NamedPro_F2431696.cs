@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToVarInstance(arg_0);
+        object __this = GenericMarshaler.ToVarInstance(arg_0);
         // Only a boxed NamedPropertyKind matches; a plain boxed int returns 0.
         if (__this is NamedPropertyKind)
         {
@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi.WrpNs_Msg
     {
       try
       {
-        object __this = (object) GenericMarshaler.ToNotNullInstance(arg_0);
+        object __this = GenericMarshaler.ToNotNullInstance(arg_0);
         if (__this is NamedPropertyKind)
         {
           NamedPropertyKind castRes = (NamedPropertyKind) __this;

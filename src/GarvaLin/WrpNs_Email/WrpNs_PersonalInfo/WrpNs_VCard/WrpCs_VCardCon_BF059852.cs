@@ -24,14 +24,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 // An interrupt is not reported again here; the host already knows it was
                 // interrupted, so only the 0 handle is returned.
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 // Report before returning 0 so the host can tell a real failure apart from a
                 // handle that is simply 0.
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -48,12 +48,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -70,12 +70,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -91,12 +91,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -111,12 +111,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -176,12 +176,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -198,12 +198,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -219,12 +219,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -241,12 +241,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
         
@@ -388,12 +388,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -430,12 +430,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -467,12 +467,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -501,12 +501,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -535,12 +535,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -576,12 +576,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -614,12 +614,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -648,12 +648,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -682,12 +682,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -716,12 +716,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 
@@ -750,12 +750,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             }
             catch (PyInterruptContextException)
             {
-                return (nint)0;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(exception: e);
-                return (nint)0;
+                return 0;
             }
         }
 

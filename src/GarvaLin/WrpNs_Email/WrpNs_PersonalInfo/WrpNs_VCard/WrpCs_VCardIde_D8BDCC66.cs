@@ -121,7 +121,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 var arg_0_local = Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
 
-                ((Aspose.Email.PersonalInfo.VCard.VCardIdentificationInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DisplayName = (System.String)arg_0_local;
+                ((Aspose.Email.PersonalInfo.VCard.VCardIdentificationInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DisplayName = arg_0_local;
 
                 return;
             }
@@ -171,7 +171,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 var arg_0_local = Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
 
-                ((Aspose.Email.PersonalInfo.VCard.VCardIdentificationInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Nickname = (System.String)arg_0_local;
+                ((Aspose.Email.PersonalInfo.VCard.VCardIdentificationInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Nickname = arg_0_local;
 
                 return;
             }

@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 var arg_0_local = Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
 
-                ((Aspose.Email.PersonalInfo.VCard.VCardLabel)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Address = (System.String)arg_0_local;
+                ((Aspose.Email.PersonalInfo.VCard.VCardLabel)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Address = arg_0_local;
 
                 return;
             }

@@ -108,7 +108,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(((object)(Aspose.Email.Storage.Pst.FileFormat)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Pst.FileFormat)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {  return default; }

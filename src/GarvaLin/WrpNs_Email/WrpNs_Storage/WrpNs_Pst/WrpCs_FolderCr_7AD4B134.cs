@@ -253,7 +253,7 @@ ExchangeHost.ReportException(ex);
                 // type pattern below would reject null and return 0.
                 if (obj is null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance((object)null);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(null);
                     return 1;
                 }
                 if (obj is global::Aspose.Email.Storage.Pst.FolderCreationOptions tvObj)

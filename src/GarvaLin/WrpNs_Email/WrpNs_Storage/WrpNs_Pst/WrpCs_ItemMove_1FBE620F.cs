@@ -57,7 +57,7 @@ public static class WrpCs_ItemMove_1FBE620F
     {
         try
         {
-            var a_0 = (string)GenericMarshaler.ToString(arg_0);
+            var a_0 = GenericMarshaler.ToString(arg_0);
             var a_1 = (global::Aspose.Email.Mapi.MapiPropertyCollection)GenericMarshaler.ToObjInstance(arg_1);
             return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Storage.Pst.ItemMovedEventArgs(a_0, a_1));
         }

@@ -15,7 +15,7 @@ public static class WrpCs_MessageA_74AC2968
         try
         {
             // The string is converted first. If that fails, the message handle is never resolved.
-            var a_0 = (string)GenericMarshaler.ToString(arg_0);
+            var a_0 = GenericMarshaler.ToString(arg_0);
             // A handle of the wrong type throws an invalid cast, which is reported, and the
             // constructor never runs.
             var a_1 = (global::Aspose.Email.Mapi.MapiMessage)GenericMarshaler.ToObjInstance(arg_1);

@@ -64,7 +64,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
             {
                 // The double cast (MapiMessageFlags)(long) only reinterprets the same value; a
                 // combined mask such as 1 | 4 = 5 stays 5.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Pst.PersonalStorageQueryBuilder)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasFlags((Aspose.Email.Mapi.MapiMessageFlags)(long)arg_0));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Pst.PersonalStorageQueryBuilder)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasFlags((Aspose.Email.Mapi.MapiMessageFlags)arg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -83,7 +83,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Pst.PersonalStorageQueryBuilder)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasNoFlags((Aspose.Email.Mapi.MapiMessageFlags)(long)arg_0));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Pst.PersonalStorageQueryBuilder)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasNoFlags((Aspose.Email.Mapi.MapiMessageFlags)arg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

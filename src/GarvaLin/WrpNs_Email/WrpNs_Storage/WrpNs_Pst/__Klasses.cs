@@ -40,7 +40,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToDualGensInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 { if (iii_0 == null) { *oarg_1 = GenericMarshaler.FromObjInstance(iii_0); return 1; } }
                 { global::Aspose.Email.Storage.Pst.FolderInfoCollection hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.FolderInfoCollection; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
                 return 0;
@@ -62,7 +62,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
             {
                 // ToNotNullInstance is used here, so a null handle never reaches the `as` test
                 // below. A 0 result therefore means a live object of another type.
-                object iii_0 = (object) GenericMarshaler.ToNotNullInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
                 { global::Aspose.Email.Storage.Pst.FolderInfoCollection hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.FolderInfoCollection; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
                 return 0;
             }
@@ -147,7 +147,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToDualGensInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 { if (iii_0 is global::Aspose.Email.Storage.Pst.FolderKind) { global::Aspose.Email.Storage.Pst.FolderKind hp_obj = (global::Aspose.Email.Storage.Pst.FolderKind) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
                 return 0;
             }
@@ -166,7 +166,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToNotNullInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
                 { if (iii_0 is global::Aspose.Email.Storage.Pst.FolderKind) { global::Aspose.Email.Storage.Pst.FolderKind hp_obj = (global::Aspose.Email.Storage.Pst.FolderKind) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
                 return 0;
             }
@@ -445,7 +445,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToDualGensInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 { if (iii_0 == null) { *oarg_1 = GenericMarshaler.FromObjInstance(iii_0); return 1; } }
                 { global::Aspose.Email.Storage.Pst.ItemMovedEventArgs hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.ItemMovedEventArgs; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
                 return 0;
@@ -465,7 +465,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToNotNullInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
                 { global::Aspose.Email.Storage.Pst.ItemMovedEventArgs hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.ItemMovedEventArgs; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
                 return 0;
             }
@@ -543,7 +543,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToDualGensInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 { if (iii_0 is global::Aspose.Email.Storage.Pst.MapiImportance) { global::Aspose.Email.Storage.Pst.MapiImportance hp_obj = (global::Aspose.Email.Storage.Pst.MapiImportance) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
                 return 0;
             }
@@ -562,7 +562,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToNotNullInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
                 { if (iii_0 is global::Aspose.Email.Storage.Pst.MapiImportance) { global::Aspose.Email.Storage.Pst.MapiImportance hp_obj = (global::Aspose.Email.Storage.Pst.MapiImportance) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
                 return 0;
             }
@@ -679,7 +679,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToDualGensInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 { if (iii_0 is global::Aspose.Email.Storage.Pst.MapiSensitivity) { global::Aspose.Email.Storage.Pst.MapiSensitivity hp_obj = (global::Aspose.Email.Storage.Pst.MapiSensitivity) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
                 return 0;
             }
@@ -698,7 +698,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToNotNullInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
                 { if (iii_0 is global::Aspose.Email.Storage.Pst.MapiSensitivity) { global::Aspose.Email.Storage.Pst.MapiSensitivity hp_obj = (global::Aspose.Email.Storage.Pst.MapiSensitivity) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
                 return 0;
             }
@@ -869,7 +869,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToDualGensInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 { if (iii_0 == null) { *oarg_1 = GenericMarshaler.FromObjInstance(iii_0); return 1; } }
                 { global::Aspose.Email.Storage.Pst.MessageAddedEventArgs hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.MessageAddedEventArgs; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
                 return 0;
@@ -889,7 +889,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToNotNullInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
                 { global::Aspose.Email.Storage.Pst.MessageAddedEventArgs hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.MessageAddedEventArgs; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
                 return 0;
             }
@@ -984,7 +984,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToDualGensInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 { if (iii_0 == null) { *oarg_1 = GenericMarshaler.FromObjInstance(iii_0); return 1; } }
                 { global::Aspose.Email.Storage.Pst.MessageInfoCollection hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.MessageInfoCollection; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
                 return 0;
@@ -1004,7 +1004,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = (object) GenericMarshaler.ToNotNullInstance(iarg_0);
+                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
                 { global::Aspose.Email.Storage.Pst.MessageInfoCollection hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.MessageInfoCollection; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
                 return 0;
             }

@@ -150,7 +150,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0) {
             try {
-                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.StandardFormatter ? (int)1 : (int)0;
+                return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Logging.StandardFormatter ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;

@@ -872,7 +872,7 @@ static public class WrpCs_Appender_7B89BA98
    {
       try
       {
-      GenericMarshaler.FromImplInstance((object)((Aspose.Email.Tools.Logging.Appender)GenericMarshaler.ToObjInstance(arg_self)).Formatter, argRes);
+      GenericMarshaler.FromImplInstance(((Aspose.Email.Tools.Logging.Appender)GenericMarshaler.ToObjInstance(arg_self)).Formatter, argRes);
       }
       catch(PyInterruptContextException py_ex)
       {

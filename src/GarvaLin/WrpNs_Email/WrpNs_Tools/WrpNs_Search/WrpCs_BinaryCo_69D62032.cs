@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Aspose.Email.Tools.Search.BinaryComparisonField)GenericMarshaler.ToObjInstance(self)).Equals((string)GenericMarshaler.ToString(iarg_0)));
+                return GenericMarshaler.FromObjInstance(((Aspose.Email.Tools.Search.BinaryComparisonField)GenericMarshaler.ToObjInstance(self)).Equals(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -72,7 +72,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Aspose.Email.Tools.Search.BinaryComparisonField)GenericMarshaler.ToObjInstance(self)).NotEquals((string)GenericMarshaler.ToString(iarg_0)));
+                return GenericMarshaler.FromObjInstance(((Aspose.Email.Tools.Search.BinaryComparisonField)GenericMarshaler.ToObjInstance(self)).NotEquals(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException)
             {

@@ -37,13 +37,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
                 if (val is null)
                 { 
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(val).ToPointer();
-                    return (int)1;                
+                    return 1;                
                 }
                 var kind0 = val as global::Aspose.Email.Tools.Search.ComparisonField;
                 if (!(kind0 is null))   
                 { 
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(kind0).ToPointer();
-                    return (int)1;                
+                    return 1;                
                 }
                 // A value of the wrong type is a normal "no" answer and not an error, so nothing
                 // is reported.
@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
                 if (!(kind0 is null))   
                 { 
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(kind0).ToPointer();
-                    return (int)1;                
+                    return 1;                
                 }
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.ComparisonField) ? (int)1 : (int)0;
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.ComparisonField) ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -108,12 +108,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try {
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::Aspose.Email.Tools.Search.ComparisonField)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return (int)1;                
+                return 1;                
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)0;
+                return 0;
              } catch (Exception by) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(by); 
-                return (int)0;
+                return 0;
             }
         }
 

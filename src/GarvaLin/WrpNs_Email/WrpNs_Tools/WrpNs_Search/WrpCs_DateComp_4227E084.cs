@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
                 { 
                     var temp0 = (global::Aspose.Email.Tools.Search.DateComparisonType)val;
                     *argOut_1 = (int)temp0;
-                    return (int)1;                
+                    return 1;                
                 }
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -39,7 +39,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
                 { 
                     var temp0 = (global::Aspose.Email.Tools.Search.DateComparisonType)val;
                     *argOut_1 = (int)temp0;
-                    return (int)1;                
+                    return 1;                
                 }
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.DateComparisonType) ? (int)1 : (int)0;
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.DateComparisonType) ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -80,15 +80,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             try {
                 var temp0 = (global::Aspose.Email.Tools.Search.DateComparisonType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = (int)temp0;
-                return (int)1;                
+                return 1;                
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)0;
+                return 0;
             
              
             
              } catch (Exception by) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(by); 
-                return (int)0;
+                return 0;
             }
         }
 
@@ -101,15 +101,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             try {
                 var kind0 = (global::Aspose.Email.Tools.Search.DateComparisonType)arg_self;
                 *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(kind0).ToPointer();
-                return (int)1;                
+                return 1;                
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)0;
+                return 0;
             
              
             
              } catch (Exception by) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(by); 
-                return (int)0;
+                return 0;
             }
         }
 

@@ -129,13 +129,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
                 if (val is null)
                 { 
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(val).ToPointer();
-                    return (int)1;                
+                    return 1;                
                 }
                 var kind0 = val as global::Aspose.Email.Tools.Search.DoubleComparisonField;
                 if (!(kind0 is null))   
                 { 
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(kind0).ToPointer();
-                    return (int)1;                
+                    return 1;                
                 }
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -157,7 +157,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
                 if (!(kind0 is null))   
                 { 
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(kind0).ToPointer();
-                    return (int)1;                
+                    return 1;                
                 }
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -175,7 +175,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.DoubleComparisonField) ? (int)1 : (int)0;
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.DoubleComparisonField) ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -196,12 +196,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try {
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::Aspose.Email.Tools.Search.DoubleComparisonField)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return (int)1;                
+                return 1;                
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)0;
+                return 0;
              } catch (Exception by) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(by); 
-                return (int)0;
+                return 0;
             }
         }
 

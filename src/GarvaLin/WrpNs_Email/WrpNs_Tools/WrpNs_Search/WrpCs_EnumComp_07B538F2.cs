@@ -81,13 +81,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
                 if (val is null)
                 { 
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(val).ToPointer();
-                    return (int)1;                
+                    return 1;                
                 }
                 var kind0 = val as global::Aspose.Email.Tools.Search.EnumComparisonField;
                 if (!(kind0 is null))   
                 { 
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(kind0).ToPointer();
-                    return (int)1;                
+                    return 1;                
                 }
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -109,7 +109,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
                 if (!(kind0 is null))   
                 { 
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(kind0).ToPointer();
-                    return (int)1;                
+                    return 1;                
                 }
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -127,7 +127,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.EnumComparisonField) ? (int)1 : (int)0;
+                return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Email.Tools.Search.EnumComparisonField) ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -148,12 +148,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try {
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::Aspose.Email.Tools.Search.EnumComparisonField)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return (int)1;                
+                return 1;                
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)0;
+                return 0;
              } catch (Exception by) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(by); 
-                return (int)0;
+                return 0;
             }
         }
 

@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
             // The incoming result handle only seeds u, and the out argument replaces it. The
             // handle for the new result is written to argOut_2 and also to the pin stack slot, so
             // the host can keep the returned object referenced.
-            try { ValidationResult u = (ValidationResult)GenericMarshaler.ToObjInstance((nint)arg_2); ((EmailValidator)GenericMarshaler.ToObjInstance((nint)arg_self)).Validate(GenericMarshaler.ToString(arg_0), (ValidationPolicy)arg_1, out u); *argOut_2 = GenericMarshaler.FromObjInstance(u).ToPointer(); *(nint*)argTrPinHandleStack = *(nint*)argOut_2; }
+            try { ValidationResult u = (ValidationResult)GenericMarshaler.ToObjInstance(arg_2); ((EmailValidator)GenericMarshaler.ToObjInstance(arg_self)).Validate(GenericMarshaler.ToString(arg_0), (ValidationPolicy)arg_1, out u); *argOut_2 = GenericMarshaler.FromObjInstance(u).ToPointer(); *(nint*)argTrPinHandleStack = *(nint*)argOut_2; }
             catch (PyInterruptContextException) { }
             catch (Exception e) { ExchangeHost.ReportException(e); }
         }
@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Verifications
         /// </summary>
         public static unsafe void call_001_Validate(nint arg_self, PyStringArg* arg_0, nint arg_1, void** argOut_1, void** argTrPinHandleStack)
         {
-            try { ValidationResult u = (ValidationResult)GenericMarshaler.ToObjInstance((nint)arg_1); ((EmailValidator)GenericMarshaler.ToObjInstance((nint)arg_self)).Validate(GenericMarshaler.ToString(arg_0), out u); *argOut_1 = GenericMarshaler.FromObjInstance(u).ToPointer(); *(nint*)argTrPinHandleStack = *(nint*)argOut_1; }
+            try { ValidationResult u = (ValidationResult)GenericMarshaler.ToObjInstance(arg_1); ((EmailValidator)GenericMarshaler.ToObjInstance(arg_self)).Validate(GenericMarshaler.ToString(arg_0), out u); *argOut_1 = GenericMarshaler.FromObjInstance(u).ToPointer(); *(nint*)argTrPinHandleStack = *(nint*)argOut_1; }
             catch (PyInterruptContextException) { }
             catch (Exception e) { ExchangeHost.ReportException(e); }
         }

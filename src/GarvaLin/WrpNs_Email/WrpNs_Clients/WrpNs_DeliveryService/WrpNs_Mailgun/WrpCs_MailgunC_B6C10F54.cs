@@ -115,7 +115,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun
         {
             try
             {
-                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.Mailgun.MailgunClientOptions) ? (int)1 : (int)0;
+                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.Mailgun.MailgunClientOptions) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {

@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun
         {
             try
             {
-                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.Mailgun.MailgunRegion) ? (int)1 : (int)0;
+                return(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.DeliveryService.Mailgun.MailgunRegion) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {

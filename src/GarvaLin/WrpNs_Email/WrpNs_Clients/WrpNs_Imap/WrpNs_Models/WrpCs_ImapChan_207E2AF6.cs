@@ -163,7 +163,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
             try{
-                object _abc_var_0 = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object _abc_var_0 = GenericMarshaler.ToVarInstance(arg_0);
                 // Null succeeds as a cast and returns the null handle.
                 if(_abc_var_0 == null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_abc_var_0).ToPointer();

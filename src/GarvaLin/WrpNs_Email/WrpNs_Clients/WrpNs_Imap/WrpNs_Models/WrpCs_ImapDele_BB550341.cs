@@ -239,7 +239,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models
         {
             try
             {
-                object mvaSrc_ = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object mvaSrc_ = GenericMarshaler.ToVarInstance(arg_0);
                 // A null source counts as a successful cast, and the handle for null is written
                 // out. This keeps null passable wherever this type is expected.
                 if (null == mvaSrc_)

@@ -158,7 +158,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models
         {
             try
             {
-                object mvaSrc_ = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object mvaSrc_ = GenericMarshaler.ToVarInstance(arg_0);
                 if (null == mvaSrc_)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(mvaSrc_).ToPointer();
