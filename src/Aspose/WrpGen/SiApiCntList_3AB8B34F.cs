@@ -228,7 +228,7 @@ public static class SiApiCntList_3AB8B34F
         try
         {
             var listObj = ((IList<VCardUrl>)GCHandle.FromIntPtr(listPtr).Target);
-            var srcObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+            var srcObj = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
             // A list extended by itself is doubled in place; enumerating it while adding would
             // fail or never end, so this path avoids the enumerator. Returns 1 like a normal
             // extend.
@@ -301,7 +301,7 @@ public static class SiApiCntList_3AB8B34F
         try
         {
             var listObj = ((IList<VCardUrl>)GCHandle.FromIntPtr(listPtr).Target);
-            var srcObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+            var srcObj = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
             // When the source is the list itself, the items are read from a copy taken before any
             // slot is written.
             if ((object)listObj == srcObj)

@@ -169,7 +169,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 var list = (Aspose.Email.Clients.Activity.ContentInfo[])gch.Target;
-                var obj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                var obj = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Self-assignment reads from a copy so reads do not see slots already
                 // overwritten.
                 if (ReferenceEquals(list, obj))

@@ -179,7 +179,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (Aspose.Email.Clients.Activity.ModifiedProperty[])gch.Target;
                 // Kind 0 carries the managed object itself; any other kind carries a struct
                 // wrapper whose Target is the real source.
-                var obj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                var obj = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning the array to a slice of itself must not read from slots that are being
                 // overwritten, so the items are read from a copy.
                 if (ReferenceEquals(list, obj))
@@ -388,15 +388,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.Email.Clients.Activity.ModifiedProperty[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if(arg->Kind == 0)
+            if(arg->Kind == VariantKind.Object)
             {
                 return (Aspose.Email.Clients.Activity.ModifiedProperty[])GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if(arg->Kind == 2)
+            if(arg->Kind == VariantKind.List)
             {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
-            if(arg->Kind == 3)
+            if(arg->Kind == VariantKind.Sequence)
             {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }

@@ -218,7 +218,7 @@ namespace Aspose.WrpGen.Generic
                 IList<object> list = (IList<object>) GCHandle.FromIntPtr(listPtr).Target;
                 // A nonzero Kind means the handle points to a struct wrapper, and its Target holds
                 // the actual collection.
-                object target = 0 != (*srcPtr).Kind
+                object target = VariantKind.Object != (*srcPtr).Kind
                     ? ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Concatenating a list with itself is done by doubling it. Enumerating the list
@@ -291,7 +291,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 IList<object> list = (IList<object>)GCHandle.FromIntPtr(listPtr).Target;
-                object obj = 0 != (*srcPtr).Kind ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                object obj = VariantKind.Object != (*srcPtr).Kind ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if (list == obj)

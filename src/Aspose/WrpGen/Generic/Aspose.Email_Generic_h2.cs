@@ -246,7 +246,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 global::System.Collections.Generic.IList<global::Aspose.Email.Tools.Logging.IAppender> list = (global::System.Collections.Generic.IList<global::Aspose.Email.Tools.Logging.IAppender>)GCHandle.FromIntPtr(listPtr).Target;
-                object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Appending a list to itself while enumerating it would modify the collection
                 // under its own enumerator, so self-concatenation is done as a doubling repeat
                 // instead.
@@ -331,7 +331,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 global::System.Collections.Generic.IList<global::Aspose.Email.Tools.Logging.IAppender> list = (global::System.Collections.Generic.IList<global::Aspose.Email.Tools.Logging.IAppender>)GCHandle.FromIntPtr(listPtr).Target;
-                object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if (ReferenceEquals(list, src))

@@ -233,7 +233,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.MapiTask> list = (global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.MapiTask>)GCHandle.FromIntPtr(listPtr).Target;
-                object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Self-concatenation is done as a doubling repeat so the list is never enumerated
                 // while it is being added to.
                 if (ReferenceEquals(list, src))
@@ -314,7 +314,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.MapiTask> list = (global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.MapiTask>)GCHandle.FromIntPtr(listPtr).Target;
-                object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if (ReferenceEquals(list, src))

@@ -100,7 +100,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (ICollection<global::Aspose.Email.Storage.Olm.OlmItemCategory>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 				// A Kind of 0 means the handle points straight at the object. Any other Kind means
 				// it points to an ISiApiStruct wrapper, whose Target holds the value.
-				var src = ((*srcPtr).Kind == 0) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var src = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Adding a list to itself would enumerate it while it grows, so that case doubles
 				// the list from a snapshot instead.
 				if ((object)list == src)

@@ -97,7 +97,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (ICollection<global::Aspose.Email.Calendar.Recurrences.ByDay>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 				// Kind 0 is a direct object handle. Otherwise the handle holds an ISiApiStruct,
 				// which is unwrapped through its Target.
-				var src = ((*srcPtr).Kind == 0) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var src = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Concatenating a list with itself is done as a doubling from a snapshot, so the
 				// list never enumerates itself while growing.
 				if ((object)list == src)

@@ -98,7 +98,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (ICollection<global::Aspose.Email.PersonalInfo.VCard.VCardTelephoneNumber>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 				// A Kind of 0 is a plain object handle. Other kinds point to an ISiApiStruct
 				// wrapper, whose Target is used.
-				var src = ((*srcPtr).Kind == 0) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var src = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Self-concatenation is treated as repeating twice, which avoids enumerating the
 				// list while it is being appended to.
 				if ((object)list == src)

@@ -98,7 +98,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (ICollection<global::Aspose.Email.PersonalInfo.InstantMessengerAddress>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 				// Kind 0 holds the object itself. Any other Kind holds an ISiApiStruct wrapper
 				// that must be unwrapped through Target.
-				var src = ((*srcPtr).Kind == 0) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				var src = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// When the source is the list itself, it is doubled from a snapshot instead of
 				// enumerating itself while growing.
 				if ((object)list == src)

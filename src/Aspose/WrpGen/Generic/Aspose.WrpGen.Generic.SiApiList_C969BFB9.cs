@@ -262,7 +262,7 @@ namespace Aspose.WrpGen.Generic
                 object srcObj;
                 // Kind 0 carries the object itself. Any other kind carries an ISiApiStruct
                 // wrapper, and its Target is the real source.
-                if (srcPtr->Kind == 0) srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
+                if (srcPtr->Kind == VariantKind.Object) srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
                 else srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (ReferenceEquals(natSelf, srcObj))
                 {
@@ -321,7 +321,7 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle ths = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.Email.PersonalInfo.VCard.VCardContact> natSelf = (System.Collections.Generic.List<Aspose.Email.PersonalInfo.VCard.VCardContact>)ths.Target;
                 object srcObj;
-                if (srcPtr->Kind == 0) srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
+                if (srcPtr->Kind == VariantKind.Object) srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
                 else srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.

@@ -159,7 +159,7 @@ namespace Aspose.WrpGen.Generic
                 ExtendedProperty[] _dest_2 = (ExtendedProperty[])_gch_1.Target;
                 // Kind 0 is a plain object. Any other kind is a wrapped struct whose Target holds
                 // the value.
-                object? _value_1 = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object? _value_1 = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning the array to a slice of itself enumerates a copy of it, because
                 // enumerating the array would read elements this loop has already overwritten.
                 if (ReferenceEquals(_dest_2, _value_1)) {
@@ -342,9 +342,9 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe ExtendedProperty[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {
-            if (arg->Kind == 0) return (ExtendedProperty[])GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == 2) return CreateArrayFromPyList(arg->Value, origin);
-            if (arg->Kind == 3) return CreateArrayFromPySequence(arg->Value, origin);
+            if (arg->Kind == VariantKind.Object) return (ExtendedProperty[])GenericMarshaler.ToObjInstance(arg->Value);
+            if (arg->Kind == VariantKind.List) return CreateArrayFromPyList(arg->Value, origin);
+            if (arg->Kind == VariantKind.Sequence) return CreateArrayFromPySequence(arg->Value, origin);
             throw new NotSupportedException("unsupported argument kind");
         }
 

@@ -47,9 +47,9 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe object?[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0) return (object?[])GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == 2) return CreateArrayFromPyList(arg->Value, origin);
-            if (arg->Kind == 3) return CreateArrayFromPySequence(arg->Value, origin);
+            if (arg->Kind == VariantKind.Object) return (object?[])GenericMarshaler.ToObjInstance(arg->Value);
+            if (arg->Kind == VariantKind.List) return CreateArrayFromPyList(arg->Value, origin);
+            if (arg->Kind == VariantKind.Sequence) return CreateArrayFromPySequence(arg->Value, origin);
             throw new NotSupportedException("unsupported argument kind");
         }
 

@@ -140,7 +140,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<global::Aspose.Email.Mapi.MapiAttachment>)h.Target;
                 // Kind 0 means the handle points straight at the source object. Any other kind
                 // points to an ISiApiStruct, and the source is that wrapper's Target.
-                object target = srcPtr->Kind == 0 ? 
+                object target = srcPtr->Kind == VariantKind.Object ? 
                                 GCHandle.FromIntPtr(srcPtr->Value).Target : 
                                 ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -381,7 +381,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<global::Aspose.Email.Mapi.MapiRecipient>)h.Target;
                 // Kind 0 refers to the object directly. Other kinds refer to an ISiApiStruct
                 // wrapper whose Target is used.
-                object target = srcPtr->Kind == 0 ? 
+                object target = srcPtr->Kind == VariantKind.Object ? 
                                 GCHandle.FromIntPtr(srcPtr->Value).Target : 
                                 ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -614,7 +614,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var h = GCHandle.FromIntPtr(listPtr);
                 var list = (ICollection<global::Aspose.Email.PersonalInfo.Url>)h.Target;
-                object target = srcPtr->Kind == 0 ? 
+                object target = srcPtr->Kind == VariantKind.Object ? 
                                 GCHandle.FromIntPtr(srcPtr->Value).Target : 
                                 ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -843,7 +843,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var h = GCHandle.FromIntPtr(listPtr);
                 var list = (ICollection<global::Aspose.Email.Calendar.Task>)h.Target;
-                object target = srcPtr->Kind == 0 ? 
+                object target = srcPtr->Kind == VariantKind.Object ? 
                                 GCHandle.FromIntPtr(srcPtr->Value).Target : 
                                 ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 

@@ -417,7 +417,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     GCHandle hList = GCHandle.FromIntPtr(listPtr);
                     List<Aspose.Email.Storage.Pst.PstItemCategory> target = (List<Aspose.Email.Storage.Pst.PstItemCategory>)hList.Target;
-                    object srcList_Target = (((*srcPtr).Kind == 0) ? (GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)) : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)).Target));
+                    object srcList_Target = (((*srcPtr).Kind == VariantKind.Object) ? (GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)) : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)).Target));
                     // Appending a list to itself while enumerating it would throw, because List<T>
                     // enumerators fail once the list changes. So self-concatenation is done as a
                     // doubling. A list of 3 items becomes 6.
@@ -504,7 +504,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Storage.Pst.PstItemCategory> target = (List<Aspose.Email.Storage.Pst.PstItemCategory>)hList.Target;
-                object srcList_Target = (((*srcPtr).Kind == 0) ? (GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)) : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)).Target));
+                object srcList_Target = (((*srcPtr).Kind == VariantKind.Object) ? (GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)) : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance((IntPtr)(*srcPtr).Value)).Target));
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if ((object.ReferenceEquals(target, srcList_Target)))

@@ -140,7 +140,7 @@ namespace Aspose.WrpGen.Generic
                 var me = (Aspose.Email.Clients.Activity.Content[])obj_1.Target;
                 VariantArg callerArg = *srcPtr;
                 object caller;
-                if (callerArg.Kind != 0)
+                if (callerArg.Kind != VariantKind.Object)
                     caller = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(callerArg.Value).Target).Target;
                 else
                     caller = GCHandle.FromIntPtr(callerArg.Value).Target;

@@ -185,7 +185,7 @@ namespace Aspose.WrpGen.Generic
                 object source;
                 // A non-zero Kind means the handle wraps an ISiApiStruct, and its Target is the
                 // real source object.
-                if ((*srcPtr).Kind != 0)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     var sourceHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
                     source = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)sourceHandle.Target).Target;
@@ -465,17 +465,17 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe System.Security.Cryptography.X509Certificates.X509Certificate2[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return ((System.Security.Cryptography.X509Certificates.X509Certificate2[])GenericMarshaler.ToObjInstance((*arg).Value));
             }
 
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.List)
             {
                 return CreateArrayFromPyList((*arg).Value, origin);
             }
 
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.Sequence)
             {
                 return CreateArrayFromPySequence((*arg).Value, origin);
             }

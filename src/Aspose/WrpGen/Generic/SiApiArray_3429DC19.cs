@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var target = ((Aspose.Email.Clients.Google.AccessControlRule[])listHandle.Target);
                 object source;
-                if ((*srcPtr).Kind != 0)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     var sourceHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
                     source = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)sourceHandle.Target).Target;

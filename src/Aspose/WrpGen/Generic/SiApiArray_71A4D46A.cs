@@ -181,7 +181,7 @@ namespace Aspose.WrpGen.Generic
                 var srcArray = (Aspose.Email.Clients.Imap.ImapMessageFlags[])aHandle.Target;
                 // Kind 0 carries a plain object. Any other kind wraps an ISiApiStruct whose Target
                 // is the actual source.
-                var source = (srcPtr)->Kind == 0 ? GenericMarshaler.ToNotNullInstance((srcPtr)->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((srcPtr)->Value)).Target;
+                var source = (srcPtr)->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((srcPtr)->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((srcPtr)->Value)).Target;
                 // When a slice is assigned from the array itself, the items are read from a copy,
                 // as reading the array could otherwise return values already overwritten.
                 if (ReferenceEquals(srcArray, source))

@@ -178,7 +178,7 @@ namespace Aspose.WrpGen.Generic
                 var srcArray = (Aspose.Email.Clients.Imap.SequenceSetBaseValue[])aHandle.Target;
                 // Kind 0 is a plain object. Other kinds wrap an ISiApiStruct, and its Target is
                 // used as the source.
-                var source = (srcPtr)->Kind == 0 ? GenericMarshaler.ToNotNullInstance((srcPtr)->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((srcPtr)->Value)).Target;
+                var source = (srcPtr)->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((srcPtr)->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((srcPtr)->Value)).Target;
                 // Self-assignment reads from a copy so that elements are not read after being
                 // overwritten.
                 if (ReferenceEquals(srcArray, source))

@@ -67,7 +67,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static System.IO.Stream[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0) return (System.IO.Stream[])GenericMarshaler.ToObjInstance(arg->Value);
+            if (arg->Kind == VariantKind.Object) return (System.IO.Stream[])GenericMarshaler.ToObjInstance(arg->Value);
 
             if (arg->Kind == PyWrapperKind.List) return CreateArrayFromPyList(arg->Value, origin);
 

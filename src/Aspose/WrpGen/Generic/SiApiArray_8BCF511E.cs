@@ -255,7 +255,7 @@ namespace Aspose.WrpGen.Generic
                 var lst = (Aspose.Email.Clients.Activity.Subscription[])wrapper.Target;
                 // Kind 0 is a plain wrapped object. Otherwise the wrapped struct's Target holds
                 // the actual source.
-                object input = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
+                object input = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // When the source is the target array itself, a copy of it is taken before any
@@ -512,7 +512,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static Aspose.Email.Clients.Activity.Subscription[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0) return (Aspose.Email.Clients.Activity.Subscription[])GenericMarshaler.ToObjInstance(arg->Value);
+            if (arg->Kind == VariantKind.Object) return (Aspose.Email.Clients.Activity.Subscription[])GenericMarshaler.ToObjInstance(arg->Value);
 
             if (arg->Kind == PyWrapperKind.List) return CreateArrayFromPyList(arg->Value, origin);
 

@@ -249,7 +249,7 @@ namespace Aspose.WrpGen.Generic
                 var lst = (Aspose.Email.Calendar.Recurrences.CalendarDay[])wrapper.Target;
                 // Kind 0 is a plain wrapped object. Otherwise the wrapped struct's Target holds
                 // the source.
-                object input = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
+                object input = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // When the source is the target array itself, a copy of it is taken before
@@ -503,7 +503,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static Aspose.Email.Calendar.Recurrences.CalendarDay[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0) return (Aspose.Email.Calendar.Recurrences.CalendarDay[])GenericMarshaler.ToObjInstance(arg->Value);
+            if (arg->Kind == VariantKind.Object) return (Aspose.Email.Calendar.Recurrences.CalendarDay[])GenericMarshaler.ToObjInstance(arg->Value);
 
             if (arg->Kind == PyWrapperKind.List) return CreateArrayFromPyList(arg->Value, origin);
 

@@ -219,7 +219,7 @@ namespace Aspose.WrpGen.Generic
                 object srcPyObj;
                 // Kind 0 is a handle straight to the object. Other kinds hold a wrapper whose
                 // Target is the real object.
-                if (srcPtr->Kind != 0)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     srcPyObj = ((ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 }
@@ -487,15 +487,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe CalendarDay[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (CalendarDay[])GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == 2)
+            if (arg->Kind == VariantKind.List)
             {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == 3)
+            if (arg->Kind == VariantKind.Sequence)
             {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }

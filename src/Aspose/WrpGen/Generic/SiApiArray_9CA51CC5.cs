@@ -213,7 +213,7 @@ namespace Aspose.WrpGen.Generic
                 object srcPyObj;
                 // Kind 0 is a direct object handle. Other kinds wrap the object in an
                 // ISiApiStruct.
-                if (srcPtr->Kind != 0)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     srcPyObj = ((ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 }

@@ -174,7 +174,7 @@ namespace Aspose.WrpGen.Generic
 				object target;
 				// A nonzero Kind means the handle wraps an ISiApiStruct whose Target holds the
 				// real object.
-				if ((*srcPtr).Kind != 0)
+				if ((*srcPtr).Kind != VariantKind.Object)
 				{
 					handle = GCHandle.FromIntPtr((*srcPtr).Value);
 					ISiApiStruct siApiStruct = (ISiApiStruct)handle.Target;
@@ -425,17 +425,17 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal unsafe static ImapMessageInfo[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == 0)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				// An existing array is returned as is, not copied, so later writes through it are
 				// shared.
 				return (ImapMessageInfo[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == 2)
+			if ((*arg).Kind == VariantKind.List)
 			{
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == 3)
+			if ((*arg).Kind == VariantKind.Sequence)
 			{
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}

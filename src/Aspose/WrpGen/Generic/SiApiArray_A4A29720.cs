@@ -58,15 +58,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal unsafe static int[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == 0)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				return (int[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == 2)
+			if ((*arg).Kind == VariantKind.List)
 			{
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == 3)
+			if ((*arg).Kind == VariantKind.Sequence)
 			{
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}

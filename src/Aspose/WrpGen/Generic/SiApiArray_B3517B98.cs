@@ -189,7 +189,7 @@ namespace Aspose.WrpGen.Generic
                 G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
                 // A non-zero Kind means the handle wraps a struct proxy, so the real object sits
                 // one Target deeper.
-                object obj = (*srcPtr).Kind != 0 ?
+                object obj = (*srcPtr).Kind != VariantKind.Object ?
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Assigning an array to a slice of itself would read elements already overwritten,

@@ -171,7 +171,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
                 G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
-                object obj = (*srcPtr).Kind != 0 ?
+                object obj = (*srcPtr).Kind != VariantKind.Object ?
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Self-assignment enumerates a copy, since reading the array while

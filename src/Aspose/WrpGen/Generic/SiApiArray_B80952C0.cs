@@ -61,15 +61,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe G_t_f12a1c27__c_439f56dd[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (G_t_f12a1c27__c_439f56dd[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == 2)
+            else if ((*arg).Kind == VariantKind.List)
             {
                 return CreateArrayFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == 3)
+            else if ((*arg).Kind == VariantKind.Sequence)
             {
                 return CreateArrayFromPySequence((*arg).Value, origin);
             }

@@ -181,7 +181,7 @@ namespace Aspose.WrpGen.Generic
                 object obj;
                 // Kind 0 means the handle holds the object itself; any other kind wraps it in an
                 // ISiApiStruct whose Target is the value.
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                 {
                     var srcHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);
                     obj = srcHandle.Target;

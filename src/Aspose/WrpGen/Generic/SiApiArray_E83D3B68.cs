@@ -186,7 +186,7 @@ namespace Aspose.WrpGen.Generic
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper, so its Target is
                 // unwrapped here. Without that, the reference comparison below could never match a
                 // wrapped source.
-                var proto2 = (srcPtr->Kind != 0) ? (((ISiApiStruct)GCHandle.FromIntPtr((global::System.IntPtr)srcPtr->Value).Target).Target) : (GCHandle.FromIntPtr((global::System.IntPtr)srcPtr->Value).Target);
+                var proto2 = (srcPtr->Kind != VariantKind.Object) ? (((ISiApiStruct)GCHandle.FromIntPtr((global::System.IntPtr)srcPtr->Value).Target).Target) : (GCHandle.FromIntPtr((global::System.IntPtr)srcPtr->Value).Target);
                 // The source is the same array instance, so reading from it while writing into it
                 // would see values already overwritten. The items are read from a copy instead.
                 if (protoSrc == proto2)

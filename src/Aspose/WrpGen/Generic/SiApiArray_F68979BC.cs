@@ -178,7 +178,7 @@ namespace Aspose.WrpGen.Generic
 				var _this = ((Aspose.Email.Clients.Activity.Subscription[])GCHandle.FromIntPtr(listPtr).Target);
 				// A nonzero Kind means the handle holds a struct wrapper, so the real source is
 				// the wrapper's own Target.
-				var src = (((*srcPtr).Kind != 0) ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target);
+				var src = (((*srcPtr).Kind != VariantKind.Object) ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target);
 				// Assigning the array to a slice of itself enumerates a copy, because
 				// writing while enumerating the same array would read values already overwritten.
 				if (_this == src)

@@ -170,7 +170,7 @@ namespace Aspose.WrpGen.Generic
 				var _this = ((Aspose.Email.PersonalInfo.Contact[])GCHandle.FromIntPtr(listPtr).Target);
 				// A nonzero Kind means the handle holds a struct wrapper whose Target is the real
 				// source.
-				var src = (((*srcPtr).Kind != 0) ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target);
+				var src = (((*srcPtr).Kind != VariantKind.Object) ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target);
 				// Self-assignment enumerates a copy rather than an array while writing to it.
 				if (_this == src)
 				{

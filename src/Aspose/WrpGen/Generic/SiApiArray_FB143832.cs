@@ -185,7 +185,7 @@ namespace Aspose.WrpGen.Generic
                 object obj;
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper, so the real
                 // source object is its Target.
-                if (((*(srcPtr))).Kind != 0)
+                if (((*(srcPtr))).Kind != VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr(((*(srcPtr))).Value);
                     obj = ((ISiApiStruct)(handle.Target)).Target;
@@ -432,7 +432,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static ModifiedProperty[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((((*(arg))).Kind == 0))
+            if ((((*(arg))).Kind == VariantKind.Object))
             {
                 return ((ModifiedProperty[])(GenericMarshaler.ToObjInstance(((*(arg))).Value)));
             }

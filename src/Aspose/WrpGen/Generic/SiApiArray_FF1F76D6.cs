@@ -181,7 +181,7 @@ namespace Aspose.WrpGen.Generic
                 Aspose.Email.Mapi.PidTagPropertyDescriptor[] target = ((Aspose.Email.Mapi.PidTagPropertyDescriptor[])targetHandle.Target);
                 // Kind 0 carries the object directly. Any other kind is a wrapper struct whose
                 // Target holds the object.
-                Object werapperObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                Object werapperObj = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning the array to a slice of itself enumerates a copy, taken before any
                 // slot is written.
                 if (object.ReferenceEquals(target, werapperObj))

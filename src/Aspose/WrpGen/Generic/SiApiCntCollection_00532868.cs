@@ -122,7 +122,7 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle targetHandle = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.ICollection<Aspose.Email.MailAddress> target = (System.Collections.Generic.ICollection<Aspose.Email.MailAddress>)targetHandle.Target;
-                Object werapperObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                Object werapperObj = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Appending the collection to itself would enumerate it while adding to it, so it
                 // is doubled through the snapshot-based repeat instead.
                 if ((Object)target == werapperObj)

@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle targetHandle = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.ICollection<Aspose.Email.Mapi.MapiContact> target = (System.Collections.Generic.ICollection<Aspose.Email.Mapi.MapiContact>)targetHandle.Target;
-                Object werapperObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                Object werapperObj = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Concatenating the collection with itself doubles it through the snapshot instead
                 // of enumerating a collection while it is being changed.
                 if ((Object)target == werapperObj)

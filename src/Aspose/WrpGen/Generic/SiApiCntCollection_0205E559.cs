@@ -126,7 +126,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<VCardLabel> list = ((ICollection<VCardLabel>)(handle.Target));
                 object obj;
-                if (((*(srcPtr))).Kind != 0)
+                if (((*(srcPtr))).Kind != VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr(((*(srcPtr))).Value);
                     obj = ((ISiApiStruct)(handle.Target)).Target;

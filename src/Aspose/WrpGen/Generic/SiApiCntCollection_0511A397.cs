@@ -127,7 +127,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<EmlValidationError> list = ((ICollection<EmlValidationError>)(handle.Target));
                 object obj;
-                if (((*(srcPtr))).Kind != 0)
+                if (((*(srcPtr))).Kind != VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr(((*(srcPtr))).Value);
                     obj = ((ISiApiStruct)(handle.Target)).Target;

@@ -155,7 +155,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 means the handle points straight at the object. Any other kind means it
                 // points at an ISiApiStruct whose Target is the object.
-                var src = (*srcPtr).Kind == 0 ? 
+                var src = (*srcPtr).Kind == VariantKind.Object ? 
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 

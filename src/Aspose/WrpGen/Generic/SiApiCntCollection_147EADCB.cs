@@ -149,7 +149,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 means the handle points at the object itself. Other kinds point at an
                 // ISiApiStruct wrapper whose Target is used.
-                var src = (*srcPtr).Kind == 0 ? 
+                var src = (*srcPtr).Kind == VariantKind.Object ? 
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 

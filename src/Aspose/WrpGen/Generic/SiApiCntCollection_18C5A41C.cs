@@ -144,7 +144,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 holds a handle to the object itself; any other kind holds a boxed struct
                 // wrapper whose Target is the real value.
-                object other = srcPtr->Kind == 0
+                object other = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 

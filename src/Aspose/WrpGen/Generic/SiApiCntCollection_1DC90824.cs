@@ -128,7 +128,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity> self = (ICollection<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>)selfHandle.Target;
                 // Kind 0 is a plain object. Any other kind is a struct wrapper whose Target holds
                 // the real value.
-                object src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                object src = ((*srcPtr).Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Appending a collection to itself would read it while it grows, so this case
                 // doubles it through a snapshot instead.
                 if (object.ReferenceEquals(self, src))

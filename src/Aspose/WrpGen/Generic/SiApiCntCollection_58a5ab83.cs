@@ -143,7 +143,7 @@ namespace Aspose.WrpGen.Generic
                 dotnetCntInterface list = (dotnetCntInterface)handle.Target;
                 // A Kind of 0 carries the object directly. Any other Kind wraps it in an
                 // ISiApiStruct, and its Target is the real source.
-                object instance = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                object instance = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Concatenating a collection onto itself would modify it while it is enumerated,
                 // so this case becomes a doubling instead.
                 if (list == (object)instance)

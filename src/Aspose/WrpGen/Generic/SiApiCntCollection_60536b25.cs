@@ -129,7 +129,7 @@ namespace Aspose.WrpGen.Generic
                 dotnetCntInterface list = (dotnetCntInterface)handle.Target;
                 // When Kind is not zero, the value is a struct wrapper, and the sequence is the
                 // wrapper's Target.
-                object instance = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                object instance = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is the collection itself, appending its own items while
                 // enumerating would fail, so the contents are doubled in place.
                 if (list == (object)instance)

@@ -158,7 +158,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<MapiTask> list = (ICollection<MapiTask>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle points straight at the object; any other kind points at
                 // an ISiApiStruct wrapper, which is unwrapped.
-                object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // A list added to itself would be enumerated while it grows, so this case becomes
                 // a doubling via the snapshot.
                 if ((object)list == src)

@@ -124,7 +124,7 @@ namespace Aspose.WrpGen.Generic
 				global::System.Collections.Generic.ICollection<global::Aspose.Email.Calendar.Appointment> list = (global::System.Collections.Generic.ICollection<global::Aspose.Email.Calendar.Appointment>)handle.Target;
 				// Kind 0 means the value is the object itself. Any other kind is a struct wrapper,
 				// and its Target is used instead.
-				object src = (*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+				object src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				// Appending a collection to itself is turned into doubling, which avoids
 				// enumerating a collection while it grows.
 				if ((object)list == src)

@@ -121,7 +121,7 @@ namespace Aspose.WrpGen.Generic
 				System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.ICollection<global::Aspose.Email.ElementProcessingException> list = (global::System.Collections.Generic.ICollection<global::Aspose.Email.ElementProcessingException>)handle.Target;
 				// A nonzero Kind marks a struct wrapper, and its Target is the real source.
-				object src = (*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+				object src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				// Self-concatenation doubles the collection through the snapshot path instead of
 				// enumerating it while adding.
 				if ((object)list == src)

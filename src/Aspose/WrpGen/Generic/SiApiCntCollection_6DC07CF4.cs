@@ -121,7 +121,7 @@ namespace Aspose.WrpGen.Generic
 				System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.ICollection<global::Aspose.Email.Clients.Graph.CalendarInfo> list = (global::System.Collections.Generic.ICollection<global::Aspose.Email.Clients.Graph.CalendarInfo>)handle.Target;
 				// Kind 0 uses the object directly. Otherwise the struct wrapper's Target is used.
-				object src = (*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+				object src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				// A collection concatenated with itself is doubled through the snapshot path.
 				if ((object)list == src)
 				{

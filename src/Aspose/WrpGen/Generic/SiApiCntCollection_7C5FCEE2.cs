@@ -119,7 +119,7 @@ namespace Aspose.WrpGen.Generic
 				System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.ICollection<global::Aspose.Email.Mapi.MapiTask> list = (global::System.Collections.Generic.ICollection<global::Aspose.Email.Mapi.MapiTask>)handle.Target;
 				// A nonzero Kind marks a struct wrapper whose Target holds the source.
-				object src = (*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+				object src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				// Self-concatenation is done as doubling through the snapshot.
 				if ((object)list == src)
 				{

@@ -152,7 +152,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<MapiProperty> list = (ICollection<MapiProperty>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind zero carries a plain object; any other kind carries a struct wrapper whose
                 // Target holds the real source.
-                object srcObj = (*srcPtr).Kind == 0
+                object srcObj = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Concatenating a collection with itself would enumerate it while adding to it, so

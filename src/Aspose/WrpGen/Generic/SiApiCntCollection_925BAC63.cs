@@ -145,7 +145,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<AppointmentReminder> list = (ICollection<AppointmentReminder>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind zero carries a plain object; any other kind carries a struct wrapper whose
                 // Target is the source.
-                object srcObj = (*srcPtr).Kind == 0
+                object srcObj = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Self-concatenation is handled as repeating twice, which avoids enumerating the

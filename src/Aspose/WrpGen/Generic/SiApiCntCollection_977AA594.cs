@@ -148,7 +148,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<IAppender> list = (ICollection<IAppender>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind zero is a plain object; any other kind is a struct wrapper whose Target
                 // holds the source.
-                object srcObj = (*srcPtr).Kind == 0
+                object srcObj = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Self-concatenation becomes repeating twice, which avoids changing the collection

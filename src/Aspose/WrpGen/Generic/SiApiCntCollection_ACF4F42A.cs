@@ -119,7 +119,7 @@ namespace Aspose.WrpGen.Generic
             GCHandle list = GCHandle.FromIntPtr(listPtr);
             // Kind 0 is a plain object handle. Any other kind is a struct wrapper whose Target is
             // unwrapped.
-            object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+            object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             // x += x must go through the snapshot repeat, since enumerating the list while adding
             // to it would not end cleanly.
             if (object.ReferenceEquals(list.Target, src))

@@ -119,7 +119,7 @@ namespace Aspose.WrpGen.Generic
             GCHandle list = GCHandle.FromIntPtr(listPtr);
             // A nonzero Kind means the handle holds a struct wrapper, and its Target is the real
             // source.
-            object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+            object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             // The self-concatenation check must come before enumeration, because adding to the
             // collection being enumerated would break the loop.
             if (object.ReferenceEquals(list.Target, src))

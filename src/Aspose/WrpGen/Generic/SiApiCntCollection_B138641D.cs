@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
             GCHandle list = GCHandle.FromIntPtr(listPtr);
             // Kind 0 gives the handle target directly. Otherwise the target is a struct wrapper,
             // and its inner Target is used.
-            object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+            object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             // When src is the same collection, it is doubled through a snapshot instead of being
             // enumerated while it grows.
             if (object.ReferenceEquals(list.Target, src))

@@ -116,7 +116,7 @@ namespace Aspose.WrpGen.Generic
          {
             GCHandle list = GCHandle.FromIntPtr(listPtr);
             // A nonzero Kind wraps a struct, so its Target is unwrapped to reach the source.
-            object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+            object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             // Concatenating the list onto itself is routed to the snapshot repeat, because
             // enumerating the list while adding to it would fail.
             if (object.ReferenceEquals(list.Target, src))

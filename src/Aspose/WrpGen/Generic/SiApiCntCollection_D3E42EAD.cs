@@ -84,7 +84,7 @@ public static unsafe System.Int32 SqInplaceConcat(System.IntPtr listPtr, Variant
 try{
 GCHandle m = GCHandle.FromIntPtr(listPtr);
 ICollection<Aspose.Email.Mapi.MapiCalendarTimeZoneInfo> dt0 = ((ICollection<Aspose.Email.Mapi.MapiCalendarTimeZoneInfo>)m.Target);
-var lc1 = (((VariantArg*)srcPtr)->Kind == 0) ?
+var lc1 = (((VariantArg*)srcPtr)->Kind == VariantKind.Object) ?
     GCHandle.FromIntPtr(((VariantArg*)srcPtr)->Value).Target: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(((VariantArg*)srcPtr)->Value).Target).Target;
 // Adding a collection to itself would enumerate it while it changes. Doubling it with the snapshot
 // repeat gives the same result safely.

@@ -82,7 +82,7 @@ public static unsafe System.Int32 SqInplaceConcat(System.IntPtr listPtr, Variant
 try{
 GCHandle m = GCHandle.FromIntPtr(listPtr);
 ICollection<Aspose.Email.Mapi.MapiProperty> dt0 = ((ICollection<Aspose.Email.Mapi.MapiProperty>)m.Target);
-var lc1 = (((VariantArg*)srcPtr)->Kind == 0) ?
+var lc1 = (((VariantArg*)srcPtr)->Kind == VariantKind.Object) ?
     GCHandle.FromIntPtr(((VariantArg*)srcPtr)->Value).Target: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(((VariantArg*)srcPtr)->Value).Target).Target;
 // Self-concatenation is handled as a repeat by 2. Enumerating the list while adding to it would
 // fail.

@@ -81,7 +81,7 @@ public static unsafe System.Int32 SqInplaceConcat(System.IntPtr listPtr, Variant
 try{
 GCHandle m = GCHandle.FromIntPtr(listPtr);
 ICollection<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity> dt0 = ((ICollection<Aspose.Email.Mapi.Msg.MessageObjectRecipientEntity>)m.Target);
-var lc1 = (((VariantArg*)srcPtr)->Kind == 0) ?
+var lc1 = (((VariantArg*)srcPtr)->Kind == VariantKind.Object) ?
     GCHandle.FromIntPtr(((VariantArg*)srcPtr)->Value).Target: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(((VariantArg*)srcPtr)->Value).Target).Target;
 // Concatenating the list with itself becomes a repeat by 2. That avoids modifying the collection
 // during its own enumeration.

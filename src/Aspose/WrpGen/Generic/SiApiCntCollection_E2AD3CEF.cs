@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
                 object? srcObj;
                 // Kind 0 is a handle to the object itself. Any other kind is a handle to an
                 // ISiApiStruct wrapper whose Target holds the value.
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                     srcObj = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
                     srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;

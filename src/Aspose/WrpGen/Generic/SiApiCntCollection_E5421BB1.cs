@@ -136,7 +136,7 @@ namespace Aspose.WrpGen.Generic
                 VariantArg src = *srcPtr;
                 // When Kind is 0 the source instance is used as is. Any other Kind means a struct
                 // wrapper whose Target holds the real value.
-                object srcVal = src.Kind == 0 ? GenericMarshaler.ToNotNullInstance(src.Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(src.Value)).Target;
+                object srcVal = src.Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(src.Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(src.Value)).Target;
                 // Extending a list with itself would enumerate the list while adding to it. The
                 // copy-based repeat with a count of 2 doubles it instead.
                 if ((object)target == srcVal)

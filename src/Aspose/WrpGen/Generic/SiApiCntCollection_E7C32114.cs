@@ -102,7 +102,7 @@ namespace Aspose.WrpGen.Generic
                 object? srcObj;
                 // Kind 0 means a direct object handle. Otherwise the handle points to an
                 // ISiApiStruct, and its Target is used.
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                     srcObj = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
                     srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;

@@ -101,7 +101,7 @@ namespace Aspose.WrpGen.Generic
                 object? srcObj;
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper rather than the
                 // collection itself.
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                     srcObj = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
                     srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;

@@ -99,7 +99,7 @@ namespace Aspose.WrpGen.Generic
                 var h = GCHandle.FromIntPtr(listPtr);
                 var list = (ICollection<Aspose.Email.Clients.Graph.Notebook>)h.Target;
                 object? srcObj;
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                     srcObj = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
                     srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;

@@ -132,7 +132,7 @@ namespace Aspose.WrpGen.Generic
 				ICollection<global::Aspose.Email.Calendar.Appointment> collection = (ICollection<global::Aspose.Email.Calendar.Appointment>)GCHandle.FromIntPtr(listPtr).Target;
 				// Kind 0 means the handle holds the object itself; any other kind wraps it in an
 				// ISiApiStruct whose Target is the real object.
-				object obj = (srcPtr->Kind == 0) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object obj = (srcPtr->Kind == VariantKind.Object) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Concatenating a collection with itself would read from it while adding to it, so
 				// it is done as a doubling instead.
 				if (collection == obj)

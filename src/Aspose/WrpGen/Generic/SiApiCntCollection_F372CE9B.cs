@@ -123,7 +123,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				ICollection<object> collection = (ICollection<object>)GCHandle.FromIntPtr(listPtr).Target;
-				object obj = (srcPtr->Kind == 0) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object obj = (srcPtr->Kind == VariantKind.Object) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Self-concatenation is turned into a doubling so the source is not read while it
 				// is being extended.
 				if (collection == obj)

@@ -178,7 +178,7 @@ namespace Aspose.WrpGen.Generic
 
             // Kind 0 carries the object directly. Any other kind wraps it in a struct whose Target
             // holds the real source.
-            var src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance(
+            var src = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(
                         (*srcPtr).Value) :
                       ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
@@ -249,7 +249,7 @@ namespace Aspose.WrpGen.Generic
             var handle = GCHandle.FromIntPtr(listPtr);
             var list = (IList<RecurrenceRule>)handle.Target;
 
-            var src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance(
+            var src = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(
                         (*srcPtr).Value) :
                       ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 

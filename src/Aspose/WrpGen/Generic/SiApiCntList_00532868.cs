@@ -218,7 +218,7 @@ namespace Aspose.WrpGen.Generic {
                 var dst = (IList<global::Aspose.Email.MailAddress>)GCHandle.FromIntPtr(listPtr).Target;
                 // A Kind other than 0 means a struct wrapper, so the list is taken from its
                 // Target.
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
@@ -286,7 +286,7 @@ namespace Aspose.WrpGen.Generic {
 
             try {
                 var dst = (IList<global::Aspose.Email.MailAddress>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 

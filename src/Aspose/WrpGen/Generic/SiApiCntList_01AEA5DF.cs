@@ -225,7 +225,7 @@ namespace Aspose.WrpGen.Generic {
                 var dst = (IList<global::Aspose.Email.Mapi.MapiContact>)GCHandle.FromIntPtr(listPtr).Target;
                 // A Kind of 0 means the value is the object itself. Any other kind wraps a struct,
                 // whose Target holds the object.
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
@@ -296,7 +296,7 @@ namespace Aspose.WrpGen.Generic {
 
             try {
                 var dst = (IList<global::Aspose.Email.Mapi.MapiContact>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 

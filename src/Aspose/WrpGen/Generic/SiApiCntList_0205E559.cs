@@ -253,7 +253,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				IList<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> list = (IList<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>)GCHandle.FromIntPtr(listPtr).Target;
-				object obj = (srcPtr->Kind == 0) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object obj = (srcPtr->Kind == VariantKind.Object) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Concatenating the list to itself is done as a doubling so the list is never
 				// enumerated while it is being extended.
 				if (list == obj)
@@ -350,7 +350,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle gchandle = GCHandle.FromIntPtr(listPtr);
 				IList<global::Aspose.Email.PersonalInfo.VCard.VCardLabel> list = (IList<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>)gchandle.Target;
-				object obj = (srcPtr->Kind != 0) ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+				object obj = (srcPtr->Kind != VariantKind.Object) ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
 				// When the source is the list itself, the items are read from a copy taken
 				// before any slot is written.
 				if (list == obj)

@@ -245,7 +245,7 @@ namespace Aspose.WrpGen.Generic
                 object obj;
                 // A Kind of 0 carries the source object directly; any other kind wraps it, and the
                 // list is reached through Target.
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                 {
                     obj = GenericMarshaler.ToNotNullInstance(srcPtr->Value);
                 }
@@ -345,7 +345,7 @@ namespace Aspose.WrpGen.Generic
 
 
                 object objsource;
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                 {
                     objsource = GenericMarshaler.ToNotNullInstance(srcPtr->Value);
                 }

@@ -222,7 +222,7 @@ public static class SiApiCntList_157BACCF
       IList<EmailAddress> list = (IList<EmailAddress>)GCHandle.FromIntPtr(listPtr).Target;
       // A nonzero Kind means the value is a wrapper, so its Target is compared and enumerated
       // instead.
-      object notNullInstance = (*srcPtr).Kind != 0 ? (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target : GenericMarshaler.ToNotNullInstance((*srcPtr).Value);
+      object notNullInstance = (*srcPtr).Kind != VariantKind.Object ? (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target : GenericMarshaler.ToNotNullInstance((*srcPtr).Value);
       // Concatenating the list onto itself would enumerate while adding. Doubling it in place
       // gives the same result.
       if ((object) list == notNullInstance)
@@ -305,7 +305,7 @@ public static class SiApiCntList_157BACCF
     try
     {
       IList<EmailAddress> list = (IList<EmailAddress>)GCHandle.FromIntPtr(listPtr).Target;
-      object notNullInstance = (*srcPtr).Kind != 0 ? (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target : GenericMarshaler.ToNotNullInstance((*srcPtr).Value);
+      object notNullInstance = (*srcPtr).Kind != VariantKind.Object ? (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target : GenericMarshaler.ToNotNullInstance((*srcPtr).Value);
       // When the source is the list itself, the items are read from a copy taken before any slot
       // is written.
       if ((object) list == notNullInstance)

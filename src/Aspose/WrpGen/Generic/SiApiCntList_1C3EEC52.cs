@@ -231,7 +231,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.Storage.Pst.RestoredItemEntry>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 carries an object directly; any other kind is unwrapped from a struct
                 // wrapper to reach its Target.
-                var srcObj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Concatenating a list onto itself doubles it through InplaceRepeat, which reads
                 // the original count first; enumerating the list while adding to it would fail or
                 // never end.
@@ -316,7 +316,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<Aspose.Email.Storage.Pst.RestoredItemEntry>)handle.Target;
-                var srcObj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if (ReferenceEquals(list, srcObj))

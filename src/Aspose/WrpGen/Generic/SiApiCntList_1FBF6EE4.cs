@@ -256,7 +256,7 @@ namespace Aspose.WrpGen.Generic
                 System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> list = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
                 // A Kind of 0 carries the object directly. Any other Kind carries a struct wrapper
                 // whose Target holds the real source.
-                object src = ((*srcPtr).Kind == 0) ? (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)) : (((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
+                object src = ((*srcPtr).Kind == VariantKind.Object) ? (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)) : (((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
                 // When the source is this same list, enumerating it while adding would change the
                 // list under its own enumerator, so the list is doubled in place instead. Example:
                 // [a, b] becomes [a, b, a, b].
@@ -333,7 +333,7 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> list = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
-                object src = ((*srcPtr).Kind == 0) ? (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)) : (((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
+                object src = ((*srcPtr).Kind == VariantKind.Object) ? (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)) : (((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
                 // When the source is the list itself, the items are read from a copy taken
                 // before any slot is written.
                 if ((object)list == src)

@@ -213,7 +213,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.IList<VCardDeliveryAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 carries the object itself. Any other kind is a struct wrapper whose
                 // Target holds the real operand.
-                object operand = ((*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
+                object operand = ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
                 // Adding a list to itself while enumerating it would change the collection under
                 // its own enumerator. Doubling the list gives the same result without enumerating
                 // it.
@@ -285,7 +285,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.IList<VCardDeliveryAddress>)handle.Target;
-                object src = ((*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
+                object src = ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if (object.ReferenceEquals(list, src))

@@ -220,7 +220,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 means the handle points straight at the object. Any other kind means it
                 // points at a struct wrapper whose Target holds the value.
-                object src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object src = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Appending a list to itself would enumerate it while it grows, so this case is
                 // handled as doubling the list instead.
@@ -307,7 +307,7 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 IList<Aspose.Email.Storage.Olm.OlmItemCategory> list = (IList<Aspose.Email.Storage.Olm.OlmItemCategory>)listHandle.Target;
 
-                object src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object src = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.

@@ -251,7 +251,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<GoogleContactGroup>) GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 carries a plain object. Any other kind is a wrapped struct whose Target
                 // holds the real instance.
-                var srcInst = srcPtr->Kind == 0
+                var srcInst = srcPtr->Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
@@ -347,7 +347,7 @@ namespace Aspose.WrpGen.Generic
 
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var tgtList = (IList<GoogleContactGroup>) handle.Target;
-                var srcInst = srcPtr->Kind == 0
+                var srcInst = srcPtr->Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 

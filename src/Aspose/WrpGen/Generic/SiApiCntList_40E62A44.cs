@@ -202,7 +202,7 @@ public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr)
   try
   {
     var list = (System.Collections.Generic.IList<Aspose.Email.Clients.Graph.Notebook>)GCHandle.FromIntPtr(listPtr).Target;
-    object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
+    object src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
       ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
     // Concatenating a list to itself is handled as doubling, because enumerating the list while
     // adding to it would fail.
@@ -282,7 +282,7 @@ public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
   {
     var handle = GCHandle.FromIntPtr(listPtr);
     var list = (System.Collections.Generic.IList<Aspose.Email.Clients.Graph.Notebook>)handle.Target;
-    object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
+    object src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
       ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
     // When the source is the list itself, the items are read from a copy taken before any slot is
     // written.

@@ -213,7 +213,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.UserReaction>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 is a plain handle to the object; any other kind wraps a struct whose
                 // Target holds the value.
-                object src = ((*srcPtr).Kind == 0)
+                object src = ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object)
                     ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Enumerating the list while adding to it would fail. Appending a list to itself
@@ -287,7 +287,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (global::System.Collections.Generic.IList<global::Aspose.Email.Mapi.UserReaction>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                object src = ((*srcPtr).Kind == 0)
+                object src = ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object)
                     ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is the list itself, the items are read from a copy taken before

@@ -238,7 +238,7 @@ namespace Aspose.WrpGen.Generic
 				System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendarExceptionInfo> self = (System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)(GCHandle.FromIntPtr(listPtr).Target);
 				// Kind 0 means the handle holds the object itself. Any other kind holds an
 				// ISiApiStruct wrapper whose Target is the real value.
-				object arg_obj_0 = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+				object arg_obj_0 = (*srcPtr).Kind == Interop.VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Concatenating a list with itself is done as doubling. Enumerating the list while
 				// adding to it would otherwise invalidate the enumerator.
 				if ((object)self == arg_obj_0)
@@ -313,7 +313,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendarExceptionInfo> self = (System.Collections.Generic.IList<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)(GCHandle.FromIntPtr(listPtr).Target);
-				object arg_obj_0 = (*srcPtr).Kind != 0 ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+				object arg_obj_0 = (*srcPtr).Kind != Interop.VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 				// When the source is the list itself, the items are read from a copy taken before
 				// any slot is written.
 				if ((object)self == arg_obj_0)

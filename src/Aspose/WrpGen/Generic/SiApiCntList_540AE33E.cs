@@ -199,7 +199,7 @@ public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr)
   try
   {
     var list = (System.Collections.Generic.IList<Aspose.Email.Storage.Pst.MessageInfo>)GCHandle.FromIntPtr(listPtr).Target;
-    object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
+    object src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
       ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
     // Self-concatenation becomes doubling so the list is never enumerated while it grows.
     if (object.ReferenceEquals(list, src))
@@ -276,7 +276,7 @@ public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
   {
     var handle = GCHandle.FromIntPtr(listPtr);
     var list = (System.Collections.Generic.IList<Aspose.Email.Storage.Pst.MessageInfo>)handle.Target;
-    object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
+    object src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
       ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
     // When the source is the list itself, the items are read from a copy taken before any slot is
     // written.

@@ -228,7 +228,7 @@ namespace Aspose.WrpGen.Generic
             IList<global::Aspose.Email.Calendar.Task> list = (IList<global::Aspose.Email.Calendar.Task>) GCHandle.FromIntPtr(listPtr).Target;
             // A Kind of 0 carries the object itself, and any other kind wraps a struct whose
             // Target is the actual source.
-            object source = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+            object source = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             // Extending a list with itself would enumerate a collection while it grows, so this
             // case is handled by doubling it instead.
             if (object.ReferenceEquals(list, source))
@@ -304,7 +304,7 @@ namespace Aspose.WrpGen.Generic
           try
           {
             IList<global::Aspose.Email.Calendar.Task> list = (IList<global::Aspose.Email.Calendar.Task>) GCHandle.FromIntPtr(listPtr).Target;
-            object source = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+            object source = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             // When the source is the list itself, the items are read from a copy taken before any
             // slot is written.
             if (object.ReferenceEquals(list, source))

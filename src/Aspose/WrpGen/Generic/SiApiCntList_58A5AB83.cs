@@ -216,7 +216,7 @@ namespace Aspose.WrpGen.Generic
           try
           {
             IList<global::Aspose.Email.EmlValidationError> list = (IList<global::Aspose.Email.EmlValidationError>) GCHandle.FromIntPtr(listPtr).Target;
-            object source = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+            object source = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             // Extending a list with itself doubles it through InplaceRepeat, which avoids
             // enumerating the list while adding to it.
             if (object.ReferenceEquals(list, source))
@@ -287,7 +287,7 @@ namespace Aspose.WrpGen.Generic
           try
           {
             IList<global::Aspose.Email.EmlValidationError> list = (IList<global::Aspose.Email.EmlValidationError>) GCHandle.FromIntPtr(listPtr).Target;
-            object source = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+            object source = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             // When the source is the list itself, the items are read from a copy taken before
             // any slot is written.
             if (object.ReferenceEquals(list, source))

@@ -232,7 +232,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Email.PersonalInfo.PhoneNumber>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 carries the object itself. Any other kind carries a struct wrapper whose
                 // Target is the real source.
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object
                     ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
@@ -321,7 +321,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var indexer = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<Aspose.Email.PersonalInfo.PhoneNumber>)indexer.Target;
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object
                     ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 

@@ -244,7 +244,7 @@ namespace Aspose.WrpGen.Generic
                 IList<DateTime> instance0 = (IList<DateTime>) GCHandle.FromIntPtr(listPtr).Target;
                 ISiApiStruct structSrc0;
                 VariantArg arg1 = *srcPtr;
-                object src0 = (arg1.Kind == 0) ? GenericMarshaler.ToNotNullInstance(arg1.Value) : (object) (structSrc0 = (ISiApiStruct) GenericMarshaler.ToNotNullInstance(arg1.Value)).Target;
+                object src0 = (arg1.Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance(arg1.Value) : (object) (structSrc0 = (ISiApiStruct) GenericMarshaler.ToNotNullInstance(arg1.Value)).Target;
 
                 // Concatenating a list onto itself is done as a doubling, since enumerating the
                 // list while adding to it would fail or never end.
@@ -321,7 +321,7 @@ namespace Aspose.WrpGen.Generic
                 IList<DateTime> instance0 = (IList<DateTime>) handle0.Target;
                 ISiApiStruct structSrc0;
                 VariantArg arg1 = *srcPtr;
-                object src0 = (arg1.Kind == 0) ? GenericMarshaler.ToNotNullInstance(arg1.Value) : (object) (structSrc0 = (ISiApiStruct) GenericMarshaler.ToNotNullInstance(arg1.Value)).Target;
+                object src0 = (arg1.Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance(arg1.Value) : (object) (structSrc0 = (ISiApiStruct) GenericMarshaler.ToNotNullInstance(arg1.Value)).Target;
 
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.

@@ -245,7 +245,7 @@ namespace Aspose.WrpGen.Generic
                 var host = (IList<OlmItemCategory>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 is an object passed directly; any other kind is a struct wrapper whose
                 // Target holds the actual source.
-                var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // Concatenating a list to itself is handled as doubling, because enumerating the
                 // list while adding to it would invalidate the enumerator or never end.
@@ -323,7 +323,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var host = (IList<OlmItemCategory>)listHandle.Target;
-                var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.

@@ -222,7 +222,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = (IList<global::Aspose.Email.Calendar.AppointmentReminder>)((GCHandle)listPtr).Target;
-				var src0 = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
+				var src0 = ((*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
 				// When the source is this same list, enumerating it while adding to it would
 				// change it under the enumerator. Concatenating a list with itself is therefore
 				// done as a repeat by two, so [a,b] becomes [a,b,a,b].
@@ -301,7 +301,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var targetObj = (GCHandle)listPtr;
 				var list = (IList<global::Aspose.Email.Calendar.AppointmentReminder>)targetObj.Target;
-				var src0 = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
+				var src0 = ((*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
 				// When the source is the list itself, the items are read from a copy taken before
 				// any slot is written.
 				if ((object)list == src0)

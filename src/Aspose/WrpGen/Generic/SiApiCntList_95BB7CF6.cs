@@ -272,7 +272,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 means the handle targets the object directly; any other kind means it
                 // targets a wrapper struct whose Target is the real object.
-                var srcObj = (*srcPtr).Kind == 0 ?
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -367,7 +367,7 @@ namespace Aspose.WrpGen.Generic
                 var hlist = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiAttachment>)hlist.Target;
 
-                object srcObj = (*srcPtr).Kind != 0
+                object srcObj = (*srcPtr).Kind != VariantKind.Object
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 

@@ -259,7 +259,7 @@ public static class SiApiCntList_977AA594
     try
     {
       var list_0 = (System.Collections.Generic.IList<Aspose.Email.Tools.Logging.IAppender>)GCHandle.FromIntPtr(listPtr).Target;
-      var value_1 = (*srcPtr).Kind == 0?GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
+      var value_1 = (*srcPtr).Kind == VariantKind.Object?GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
         : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
       // Appending a list to itself while enumerating it would change the list during enumeration,
       // so self-concatenation is done by doubling in place instead.
@@ -360,7 +360,7 @@ public static class SiApiCntList_977AA594
     {
       var gch     = GCHandle.FromIntPtr(listPtr);
       var list_0  = (System.Collections.Generic.IList<Aspose.Email.Tools.Logging.IAppender>)gch.Target;
-      var value_1 = (*srcPtr).Kind == 0?GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
+      var value_1 = (*srcPtr).Kind == VariantKind.Object?GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
         : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
       // When the source is the list itself, the items are read from a copy taken before any slot
       // is written.

@@ -260,7 +260,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<MapiRecipient>)GCHandle.FromIntPtr(listPtr).Target;
 
-                var srcObj = (*srcPtr).Kind == 0 ?
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -349,7 +349,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A nonzero Kind means the handle targets a wrapper struct; it is unwrapped to
                 // reach the real object.
-                object srcObj = (*srcPtr).Kind != 0
+                object srcObj = (*srcPtr).Kind != VariantKind.Object
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 

@@ -134,7 +134,7 @@ public static class SiApiCntList_9A948D3C {
             var list = (IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>)GCHandle.FromIntPtr(listPtr).Target;
             // Kind 0 carries the object directly; any other kind is a struct wrapper, and the list
             // is read from its Target.
-            var src = (((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
+            var src = (((*srcPtr).Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
             // Extending a list with itself doubles it in place; enumerating the list while adding
             // to it would throw, so the copy is done by index instead.
             if (object.ReferenceEquals(list, src)) { InplaceRepeat(list, 2); return 1; }
@@ -176,7 +176,7 @@ public static class SiApiCntList_9A948D3C {
         try {
             var listH = GCHandle.FromIntPtr(listPtr);
             var list = (IList<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>)listH.Target;
-            var src = (((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
+            var src = (((*srcPtr).Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
             if (object.ReferenceEquals(list, src)) {
                 src = new List<global::Aspose.Email.Mapi.MapiCalendarExceptionInfo>(list);
             }

@@ -187,7 +187,7 @@ IList<Aspose.Email.Calendar.Task> list;
 object other;
 GCHandle handle = GCHandle.FromIntPtr(listPtr);
 list = (IList<Aspose.Email.Calendar.Task>)handle.Target;
-{ if ((*srcPtr).Kind == 0)
+{ if ((*srcPtr).Kind == VariantKind.Object)
 {
     handle = GCHandle.FromIntPtr((*srcPtr).Value);
     other = handle.Target;
@@ -261,7 +261,7 @@ try {
 IList<Aspose.Email.Calendar.Task> list;
 object other;
 list = (IList<Aspose.Email.Calendar.Task>)GCHandle.FromIntPtr(listPtr).Target;
-other = (((*srcPtr).Kind != 0)?
+other = (((*srcPtr).Kind != VariantKind.Object)?
 ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target:
 GCHandle.FromIntPtr((*srcPtr).Value).Target);
 // When the source is the list itself, the items are read from a copy taken before any slot is

@@ -223,7 +223,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (IList<DateTime>)GCHandle.FromIntPtr(listPtr).Target;
-                var srcObj = srcPtr->Kind == 0
+                var srcObj = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list onto itself would enumerate a collection while it grows, so
@@ -301,7 +301,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (IList<DateTime>)GCHandle.FromIntPtr(listPtr).Target;
-                var srcObj = srcPtr->Kind == 0
+                var srcObj = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is the list itself, the items are read from a copy taken before

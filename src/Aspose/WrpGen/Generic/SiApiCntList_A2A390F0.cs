@@ -257,7 +257,7 @@ namespace Aspose.WrpGen.Generic
                 IList<MessageObjectProperty> src = (IList<MessageObjectProperty>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 carries the object itself, and any other kind carries a struct wrapper
                 // whose Target holds the object.
-                object otherObj = srcPtr->Kind == 0
+                object otherObj = srcPtr->Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Adding a list to itself is done as a repeat by 2, because enumerating the list
@@ -344,7 +344,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 IList<MessageObjectProperty> src = (IList<MessageObjectProperty>)handle.Target;
 
-                object otherObj = srcPtr->Kind == 0
+                object otherObj = srcPtr->Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is the list itself, the items are read from a copy taken

@@ -211,7 +211,7 @@ namespace Aspose.WrpGen.Generic
       try
       {
         var list = (IList<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>)GCHandle.FromIntPtr(listPtr).Target;
-        object remoteSrc = srcPtr->Kind == 0 ?
+        object remoteSrc = srcPtr->Kind == VariantKind.Object ?
                 GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                 ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
         // When the source is this same list, enumerating it while appending would modify the list
@@ -280,7 +280,7 @@ namespace Aspose.WrpGen.Generic
       {
         var handle = GCHandle.FromIntPtr(listPtr);
         var list = (IList<global::Aspose.Email.Clients.Imap.ImapAttachmentInfo>)handle.Target;
-        object remoteSrc = srcPtr->Kind == 0 ?
+        object remoteSrc = srcPtr->Kind == VariantKind.Object ?
                 GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                 ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
         // When the source is the list itself, the items are read from a copy taken before any

@@ -211,7 +211,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (IList<int>)GCHandle.FromIntPtr(listPtr).Target;
-                var srcObj = srcPtr->Kind == 0
+                var srcObj = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating the list with itself is routed to doubling, because enumerating it
@@ -283,7 +283,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (IList<int>)GCHandle.FromIntPtr(listPtr).Target;
-                var srcObj = srcPtr->Kind == 0
+                var srcObj = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is the list itself, the items are read from a copy taken

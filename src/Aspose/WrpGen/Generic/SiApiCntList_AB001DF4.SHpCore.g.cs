@@ -253,7 +253,7 @@ namespace Aspose.WrpGen.Generic
                 var gch  = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<object>)gch.Target;
 
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
@@ -330,7 +330,7 @@ namespace Aspose.WrpGen.Generic
                 var gch  = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<object>)gch.Target;
 
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == VariantKind.Object
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 

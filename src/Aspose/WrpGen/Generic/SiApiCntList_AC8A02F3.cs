@@ -240,7 +240,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<global::Aspose.Email.Calendar.ReminderAttachment>)targetHandle.Target;
                 // A source of kind 0 is used as is. Any other kind is unwrapped from its struct
                 // wrapper to reach the underlying object.
-                var src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var src = ((*srcPtr).Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (object.ReferenceEquals(list, src))
                 {
                     // Appending a list to itself is done by doubling it in place, because
@@ -323,7 +323,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var targetHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<global::Aspose.Email.Calendar.ReminderAttachment>)targetHandle.Target;
-                var src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var src = ((*srcPtr).Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is the list itself, the items are read from a copy taken
                 // before any slot is written.
                 if (object.ReferenceEquals(list, src))

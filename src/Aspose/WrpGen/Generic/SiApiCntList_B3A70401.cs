@@ -223,7 +223,7 @@ namespace Aspose.WrpGen.Generic {
     public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr) {
       try {
         IList<string> list = (IList<string>)GCHandle.FromIntPtr(listPtr).Target!;
-        object src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+        object src = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
         // Adding a list to itself while enumerating it would modify the collection being read.
         // Doubling through InplaceRepeat gives the same result without an enumerator.
         if (Object.ReferenceEquals(list, src)) {
@@ -282,7 +282,7 @@ namespace Aspose.WrpGen.Generic {
       try {
         var listHandle = GCHandle.FromIntPtr(listPtr);
         IList<string> list = (IList<string>)listHandle.Target!;
-        object src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+        object src = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
         // When the source is the list itself, the items are read from a copy taken before any slot
         // is written.
         if (Object.ReferenceEquals(list, src)) {

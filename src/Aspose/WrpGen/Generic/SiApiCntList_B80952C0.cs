@@ -212,7 +212,7 @@ namespace Aspose.WrpGen.Generic {
                 var target = (IList<MailMessage>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle holds the object directly. Any other kind wraps it in an
                 // ISiApiStruct whose Target is the object.
-                var src_1 = (((*srcPtr).Kind == 0)
+                var src_1 = (((*srcPtr).Kind == VariantKind.Object)
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
 
@@ -298,7 +298,7 @@ namespace Aspose.WrpGen.Generic {
             IEnumerator<MailMessage> enumerator = null;
             try {
                 var target = (IList<MailMessage>)GCHandle.FromIntPtr(listPtr).Target;
-                var src_1 = (((*srcPtr).Kind != 0)
+                var src_1 = (((*srcPtr).Kind != VariantKind.Object)
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target);
 

@@ -232,7 +232,7 @@ namespace Aspose.WrpGen.Generic
                 var listVal = (IList<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 carries the source object directly. Any other kind carries a wrapped
                 // struct, so its Target is unwrapped before the identity test and the enumeration.
-                object srcVal = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                object srcVal = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Extending a list with itself cannot enumerate the list while adding to it. The
                 // list is doubled instead, which copies only the items present at the start.
                 if ((object)listVal == srcVal)
@@ -313,7 +313,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var listVal = (IList<global::Aspose.Email.PersonalInfo.VCard.VCardLabel>)gch.Target;
-                var srcVal = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                var srcVal = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is the list itself, the items are read from a copy taken
                 // before any slot is written.
                 if ((object)listVal == srcVal)

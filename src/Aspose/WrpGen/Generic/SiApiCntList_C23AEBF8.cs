@@ -248,7 +248,7 @@ namespace Aspose.WrpGen.Generic
 
 				// Kind 0 means the handle points at the wrapped object itself. Any other kind
 				// points at a box whose Target holds it.
-				var valueTmp = srcPtr->Kind == 0 ?
+				var valueTmp = srcPtr->Kind == VariantKind.Object ?
 					// it ref to actual wrapped object
 					GCHandle.FromIntPtr(srcPtr->Value).Target :
 					// it ref to box object
@@ -340,7 +340,7 @@ namespace Aspose.WrpGen.Generic
 
 				// A nonzero Kind means a boxed value to be unwrapped through ISiApiStruct. Zero
 				// means the handle target is the object itself.
-				btp_src = srcPtr->Kind != 0 ?
+				btp_src = srcPtr->Kind != VariantKind.Object ?
 					// it is boxed object
 					((Wrp.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
 					// it is raw object

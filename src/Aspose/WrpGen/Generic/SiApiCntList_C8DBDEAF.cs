@@ -238,7 +238,7 @@ namespace Aspose.WrpGen.Generic
                 var _list = (System.Collections.Generic.IList<global::Aspose.Email.Clients.Pop3.Pop3MessageInfo>) GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 passes the object itself; any other kind is a wrapped structure whose
                 // Target holds the value.
-                var _src = (((*srcPtr).Kind == 0)) ? (Object) GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (Object) ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
+                var _src = (((*srcPtr).Kind == VariantKind.Object)) ? (Object) GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (Object) ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
                 // Concatenating a list with itself would enumerate a list that grows on every Add
                 // and fail, so this case doubles the list in place through InplaceRepeat instead.
                 if ((Object) _list == (Object) _src)
@@ -329,7 +329,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var _gch = GCHandle.FromIntPtr(listPtr);
                 var _list = (System.Collections.Generic.IList<global::Aspose.Email.Clients.Pop3.Pop3MessageInfo>) _gch.Target;
-                var _src = (((*srcPtr).Kind == 0)) ? (Object) GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (Object) ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
+                var _src = (((*srcPtr).Kind == VariantKind.Object)) ? (Object) GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (Object) ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if ((Object) _list == (Object) _src)

@@ -248,7 +248,7 @@ public unsafe static int SqInplaceConcat(nint listPtr, VariantArg* srcPtr)
 
         // Kind 0 carries the object itself, and any other kind wraps it in an ISiApiStruct whose
         // Target is the real source.
-        var btp_lqSrc = (*srcPtr).Kind ==  0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+        var btp_lqSrc = (*srcPtr).Kind ==  VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
         // x += x: enumerating the list while adding to it would throw, so self-concatenation is
         // done as a repeat by 2.
         if (ReferenceEquals(list, btp_lqSrc))
@@ -338,7 +338,7 @@ public unsafe static int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
         var handle = GCHandle.FromIntPtr(listPtr);
         var list = (IList<Aspose.Email.PersonalInfo.PostalAddress>)handle.Target;
 
-        var btp_lqSrc = (*srcPtr).Kind ==  0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+        var btp_lqSrc = (*srcPtr).Kind ==  VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
         // When the source is the list itself, the items are read from a copy taken before any
         // slot is written.

@@ -276,7 +276,7 @@ namespace Aspose.WrpGen.Generic
                 var tgtList = (IList<Aspose.Email.Mapi.PropertyDescriptor>)gcHandle.Target;
                 // Kind 0 means the handle targets the object itself. Any other Kind means the
                 // handle targets a struct wrapper whose Target holds the object.
-                var srcObj = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // l += l would enumerate the list while adding to it, which makes List<T> throw.
                 // Doubling through InplaceRepeat reads by index over the saved length instead.
@@ -370,7 +370,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var tgtList = (IList<Aspose.Email.Mapi.PropertyDescriptor>)
                               GCHandle.FromIntPtr(listPtr).Target;
-                var srcObj = (*srcPtr).Kind == 0 ?
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ?
                              GCHandle.FromIntPtr((*srcPtr).Value).Target :
                             ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 

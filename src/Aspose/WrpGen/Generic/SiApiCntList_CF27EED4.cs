@@ -262,7 +262,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
                 var tgtList = (IList<Aspose.Email.AlternateView>)gcHandle.Target;
-                var srcObj = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // l += l would enumerate the list while adding to it. Doubling by index over the
                 // saved length avoids that.
@@ -350,7 +350,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var tgtList = (IList<Aspose.Email.AlternateView>)
                               GCHandle.FromIntPtr(listPtr).Target;
-                var srcObj = (*srcPtr).Kind == 0 ?
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ?
                              GCHandle.FromIntPtr((*srcPtr).Value).Target :
                             ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 

@@ -237,7 +237,7 @@ public unsafe static int SqInplaceConcat(nint listPtr, VariantArg* srcPtr)
         var list = (IList<Aspose.Email.PersonalInfo.Url>)GCHandle.FromIntPtr(listPtr).Target;
 
         // Kind 0 is the object itself; other kinds are wrappers whose Target holds it.
-        var btp_lqSrc = (*srcPtr).Kind ==  0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+        var btp_lqSrc = (*srcPtr).Kind ==  VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
         // Self-concatenation cannot enumerate while adding, so it repeats the list twice.
         if (ReferenceEquals(list, btp_lqSrc))
         {
@@ -321,7 +321,7 @@ public unsafe static int MpSetItems(nint listPtr, VariantArg* srcPtr, int start,
         var handle = GCHandle.FromIntPtr(listPtr);
         var list = (IList<Aspose.Email.PersonalInfo.Url>)handle.Target;
 
-        var btp_lqSrc = (*srcPtr).Kind ==  0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+        var btp_lqSrc = (*srcPtr).Kind ==  VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
         // When the source is the list itself, the items are read from a copy taken before any
         // slot is written.

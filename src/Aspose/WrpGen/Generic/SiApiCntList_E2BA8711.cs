@@ -244,7 +244,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (IList<Aspose.Email.AlternateView>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = srcPtr->Kind == 0 
+                var src = srcPtr->Kind == VariantKind.Object 
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) 
                     : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 
@@ -329,7 +329,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = GCHandle.FromIntPtr(listPtr);                
                 var list = (IList<Aspose.Email.AlternateView>)gch.Target;
-                var src = srcPtr->Kind == 0 
+                var src = srcPtr->Kind == VariantKind.Object 
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) 
                     : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
                 

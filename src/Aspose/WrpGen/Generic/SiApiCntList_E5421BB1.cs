@@ -242,7 +242,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (IList<Aspose.Email.PersonalInfo.VCard.VCardEmail>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = srcPtr->Kind == 0 
+                var src = srcPtr->Kind == VariantKind.Object 
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) 
                     : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 
@@ -327,7 +327,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = GCHandle.FromIntPtr(listPtr);                
                 var list = (IList<Aspose.Email.PersonalInfo.VCard.VCardEmail>)gch.Target;
-                var src = srcPtr->Kind == 0 
+                var src = srcPtr->Kind == VariantKind.Object 
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) 
                     : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
                 

@@ -281,7 +281,7 @@ namespace Aspose.WrpGen.Generic
 				// Kind 0 means the variant holds the sequence object itself; any other kind holds
 				// an ISiApiStruct wrapper, which is unwrapped to its Target so the identity check
 				// below compares underlying objects.
-				object obj = ((((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target));
+				object obj = ((((*srcPtr).Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target));
 				// Concatenating a list to itself is handled as doubling, which snapshots the count
 				// first; enumerating the list while adding to it would never finish or would
 				// throw.
@@ -378,7 +378,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle gCHandle = GCHandle.FromIntPtr(listPtr);
 				IList<MapiDistributionListMember> list = (IList<MapiDistributionListMember>)gCHandle.Target;
-				object obj = ((((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target));
+				object obj = ((((*srcPtr).Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target));
 				// When the source is the list itself, the items are read from a copy taken before
 				// any slot is written.
 				if (list == obj)

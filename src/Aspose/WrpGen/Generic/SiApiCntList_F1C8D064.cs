@@ -237,7 +237,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var l = (System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-				var src = (srcPtr->Kind==0
+				var src = (srcPtr->Kind==VariantKind.Object
 				           ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 				           : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 				// Concatenating the list onto itself must not enumerate the list while adding to
@@ -326,7 +326,7 @@ namespace Aspose.WrpGen.Generic
 				var l = (System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)gch.Target;
 				// A Kind other than 0 marks a wrapped struct whose Target holds the actual
 				// collection.
-				var src = (srcPtr->Kind==0
+				var src = (srcPtr->Kind==VariantKind.Object
 				           ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 				           : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 				// When the source is the list itself, the items are read from a copy taken before

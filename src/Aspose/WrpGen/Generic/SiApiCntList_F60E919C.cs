@@ -275,7 +275,7 @@ namespace Aspose.WrpGen.Generic
                     GCHandle.FromIntPtr(listPtr).Target;
 
                 object obj =
-                    (*srcPtr).Kind == 0 ?
+                    (*srcPtr).Kind == VariantKind.Object ?
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
@@ -373,7 +373,7 @@ namespace Aspose.WrpGen.Generic
                     handle.Target;
 
                 object obj =
-                    (*srcPtr).Kind == 0 ?
+                    (*srcPtr).Kind == VariantKind.Object ?
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 

@@ -396,7 +396,7 @@ namespace Aspose.WrpGen.Generic {
                 List<Aspose.Email.Amp.AmpImage> list = (List<Aspose.Email.Amp.AmpImage>)li.Target;
                 // Kind 0 carries the object directly; any other kind carries a wrapper whose
                 // Target holds the object to read from.
-                object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = (srcPtr->Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is the list itself, enumerating it while appending would change
                 // the list under its own enumerator, so self-concatenation is done as a repeat by
                 // 2 instead.
@@ -465,7 +465,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 GCHandle li = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Amp.AmpImage> list = (List<Aspose.Email.Amp.AmpImage>)li.Target;
-                object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = (srcPtr->Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if ((object)list == src) {

@@ -425,7 +425,7 @@ namespace Aspose.WrpGen.Generic
                 
                 // Kind 0 means the value is the object itself; any other kind is a struct wrapper,
                 // and its Target is used instead.
-                object src = (srcPtr->Kind == 0) ?  GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = (srcPtr->Kind == VariantKind.Object) ?  GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
                 // Appending a list to itself is handled as doubling it in place, because
                 // enumerating the list while adding to it would make List<T> throw when the
@@ -505,7 +505,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Email.Mapi.MapiElectronicAddress> list = (List<Aspose.Email.Mapi.MapiElectronicAddress>)listHandle.Target;
-                object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = (srcPtr->Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.

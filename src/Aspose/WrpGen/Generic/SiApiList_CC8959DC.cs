@@ -377,7 +377,7 @@ namespace Aspose.WrpGen.Generic
                 object src;
                 // Kind 0 carries a plain object. Any other kind carries a struct wrapper, and its
                 // Target is the real source.
-                if ((*srcPtr).Kind == 0)
+                if ((*srcPtr).Kind == VariantKind.Object)
                     src = GenericMarshaler.ToNotNullInstance((*srcPtr).Value); 
                 else
                     src = (( ISiApiStruct )( GenericMarshaler.ToNotNullInstance((*srcPtr).Value) )).Target; 
@@ -456,7 +456,7 @@ namespace Aspose.WrpGen.Generic
                 var pin = GCHandle.FromIntPtr(listPtr);
                 var list = (( List<Aspose.Email.Amp.Section> )( pin.Target ));
                 object src;
-                if ((*srcPtr).Kind == 0)
+                if ((*srcPtr).Kind == VariantKind.Object)
                     src = GenericMarshaler.ToNotNullInstance((*srcPtr).Value); 
                 else
                     src = (( ISiApiStruct )( GenericMarshaler.ToNotNullInstance((*srcPtr).Value) )).Target; 

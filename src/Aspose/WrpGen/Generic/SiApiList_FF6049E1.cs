@@ -539,7 +539,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 is the object itself. Any other Kind is a struct wrapper, which is
                 // unwrapped to its Target.
-                object iSrc = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object iSrc = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Concatenating the list with itself must not enumerate the list while it is being
                 // appended to. Doing so would throw on modification, so the list is doubled
                 // instead.
@@ -631,7 +631,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<GmailMessageInfo>)gch.Target;
 
-                object iSrc = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object iSrc = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if ((object)list == iSrc)

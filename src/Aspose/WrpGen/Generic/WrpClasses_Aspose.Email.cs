@@ -280,13 +280,13 @@ namespace Aspose.WrpGen.Generic
 
 				// Both branches build the handle the same way. Kind changes only how the target is
 				// read in the next step.
-				var hSrc = (srcPtr->Kind == 0) ?
+				var hSrc = (srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Object) ?
 					System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value) :
 					System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);
 
 				// With Kind 0 the handle target is the collection itself. With any other Kind the
 				// target is a wrapper whose Target property holds the collection.
-				var insObj = (srcPtr->Kind == 0) ?
+				var insObj = (srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Object) ?
 					hSrc.Target :
 					((Aspose.PyGC.WrpValueTypes.ISiApiStruct)hSrc.Target).Target;
 
@@ -357,11 +357,11 @@ namespace Aspose.WrpGen.Generic
 				System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				var list = (System.Collections.Generic.List<Aspose.Email.Calendar.Appointment>)h.Target;
 
-				var hSrc = (srcPtr->Kind == 0) ?
+				var hSrc = (srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Object) ?
 					System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value) :
 					System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);
 					
-				var insObj = (srcPtr->Kind == 0) ?
+				var insObj = (srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Object) ?
 					hSrc.Target :
 					((Aspose.PyGC.WrpValueTypes.ISiApiStruct)hSrc.Target).Target;
 

@@ -207,19 +207,19 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         unsafe internal static IList<MailQuery> ToProtoList(VariantArg* arg, PyObjectHolderScope? holderScope = null)
         {
-            if (arg->Kind == 0) // managed type
+            if (arg->Kind == VariantKind.Object) // managed type
             {
                 return (IList<MailQuery>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == 2) // IList
+            else if (arg->Kind == VariantKind.List) // IList
             {
                 return ProtoObjectMarshaler.ToPyObjHolder<WrpCntList_843649AD>(arg->Value, true, holderScope);
             }
-            else if (arg->Kind == 3) // IReadOnlyList
+            else if (arg->Kind == VariantKind.Sequence) // IReadOnlyList
             {
                 return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_843649AD>(arg->Value, true, holderScope);
             }
-            else if (arg->Kind == 1) // siapistruct
+            else if (arg->Kind == VariantKind.Struct) // siapistruct
             {
                 // The handle target must implement ISiApiStruct and its Target must be an IList of
                 // this element type, or the casts throw.

@@ -203,19 +203,19 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         unsafe internal static IList<ImapMessageInfo> ToProtoList(VariantArg* arg, PyObjectHolderScope? holderScope = null)
         {
-            if (arg->Kind == 0) // managed type
+            if (arg->Kind == VariantKind.Object) // managed type
             {
                 return (IList<ImapMessageInfo>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == 2) // IList
+            else if (arg->Kind == VariantKind.List) // IList
             {
                 return ProtoObjectMarshaler.ToPyObjHolder<WrpCntList_9DFA7BB7>(arg->Value, true, holderScope);
             }
-            else if (arg->Kind == 3) // IReadOnlyList
+            else if (arg->Kind == VariantKind.Sequence) // IReadOnlyList
             {
                 return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_9DFA7BB7>(arg->Value, true, holderScope);
             }
-            else if (arg->Kind == 1) // siapistruct
+            else if (arg->Kind == VariantKind.Struct) // siapistruct
             {
                 // The handle target must implement ISiApiStruct wrapping an IList of this element
                 // type, or the casts throw.

@@ -201,19 +201,19 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         unsafe internal static IList<object> ToProtoList(VariantArg* arg, PyObjectHolderScope? holderScope = null)
         {
-            if (arg->Kind == 0) // managed type
+            if (arg->Kind == VariantKind.Object) // managed type
             {
                 return (IList<object>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == 2) // IList
+            else if (arg->Kind == VariantKind.List) // IList
             {
                 return ProtoObjectMarshaler.ToPyObjHolder<WrpCntList_F372CE9B>(arg->Value, true, holderScope);
             }
-            else if (arg->Kind == 3) // IReadOnlyList
+            else if (arg->Kind == VariantKind.Sequence) // IReadOnlyList
             {
                 return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_F372CE9B>(arg->Value, true, holderScope);
             }
-            else if (arg->Kind == 1) // siapistruct
+            else if (arg->Kind == VariantKind.Struct) // siapistruct
             {
                 return (IList<object>)((ISiApiStruct)GCHandle.FromIntPtr(arg->Value).Target).Target;
             }

@@ -147,7 +147,7 @@ namespace Aspose.WrpGen.Generic
                 var c = (ICollection<Aspose.Email.Mapi.UserReaction>)listHandle.Target;
                 // Kind 0 means the handle points at the source object itself; any other kind means
                 // the handle holds an ISiApiStruct wrapper whose Target is the real source.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Appending a collection to itself is done as a repeat by two, because enumerating
                 // the target while adding to it would change the collection under its own
                 // enumerator.
@@ -376,7 +376,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var c = (ICollection<Aspose.Email.Calendar.Recurrences.RecurrenceRule>)listHandle.Target;
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // A source that is the target itself is repeated by two instead of being
                 // enumerated while it grows.
                 if (object.ReferenceEquals(c, src))
@@ -580,7 +580,7 @@ namespace Aspose.WrpGen.Generic
                 var c = (ICollection<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)listHandle.Target;
                 // Kind 0 is a direct object handle; any other kind is unwrapped through
                 // ISiApiStruct.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 if (object.ReferenceEquals(c, src))
                 {
                     InplaceRepeat(c, 2);
@@ -780,7 +780,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var c = (ICollection<Aspose.Email.PersonalInfo.VCard.VCardEmail>)listHandle.Target;
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Self-concatenation doubles the collection through InplaceRepeat.
                 if (object.ReferenceEquals(c, src))
                 {

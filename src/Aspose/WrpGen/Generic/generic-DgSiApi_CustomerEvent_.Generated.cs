@@ -202,7 +202,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (System.Collections.Generic.IList<Aspose.Email.PersonalInfo.CustomerEvent>)GCHandle.FromIntPtr(listPtr).Target;
-                object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Extending a list with itself would enumerate a collection while it grows.
                 // Doubling through InplaceRepeat gives the same result, as in Python's a += a.
                 if(object.ReferenceEquals(target, src))
@@ -270,7 +270,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = GCHandle.FromIntPtr(listPtr);
                 var target = (System.Collections.Generic.IList<Aspose.Email.PersonalInfo.CustomerEvent>)list.Target;
-                object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+                object src = srcPtr->Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is the list itself, the items are read from a copy taken before
                 // any slot is written.
                 if(object.ReferenceEquals(target, src))

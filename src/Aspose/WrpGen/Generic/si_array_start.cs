@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 means the argument is the object itself. Any other kind is a wrapper
                 // implementing ISiApiStruct, and its Target is the object compared and enumerated
                 // below.
-                object src=(@srcPtr->Kind == 0)?
+                object src=(@srcPtr->Kind == VariantKind.Object)?
                     (@srcPtr->Value.ToNotNullInstance()):
                     ((ISiApiStruct)@srcPtr->Value.ToNotNullInstance()).Target;
                 // This is reference equality. Assigning an array to a slice of itself enumerates
@@ -628,7 +628,7 @@ namespace Aspose.WrpGen.Generic
                 global::Aspose.Email.Clients.Imap.ImapNamespace[] target=(global::Aspose.Email.Clients.Imap.ImapNamespace[])handle.Target;
                 // Kind 0 means the argument is the object itself. Other kinds are unwrapped
                 // through ISiApiStruct.Target before being compared and enumerated.
-                object src=(@srcPtr->Kind == 0)?
+                object src=(@srcPtr->Kind == VariantKind.Object)?
                     (@srcPtr->Value.ToNotNullInstance()):
                     ((ISiApiStruct)@srcPtr->Value.ToNotNullInstance()).Target;
                 // A self-assignment enumerates a copy of the array.
