@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Bridge.Tests
 {
-    /// <summary>J6 calendar and J7 contacts, through the entries as the host calls them.</summary>
+    /// <summary>Calendar and contacts, through the entries as the host calls them.</summary>
     public unsafe class CalendarTests
     {
         // Row of the host's generic table that the weekly pattern's day list is read through
@@ -223,16 +223,16 @@ namespace Bridge.Tests
             var other = WrpCs_Contact_FA34FE0D.ctor_000_Contact();
             void* cast = null;
 
-            var own = new Aspose.WrpGen.Interop.VariantArg { Kind = 0, Value = category };
+            var own = new Aspose.WrpGen.Interop.VariantArg { Kind = Aspose.WrpGen.Interop.VariantKind.Object, Value = category };
             Assert.Equal(1, WrpCs_PostalAd_D1B7D37A.btp_CastTo(&own, &cast));
             Assert.Equal("Cottage", Host.TakeString(WrpCs_PostalAd_D1B7D37A.get_Value(new IntPtr(cast))));
             Free(new IntPtr(cast));
 
-            var none = new Aspose.WrpGen.Interop.VariantArg { Kind = 0, Value = IntPtr.Zero };
+            var none = new Aspose.WrpGen.Interop.VariantArg { Kind = Aspose.WrpGen.Interop.VariantKind.Object, Value = IntPtr.Zero };
             Assert.Equal(1, WrpCs_PostalAd_D1B7D37A.btp_CastTo(&none, &cast));
             Assert.True(cast == null);
 
-            var wrong = new Aspose.WrpGen.Interop.VariantArg { Kind = 0, Value = other };
+            var wrong = new Aspose.WrpGen.Interop.VariantArg { Kind = Aspose.WrpGen.Interop.VariantKind.Object, Value = other };
             Assert.Equal(0, WrpCs_PostalAd_D1B7D37A.btp_CastTo(&wrong, &cast));
             Assert.Empty(Host.Reported);
             Free(category, other);

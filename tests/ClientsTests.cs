@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Bridge.Tests
 {
-    /// <summary>J8: clients, their options and queries, driven through their entries.</summary>
+    /// <summary>Clients, their options and queries, driven through their entries.</summary>
     public class ClientsTests
     {
         public ClientsTests()
@@ -53,7 +53,7 @@ namespace Bridge.Tests
             var refresh = Host.Str("r");
             var provider = WrpCs_Outlook.call_000_GetInstance(&clientId, &clientSecret, &refresh);
             var tenant = Host.Str("tenant-1");
-            var providerArg = new VariantArg { Kind = 0, Value = provider };
+            var providerArg = new VariantArg { Kind = VariantKind.Object, Value = provider };
             PyObjectOutArg graph;
             WrpCs_GraphCli_1918CCF2.call_001_GetClient(&providerArg, &tenant, &graph);
             Assert.Equal("tenant-1", Host.TakeString(WrpCs_GraphCli_1918CCF2.get_TenantId(graph.ObjId)));
@@ -83,7 +83,7 @@ namespace Bridge.Tests
 
             var audit = WrpCs_Exchange_527AC3AB.ctor_000_ExchangeMailboxAuditActivity();
             var sender = Host.Str("boss@example.com");
-            var changes = new VariantArg { Kind = 0, Value = GenericMarshaler.FromObjInstance(new[] { new ModifiedProperty() }) };
+            var changes = new VariantArg { Kind = VariantKind.Object, Value = GenericMarshaler.FromObjInstance(new[] { new ModifiedProperty() }) };
             WrpCs_Exchange_527AC3AB.set_SendAsUserSmtp(audit, &sender);
             WrpCs_Exchange_527AC3AB.set_ModifiedProperties(audit, &changes);
             Assert.Equal("boss@example.com", Host.TakeString(WrpCs_Exchange_527AC3AB.get_SendAsUserSmtp(audit)));

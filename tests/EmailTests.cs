@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Bridge.Tests
 {
-    /// <summary>J2 object protocol, J3 mail messages, J4 MIME and the rest, and the licence.</summary>
+    /// <summary>The object protocol, mail messages, MIME and the rest, and the licence.</summary>
     public unsafe class EmailTests
     {
         public EmailTests()

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Bridge.Tests
 {
-    /// <summary>J11-J13: .NET collections handed to the host, host collections and objects taken by .NET.</summary>
+    /// <summary>.NET collections handed to the host, host collections and objects taken by .NET.</summary>
     public unsafe class GenericTests
     {
         // Rows of the host's generic table that the int wrappers read (their mTypePyApiOffset).
@@ -112,9 +112,9 @@ namespace Bridge.Tests
         {
             var hostList = Host.New(new List<object> { 4, 5, 6 });
             var hostSequence = Host.New(new Host.Sequence { Items = new List<object> { 8, 9 } });
-            // The kinds as the converters that spell them out read them (SiApiArray_E83D3B68): 2 a list, 3 a sequence.
-            var asList = new VariantArg { Kind = 2, Value = hostList };
-            var asSequence = new VariantArg { Kind = 3, Value = hostSequence };
+            // A host list and a host sequence, as the converters read their kinds (SiApiArray_E83D3B68).
+            var asList = new VariantArg { Kind = VariantKind.List, Value = hostList };
+            var asSequence = new VariantArg { Kind = VariantKind.Sequence, Value = hostSequence };
 
             Assert.Equal(new[] { 4, 5, 6 }, SiApiArray_1C150A13.ToProtoArray(&asList, PyExceptionOrigin.PyCallback));
             Assert.Equal(new[] { 8, 9 }, SiApiArray_1C150A13.ToProtoArray(&asSequence, PyExceptionOrigin.PyCallback));

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Bridge.Tests
 {
-    /// <summary>J5: MAPI items, properties and tags, through their entries as the host calls them.</summary>
+    /// <summary>MAPI items, properties and tags, through their entries as the host calls them.</summary>
     public unsafe class MapiTests
     {
         public MapiTests()

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Bridge.Tests
 {
-    /// <summary>J1: the host's init call, its error reporter and interrupts.</summary>
+    /// <summary>The host's init call, its error reporter and interrupts.</summary>
     public class StartTests
     {
         public StartTests()

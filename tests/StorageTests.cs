@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Bridge.Tests
 {
-    /// <summary>J9 storage and J10 tools: storages, their options, logging to host objects, search and verification.</summary>
+    /// <summary>Storage and tools: storages, their options, logging to host objects, search and verification.</summary>
     public unsafe class StorageTests
     {
         /// <summary>Slot of IFormatter.Format(LogEntry) in the registered-type table.</summary>
