@@ -11,7 +11,7 @@ namespace Aspose.WrpGen.Generic
     using Email.Clients.Imap;
     using Email.Clients.Smtp;
 
-    using _List_ = String;
+    using T = String;
 
     /// <summary>
     /// Routes reads and edits of a Python-held list of strings. Strings cross the boundary as
@@ -36,7 +36,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>Python callback interface to returns list item by index.</summary>
         /// <remarks>Input parameters: listId and index</remarks>
         /// <returns>retval &lt; 0 - error; output parameters: value</returns>
-        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out _List_ value)
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out T value)
         {
             // The callback fills this string argument on the stack, and it is decoded only after
             // success.
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>Python callback interface to sets list item with specified <paramref name="index"/>.</summary>
         /// <remarks>Input parameters: listId index and value</remarks>
         /// <returns>retval &lt; 0 - error; output parameters: none</returns>
-        internal static Int32 SetItem(IntPtr listId, Int32 index, _List_ value)
+        internal static Int32 SetItem(IntPtr listId, Int32 index, T value)
         {
             // Each write converts the .NET string with the callback origin, so conversion errors
             // are reported against the Python side.
@@ -87,7 +87,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>Python callback interface to adds an item to the list.</summary>
         /// <remarks>Input parameters: listId and value</remarks>
         /// <returns>retval &lt; 0 - error; output parameters: none</returns>
-        internal static Int32 Add(IntPtr listId, _List_ value)
+        internal static Int32 Add(IntPtr listId, T value)
         {
             return AddField.Value(listId, value.FromString(PyExceptionOrigin.PyCallback));
         }
@@ -103,7 +103,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>Python callback interface to inserts an item with specified <paramref name="index"/> to the list.</summary>
         /// <remarks>Input parameters: listId index and value</remarks>
         /// <returns>retval &lt; 0 - error; output parameters: none</returns>
-        internal static Int32 Insert(IntPtr listId, Int32 index, _List_ value)
+        internal static Int32 Insert(IntPtr listId, Int32 index, T value)
         {
             return InsertField.Value(listId, index, value.FromString(PyExceptionOrigin.PyCallback));
         }
@@ -119,7 +119,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>Python callback interface to removes first item with specified value from the list.</summary>
         /// <remarks>Input parameters: listId and value</remarks>
         /// <returns>retval &lt; 0 - error; output parameters: none</returns>
-        internal static Int32 Remove(IntPtr listId, _List_ value)
+        internal static Int32 Remove(IntPtr listId, T value)
         {
             // Removes only the first equal string. Later duplicates stay in the list.
             return RemoveField.Value(listId, value.FromString(PyExceptionOrigin.PyCallback));
@@ -136,7 +136,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>Python callback interface to returns true if the list contains specified item.</summary>
         /// <remarks>Input parameters: listId and value</remarks>
         /// <returns>retval &lt; 0 - error; output: retval - true if specified item located; false - otherwise</returns>
-        internal static Int32 Contains(IntPtr listId, _List_ value)
+        internal static Int32 Contains(IntPtr listId, T value)
         {
             // A negative result is an error. Otherwise the result is the true or false answer.
             return ContainsField.Value(listId, value.FromString(PyExceptionOrigin.PyCallback));
@@ -153,7 +153,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>Python callback interface to searches for the specified object and returns the zero-based index of the first occurrence located in the list.</summary>
         /// <remarks>Input parameters: listId and item</remarks>
         /// <returns>retval &lt; 0 - error; output: retval - index of located item</returns>
-        internal static Int32 IndexOf(IntPtr listId, _List_ value)
+        internal static Int32 IndexOf(IntPtr listId, T value)
         {
             // A negative result is an error code rather than a not-found marker.
             return IndexOfField.Value(listId, value.FromString(PyExceptionOrigin.PyCallback));

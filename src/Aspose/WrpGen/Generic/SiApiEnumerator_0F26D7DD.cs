@@ -5,7 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using ssc = Aspose.Email.Clients.Imap;
+using ItemNamespace = Aspose.Email.Clients.Imap;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -15,7 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::ImapAttachmentInfo> pi = (IEnumerator<ssc::ImapAttachmentInfo>)GCHandle.FromIntPtr(arg).Target;
+        IEnumerator<ItemNamespace::ImapAttachmentInfo> pi = (IEnumerator<ItemNamespace::ImapAttachmentInfo>)GCHandle.FromIntPtr(arg).Target;
         bool r;
         if (pi.MoveNext())
         {
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
           return 1;
         }
 
-        IEnumerator<ssc::ImapAttachmentInfo> pr = pi as IEnumerator<ssc::ImapAttachmentInfo>;
+        IEnumerator<ItemNamespace::ImapAttachmentInfo> pr = pi as IEnumerator<ItemNamespace::ImapAttachmentInfo>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::ImapAttachmentInfo> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ssc::ImapAttachmentInfo>;
+        IEnumerator<ItemNamespace::ImapAttachmentInfo> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ItemNamespace::ImapAttachmentInfo>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -91,7 +91,7 @@ namespace Aspose.WrpGen.Generic
         try
         {
           object pi = GenericMarshaler.ToVarNotNullInstance(arg_0);
-          return pi is IEnumerator<ssc::ImapAttachmentInfo> ? 1 : 0;
+          return pi is IEnumerator<ItemNamespace::ImapAttachmentInfo> ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        Type pr = typeof(IEnumerator<ssc::ImapAttachmentInfo>);
+        Type pr = typeof(IEnumerator<ItemNamespace::ImapAttachmentInfo>);
         IPv i = GenericMarshaler.FromObjInstance(pr);
         *argOut_0 = i.ToPointer();
         return 1;

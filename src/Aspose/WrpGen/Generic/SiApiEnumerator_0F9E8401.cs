@@ -5,7 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using ssc = Aspose.Email.Mapi.Msg;
+using ItemNamespace = Aspose.Email.Mapi.Msg;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -15,7 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::MessageObjectProperty> pi = (IEnumerator<ssc::MessageObjectProperty>)GCHandle.FromIntPtr(arg).Target;
+        IEnumerator<ItemNamespace::MessageObjectProperty> pi = (IEnumerator<ItemNamespace::MessageObjectProperty>)GCHandle.FromIntPtr(arg).Target;
         bool r;
         if (pi.MoveNext())
         {
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
           return 1;
         }
 
-        IEnumerator<ssc::MessageObjectProperty> pr = pi as IEnumerator<ssc::MessageObjectProperty>;
+        IEnumerator<ItemNamespace::MessageObjectProperty> pr = pi as IEnumerator<ItemNamespace::MessageObjectProperty>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::MessageObjectProperty> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ssc::MessageObjectProperty>;
+        IEnumerator<ItemNamespace::MessageObjectProperty> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ItemNamespace::MessageObjectProperty>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -91,7 +91,7 @@ namespace Aspose.WrpGen.Generic
         try
         {
           object pi = GenericMarshaler.ToVarNotNullInstance(arg_0);
-          return pi is IEnumerator<ssc::MessageObjectProperty> ? 1 : 0;
+          return pi is IEnumerator<ItemNamespace::MessageObjectProperty> ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        Type pr = typeof(IEnumerator<ssc::MessageObjectProperty>);
+        Type pr = typeof(IEnumerator<ItemNamespace::MessageObjectProperty>);
         IPv i = GenericMarshaler.FromObjInstance(pr);
         *argOut_0 = i.ToPointer();
         return 1;

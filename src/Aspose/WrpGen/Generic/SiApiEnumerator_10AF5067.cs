@@ -5,7 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using ssc = Aspose.Email.Clients.Activity;
+using ItemNamespace = Aspose.Email.Clients.Activity;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -15,7 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::ExchangeFolder> pi = (IEnumerator<ssc::ExchangeFolder>)GCHandle.FromIntPtr(arg).Target;
+        IEnumerator<ItemNamespace::ExchangeFolder> pi = (IEnumerator<ItemNamespace::ExchangeFolder>)GCHandle.FromIntPtr(arg).Target;
         bool r;
         if (pi.MoveNext())
         {
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
           return 1;
         }
 
-        IEnumerator<ssc::ExchangeFolder> pr = pi as IEnumerator<ssc::ExchangeFolder>;
+        IEnumerator<ItemNamespace::ExchangeFolder> pr = pi as IEnumerator<ItemNamespace::ExchangeFolder>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::ExchangeFolder> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ssc::ExchangeFolder>;
+        IEnumerator<ItemNamespace::ExchangeFolder> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ItemNamespace::ExchangeFolder>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -91,7 +91,7 @@ namespace Aspose.WrpGen.Generic
         try
         {
           object pi = GenericMarshaler.ToVarNotNullInstance(arg_0);
-          return pi is IEnumerator<ssc::ExchangeFolder> ? 1 : 0;
+          return pi is IEnumerator<ItemNamespace::ExchangeFolder> ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        Type pr = typeof(IEnumerator<ssc::ExchangeFolder>);
+        Type pr = typeof(IEnumerator<ItemNamespace::ExchangeFolder>);
         IPv i = GenericMarshaler.FromObjInstance(pr);
         *argOut_0 = i.ToPointer();
         return 1;

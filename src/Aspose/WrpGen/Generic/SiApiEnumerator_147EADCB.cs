@@ -5,7 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using ssc = Aspose.Email.Mapi;
+using ItemNamespace = Aspose.Email.Mapi;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -15,7 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::MapiDistributionListMember> pi = (IEnumerator<ssc::MapiDistributionListMember>)GCHandle.FromIntPtr(arg).Target;
+        IEnumerator<ItemNamespace::MapiDistributionListMember> pi = (IEnumerator<ItemNamespace::MapiDistributionListMember>)GCHandle.FromIntPtr(arg).Target;
         bool r;
         if (pi.MoveNext())
         {
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
           return 1;
         }
 
-        IEnumerator<ssc::MapiDistributionListMember> pr = pi as IEnumerator<ssc::MapiDistributionListMember>;
+        IEnumerator<ItemNamespace::MapiDistributionListMember> pr = pi as IEnumerator<ItemNamespace::MapiDistributionListMember>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::MapiDistributionListMember> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ssc::MapiDistributionListMember>;
+        IEnumerator<ItemNamespace::MapiDistributionListMember> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ItemNamespace::MapiDistributionListMember>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -91,7 +91,7 @@ namespace Aspose.WrpGen.Generic
         try
         {
           object pi = GenericMarshaler.ToVarNotNullInstance(arg_0);
-          return pi is IEnumerator<ssc::MapiDistributionListMember> ? 1 : 0;
+          return pi is IEnumerator<ItemNamespace::MapiDistributionListMember> ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        Type pr = typeof(IEnumerator<ssc::MapiDistributionListMember>);
+        Type pr = typeof(IEnumerator<ItemNamespace::MapiDistributionListMember>);
         IPv i = GenericMarshaler.FromObjInstance(pr);
         *argOut_0 = i.ToPointer();
         return 1;

@@ -21,10 +21,10 @@ namespace Aspose.WrpGen.Generic
             {
                 // arg must be a GCHandle to an IEnumerator of this exact element type, or the cast
                 // throws and the call returns 2.
-                var thunk = (IEnumerator<Aspose.Email.Clients.Graph.MessageInfo>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
-                if (thunk.MoveNext())
+                var enumerator = (IEnumerator<Aspose.Email.Clients.Graph.MessageInfo>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(thunk.Current);
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
                 return 1;

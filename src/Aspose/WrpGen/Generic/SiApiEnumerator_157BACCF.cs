@@ -21,10 +21,10 @@ namespace Aspose.WrpGen.Generic
             {
                 // A handle whose target is not this enumerator type makes the cast throw, and the
                 // call returns 2.
-                var thunk = (IEnumerator<Aspose.Email.PersonalInfo.EmailAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
-                if (thunk.MoveNext())
+                var enumerator = (IEnumerator<Aspose.Email.PersonalInfo.EmailAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(thunk.Current);
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
                 return 1;

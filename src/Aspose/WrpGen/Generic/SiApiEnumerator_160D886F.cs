@@ -5,7 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using ssc = Aspose.Email.PersonalInfo.VCard;
+using ItemNamespace = Aspose.Email.PersonalInfo.VCard;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -15,7 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::VCardDeliveryAddress> pi = (IEnumerator<ssc::VCardDeliveryAddress>)GCHandle.FromIntPtr(arg).Target;
+        IEnumerator<ItemNamespace::VCardDeliveryAddress> pi = (IEnumerator<ItemNamespace::VCardDeliveryAddress>)GCHandle.FromIntPtr(arg).Target;
         bool r;
         if (pi.MoveNext())
         {
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
           return 1;
         }
 
-        IEnumerator<ssc::VCardDeliveryAddress> pr = pi as IEnumerator<ssc::VCardDeliveryAddress>;
+        IEnumerator<ItemNamespace::VCardDeliveryAddress> pr = pi as IEnumerator<ItemNamespace::VCardDeliveryAddress>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::VCardDeliveryAddress> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ssc::VCardDeliveryAddress>;
+        IEnumerator<ItemNamespace::VCardDeliveryAddress> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ItemNamespace::VCardDeliveryAddress>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -91,7 +91,7 @@ namespace Aspose.WrpGen.Generic
         try
         {
           object pi = GenericMarshaler.ToVarNotNullInstance(arg_0);
-          return pi is IEnumerator<ssc::VCardDeliveryAddress> ? 1 : 0;
+          return pi is IEnumerator<ItemNamespace::VCardDeliveryAddress> ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        Type pr = typeof(IEnumerator<ssc::VCardDeliveryAddress>);
+        Type pr = typeof(IEnumerator<ItemNamespace::VCardDeliveryAddress>);
         IPv i = GenericMarshaler.FromObjInstance(pr);
         *argOut_0 = i.ToPointer();
         return 1;

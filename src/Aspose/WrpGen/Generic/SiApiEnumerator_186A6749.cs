@@ -21,10 +21,10 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle must target an enumerator of exactly this element type. A mismatch
                 // throws, and the call returns 2.
-                var thunk = (IEnumerator<Aspose.Email.Calendar.Recurrences.RecurrenceRule>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
-                if (thunk.MoveNext())
+                var enumerator = (IEnumerator<Aspose.Email.Calendar.Recurrences.RecurrenceRule>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(thunk.Current);
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
                 return 1;

@@ -5,7 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using ssc = Aspose.Email.PersonalInfo;
+using ItemNamespace = Aspose.Email.PersonalInfo;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -15,7 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::EmailAddress> pi = (IEnumerator<ssc::EmailAddress>)GCHandle.FromIntPtr(arg).Target;
+        IEnumerator<ItemNamespace::EmailAddress> pi = (IEnumerator<ItemNamespace::EmailAddress>)GCHandle.FromIntPtr(arg).Target;
         bool r;
         if (pi.MoveNext())
         {
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
           return 1;
         }
 
-        IEnumerator<ssc::EmailAddress> pr = pi as IEnumerator<ssc::EmailAddress>;
+        IEnumerator<ItemNamespace::EmailAddress> pr = pi as IEnumerator<ItemNamespace::EmailAddress>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::EmailAddress> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ssc::EmailAddress>;
+        IEnumerator<ItemNamespace::EmailAddress> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ItemNamespace::EmailAddress>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -91,7 +91,7 @@ namespace Aspose.WrpGen.Generic
         try
         {
           object pi = GenericMarshaler.ToVarNotNullInstance(arg_0);
-          return pi is IEnumerator<ssc::EmailAddress> ? 1 : 0;
+          return pi is IEnumerator<ItemNamespace::EmailAddress> ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        Type pr = typeof(IEnumerator<ssc::EmailAddress>);
+        Type pr = typeof(IEnumerator<ItemNamespace::EmailAddress>);
         IPv i = GenericMarshaler.FromObjInstance(pr);
         *argOut_0 = i.ToPointer();
         return 1;

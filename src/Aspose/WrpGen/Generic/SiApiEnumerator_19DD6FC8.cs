@@ -5,7 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using ssc = Aspose.Email.Storage.Pst;
+using ItemNamespace = Aspose.Email.Storage.Pst;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -15,7 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::MessageInfo> pi = (IEnumerator<ssc::MessageInfo>)GCHandle.FromIntPtr(arg).Target;
+        IEnumerator<ItemNamespace::MessageInfo> pi = (IEnumerator<ItemNamespace::MessageInfo>)GCHandle.FromIntPtr(arg).Target;
         bool r;
         if (pi.MoveNext())
         {
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
           return 1;
         }
 
-        IEnumerator<ssc::MessageInfo> pr = pi as IEnumerator<ssc::MessageInfo>;
+        IEnumerator<ItemNamespace::MessageInfo> pr = pi as IEnumerator<ItemNamespace::MessageInfo>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        IEnumerator<ssc::MessageInfo> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ssc::MessageInfo>;
+        IEnumerator<ItemNamespace::MessageInfo> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ItemNamespace::MessageInfo>;
         if (pr != null)
         {
           IPv i = GenericMarshaler.FromObjInstance(pr);
@@ -91,7 +91,7 @@ namespace Aspose.WrpGen.Generic
         try
         {
           object pi = GenericMarshaler.ToVarNotNullInstance(arg_0);
-          return pi is IEnumerator<ssc::MessageInfo> ? 1 : 0;
+          return pi is IEnumerator<ItemNamespace::MessageInfo> ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
     {
       try
       {
-        Type pr = typeof(IEnumerator<ssc::MessageInfo>);
+        Type pr = typeof(IEnumerator<ItemNamespace::MessageInfo>);
         IPv i = GenericMarshaler.FromObjInstance(pr);
         *argOut_0 = i.ToPointer();
         return 1;

@@ -20,10 +20,10 @@ namespace Aspose.WrpGen.Generic
             {
                 // A handle target of a different type throws the cast exception, and the call
                 // returns 2.
-                var thunk = (IEnumerator<Aspose.Email.PersonalInfo.AssociatedPerson>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
-                if (thunk.MoveNext())
+                var enumerator = (IEnumerator<Aspose.Email.PersonalInfo.AssociatedPerson>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(thunk.Current);
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
                 return 1;

@@ -21,10 +21,10 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle must target an IEnumerator<int>. Any other target throws the cast
                 // exception, and the call returns 2.
-                var thunk = (IEnumerator<int>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
-                if (thunk.MoveNext())
+                var enumerator = (IEnumerator<int>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = (int)thunk.Current;
+                    *oarg_0 = (int)enumerator.Current;
                     return 0;
                 }
                 return 1;

@@ -19,10 +19,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 // A handle target of the wrong type makes the cast throw, and the call returns 2.
-                var thunk = (IEnumerator<Aspose.Email.Clients.Imap.MessageThreadResult>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
-                if (thunk.MoveNext())
+                var enumerator = (IEnumerator<Aspose.Email.Clients.Imap.MessageThreadResult>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(thunk.Current);
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
                 return 1;

@@ -18,11 +18,11 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task> ctarg = (System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task>)GCHandle.FromIntPtr(arg).Target;
+                System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task> enumerator = (System.Collections.Generic.IEnumerator<Aspose.Email.Calendar.Task>)GCHandle.FromIntPtr(arg).Target;
 
-                if (ctarg.MoveNext())
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ctarg.Current);
+                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(enumerator.Current);
                     // oarg_0 is written only on this path. On 1 or 2 it is left as the caller set
                     // it.
                     return 0;

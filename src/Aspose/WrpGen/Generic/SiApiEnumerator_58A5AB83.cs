@@ -18,11 +18,11 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                System.Collections.Generic.IEnumerator<Aspose.Email.EmlValidationError> ctarg = (System.Collections.Generic.IEnumerator<Aspose.Email.EmlValidationError>)GCHandle.FromIntPtr(arg).Target;
+                System.Collections.Generic.IEnumerator<Aspose.Email.EmlValidationError> enumerator = (System.Collections.Generic.IEnumerator<Aspose.Email.EmlValidationError>)GCHandle.FromIntPtr(arg).Target;
 
-                if (ctarg.MoveNext())
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ctarg.Current);
+                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(enumerator.Current);
                     // oarg_0 is set only here. The end and failure paths leave it unchanged.
                     return 0;
                 }

@@ -18,11 +18,11 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.ObjectName> ctarg = (System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.ObjectName>)GCHandle.FromIntPtr(arg).Target;
+                System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.ObjectName> enumerator = (System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.ObjectName>)GCHandle.FromIntPtr(arg).Target;
 
-                if (ctarg.MoveNext())
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ctarg.Current);
+                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(enumerator.Current);
                     // Only this path writes oarg_0. After 1 or 2 the caller's value is untouched.
                     return 0;
                 }

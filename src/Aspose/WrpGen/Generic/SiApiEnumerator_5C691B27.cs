@@ -18,11 +18,11 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.UserReaction> ctarg = (System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.UserReaction>)GCHandle.FromIntPtr(arg).Target;
+                System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.UserReaction> enumerator = (System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.UserReaction>)GCHandle.FromIntPtr(arg).Target;
 
-                if (ctarg.MoveNext())
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ctarg.Current);
+                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(enumerator.Current);
                     // oarg_0 is written only on this path. The other codes leave it as it was.
                     return 0;
                 }

@@ -18,11 +18,11 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress> ctarg = (System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>)GCHandle.FromIntPtr(arg).Target;
+                System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress> enumerator = (System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>)GCHandle.FromIntPtr(arg).Target;
 
-                if (ctarg.MoveNext())
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ctarg.Current);
+                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(enumerator.Current);
                     // Only this path sets oarg_0. On 1 or 2 the caller's value stays as it was.
                     return 0;
                 }

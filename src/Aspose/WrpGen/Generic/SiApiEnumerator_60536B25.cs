@@ -18,11 +18,11 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber> ctarg = (System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber>)GCHandle.FromIntPtr(arg).Target;
+                System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber> enumerator = (System.Collections.Generic.IEnumerator<Aspose.Email.PersonalInfo.PhoneNumber>)GCHandle.FromIntPtr(arg).Target;
 
-                if (ctarg.MoveNext())
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ctarg.Current);
+                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(enumerator.Current);
                     // oarg_0 is written only here. It is left unchanged when 1 or 2 is returned.
                     return 0;
                 }

@@ -18,11 +18,11 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.Content> ctarg = (System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.Content>)GCHandle.FromIntPtr(arg).Target;
+                System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.Content> enumerator = (System.Collections.Generic.IEnumerator<Aspose.Email.Clients.Activity.Content>)GCHandle.FromIntPtr(arg).Target;
 
-                if (ctarg.MoveNext())
+                if (enumerator.MoveNext())
                 {
-                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ctarg.Current);
+                    *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(enumerator.Current);
                     // oarg_0 is written only here. The other codes leave the caller's value as it
                     // was.
                     return 0;

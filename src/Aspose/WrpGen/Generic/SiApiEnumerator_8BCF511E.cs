@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using Aspose.WrpGen.Interop;
 
-using XtdGens = Aspose.Email.Clients.Activity;
+using ItemNamespace = Aspose.Email.Clients.Activity;
 
 /// <summary>
 /// Bridge for IEnumerator&lt;Subscription&gt;: each export reports errors to the host as a status
@@ -21,7 +21,7 @@ public static class SiApiEnumerator_8BCF511E
     /// </summary>
     public static unsafe int MoveNext(nint arg, nint* oarg_0)
     {
-        try { var instance = (IEnumerator<XtdGens.Subscription>) GCHandle.FromIntPtr(arg).Target; if (instance.MoveNext()) { *oarg_0 = GenericMarshaler.FromObjInstance(instance.Current); return 0; } return 1; }
+        try { var instance = (IEnumerator<ItemNamespace.Subscription>) GCHandle.FromIntPtr(arg).Target; if (instance.MoveNext()) { *oarg_0 = GenericMarshaler.FromObjInstance(instance.Current); return 0; } return 1; }
         catch (PyInterruptContextException) { return 2; }
         catch (Exception e) { ExchangeHost.ReportException(e); return 2; }
     }
@@ -31,7 +31,7 @@ public static class SiApiEnumerator_8BCF511E
     /// </summary>
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1) // IEnumerator`1
     {
-        try { var arg = GenericMarshaler.ToDualGensInstance(iarg_0); if (arg == null) { *oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1; } if (arg is IEnumerator<XtdGens.Subscription> instance) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
+        try { var arg = GenericMarshaler.ToDualGensInstance(iarg_0); if (arg == null) { *oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1; } if (arg is IEnumerator<ItemNamespace.Subscription> instance) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
         catch (PyInterruptContextException) { return -1; }
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
@@ -41,7 +41,7 @@ public static class SiApiEnumerator_8BCF511E
     /// </summary>
     public static unsafe int btp_CastAs(VariantArg* iarg_0, nint* oarg_1) // IEnumerator`1
     {
-        try { var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<XtdGens.Subscription>; if (instance != null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
+        try { var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<ItemNamespace.Subscription>; if (instance != null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
         catch (PyInterruptContextException) { return -1; }
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
@@ -52,7 +52,7 @@ public static class SiApiEnumerator_8BCF511E
     {
         try
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.Subscription> && true ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<ItemNamespace.Subscription> && true ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -70,7 +70,7 @@ public static class SiApiEnumerator_8BCF511E
     /// </summary>
     public static unsafe int btp_TypeOf(nint* oarg_0) // IEnumerator`1
     {
-        try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<XtdGens.Subscription>)); return 1; }
+        try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<ItemNamespace.Subscription>)); return 1; }
         catch (PyInterruptContextException) { return 0; }
         catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
     }

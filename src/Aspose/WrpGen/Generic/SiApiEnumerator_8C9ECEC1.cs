@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using Aspose.WrpGen.Interop;
 
-using XtdGens = Aspose.Email.Calendar.Recurrences;
+using ItemNamespace = Aspose.Email.Calendar.Recurrences;
 
 /// <summary>
 /// Bridge for IEnumerator&lt;CalendarDay&gt;. Items are passed by value as int, not as object
@@ -21,7 +21,7 @@ public static class SiApiEnumerator_8C9ECEC1
     /// </summary>
     public static unsafe int MoveNext(nint arg, int* oarg_0)
     {
-        try { var instance = (IEnumerator<XtdGens.CalendarDay>) GCHandle.FromIntPtr(arg).Target; if (instance.MoveNext()) { *oarg_0 = (int) instance.Current; return 0; } return 1; }
+        try { var instance = (IEnumerator<ItemNamespace.CalendarDay>) GCHandle.FromIntPtr(arg).Target; if (instance.MoveNext()) { *oarg_0 = (int) instance.Current; return 0; } return 1; }
         catch (PyInterruptContextException) { return 2; }
         catch (Exception e) { ExchangeHost.ReportException(e); return 2; }
     }
@@ -31,7 +31,7 @@ public static class SiApiEnumerator_8C9ECEC1
     /// </summary>
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1) // IEnumerator`1
     {
-        try { var arg = GenericMarshaler.ToDualGensInstance(iarg_0); if (arg == null) { *oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1; } if (arg is IEnumerator<XtdGens.CalendarDay> instance) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
+        try { var arg = GenericMarshaler.ToDualGensInstance(iarg_0); if (arg == null) { *oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1; } if (arg is IEnumerator<ItemNamespace.CalendarDay> instance) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
         catch (PyInterruptContextException) { return -1; }
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
@@ -41,7 +41,7 @@ public static class SiApiEnumerator_8C9ECEC1
     /// </summary>
     public static unsafe int btp_CastAs(VariantArg* iarg_0, nint* oarg_1) // IEnumerator`1
     {
-        try { var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<XtdGens.CalendarDay>; if (instance != null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
+        try { var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<ItemNamespace.CalendarDay>; if (instance != null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
         catch (PyInterruptContextException) { return -1; }
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
@@ -52,7 +52,7 @@ public static class SiApiEnumerator_8C9ECEC1
     {
         try
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.CalendarDay> && true ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<ItemNamespace.CalendarDay> && true ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -66,7 +66,7 @@ public static class SiApiEnumerator_8C9ECEC1
     }
     public static unsafe int btp_TypeOf(nint* oarg_0) // IEnumerator`1
     {
-        try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<XtdGens.CalendarDay>)); return 1; }
+        try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<ItemNamespace.CalendarDay>)); return 1; }
         catch (PyInterruptContextException) { return 0; }
         catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
     }

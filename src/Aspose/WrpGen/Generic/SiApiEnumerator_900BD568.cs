@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using Aspose.WrpGen.Interop;
 
-using XtdGens = Aspose.Email.Clients.Activity;
+using ItemNamespace = Aspose.Email.Clients.Activity;
 
 /// <summary>
 /// Bridge for IEnumerator&lt;ExtendedProperty&gt; from the Activity namespace.
@@ -19,7 +19,7 @@ public static class SiApiEnumerator_900BD568
     /// </summary>
     public static unsafe int MoveNext(nint arg, nint* oarg_0)
     {
-        try { var instance = (IEnumerator<XtdGens.ExtendedProperty>) GCHandle.FromIntPtr(arg).Target; if (instance.MoveNext()) { *oarg_0 = GenericMarshaler.FromObjInstance(instance.Current); return 0; } return 1; }
+        try { var instance = (IEnumerator<ItemNamespace.ExtendedProperty>) GCHandle.FromIntPtr(arg).Target; if (instance.MoveNext()) { *oarg_0 = GenericMarshaler.FromObjInstance(instance.Current); return 0; } return 1; }
         catch (PyInterruptContextException) { return 2; }
         catch (Exception e) { ExchangeHost.ReportException(e); return 2; }
     }
@@ -29,7 +29,7 @@ public static class SiApiEnumerator_900BD568
     /// </summary>
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1) // IEnumerator`1
     {
-        try { var arg = GenericMarshaler.ToDualGensInstance(iarg_0); if (arg == null) { *oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1; } if (arg is IEnumerator<XtdGens.ExtendedProperty> instance) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
+        try { var arg = GenericMarshaler.ToDualGensInstance(iarg_0); if (arg == null) { *oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1; } if (arg is IEnumerator<ItemNamespace.ExtendedProperty> instance) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
         catch (PyInterruptContextException) { return -1; }
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
@@ -38,7 +38,7 @@ public static class SiApiEnumerator_900BD568
     /// </summary>
     public static unsafe int btp_CastAs(VariantArg* iarg_0, nint* oarg_1) // IEnumerator`1
     {
-        try { var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<XtdGens.ExtendedProperty>; if (instance != null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
+        try { var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<ItemNamespace.ExtendedProperty>; if (instance != null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
         catch (PyInterruptContextException) { return -1; }
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
@@ -46,7 +46,7 @@ public static class SiApiEnumerator_900BD568
     {
         try
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.ExtendedProperty> && true ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<ItemNamespace.ExtendedProperty> && true ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -64,7 +64,7 @@ public static class SiApiEnumerator_900BD568
     /// </summary>
     public static unsafe int btp_TypeOf(nint* oarg_0) // IEnumerator`1
     {
-        try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<XtdGens.ExtendedProperty>)); return 1; }
+        try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<ItemNamespace.ExtendedProperty>)); return 1; }
         catch (PyInterruptContextException) { return 0; }
         catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
     }

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using Aspose.WrpGen.Interop;
 
-using XtdGens = Aspose.Email.Calendar;
+using ItemNamespace = Aspose.Email.Calendar;
 
 /// <summary>
 /// Bridge for IEnumerator&lt;AppointmentReminder&gt;. Items are returned as marshalled object
@@ -21,7 +21,7 @@ public static class SiApiEnumerator_925BAC63
     /// </summary>
     public static unsafe int MoveNext(nint arg, nint* oarg_0)
     {
-        try { var instance = (IEnumerator<XtdGens.AppointmentReminder>) GCHandle.FromIntPtr(arg).Target; if (instance.MoveNext()) { *oarg_0 = GenericMarshaler.FromObjInstance(instance.Current); return 0; } return 1; }
+        try { var instance = (IEnumerator<ItemNamespace.AppointmentReminder>) GCHandle.FromIntPtr(arg).Target; if (instance.MoveNext()) { *oarg_0 = GenericMarshaler.FromObjInstance(instance.Current); return 0; } return 1; }
         catch (PyInterruptContextException) { return 2; }
         catch (Exception e) { ExchangeHost.ReportException(e); return 2; }
     }
@@ -31,7 +31,7 @@ public static class SiApiEnumerator_925BAC63
     /// </summary>
     public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1) // IEnumerator`1
     {
-        try { var arg = GenericMarshaler.ToDualGensInstance(iarg_0); if (arg == null) { *oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1; } if (arg is IEnumerator<XtdGens.AppointmentReminder> instance) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
+        try { var arg = GenericMarshaler.ToDualGensInstance(iarg_0); if (arg == null) { *oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1; } if (arg is IEnumerator<ItemNamespace.AppointmentReminder> instance) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
         catch (PyInterruptContextException) { return -1; }
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
@@ -41,7 +41,7 @@ public static class SiApiEnumerator_925BAC63
     /// </summary>
     public static unsafe int btp_CastAs(VariantArg* iarg_0, nint* oarg_1) // IEnumerator`1
     {
-        try { var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<XtdGens.AppointmentReminder>; if (instance != null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
+        try { var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<ItemNamespace.AppointmentReminder>; if (instance != null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } return 0; }
         catch (PyInterruptContextException) { return -1; }
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
@@ -49,7 +49,7 @@ public static class SiApiEnumerator_925BAC63
     {
         try
         {
-            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<XtdGens.AppointmentReminder> && true ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<ItemNamespace.AppointmentReminder> && true ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -66,7 +66,7 @@ public static class SiApiEnumerator_925BAC63
     /// </summary>
     public static unsafe int btp_TypeOf(nint* oarg_0) // IEnumerator`1
     {
-        try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<XtdGens.AppointmentReminder>)); return 1; }
+        try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<ItemNamespace.AppointmentReminder>)); return 1; }
         catch (PyInterruptContextException) { return 0; }
         catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
     }

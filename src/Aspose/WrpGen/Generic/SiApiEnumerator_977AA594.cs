@@ -16,11 +16,11 @@ namespace Aspose.WrpGen.Generic {
             try {
                 // The handle must wrap this exact enumerator type; any other target makes the cast
                 // throw, which the handler below reports and turns into 2.
-                var dnObj = (IEnumerator<Aspose.Email.Tools.Logging.IAppender>)GCHandle.FromIntPtr(arg).Target;
+                var enumerator = (IEnumerator<Aspose.Email.Tools.Logging.IAppender>)GCHandle.FromIntPtr(arg).Target;
                 // Return codes: 0 means an item was written to oarg_0, 1 means the sequence is
                 // exhausted, 2 means an error was raised.
-                if (dnObj.MoveNext()) {
-                    *oarg_0 = GenericMarshaler.FromTwinOrgnInstance(dnObj.Current);
+                if (enumerator.MoveNext()) {
+                    *oarg_0 = GenericMarshaler.FromTwinOrgnInstance(enumerator.Current);
                     return 0;
                 }
             }

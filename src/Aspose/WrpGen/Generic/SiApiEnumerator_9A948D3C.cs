@@ -16,11 +16,11 @@ namespace Aspose.WrpGen.Generic {
             try {
                 // The handle must wrap this exact enumerator type; any other target throws, and
                 // the catch turns that into status 2.
-                var dnObj = (IEnumerator<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)GCHandle.FromIntPtr(arg).Target;
+                var enumerator = (IEnumerator<Aspose.Email.Mapi.MapiCalendarExceptionInfo>)GCHandle.FromIntPtr(arg).Target;
                 // Returns 0 with the item in oarg_0, 1 once the sequence is exhausted, and 2 on
                 // error.
-                if (dnObj.MoveNext()) {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(dnObj.Current);
+                if (enumerator.MoveNext()) {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
             }

@@ -15,11 +15,11 @@ namespace Aspose.WrpGen.Generic {
         public unsafe static int MoveNext(nint arg, nint* oarg_0) {
             try {
                 // A handle to any other type makes this cast throw, and the catch then returns 2.
-                var dnObj = (IEnumerator<Aspose.Email.Calendar.ReminderAttendee>)GCHandle.FromIntPtr(arg).Target;
+                var enumerator = (IEnumerator<Aspose.Email.Calendar.ReminderAttendee>)GCHandle.FromIntPtr(arg).Target;
                 // Status: 0 means an item was written, 1 means the end was reached, 2 means an
                 // error.
-                if (dnObj.MoveNext()) {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(dnObj.Current);
+                if (enumerator.MoveNext()) {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
             }

@@ -34,7 +34,7 @@ namespace Aspose.WrpGen.Generic
 		object _self_ = GenericMarshaler.ToVarInstance(arg_0);
 		// A null input still counts as a successful cast and is passed back as a null instance.
 		if (_self_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(_self_).ToPointer(); return 1; }
-		System.Collections.Generic.IEnumerator<DateTime> result0000 = _self_ as System.Collections.Generic.IEnumerator<DateTime>; if (result0000 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(result0000).ToPointer(); return 1; }
+		System.Collections.Generic.IEnumerator<DateTime> enumerator = _self_ as System.Collections.Generic.IEnumerator<DateTime>; if (enumerator != null) { *argOut_1 = GenericMarshaler.FromObjInstance(enumerator).ToPointer(); return 1; }
 		return 0;
 		}
 		catch (PyInterruptContextException) { return -1; }

@@ -33,7 +33,7 @@ namespace Aspose.WrpGen.Generic
 		// A null input succeeds as a cast and comes back as a null instance, so the host should
 		// not read 1 as meaning the value is non-null.
 		if (_self_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(_self_).ToPointer(); return 1; }
-		System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress> result0000 = _self_ as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>; if (result0000 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(result0000).ToPointer(); return 1; }
+		System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress> enumerator = _self_ as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiElectronicAddress>; if (enumerator != null) { *argOut_1 = GenericMarshaler.FromObjInstance(enumerator).ToPointer(); return 1; }
 		return 0;
 		}
 		catch (PyInterruptContextException) { return -1; }

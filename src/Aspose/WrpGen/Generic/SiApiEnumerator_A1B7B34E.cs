@@ -15,10 +15,10 @@ namespace Aspose.WrpGen.Generic {
         public unsafe static int MoveNext(nint arg, nint* oarg_0) {
             try {
                 // A wrong target type makes the cast throw, which comes back as status 2.
-                var dnObj = (IEnumerator<Aspose.Email.Storage.Pst.FolderInfo>)GCHandle.FromIntPtr(arg).Target;
+                var enumerator = (IEnumerator<Aspose.Email.Storage.Pst.FolderInfo>)GCHandle.FromIntPtr(arg).Target;
                 // Status: 0 means an item was written, 1 means exhausted, 2 means an error.
-                if (dnObj.MoveNext()) {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(dnObj.Current);
+                if (enumerator.MoveNext()) {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
             }

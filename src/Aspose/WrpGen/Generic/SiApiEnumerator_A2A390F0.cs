@@ -15,11 +15,11 @@ namespace Aspose.WrpGen.Generic {
         public unsafe static int MoveNext(nint arg, nint* oarg_0) {
             try {
                 // If the handle wraps a different type, the cast throws and the method returns 2.
-                var dnObj = (IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectProperty>)GCHandle.FromIntPtr(arg).Target;
+                var enumerator = (IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectProperty>)GCHandle.FromIntPtr(arg).Target;
                 // Status: 0 means an item was written, 1 means the end of the sequence, 2 means an
                 // error.
-                if (dnObj.MoveNext()) {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(dnObj.Current);
+                if (enumerator.MoveNext()) {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
             }

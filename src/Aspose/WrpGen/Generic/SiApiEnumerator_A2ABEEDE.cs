@@ -15,10 +15,10 @@ namespace Aspose.WrpGen.Generic {
         public unsafe static int MoveNext(nint arg, nint* oarg_0) {
             try {
                 // A mismatched handle target throws on this cast, which is reported back as 2.
-                var dnObj = (IEnumerator<Aspose.Email.Clients.Imap.ImapAttachmentInfo>)GCHandle.FromIntPtr(arg).Target;
+                var enumerator = (IEnumerator<Aspose.Email.Clients.Imap.ImapAttachmentInfo>)GCHandle.FromIntPtr(arg).Target;
                 // Status: 0 means an item was written, 1 means exhausted, 2 means an error.
-                if (dnObj.MoveNext()) {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(dnObj.Current);
+                if (enumerator.MoveNext()) {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
             }

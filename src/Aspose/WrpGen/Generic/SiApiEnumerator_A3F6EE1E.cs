@@ -16,11 +16,11 @@ namespace Aspose.WrpGen.Generic {
             try {
                 // A handle to any other type makes this cast throw, and the catch turns that into
                 // status 2.
-                var dnObj = (IEnumerator<Aspose.Email.Clients.Graph.ClassificationOverride>)GCHandle.FromIntPtr(arg).Target;
+                var enumerator = (IEnumerator<Aspose.Email.Clients.Graph.ClassificationOverride>)GCHandle.FromIntPtr(arg).Target;
                 // Status: 0 means an item was written to oarg_0, 1 means the end was reached, 2
                 // means an error.
-                if (dnObj.MoveNext()) {
-                    *oarg_0 = GenericMarshaler.FromObjInstance(dnObj.Current);
+                if (enumerator.MoveNext()) {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(enumerator.Current);
                     return 0;
                 }
             }

@@ -16,9 +16,9 @@ namespace Aspose.WrpGen.Generic {
             try {
                 // Only enumerators of reference types match this cast; a handle to any other type
                 // throws and returns 2.
-                var dnObj = (IEnumerator<object>)GCHandle.FromIntPtr(arg).Target;
-                if (dnObj.MoveNext()) {
-                    *oarg_0 = VariantMarshaler.FromVariant(dnObj.Current, PyExceptionOrigin.PyInterrupt);
+                var enumerator = (IEnumerator<object>)GCHandle.FromIntPtr(arg).Target;
+                if (enumerator.MoveNext()) {
+                    *oarg_0 = VariantMarshaler.FromVariant(enumerator.Current, PyExceptionOrigin.PyInterrupt);
                     // Status: 0 means an item was written, 1 means exhausted, 2 means an error.
                     return 0;
                 }

@@ -32,7 +32,7 @@ namespace Aspose.WrpGen.Generic
 		object _self_ = GenericMarshaler.ToVarInstance(arg_0);
 		// A null input still counts as a successful cast and comes back as a null instance.
 		if (_self_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(_self_).ToPointer(); return 1; }
-		System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiContact> result0000 = _self_ as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiContact>; if (result0000 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(result0000).ToPointer(); return 1; }
+		System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiContact> enumerator = _self_ as System.Collections.Generic.IEnumerator<Aspose.Email.Mapi.MapiContact>; if (enumerator != null) { *argOut_1 = GenericMarshaler.FromObjInstance(enumerator).ToPointer(); return 1; }
 		return 0;
 		}
 		catch (PyInterruptContextException) { return -1; }

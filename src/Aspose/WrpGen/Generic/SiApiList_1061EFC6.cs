@@ -441,10 +441,10 @@ namespace Aspose.WrpGen.Generic
 					return 1;
 				}
 
-				System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> igr = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>;
-				if(igr != null)
+				System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> enumerable = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>;
+				if(enumerable != null)
 				{
-					enumtr = igr.GetEnumerator();
+					enumtr = enumerable.GetEnumerator();
 					// A null enumerator or a source of another type returns 0 and leaves the list
 					// unchanged, so the host can fall back to another path.
 					if(enumtr == null)
@@ -529,10 +529,10 @@ namespace Aspose.WrpGen.Generic
 				{
 					src = list.ToArray();
 				}
-				System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> igr = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>;
-				if(igr != null)
+				System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo> enumerable = src as System.Collections.Generic.IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>;
+				if(enumerable != null)
 				{
-					enumtr = igr.GetEnumerator();
+					enumtr = enumerable.GetEnumerator();
 					if(enumtr == null)
 					{
 						return 0;

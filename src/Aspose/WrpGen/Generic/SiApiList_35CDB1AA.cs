@@ -741,10 +741,10 @@ namespace Aspose.WrpGen.Generic
 					*oarg_1 = GenericMarshaler.FromObjInstance(oType);
 					return 1;
 				}
-				var GenericMarshalertype = oType as List<Aspose.Email.MailMessage>;
-				if (GenericMarshalertype != null)
+				var list = oType as List<Aspose.Email.MailMessage>;
+				if (list != null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(GenericMarshalertype);
+					*oarg_1 = GenericMarshaler.FromObjInstance(list);
 					return 1;
 				}
 				return 0;
@@ -764,10 +764,10 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var GenericMarshalertype = GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.Email.MailMessage>;
-				if (GenericMarshalertype != null)
+				var list = GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.Email.MailMessage>;
+				if (list != null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(GenericMarshalertype);
+					*oarg_1 = GenericMarshaler.FromObjInstance(list);
 					return 1;
 				}
 				return 0;

@@ -184,7 +184,7 @@ public static class SiApiList_561872B0
 			if (list == source) { InplaceRepeat(list, 2); return 1; }
 			// An IEnumerator source is consumed in place and disposed in finally, just like one
 			// obtained from an IEnumerable.
-			eSrc = source is IEnumerable<MessageValidationError> eSrcG? eSrcG.GetEnumerator(): source is IEnumerator<MessageValidationError> rtorSrcG? rtorSrcG: null;
+			eSrc = source is IEnumerable<MessageValidationError> eSrcG? eSrcG.GetEnumerator(): source is IEnumerator<MessageValidationError> sourceEnumerator? sourceEnumerator: null;
 			// Returns 0 when the source yields no MessageValidationError items, so the host can
 			// try another path; the list is unchanged.
 			if (eSrc == null) return 0;

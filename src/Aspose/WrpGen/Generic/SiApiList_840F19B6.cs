@@ -363,10 +363,10 @@ namespace Aspose.WrpGen.Generic
             {
                 // The original length is captured once. Reading list.Count inside the loop would
                 // also copy the elements just appended.
-                int incylen = list.Count;
+                int originalCount = list.Count;
                 // Reserves the final size up front. Example: length 3 times 4 gives 12 slots. A
                 // product that overflows to a negative value skips reserving.
-                TryEnsureCapacity(list, incylen * value);
+                TryEnsureCapacity(list, originalCount * value);
                 
                 // One copy already exists, so value - 1 more are appended. Example: [a,b] with
                 // value 3 becomes [a,b,a,b,a,b].
@@ -374,7 +374,7 @@ namespace Aspose.WrpGen.Generic
                 
                 for (int j = 0; j < value; j++)
                 {
-                    for (int i = 0; i < incylen; i++)
+                    for (int i = 0; i < originalCount; i++)
                     {
                         list.Add(list[i]);
                     }

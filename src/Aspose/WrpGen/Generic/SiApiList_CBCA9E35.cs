@@ -516,8 +516,8 @@ ExchangeHost.ReportException(exc);
                     return 1;
                 }
 
-                if (obj is List<Aspose.Email.Clients.Imap.ImapQuota> btp46155) {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(btp46155);
+                if (obj is List<Aspose.Email.Clients.Imap.ImapQuota> list) {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(list);
                     return 1;
                 }
 
@@ -535,8 +535,8 @@ ExchangeHost.ReportException(exc);
         public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
         {
             try {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Clients.Imap.ImapQuota> btp46155) {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(btp46155);
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is List<Aspose.Email.Clients.Imap.ImapQuota> list) {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(list);
                     return 1;
                 }
                 return 0;

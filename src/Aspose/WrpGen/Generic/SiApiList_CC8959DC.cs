@@ -359,7 +359,7 @@ namespace Aspose.WrpGen.Generic
         {
             if (obj is ICollection<Aspose.Email.Amp.Section> T_conlect) return T_conlect.Count;
             if (obj is IReadOnlyCollection<Aspose.Email.Amp.Section> T_rconlect) return T_rconlect.Count;
-            if (obj is ICollection conlect) return conlect.Count;
+            if (obj is ICollection collection) return collection.Count;
             return 0;
         }
 
@@ -388,15 +388,15 @@ namespace Aspose.WrpGen.Generic
                     InplaceRepeat(list, 2);
                     return 1;
                 }
-                if (src is IEnumerable<Aspose.Email.Amp.Section> iguTyper) 
+                if (src is IEnumerable<Aspose.Email.Amp.Section> enumerable) 
                 {
-                    tenum = iguTyper.GetEnumerator();
+                    tenum = enumerable.GetEnumerator();
                     if (tenum == null)  return  0;
                     
                 }
-                else if (src is IEnumerator<Aspose.Email.Amp.Section> ieTyper) 
+                else if (src is IEnumerator<Aspose.Email.Amp.Section> enumerator) 
                 {
-                    tenum = ieTyper;
+                    tenum = enumerator;
                     if (tenum == null)  return  0; 
                 }
                 else
@@ -464,9 +464,9 @@ namespace Aspose.WrpGen.Generic
                 // any slot is written.
                 if (object.ReferenceEquals(list, src))
                     src = list.ToArray();
-                if (src is IEnumerable<Aspose.Email.Amp.Section> iguTyper) 
+                if (src is IEnumerable<Aspose.Email.Amp.Section> enumerable) 
                 {
-                    tenum = iguTyper.GetEnumerator();
+                    tenum = enumerable.GetEnumerator();
                     if (tenum == null)  return  0;
 
                 }
@@ -664,9 +664,9 @@ namespace Aspose.WrpGen.Generic
                     *oarg_1 = GenericMarshaler.FromObjInstance(val);
                     return 1;
                 }
-                else if (val is List<Aspose.Email.Amp.Section> o_x0) 
+                else if (val is List<Aspose.Email.Amp.Section> list) 
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(o_x0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(list);
                     return 1;
                 }
                 return 0;
