@@ -494,11 +494,11 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
                 // ReportException records the .NET exception so that the Python caller sees a
                 // failed call instead of a bare zero.
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -513,9 +513,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -530,9 +530,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -547,9 +547,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -564,9 +564,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -581,9 +581,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -598,9 +598,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -617,9 +617,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -634,9 +634,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -653,9 +653,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -670,9 +670,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -689,9 +689,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -707,9 +707,9 @@ namespace GarvaLin.WrpNs_Email
                 ((AlternateView) GenericMarshaler.ToObjInstance(self)).BaseUri = StrCodeWrapper.ToUri(iarg_0);
             }
             catch (PyInterruptContextException) {}
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -741,9 +741,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return-1;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return-1;
             }
         }
@@ -768,9 +768,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return-1;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return-1;
             }
         }
@@ -788,9 +788,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -810,9 +810,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -831,9 +831,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -874,9 +874,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return-1;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return-1;
             }
         }
@@ -897,9 +897,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return-1;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return-1;
             }
         }
@@ -917,9 +917,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -938,9 +938,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -956,9 +956,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return 0;
             }
-            catch (Exception iu_Ex)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(iu_Ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -125,9 +125,9 @@ namespace GarvaLin.WrpNs_Email
                     return 1;
                 }
 
-                if (res is Aspose.Email.AsposeException casREs_000)
+                if (res is Aspose.Email.AsposeException castResult)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                     return 1;
                 }
 
@@ -153,9 +153,9 @@ namespace GarvaLin.WrpNs_Email
             try
             {
                 var res = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (res is Aspose.Email.AsposeException casREs_000)
+                if (res is Aspose.Email.AsposeException castResult)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                     return 1;
                 }
 

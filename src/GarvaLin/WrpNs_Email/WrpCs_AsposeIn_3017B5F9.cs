@@ -105,9 +105,9 @@ namespace GarvaLin.WrpNs_Email
                     return 1;
                 }
 
-                if (res is Aspose.Email.AsposeInvalidEnumArgumentException casREs_000)
+                if (res is Aspose.Email.AsposeInvalidEnumArgumentException castResult)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                     return 1;
                 }
 
@@ -132,9 +132,9 @@ namespace GarvaLin.WrpNs_Email
             try
             {
                 var res = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (res is Aspose.Email.AsposeInvalidEnumArgumentException casREs_000)
+                if (res is Aspose.Email.AsposeInvalidEnumArgumentException castResult)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                     return 1;
                 }
 

@@ -104,9 +104,9 @@ namespace GarvaLin.WrpNs_Email
                     return 1;
                 }
 
-                if (res is Aspose.Email.AsposeInvalidDataException casREs_000)
+                if (res is Aspose.Email.AsposeInvalidDataException castResult)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                     return 1;
                 }
 
@@ -131,9 +131,9 @@ namespace GarvaLin.WrpNs_Email
             try
             {
                 var res = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (res is Aspose.Email.AsposeInvalidDataException casREs_000)
+                if (res is Aspose.Email.AsposeInvalidDataException castResult)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                     return 1;
                 }
 

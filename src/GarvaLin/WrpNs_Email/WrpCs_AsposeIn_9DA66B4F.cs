@@ -124,9 +124,9 @@ namespace GarvaLin.WrpNs_Email
                     return 1;
                 }
 
-                if (res is Aspose.Email.AsposeInvalidOperationException casREs_000)
+                if (res is Aspose.Email.AsposeInvalidOperationException castResult)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                     return 1;
                 }
 
@@ -151,9 +151,9 @@ namespace GarvaLin.WrpNs_Email
             try
             {
                 var res = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (res is Aspose.Email.AsposeInvalidOperationException casREs_000)
+                if (res is Aspose.Email.AsposeInvalidOperationException castResult)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(casREs_000);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                     return 1;
                 }
 

@@ -443,9 +443,9 @@ namespace GarvaLin.WrpNs_Email
 
                 // Only instances of Attachment or a subclass pass. Everything else returns 0 and
                 // leaves the output untouched.
-                if (dual_obj is not Attachment cge_result)
+                if (dual_obj is not Attachment castResult)
                     return 0;
-                *oarg_1 = GenericMarshaler.FromObjInstance(cge_result);
+                *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -468,10 +468,10 @@ namespace GarvaLin.WrpNs_Email
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-                var cge_result = obj as Attachment;
-                if (cge_result is null)
+                var castResult = obj as Attachment;
+                if (castResult is null)
                     return 0;
-                *oarg_1 = GenericMarshaler.FromObjInstance(cge_result);
+                *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                 return 1;
             }
             catch (PyInterruptContextException)

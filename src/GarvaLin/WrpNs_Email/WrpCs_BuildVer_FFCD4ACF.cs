@@ -139,9 +139,9 @@ namespace GarvaLin.WrpNs_Email
                     return 1;
                 }
 
-                if (dual_obj is not BuildVersionInfo cge_result)
+                if (dual_obj is not BuildVersionInfo castResult)
                     return 0;
-                *oarg_1 = GenericMarshaler.FromObjInstance(cge_result);
+                *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -163,10 +163,10 @@ namespace GarvaLin.WrpNs_Email
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-                var cge_result = obj as BuildVersionInfo;
-                if (cge_result is null)
+                var castResult = obj as BuildVersionInfo;
+                if (castResult is null)
                     return 0;
-                *oarg_1 = GenericMarshaler.FromObjInstance(cge_result);
+                *oarg_1 = GenericMarshaler.FromObjInstance(castResult);
                 return 1;
             }
             catch (PyInterruptContextException)

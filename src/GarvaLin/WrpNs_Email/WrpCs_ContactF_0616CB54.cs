@@ -19,9 +19,9 @@ namespace GarvaLin.WrpNs_Email
             try
             {
                 var dual_obj = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (dual_obj is ContactFieldsSet cge_result)
+                if (dual_obj is ContactFieldsSet castResult)
                 {
-                    *oarg_1 = (int)cge_result;
+                    *oarg_1 = (int)castResult;
                     return 1;
                 }
 
@@ -43,9 +43,9 @@ namespace GarvaLin.WrpNs_Email
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (obj is ContactFieldsSet cge_result)
+                if (obj is ContactFieldsSet castResult)
                 {
-                    *oarg_1 = (int)cge_result;
+                    *oarg_1 = (int)castResult;
                     return 1;
                 }
 

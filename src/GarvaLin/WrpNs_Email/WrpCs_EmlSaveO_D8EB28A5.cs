@@ -251,16 +251,16 @@ public static class WrpCs_EmlSaveO_D8EB28A5
     {
         try
         {
-            object? sx_obj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+            object? source = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
             // A null value counts as a successful cast, so null passes through and is written as a
             // null handle.
-            if (sx_obj is null)
+            if (source is null)
             {
-                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj);
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source);
                 return 1;
             }
             // A plain type test means subclasses of EmlSaveOptions also pass.
-            if (sx_obj is Aspose.Email.EmlSaveOptions) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (source is Aspose.Email.EmlSaveOptions) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -281,7 +281,7 @@ public static class WrpCs_EmlSaveO_D8EB28A5
         {
             // CastAs gives 0, not an exception, when the object is some other type, so a caller
             // can probe for the type.
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlSaveOptions sx_obj) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlSaveOptions source) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)

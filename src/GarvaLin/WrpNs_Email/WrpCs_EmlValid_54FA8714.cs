@@ -35,16 +35,16 @@ public static class WrpCs_EmlValid_54FA8714
     {
         try
         {
-            object? sx_obj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+            object? source = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
             // A null value is still written out and counted as a successful cast, so the host
             // keeps None.
-            if (sx_obj is null)
+            if (source is null)
             {
-                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj);
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source);
                 return 1;
             }
             // Any object of this collection type or a type derived from it is accepted.
-            if (sx_obj is Aspose.Email.EmlValidationErrorCollection) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (source is Aspose.Email.EmlValidationErrorCollection) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -63,7 +63,7 @@ public static class WrpCs_EmlValid_54FA8714
     {
         try
         {
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlValidationErrorCollection sx_obj) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlValidationErrorCollection source) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -81,15 +81,15 @@ public static class WrpCs_EmlValid_EA44B582
     {
         try
         {
-            object? sx_obj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+            object? source = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
             // Null counts as a successful cast and is written out as a null handle.
-            if (sx_obj is null)
+            if (source is null)
             {
-                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj);
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source);
                 return 1;
             }
             // Derived error types also match this test.
-            if (sx_obj is Aspose.Email.EmlValidationError) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (source is Aspose.Email.EmlValidationError) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -108,7 +108,7 @@ public static class WrpCs_EmlValid_EA44B582
     {
         try
         {
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlValidationError sx_obj) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlValidationError source) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)

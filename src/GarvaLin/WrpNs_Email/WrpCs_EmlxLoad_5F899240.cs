@@ -35,15 +35,15 @@ public static class WrpCs_EmlxLoad_5F899240
     {
         try
         {
-            object? sx_obj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+            object? source = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
             // Null passes the cast with a result of 1, so None survives on the host side.
-            if (sx_obj is null)
+            if (source is null)
             {
-                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj);
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source);
                 return 1;
             }
             // Only the type is checked. Derived types are accepted as well.
-            if (sx_obj is Aspose.Email.EmlxLoadOptions) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (source is Aspose.Email.EmlxLoadOptions) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -62,7 +62,7 @@ public static class WrpCs_EmlxLoad_5F899240
     {
         try
         {
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlxLoadOptions sx_obj) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.EmlxLoadOptions source) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -102,15 +102,15 @@ public static class WrpCs_Exchange_79151950
     {
         try
         {
-            object? sx_obj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+            object? source = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
             // A null value is counted as a successful cast and written out as a null handle.
-            if (sx_obj is null)
+            if (source is null)
             {
-                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj);
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source);
                 return 1;
             }
             // Subclasses of ExchangeException also pass this test.
-            if (sx_obj is Aspose.Email.ExchangeException) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (source is Aspose.Email.ExchangeException) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -129,7 +129,7 @@ public static class WrpCs_Exchange_79151950
     {
         try
         {
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.ExchangeException sx_obj) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(sx_obj); return 1; }
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.ExchangeException source) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(source); return 1; }
             return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -17,21 +17,21 @@ namespace GarvaLin.WrpNs_Email
             // pending on the host side. Any other exception is reported to the host first.
             try { return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.HtmlLoadOptions()); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static unsafe IntPtr get_PathToResources(IntPtr arg_self)
         {
             try { return GenericMarshaler.FromString(((global::Aspose.Email.HtmlLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).PathToResources, PyExceptionOrigin.PyInterrupt); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static unsafe void set_PathToResources(IntPtr arg_self, PyStringArg* arg_0)
         {
             try { ((global::Aspose.Email.HtmlLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).PathToResources = GenericMarshaler.ToString(arg_0); }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         /// <summary>
@@ -43,14 +43,14 @@ namespace GarvaLin.WrpNs_Email
         {
             try { return ((global::Aspose.Email.HtmlLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).ShouldAddPlainTextView; }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static void set_ShouldAddPlainTextView(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
         {
             try { ((global::Aspose.Email.HtmlLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).ShouldAddPlainTextView = arg_0; }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -117,9 +117,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xx);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -136,7 +136,7 @@ namespace GarvaLin.WrpNs_Email
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace GarvaLin.WrpNs_Email
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

@@ -15,7 +15,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try { return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.HtmlSaveOptions()); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try { return (int)((global::Aspose.Email.HtmlSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).HtmlFormatOptions; }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try { ((global::Aspose.Email.HtmlSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).HtmlFormatOptions = (global::Aspose.Email.HtmlFormatOptions)arg_0; }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         [return: MarshalAs(UnmanagedType.I1)]
@@ -44,14 +44,14 @@ namespace GarvaLin.WrpNs_Email
         {
             try { return ((global::Aspose.Email.HtmlSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).CheckBodyContentEncoding; }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static void set_CheckBodyContentEncoding(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
         {
             try { ((global::Aspose.Email.HtmlSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).CheckBodyContentEncoding = arg_0; }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try { return (int)((global::Aspose.Email.HtmlSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).ResourceRenderingMode; }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try { ((global::Aspose.Email.HtmlSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).ResourceRenderingMode = (global::Aspose.Email.ResourceRenderingMode)arg_0; }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         /// <summary>
@@ -83,14 +83,14 @@ namespace GarvaLin.WrpNs_Email
         {
             try { return ((global::Aspose.Email.HtmlSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).UseRelativePathToResources; }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static void set_UseRelativePathToResources(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
         {
             try { ((global::Aspose.Email.HtmlSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).UseRelativePathToResources = arg_0; }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -154,9 +154,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xx);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -173,7 +173,7 @@ namespace GarvaLin.WrpNs_Email
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -184,7 +184,7 @@ namespace GarvaLin.WrpNs_Email
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

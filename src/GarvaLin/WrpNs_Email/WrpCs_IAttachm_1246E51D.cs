@@ -13,7 +13,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try { ((global::Aspose.Email.IAttachment)GenericMarshaler.ToObjInstance(arg_self)).Save(GenericMarshaler.ToString(arg_0)); }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         /// <summary>
@@ -24,21 +24,21 @@ namespace GarvaLin.WrpNs_Email
         {
             try { ((global::Aspose.Email.IAttachment)GenericMarshaler.ToObjInstance(arg_self)).Save(WrpStream.ToProtoStream(arg_0, null)); }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         public static unsafe IntPtr get_Name(IntPtr arg_self)
         {
             try { return GenericMarshaler.FromString(((global::Aspose.Email.IAttachment)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static unsafe void set_Name(IntPtr arg_self, PyStringArg* arg_0)
         {
             try { ((global::Aspose.Email.IAttachment)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0); }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -102,9 +102,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xx);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -117,7 +117,7 @@ namespace GarvaLin.WrpNs_Email
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

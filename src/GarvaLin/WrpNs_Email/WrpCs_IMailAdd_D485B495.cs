@@ -17,28 +17,28 @@ namespace GarvaLin.WrpNs_Email
         {
             try { return GenericMarshaler.FromString(((global::Aspose.Email.IMailAddress)GenericMarshaler.ToObjInstance(arg_self)).Address, PyExceptionOrigin.PyInterrupt); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static unsafe void set_Address(IntPtr arg_self, PyStringArg* arg_0)
         {
             try { ((global::Aspose.Email.IMailAddress)GenericMarshaler.ToObjInstance(arg_self)).Address = GenericMarshaler.ToString(arg_0); }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         public static unsafe IntPtr get_DisplayName(IntPtr arg_self)
         {
             try { return GenericMarshaler.FromString(((global::Aspose.Email.IMailAddress)GenericMarshaler.ToObjInstance(arg_self)).DisplayName, PyExceptionOrigin.PyInterrupt); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static unsafe void set_DisplayName(IntPtr arg_self, PyStringArg* arg_0)
         {
             try { ((global::Aspose.Email.IMailAddress)GenericMarshaler.ToObjInstance(arg_self)).DisplayName = GenericMarshaler.ToString(arg_0); }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -103,9 +103,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xx);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -118,7 +118,7 @@ namespace GarvaLin.WrpNs_Email
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

@@ -15,7 +15,7 @@ namespace GarvaLin.WrpNs_Email
             // passed along.
             try { ((global::Aspose.Email.IMessageFormatter)GenericMarshaler.ToObjInstance(arg_self)).Format((global::Aspose.Email.MailMessage)GenericMarshaler.ToObjInstance(arg_0)); }
             catch (PyInterruptContextException) { }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace GarvaLin.WrpNs_Email
                 return GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Email.IMessageFormatter ? 1 : 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -88,7 +88,7 @@ namespace GarvaLin.WrpNs_Email
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

@@ -24,11 +24,11 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
                 // Failures are only reported here; the host is expected to check for a pending
                 // error after the call returns.
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -46,9 +46,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -65,9 +65,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 // IntPtr.Zero is the failure value for pointer-returning getters, so the host must
                 // check for a reported error rather than treat zero as a valid string.
                 return IntPtr.Zero;
@@ -84,9 +84,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -101,9 +101,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -118,9 +118,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -135,9 +135,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -152,9 +152,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -171,9 +171,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -195,9 +195,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -212,9 +212,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -229,9 +229,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -246,9 +246,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -263,9 +263,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -283,9 +283,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -304,9 +304,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return default;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -341,9 +341,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -369,9 +369,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -395,9 +395,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -418,9 +418,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return 0;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -438,9 +438,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return 0;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -458,9 +458,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }

@@ -23,9 +23,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -59,9 +59,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -87,9 +87,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -113,9 +113,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -132,9 +132,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return 0;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -152,9 +152,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return 0;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -172,9 +172,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }

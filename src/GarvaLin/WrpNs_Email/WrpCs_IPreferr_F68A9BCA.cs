@@ -23,9 +23,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -44,9 +44,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
             }
         }
         
@@ -80,9 +80,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -108,9 +108,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -134,9 +134,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -153,9 +153,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return 0;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -173,9 +173,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return 0;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -192,9 +192,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }

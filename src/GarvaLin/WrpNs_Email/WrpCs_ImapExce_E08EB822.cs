@@ -15,14 +15,14 @@ namespace GarvaLin.WrpNs_Email
         {
             try { return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.ImapException()); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static unsafe IntPtr ctor_001_ImapException(PyStringArg* arg_0)
         {
             try { return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.ImapException(GenericMarshaler.ToString(arg_0))); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         public static unsafe IntPtr ctor_002_ImapException(PyStringArg* arg_0, VariantArg* arg_1)
@@ -31,7 +31,7 @@ namespace GarvaLin.WrpNs_Email
             // failed conversion means no exception object is created.
             try { return GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.ImapException(GenericMarshaler.ToString(arg_0), SiApiArray_F372CE9B.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt))); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Email
         {
             try { return VariantMarshaler.FromVariant((Object)((global::Aspose.Email.AsposeException)((global::Aspose.Email.ImapException)GenericMarshaler.ToObjInstance(arg_self))).ErrorDetails, PyExceptionOrigin.PyInterrupt); }
             catch (PyInterruptContextException) { return default; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return default; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
@@ -86,7 +86,7 @@ namespace GarvaLin.WrpNs_Email
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -102,9 +102,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xx);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -120,7 +120,7 @@ namespace GarvaLin.WrpNs_Email
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -131,7 +131,7 @@ namespace GarvaLin.WrpNs_Email
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception xx) { ExchangeHost.ReportException(xx); return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

@@ -26,9 +26,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -45,9 +45,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return IntPtr.Zero;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -82,9 +82,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -110,9 +110,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -136,9 +136,9 @@ namespace GarvaLin.WrpNs_Email
             {
                 return -1;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -159,9 +159,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return 0;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -178,9 +178,9 @@ namespace GarvaLin.WrpNs_Email
                 // ignores optimized raise when the exception occured while calling back into Python and Python raised an exception.
                 return 0;
             }
-            catch (Exception xobj_)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(xobj_);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

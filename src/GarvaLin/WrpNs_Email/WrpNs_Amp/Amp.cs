@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
-using Ns_Y = Aspose.WrpGen.Interop;
+using Wrp = Aspose.WrpGen.Interop;
 
 
 
@@ -21,40 +21,40 @@ public static class WrpCs_AmpMessa_2AFE7259
 	public static nint ctor_000_AmpMessage( )
 	{
 		try {
-			return Ns_Y.GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Amp.AmpMessage());
+			return Wrp.GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Amp.AmpMessage());
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			// Zero is the failure marker for handle-returning entry points; the host must check
 			// for a reported exception before using the handle.
 			return nint.Zero;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return nint.Zero;
 		}
 	}
 
-	public static unsafe void call_000_Save( nint self, Ns_Y.VariantArg* iarg_0, nint iarg_1 )
+	public static unsafe void call_000_Save( nint self, Wrp.VariantArg* iarg_0, nint iarg_1 )
 	{
 		try {
-			((global::Aspose.Email.Amp.AmpMessage)Ns_Y.GenericMarshaler.ToObjInstance(self)).Save(global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_0), (global::Aspose.Email.SaveOptions)Ns_Y.GenericMarshaler.ToObjInstance(iarg_1));
+			((global::Aspose.Email.Amp.AmpMessage)Wrp.GenericMarshaler.ToObjInstance(self)).Save(global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_0), (global::Aspose.Email.SaveOptions)Wrp.GenericMarshaler.ToObjInstance(iarg_1));
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 		}
 	}
 
 	public static void call_000_AddAmpComponent( nint self, nint iarg_0 )
 	{
 		try {
-			((global::Aspose.Email.Amp.AmpMessage)Ns_Y.GenericMarshaler.ToObjInstance(self)).AddAmpComponent((global::Aspose.Email.Amp.AmpComponent)Ns_Y.GenericMarshaler.ToObjInstance(iarg_0));
+			((global::Aspose.Email.Amp.AmpMessage)Wrp.GenericMarshaler.ToObjInstance(self)).AddAmpComponent((global::Aspose.Email.Amp.AmpComponent)Wrp.GenericMarshaler.ToObjInstance(iarg_0));
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 		}
 	}
 
@@ -63,53 +63,53 @@ public static class WrpCs_AmpMessa_2AFE7259
 		try {
 			// The interrupt origin lets a host-side interrupt during string conversion surface as
 			// PyInterruptContextException, which is caught below.
-			return Ns_Y.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpMessage)Ns_Y.GenericMarshaler.ToObjInstance(self)).AmpHtmlBody, Ns_Y.PyExceptionOrigin.PyInterrupt);
+			return Wrp.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpMessage)Wrp.GenericMarshaler.ToObjInstance(self)).AmpHtmlBody, Wrp.PyExceptionOrigin.PyInterrupt);
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return nint.Zero;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return nint.Zero;
 		}
 	}
 
-	public static unsafe void set_AmpHtmlBody( nint self, Ns_Y.PyStringArg* iarg_0 )
+	public static unsafe void set_AmpHtmlBody( nint self, Wrp.PyStringArg* iarg_0 )
 	{
 		try {
-			((global::Aspose.Email.Amp.AmpMessage)Ns_Y.GenericMarshaler.ToObjInstance(self)).AmpHtmlBody = Ns_Y.GenericMarshaler.ToString(iarg_0);
+			((global::Aspose.Email.Amp.AmpMessage)Wrp.GenericMarshaler.ToObjInstance(self)).AmpHtmlBody = Wrp.GenericMarshaler.ToString(iarg_0);
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 		}
 	}
 
-	public static unsafe int btp_CastTo( Ns_Y.VariantArg* iarg_0, nint* oarg_1 )
+	public static unsafe int btp_CastTo( Wrp.VariantArg* iarg_0, nint* oarg_1 )
 	{
 		try {
-			object asisrc = Ns_Y.GenericMarshaler.ToDualGensInstance(iarg_0);
+			object source = Wrp.GenericMarshaler.ToDualGensInstance(iarg_0);
 			// A null source counts as a successful cast and yields the host's null handle, so 1
 			// here does not imply an AmpMessage was found.
-			if (asisrc == null) {
-				*oarg_1 = Ns_Y.GenericMarshaler.FromObjInstance(asisrc);
+			if (source == null) {
+				*oarg_1 = Wrp.GenericMarshaler.FromObjInstance(source);
 				return 1;
 			}
-			{ if (asisrc is global::Aspose.Email.Amp.AmpMessage)
-			{ *oarg_1 = Ns_Y.GenericMarshaler.FromObjInstance((global::Aspose.Email.Amp.AmpMessage)asisrc);
+			{ if (source is global::Aspose.Email.Amp.AmpMessage)
+			{ *oarg_1 = Wrp.GenericMarshaler.FromObjInstance((global::Aspose.Email.Amp.AmpMessage)source);
 			return 1; } }
 			// Zero means the value was read but is not an AmpMessage; -1 is kept for failures so
 			// the host can tell a type mismatch from an error.
 			return 0;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			// An interrupt raised on the host side is already pending there, so it is passed back
 			// as a failure without being reported a second time.
 			return -1;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return -1;
 		}
 	}
@@ -119,19 +119,19 @@ public static class WrpCs_AmpMessa_2AFE7259
 		try {
 			// Unlike btp_CastTo, a null handle is not accepted here, since ToNotNullInstance is
 			// used, so the null case falls through to the catch and returns -1.
-			global::Aspose.Email.Amp.AmpMessage asitrg = Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpMessage;
+			global::Aspose.Email.Amp.AmpMessage asitrg = Wrp.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpMessage;
 			if (asitrg is not null)
 			{
-				*oarg_1 = Ns_Y.GenericMarshaler.FromObjInstance(asitrg);
+				*oarg_1 = Wrp.GenericMarshaler.FromObjInstance(asitrg);
 				return 1;
 			}
 			return 0;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return -1;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return -1;
 		}
 	}
@@ -140,15 +140,15 @@ public static class WrpCs_AmpMessa_2AFE7259
 	{
 		try
 		{
-			return (Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpMessage) is not null ? 1 : 0;
+			return (Wrp.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpMessage) is not null ? 1 : 0;
 		}
-		catch (Ns_Y.PyInterruptContextException)
+		catch (Wrp.PyInterruptContextException)
 		{
 			return -1;
 		}
 		catch (Exception ex)
 		{
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return -1;
 		}
 	}
@@ -156,14 +156,14 @@ public static class WrpCs_AmpMessa_2AFE7259
 	public static unsafe int btp_ReInterpretObj( nint iarg_0, nint* oarg_1 )
 	{
 		try {
-			*oarg_1 = Ns_Y.GenericMarshaler.FromObjInstance((global::Aspose.Email.Amp.AmpMessage)Ns_Y.GenericMarshaler.ToObjInstance(iarg_0));
+			*oarg_1 = Wrp.GenericMarshaler.FromObjInstance((global::Aspose.Email.Amp.AmpMessage)Wrp.GenericMarshaler.ToObjInstance(iarg_0));
 			return 1;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return 0;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return 0;
 		}
 	}
@@ -171,14 +171,14 @@ public static class WrpCs_AmpMessa_2AFE7259
 	public static unsafe int btp_TypeOf( nint* oarg_0 )
 	{
 		try {
-			*oarg_0 = Ns_Y.GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Amp.AmpMessage));
+			*oarg_0 = Wrp.GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Amp.AmpMessage));
 			return 1;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return 0;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return 0;
 		}
 	}
@@ -194,13 +194,13 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static nint ctor_000_AmpTimeago( long iarg_0 )
 	{
 		try {
-			return Ns_Y.GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Amp.AmpTimeago(Ns_Y.GenericMarshaler.ToDateTime(iarg_0)));
+			return Wrp.GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Amp.AmpTimeago(Wrp.GenericMarshaler.ToDateTime(iarg_0)));
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return nint.Zero;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return nint.Zero;
 		}
 	}
@@ -212,13 +212,13 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static nint ctor_001_AmpTimeago( long iarg_0, int iarg_1, int iarg_2 )
 	{
 		try {
-			return Ns_Y.GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Amp.AmpTimeago(Ns_Y.GenericMarshaler.ToDateTime(iarg_0), iarg_1, iarg_2));
+			return Wrp.GenericMarshaler.FromNotNullInstance(new global::Aspose.Email.Amp.AmpTimeago(Wrp.GenericMarshaler.ToDateTime(iarg_0), iarg_1, iarg_2));
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return nint.Zero;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return nint.Zero;
 		}
 	}
@@ -226,13 +226,13 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static nint call_000_ToAmpHtml( nint self )
 	{
 		try {
-			return Ns_Y.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(self)).ToAmpHtml(), Ns_Y.PyExceptionOrigin.PyInterrupt);
+			return Wrp.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(self)).ToAmpHtml(), Wrp.PyExceptionOrigin.PyInterrupt);
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return nint.Zero;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return nint.Zero;
 		}
 	}
@@ -240,13 +240,13 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static nint call_000_ToHtml( nint self )
 	{
 		try {
-			return Ns_Y.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(self)).ToHtml(), Ns_Y.PyExceptionOrigin.PyInterrupt);
+			return Wrp.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(self)).ToHtml(), Wrp.PyExceptionOrigin.PyInterrupt);
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return nint.Zero;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return nint.Zero;
 		}
 	}
@@ -254,13 +254,13 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static nint get_DateTime( nint self )
 	{
 		try {
-			return Ns_Y.GenericMarshaler.FromDateTime(((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(self)).DateTime, Ns_Y.PyExceptionOrigin.PyInterrupt);
+			return Wrp.GenericMarshaler.FromDateTime(((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(self)).DateTime, Wrp.PyExceptionOrigin.PyInterrupt);
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return nint.Zero;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return nint.Zero;
 		}
 	}
@@ -271,38 +271,38 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static void set_DateTime( nint self, long iarg_0 )
 	{
 		try {
-			((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(self)).DateTime = Ns_Y.GenericMarshaler.ToDateTime(iarg_0);
+			((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(self)).DateTime = Wrp.GenericMarshaler.ToDateTime(iarg_0);
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 		}
 	}
 
 	public static nint get_Locale( nint self )
 	{
 		try {
-			return Ns_Y.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(self)).Locale, Ns_Y.PyExceptionOrigin.PyInterrupt);
+			return Wrp.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(self)).Locale, Wrp.PyExceptionOrigin.PyInterrupt);
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return nint.Zero;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return nint.Zero;
 		}
 	}
 
-	public static unsafe void set_Locale( nint self, Ns_Y.PyStringArg* iarg_0 )
+	public static unsafe void set_Locale( nint self, Wrp.PyStringArg* iarg_0 )
 	{
 		try {
-			((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(self)).Locale = Ns_Y.GenericMarshaler.ToString(iarg_0);
+			((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(self)).Locale = Wrp.GenericMarshaler.ToString(iarg_0);
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 		}
 	}
 
@@ -311,13 +311,13 @@ public static class WrpCs_AmpTimea_5575AE49
 		try {
 			// On failure this returns 0, which cannot be told from a real cutoff of 0 unless the
 			// host checks for a reported exception.
-			return ((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(self)).Cutoff;
+			return ((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(self)).Cutoff;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return default;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return default;
 		}
 	}
@@ -325,47 +325,47 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static void set_Cutoff( nint self, int iarg_0 )
 	{
 		try {
-			((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(self)).Cutoff = iarg_0;
+			((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(self)).Cutoff = iarg_0;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 		}
 	}
 
 	public static nint get_RequiredScript( nint self )
 	{
 		try {
-			return Ns_Y.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(self)).RequiredScript, Ns_Y.PyExceptionOrigin.PyInterrupt);
+			return Wrp.GenericMarshaler.FromString(((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(self)).RequiredScript, Wrp.PyExceptionOrigin.PyInterrupt);
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return nint.Zero;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return nint.Zero;
 		}
 	}
 
-	public static unsafe int btp_CastTo( Ns_Y.VariantArg* iarg_0, nint* oarg_1 )
+	public static unsafe int btp_CastTo( Wrp.VariantArg* iarg_0, nint* oarg_1 )
 	{
 		try {
-			object asisrc = Ns_Y.GenericMarshaler.ToDualGensInstance(iarg_0);
-			if (asisrc == null) {
-				*oarg_1 = Ns_Y.GenericMarshaler.FromObjInstance(asisrc);
+			object source = Wrp.GenericMarshaler.ToDualGensInstance(iarg_0);
+			if (source == null) {
+				*oarg_1 = Wrp.GenericMarshaler.FromObjInstance(source);
 				return 1;
 			}
-			{ if (asisrc is global::Aspose.Email.Amp.AmpTimeago)
-			{ *oarg_1 = Ns_Y.GenericMarshaler.FromObjInstance((global::Aspose.Email.Amp.AmpTimeago)asisrc);
+			{ if (source is global::Aspose.Email.Amp.AmpTimeago)
+			{ *oarg_1 = Wrp.GenericMarshaler.FromObjInstance((global::Aspose.Email.Amp.AmpTimeago)source);
 			return 1; } }
 			return 0;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return -1;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return -1;
 		}
 	}
@@ -373,19 +373,19 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static unsafe int btp_CastAs( nint iarg_0, nint* oarg_1 )
 	{
 		try {
-			global::Aspose.Email.Amp.AmpTimeago asitrg = Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpTimeago;
+			global::Aspose.Email.Amp.AmpTimeago asitrg = Wrp.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpTimeago;
 			if (asitrg is not null)
 			{
-				*oarg_1 = Ns_Y.GenericMarshaler.FromObjInstance(asitrg);
+				*oarg_1 = Wrp.GenericMarshaler.FromObjInstance(asitrg);
 				return 1;
 			}
 			return 0;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return -1;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return -1;
 		}
 	}
@@ -394,15 +394,15 @@ public static class WrpCs_AmpTimea_5575AE49
 	{
 		try
 		{
-			return (Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpTimeago) is not null ? 1 : 0;
+			return (Wrp.GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Amp.AmpTimeago) is not null ? 1 : 0;
 		}
-		catch (Ns_Y.PyInterruptContextException)
+		catch (Wrp.PyInterruptContextException)
 		{
 			return -1;
 		}
 		catch (Exception ex)
 		{
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return -1;
 		}
 	}
@@ -410,14 +410,14 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static unsafe int btp_ReInterpretObj( nint iarg_0, nint* oarg_1 )
 	{
 		try {
-			*oarg_1 = Ns_Y.GenericMarshaler.FromObjInstance((global::Aspose.Email.Amp.AmpTimeago)Ns_Y.GenericMarshaler.ToObjInstance(iarg_0));
+			*oarg_1 = Wrp.GenericMarshaler.FromObjInstance((global::Aspose.Email.Amp.AmpTimeago)Wrp.GenericMarshaler.ToObjInstance(iarg_0));
 			return 1;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return 0;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return 0;
 		}
 	}
@@ -425,14 +425,14 @@ public static class WrpCs_AmpTimea_5575AE49
 	public static unsafe int btp_TypeOf( nint* oarg_0 )
 	{
 		try {
-			*oarg_0 = Ns_Y.GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Amp.AmpTimeago));
+			*oarg_0 = Wrp.GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Amp.AmpTimeago));
 			return 1;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return 0;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return 0;
 		}
 	}
@@ -446,25 +446,25 @@ public static class WrpCs_AmpTimea_5575AE49
 /// </summary>
 public static class WrpCs_Carousel_458B15F9
 {
-	public static unsafe int btp_CastTo( Ns_Y.VariantArg* iarg_0, int* oarg_1 )
+	public static unsafe int btp_CastTo( Wrp.VariantArg* iarg_0, int* oarg_1 )
 	{
 		try {
-			object asisrc = Ns_Y.GenericMarshaler.ToDualGensInstance(iarg_0);
+			object source = Wrp.GenericMarshaler.ToDualGensInstance(iarg_0);
 			// No null shortcut is present here as it is for the class types: a null source is not
 			// a CarouselType and gives 0.
-			if (asisrc is global::Aspose.Email.Amp.CarouselType)
+			if (source is global::Aspose.Email.Amp.CarouselType)
 			{
-				global::Aspose.Email.Amp.CarouselType asientr = (global::Aspose.Email.Amp.CarouselType)asisrc;
+				global::Aspose.Email.Amp.CarouselType asientr = (global::Aspose.Email.Amp.CarouselType)source;
 				*oarg_1 = (int)asientr;
 				return 1;
 			}
 			return 0;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return -1;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return -1;
 		}
 	}
@@ -472,20 +472,20 @@ public static class WrpCs_Carousel_458B15F9
 	public static unsafe int btp_CastAs( nint iarg_0, int* oarg_1 )
 	{
 		try {
-			object asisrc = Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0);
-			if (asisrc is global::Aspose.Email.Amp.CarouselType)
+			object source = Wrp.GenericMarshaler.ToNotNullInstance(iarg_0);
+			if (source is global::Aspose.Email.Amp.CarouselType)
 			{
-				global::Aspose.Email.Amp.CarouselType asientr = (global::Aspose.Email.Amp.CarouselType)asisrc;
+				global::Aspose.Email.Amp.CarouselType asientr = (global::Aspose.Email.Amp.CarouselType)source;
 				*oarg_1 = (int)asientr;
 				return 1;
 			}
 			return 0;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return -1;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return -1;
 		}
 	}
@@ -494,15 +494,15 @@ public static class WrpCs_Carousel_458B15F9
 	{
 		try
 		{
-			return (Ns_Y.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Amp.CarouselType) ? 1 : 0;
+			return (Wrp.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Amp.CarouselType) ? 1 : 0;
 		}
-		catch (Ns_Y.PyInterruptContextException)
+		catch (Wrp.PyInterruptContextException)
 		{
 			return -1;
 		}
 		catch (Exception ex)
 		{
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return -1;
 		}
 	}
@@ -510,14 +510,14 @@ public static class WrpCs_Carousel_458B15F9
 	public static unsafe int btp_ReInterpretObj( nint iarg_0, int* oarg_1 )
 	{
 		try {
-			*oarg_1 = (int)((global::Aspose.Email.Amp.CarouselType)Ns_Y.GenericMarshaler.ToObjInstance(iarg_0));
+			*oarg_1 = (int)((global::Aspose.Email.Amp.CarouselType)Wrp.GenericMarshaler.ToObjInstance(iarg_0));
 			return 1;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return 0;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return 0;
 		}
 	}
@@ -528,14 +528,14 @@ public static class WrpCs_Carousel_458B15F9
 			// Any int is accepted, because casting to an enum performs no range check; for example
 			// 99 gives a boxed CarouselType holding 99.
 			global::Aspose.Email.Amp.CarouselType asientr = (global::Aspose.Email.Amp.CarouselType)self;
-			*oarg_0 = Ns_Y.GenericMarshaler.FromObjInstance(asientr);
+			*oarg_0 = Wrp.GenericMarshaler.FromObjInstance(asientr);
 			return 1;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return 0;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return 0;
 		}
 	}
@@ -543,14 +543,14 @@ public static class WrpCs_Carousel_458B15F9
 	public static unsafe int btp_TypeOf( nint* oarg_0 )
 	{
 		try {
-			*oarg_0 = Ns_Y.GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Amp.CarouselType));
+			*oarg_0 = Wrp.GenericMarshaler.FromObjInstance(typeof(global::Aspose.Email.Amp.CarouselType));
 			return 1;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return 0;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return 0;
 		}
 	}
@@ -561,14 +561,14 @@ public static class WrpCs_Carousel_458B15F9
 			// GetType on the boxed enum always yields the CarouselType type, whatever int is
 			// passed.
 			global::Aspose.Email.Amp.CarouselType asientr = (global::Aspose.Email.Amp.CarouselType)self;
-			*oarg_0 = Ns_Y.GenericMarshaler.FromObjInstance(asientr.GetType());
+			*oarg_0 = Wrp.GenericMarshaler.FromObjInstance(asientr.GetType());
 			return 1;
 		}
-		catch (Ns_Y.PyInterruptContextException) {
+		catch (Wrp.PyInterruptContextException) {
 			return 0;
 		}
 		catch (Exception ex) {
-			Ns_Y.ExchangeHost.ReportException(ex);
+			Wrp.ExchangeHost.ReportException(ex);
 			return 0;
 		}
 	}

@@ -83,18 +83,18 @@ public static class WrpCs_AmpFitTe_4F0B3AEC
 // A null variant counts as a successful cast and yields the marshaled null handle, so a return of
 // 1 does not promise a live object.
 if (oSelfAlias is null) { *oarg_1 = GenericMarshaler.FromObjInstance(oSelfAlias); return 1; }
-var oSelf000019C = oSelfAlias as Aspose.Email.Amp.AmpFitText;
+var castResult = oSelfAlias as Aspose.Email.Amp.AmpFitText;
 // Returns 1 on success, 0 when the object is not an AmpFitText, and -1 only when an exception was
 // caught; callers must tell 0 apart from -1.
-if (oSelf000019C is not null) { *oarg_1 = FromObjInstance(oSelf000019C); return 1; }
+if (castResult is not null) { *oarg_1 = FromObjInstance(castResult); return 1; }
 return 0; }
       catch (PyInterruptContextException) { return -1; }
       catch (System.Exception oEx) { ExchangeHost.ReportException(oEx); return -1; }
     }
     public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
     {
-      try { var oSelf000019D = ToNotNullInstance(iarg_0) as Aspose.Email.Amp.AmpFitText;
-if (oSelf000019D is not null) { *oarg_1 = FromObjInstance(oSelf000019D); return 1; }
+      try { var castResult = ToNotNullInstance(iarg_0) as Aspose.Email.Amp.AmpFitText;
+if (castResult is not null) { *oarg_1 = FromObjInstance(castResult); return 1; }
 return 0; }
       catch (PyInterruptContextException) { return -1; }
       catch (System.Exception oEx) { ExchangeHost.ReportException(oEx); return -1; }

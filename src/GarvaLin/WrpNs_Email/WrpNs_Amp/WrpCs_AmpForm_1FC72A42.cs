@@ -100,9 +100,9 @@ public static class WrpCs_AmpForm_1FC72A42
       try { object oSelfAlias = ToDualGensInstance(iarg_0);
 // A null input counts as a successful cast and yields the null handle.
 if (oSelfAlias is null) { *oarg_1 = GenericMarshaler.FromObjInstance(oSelfAlias); return 1; }
-var oSelf000019A = oSelfAlias as Aspose.Email.Amp.AmpForm;
+var castResult = oSelfAlias as Aspose.Email.Amp.AmpForm;
 // Returns 1 when cast, 0 on a type mismatch, and -1 when an exception was caught.
-if (oSelf000019A is not null) { *oarg_1 = FromObjInstance(oSelf000019A); return 1; }
+if (castResult is not null) { *oarg_1 = FromObjInstance(castResult); return 1; }
 return 0; }
       catch (PyInterruptContextException) { return -1; }
       catch (System.Exception oEx) { ExchangeHost.ReportException(oEx); return -1; }
@@ -111,8 +111,8 @@ return 0; }
     {
       // ToNotNullInstance is used because CastAs expects a live object, unlike CastTo, which
       // accepts null.
-      try { var oSelf00019B = ToNotNullInstance(iarg_0) as Aspose.Email.Amp.AmpForm;
-if (oSelf00019B is not null) { *oarg_1 = FromObjInstance(oSelf00019B); return 1; }
+      try { var castResult = ToNotNullInstance(iarg_0) as Aspose.Email.Amp.AmpForm;
+if (castResult is not null) { *oarg_1 = FromObjInstance(castResult); return 1; }
 return 0; }
       catch (PyInterruptContextException) { return -1; }
       catch (System.Exception oEx) { ExchangeHost.ReportException(oEx); return -1; }

@@ -73,17 +73,17 @@ public static class WrpCs_AmpImage_7E177A9B
       try { object oSelfAlias = ToDualGensInstance(iarg_0);
 // A null variant returns 1 together with the null handle.
 if (oSelfAlias is null) { *oarg_1 = GenericMarshaler.FromObjInstance(oSelfAlias); return 1; }
-var oSelf000019B = oSelfAlias as Aspose.Email.Amp.AmpImage;
+var castResult = oSelfAlias as Aspose.Email.Amp.AmpImage;
 // Returns 1 when cast, 0 when the object is not an AmpImage, and -1 on a caught exception.
-if (oSelf000019B is not null) { *oarg_1 = FromObjInstance(oSelf000019B); return 1; }
+if (castResult is not null) { *oarg_1 = FromObjInstance(castResult); return 1; }
 return 0; }
       catch (PyInterruptContextException) { return -1; }
       catch (System.Exception oEx) { ExchangeHost.ReportException(oEx); return -1; }
     }
     public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
     {
-      try { var oSelf000019C = ToNotNullInstance(iarg_0) as Aspose.Email.Amp.AmpImage;
-if (oSelf000019C is not null) { *oarg_1 = FromObjInstance(oSelf000019C); return 1; }
+      try { var castResult = ToNotNullInstance(iarg_0) as Aspose.Email.Amp.AmpImage;
+if (castResult is not null) { *oarg_1 = FromObjInstance(castResult); return 1; }
 return 0; }
       catch (PyInterruptContextException) { return -1; }
       catch (System.Exception oEx) { ExchangeHost.ReportException(oEx); return -1; }

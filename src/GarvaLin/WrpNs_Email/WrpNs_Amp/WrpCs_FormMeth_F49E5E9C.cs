@@ -83,8 +83,8 @@ return 0;
 /// </summary>
 public static unsafe int btp_AsUniEnum(int self, global::System.IntPtr* oarg_0) {
 try {
-var __enum_encm = (FormMethod) self;
-*oarg_0 = GenericMarshaler.FromObjInstance(__enum_encm); return 1;
+var enumValue = (FormMethod) self;
+*oarg_0 = GenericMarshaler.FromObjInstance(enumValue); return 1;
 } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 return 0;
 } catch (System.Exception e) {
@@ -109,8 +109,8 @@ return 0;
 /// </summary>
 public static unsafe int btp_GetType(int self, global::System.IntPtr* oarg_0) {
 try {
-var __enm_encm = (FormMethod) self;
-*oarg_0 = GenericMarshaler.FromObjInstance(__enm_encm.GetType());
+var enumValue = (FormMethod) self;
+*oarg_0 = GenericMarshaler.FromObjInstance(enumValue.GetType());
 return 1;
 } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 return 0;

@@ -77,8 +77,8 @@ return 0;
 public static unsafe int btp_AsUniEnum(int self, global::System.IntPtr* oarg_0) {
 // The int is cast with no range check, so any int comes back as a LayoutType value.
 try {
-var __enum_encm = (LayoutType) self;
-*oarg_0 = GenericMarshaler.FromObjInstance(__enum_encm); return 1;
+var enumValue = (LayoutType) self;
+*oarg_0 = GenericMarshaler.FromObjInstance(enumValue); return 1;
 } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 return 0;
 } catch (System.Exception e) {
@@ -99,8 +99,8 @@ return 0;
 }
 public static unsafe int btp_GetType(int self, global::System.IntPtr* oarg_0) {
 try {
-var __enm_encm = (LayoutType) self;
-*oarg_0 = GenericMarshaler.FromObjInstance(__enm_encm.GetType());
+var enumValue = (LayoutType) self;
+*oarg_0 = GenericMarshaler.FromObjInstance(enumValue.GetType());
 return 1;
 } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 return 0;

@@ -20,8 +20,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
             try
             {
                 BounceResult r = new BounceResult();
-                nint r_ZQ = GenericMarshaler.FromNotNullInstance(r);
-                return r_ZQ;
+                nint handle = GenericMarshaler.FromNotNullInstance(r);
+                return handle;
             }
             catch (PyInterruptContextException)
             {
@@ -42,8 +42,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
         {
             try
             {
-                BounceResult ngArg_0888F696 = (BounceResult)GenericMarshaler.ToObjInstance(self);
-                bool v = ngArg_0888F696.IsBounced;
+                BounceResult bounceResult = (BounceResult)GenericMarshaler.ToObjInstance(self);
+                bool v = bounceResult.IsBounced;
                 int oV = Convert.ToInt32(v);
                 return oV;
             }
@@ -65,8 +65,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
         {
             try
             {
-                BounceResult ngArg_0888F696 = (BounceResult)GenericMarshaler.ToObjInstance(self);
-                DSNAction v = ngArg_0888F696.Action;
+                BounceResult bounceResult = (BounceResult)GenericMarshaler.ToObjInstance(self);
+                DSNAction v = bounceResult.Action;
                 return (int)v;
             }
             catch (PyInterruptContextException)
@@ -88,8 +88,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
         {
             try
             {
-                BounceResult ngArg_0888F696 = (BounceResult)GenericMarshaler.ToObjInstance(self);
-                string v = ngArg_0888F696.Reason;
+                BounceResult bounceResult = (BounceResult)GenericMarshaler.ToObjInstance(self);
+                string v = bounceResult.Reason;
                 return GenericMarshaler.FromString(v, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
@@ -110,9 +110,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
         {
             try
             {
-                BounceResult ngArg_0888F696 = (BounceResult)GenericMarshaler.ToObjInstance(self);
+                BounceResult bounceResult = (BounceResult)GenericMarshaler.ToObjInstance(self);
                 // A null here is passed to FromString unchanged.
-                string v = ngArg_0888F696.Recipient;
+                string v = bounceResult.Recipient;
                 return GenericMarshaler.FromString(v, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
@@ -133,8 +133,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
         {
             try
             {
-                BounceResult ngArg_0888F696 = (BounceResult)GenericMarshaler.ToObjInstance(self);
-                string v = ngArg_0888F696.Status;
+                BounceResult bounceResult = (BounceResult)GenericMarshaler.ToObjInstance(self);
+                string v = bounceResult.Status;
                 return GenericMarshaler.FromString(v, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
@@ -156,8 +156,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
         {
             try
             {
-                BounceResult ngArg_0888F696 = (BounceResult)GenericMarshaler.ToObjInstance(self);
-                var v = ngArg_0888F696.OriginalMessage;
+                BounceResult bounceResult = (BounceResult)GenericMarshaler.ToObjInstance(self);
+                var v = bounceResult.OriginalMessage;
                 nint gen_v = GenericMarshaler.FromObjInstance(v);
                 return gen_v;
             }
@@ -179,14 +179,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
         {
             try
             {
-                object woArg_908D2B0F = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (woArg_908D2B0F is null)
+                object source = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (source is null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(woArg_908D2B0F);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(source);
                     return 1;
                 }
                 BounceResult castObj;
-                if ((castObj = woArg_908D2B0F as BounceResult) is not null)
+                if ((castObj = source as BounceResult) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(castObj);
                     return 1;

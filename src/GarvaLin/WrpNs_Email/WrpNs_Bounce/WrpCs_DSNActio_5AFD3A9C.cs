@@ -122,8 +122,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
         {
             try
             {
-                DSNAction ngArg_27B30E78 = (DSNAction)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance((Object)ngArg_27B30E78);
+                DSNAction action = (DSNAction)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance((Object)action);
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -163,8 +163,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
         {
             try
             {
-                DSNAction ngArg_27B30E78 = (DSNAction)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance((Object)ngArg_27B30E78.GetType());
+                DSNAction action = (DSNAction)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance((Object)action.GetType());
                 return 1;
             }
             catch (PyInterruptContextException)

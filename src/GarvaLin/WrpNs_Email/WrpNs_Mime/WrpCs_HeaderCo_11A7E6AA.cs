@@ -267,9 +267,9 @@ public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1) {
 			*argOut_1 = GenericMarshaler.FromObjInstance(temp).ToPointer();
 			return 1;
 		}
-		Aspose.Email.Mime.HeaderCollection het0000 = temp as Aspose.Email.Mime.HeaderCollection;
-		if (het0000 != null) {
-			*argOut_1 = GenericMarshaler.FromObjInstance(het0000).ToPointer();
+		Aspose.Email.Mime.HeaderCollection castResult = temp as Aspose.Email.Mime.HeaderCollection;
+		if (castResult != null) {
+			*argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
 			return 1;
 		}
 		return 0;
@@ -288,9 +288,9 @@ public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1) {
 /// </summary>
 public static unsafe Int32 btp_CastAs(IntPtr arg_0, void** argOut_1) {
 	try {
-		Aspose.Email.Mime.HeaderCollection het0000 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Mime.HeaderCollection;
-		if (het0000 != null) {
-			*argOut_1 = GenericMarshaler.FromObjInstance(het0000).ToPointer();
+		Aspose.Email.Mime.HeaderCollection castResult = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Mime.HeaderCollection;
+		if (castResult != null) {
+			*argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
 			return 1;
 		}
 		return 0;

@@ -96,9 +96,9 @@ public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1) {
 			*argOut_1 = GenericMarshaler.FromObjInstance(temp).ToPointer();
 			return 1;
 		}
-		Aspose.Email.Mime.MediaTypeNames.Image het0000 = temp as Aspose.Email.Mime.MediaTypeNames.Image;
-		if (het0000 != null) {
-			*argOut_1 = GenericMarshaler.FromObjInstance(het0000).ToPointer();
+		Aspose.Email.Mime.MediaTypeNames.Image castResult = temp as Aspose.Email.Mime.MediaTypeNames.Image;
+		if (castResult != null) {
+			*argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
 			return 1;
 		}
 		return 0;
@@ -113,9 +113,9 @@ public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1) {
 }
 public static unsafe Int32 btp_CastAs(IntPtr arg_0, void** argOut_1) {
 	try {
-		Aspose.Email.Mime.MediaTypeNames.Image het0000 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Mime.MediaTypeNames.Image;
-		if (het0000 != null) {
-			*argOut_1 = GenericMarshaler.FromObjInstance(het0000).ToPointer();
+		Aspose.Email.Mime.MediaTypeNames.Image castResult = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Mime.MediaTypeNames.Image;
+		if (castResult != null) {
+			*argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
 			return 1;
 		}
 		return 0;
