@@ -275,10 +275,10 @@ try {
 		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
 		return 1;
 	}
-	var tyo = obj as Aspose.Email.Calendar.AppointmentReminder;
-	if (tyo != null)
+	var reminder = obj as Aspose.Email.Calendar.AppointmentReminder;
+	if (reminder != null)
 	{
-		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tyo).ToPointer();
+		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(reminder).ToPointer();
 		return 1;
 	}
 	return 0;
@@ -297,10 +297,10 @@ public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
 {
 try {
 	// Unlike btp_CastTo, the input is read as non-null, so null is never accepted here.
-	var tyo = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Calendar.AppointmentReminder;
-	if (tyo != null)
+	var reminder = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Calendar.AppointmentReminder;
+	if (reminder != null)
 	{
-		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tyo).ToPointer();
+		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(reminder).ToPointer();
 		return 1;
 	}
 	return 0;

@@ -19,8 +19,8 @@ try {
 	// enum returns 0 even if the number is the same.
 	if(obj is Aspose.Email.Calendar.AppointmentAction)
 	{
-		var tyo = (Aspose.Email.Calendar.AppointmentAction)obj;
-		*(argOut_1) = (int)tyo;
+		var reminder = (Aspose.Email.Calendar.AppointmentAction)obj;
+		*(argOut_1) = (int)reminder;
 		return 1;
 	}
 	return 0;
@@ -41,8 +41,8 @@ try {
 	var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 	if (obj is Aspose.Email.Calendar.AppointmentAction)
 	{
-		var tyo = (Aspose.Email.Calendar.AppointmentAction)obj;
-		*(argOut_1) = (int)tyo;
+		var reminder = (Aspose.Email.Calendar.AppointmentAction)obj;
+		*(argOut_1) = (int)reminder;
 		return 1;
 	}
 	return 0;

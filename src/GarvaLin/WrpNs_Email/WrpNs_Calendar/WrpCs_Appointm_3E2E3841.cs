@@ -18,8 +18,8 @@ try {
 	// Only a boxed AppointmentMethodType matches; a boxed int with the same number returns 0.
 	if(obj is Aspose.Email.Calendar.AppointmentMethodType)
 	{
-		var tyo = (Aspose.Email.Calendar.AppointmentMethodType)obj;
-		*(argOut_1) = (int)tyo;
+		var reminder = (Aspose.Email.Calendar.AppointmentMethodType)obj;
+		*(argOut_1) = (int)reminder;
 		return 1;
 	}
 	return 0;
@@ -40,8 +40,8 @@ try {
 	var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 	if (obj is Aspose.Email.Calendar.AppointmentMethodType)
 	{
-		var tyo = (Aspose.Email.Calendar.AppointmentMethodType)obj;
-		*(argOut_1) = (int)tyo;
+		var reminder = (Aspose.Email.Calendar.AppointmentMethodType)obj;
+		*(argOut_1) = (int)reminder;
 		return 1;
 	}
 	return 0;

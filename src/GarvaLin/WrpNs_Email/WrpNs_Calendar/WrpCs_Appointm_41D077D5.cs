@@ -283,10 +283,10 @@ try {
 		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
 		return 1;
 	}
-	var tyo = obj as Aspose.Email.Calendar.AppointmentIcsSaveOptions;
-	if (tyo != null)
+	var reminder = obj as Aspose.Email.Calendar.AppointmentIcsSaveOptions;
+	if (reminder != null)
 	{
-		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tyo).ToPointer();
+		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(reminder).ToPointer();
 		return 1;
 	}
 	return 0;
@@ -305,10 +305,10 @@ public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
 {
 try {
 	// Null input goes through ToNotNullInstance, unlike btp_CastTo, which accepts null.
-	var tyo = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Calendar.AppointmentIcsSaveOptions;
-	if (tyo != null)
+	var reminder = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Calendar.AppointmentIcsSaveOptions;
+	if (reminder != null)
 	{
-		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tyo).ToPointer();
+		*(argOut_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(reminder).ToPointer();
 		return 1;
 	}
 	return 0;

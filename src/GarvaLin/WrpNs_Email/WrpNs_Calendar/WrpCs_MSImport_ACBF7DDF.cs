@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
-using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
-using WrpCs_MSImportance = Aspose.Email.Calendar.MSImportance;
+using PyObj = System.IntPtr;
+using MSImportance = Aspose.Email.Calendar.MSImportance;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		public static unsafe int btp_CastTo([In] VariantArg* arg_0, [Out] int* argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToVarInstance(arg_0);
-				if (vio is WrpCs_MSImportance ioT) {
+				if (vio is MSImportance ioT) {
 					*argOut_1 = (int) (ioT);
 					return 1;
 				}
@@ -37,10 +37,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// Same contract as the variant cast, but it starts from a non-null handle.
 		/// </summary>
-		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
+		public static unsafe int btp_CastAs(PyObj arg_0, [Out] int* argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (vio is WrpCs_MSImportance ioT) {
+				if (vio is MSImportance ioT) {
 					*argOut_1 = (int) (ioT);
 					return 1;
 				}
@@ -56,10 +56,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// A failure is reported and returns -1.
 		/// </summary>
-		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
+		public static int btp_IsAssignable(PyObj arg_0) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (vio is WrpCs_MSImportance) {
+				if (vio is MSImportance) {
 					return 1;
 				}
 				return 0;
@@ -74,9 +74,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// An unchecked cast: a handle to another type fails here and returns 0.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
+		public static unsafe int btp_ReInterpretObj(PyObj arg_0, [Out] int* argOut_1) {
 			try {
-				var vio = (WrpCs_MSImportance) GenericMarshaler.ToObjInstance(arg_0);
+				var vio = (MSImportance) GenericMarshaler.ToObjInstance(arg_0);
 				*argOut_1 = (int) (vio);
 				return 1;
 			} catch (PyInterruptContextException) {
@@ -93,7 +93,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_AsUniEnum(int arg_self, [Out] void** argOut_0) {
 			try {
-				object oi = (WrpCs_MSImportance) arg_self;
+				object oi = (MSImportance) arg_self;
 				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
 				*argOut_0 = vio;
 				return 1;
@@ -107,7 +107,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 
 		public static unsafe int btp_TypeOf([Out] void** argOut_0) {
 			try {
-				Type oi = typeof(WrpCs_MSImportance);
+				Type oi = typeof(MSImportance);
 				void* vio = GenericMarshaler.FromObjInstance(oi).ToPointer();
 				*argOut_0 = vio;
 				return 1;
@@ -124,7 +124,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// </summary>
 		public static unsafe int btp_GetType(int arg_self, [Out] void** argOut_0) {
 			try {
-				object oi = (WrpCs_MSImportance) arg_self;
+				object oi = (MSImportance) arg_self;
 				Type voit = oi.GetType();
 				void* vio = GenericMarshaler.FromObjInstance(voit).ToPointer();
 				*argOut_0 = vio;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
-using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
+using PyObj = System.IntPtr;
 using MSIntendedStatus = Aspose.Email.Calendar.MSIntendedStatus;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// Requires a non-null handle; otherwise it behaves the same as the variant cast.
 		/// </summary>
-		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
+		public static unsafe int btp_CastAs(PyObj arg_0, [Out] int* argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is MSIntendedStatus ioT) {
@@ -57,7 +57,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// A failure is reported and returns -1.
 		/// </summary>
-		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
+		public static int btp_IsAssignable(PyObj arg_0) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is MSIntendedStatus) {
@@ -75,7 +75,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// A direct cast with no type test; a mismatch is reported and returns 0.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
+		public static unsafe int btp_ReInterpretObj(PyObj arg_0, [Out] int* argOut_1) {
 			try {
 				var vio = (MSIntendedStatus) GenericMarshaler.ToObjInstance(arg_0);
 				*argOut_1 = (int) (vio);

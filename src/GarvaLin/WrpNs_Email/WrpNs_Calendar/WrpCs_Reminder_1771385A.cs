@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
-using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
+using PyObj = System.IntPtr;
 using ReminderRelated = Aspose.Email.Calendar.ReminderRelated;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
@@ -37,7 +37,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// Takes a non-null handle; the result codes match those of the variant cast.
 		/// </summary>
-		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
+		public static unsafe int btp_CastAs(PyObj arg_0, [Out] int* argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is ReminderRelated ioT) {
@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// A failure is reported and returns -1.
 		/// </summary>
-		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
+		public static int btp_IsAssignable(PyObj arg_0) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is ReminderRelated) {
@@ -74,7 +74,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// Assumes the handle already has this type; a failed cast is reported and returns 0.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] int* argOut_1) {
+		public static unsafe int btp_ReInterpretObj(PyObj arg_0, [Out] int* argOut_1) {
 			try {
 				var vio = (ReminderRelated) GenericMarshaler.ToObjInstance(arg_0);
 				*argOut_1 = (int) (vio);

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
-using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
+using PyObj = System.IntPtr;
 using ReminderAttendee = Aspose.Email.Calendar.ReminderAttendee;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// Any exception, including a rejected address, is reported to the host and returns a zero
 		/// handle.
 		/// </summary>
-		public static unsafe WrpCs_A3FF07A7E112E18DConst ctor_000_ReminderAttendee([In] PyStringArg* arg_0) {
+		public static unsafe PyObj ctor_000_ReminderAttendee([In] PyStringArg* arg_0) {
 			try {
 				ReminderAttendee vio = new ReminderAttendee(GenericMarshaler.ToString(arg_0));
 				return GenericMarshaler.FromNotNullInstance(vio);
@@ -34,7 +34,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// The interrupt origin passed with the string tells the marshaler how to raise a
 		/// conversion failure.
 		/// </summary>
-		public static WrpCs_A3FF07A7E112E18DConst get_Address(WrpCs_A3FF07A7E112E18DConst arg_self) {
+		public static PyObj get_Address(PyObj arg_self) {
 			try {
 				var cso = (ReminderAttendee) GenericMarshaler.ToObjInstance(arg_self);
 				string vio = cso.Address;
@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// The setter has no result; failures are visible only through the reported exception.
 		/// </summary>
-		public static unsafe void set_Address(WrpCs_A3FF07A7E112E18DConst arg_self, [In] PyStringArg* arg_0) {
+		public static unsafe void set_Address(PyObj arg_self, [In] PyStringArg* arg_0) {
 			try {
 				var cso = (ReminderAttendee) GenericMarshaler.ToObjInstance(arg_self);
 				string value_ = GenericMarshaler.ToString(arg_0);
@@ -85,7 +85,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 			}
 		}
 
-		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
+		public static unsafe int btp_CastAs(PyObj arg_0, [Out] void** argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is ReminderAttendee ioT) {
@@ -104,7 +104,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// A failure is reported and returns -1.
 		/// </summary>
-		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
+		public static int btp_IsAssignable(PyObj arg_0) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is ReminderAttendee) {
@@ -122,7 +122,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// A handle of another type makes the cast throw; that is reported and 0 is returned.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
+		public static unsafe int btp_ReInterpretObj(PyObj arg_0, [Out] void** argOut_1) {
 			try {
 				var vio = (ReminderAttendee) GenericMarshaler.ToObjInstance(arg_0);
 				void* voit = GenericMarshaler.FromObjInstance(vio).ToPointer();

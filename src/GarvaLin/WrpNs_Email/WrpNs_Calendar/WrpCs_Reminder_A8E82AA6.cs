@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
-using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
+using PyObj = System.IntPtr;
 using ReminderAttendeeCollection = Aspose.Email.Calendar.ReminderAttendeeCollection;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
@@ -14,7 +14,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 	/// </summary>
 	public static class WrpCs_Reminder_A8E82AA6 {
 
-		public static WrpCs_A3FF07A7E112E18DConst ctor_000_ReminderAttendeeCollection() {
+		public static PyObj ctor_000_ReminderAttendeeCollection() {
 			try {
 				var vio = new ReminderAttendeeCollection();
 				return GenericMarshaler.FromNotNullInstance(vio);
@@ -54,7 +54,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// Requires a non-null handle; returns 1 on a match, 0 on a mismatch, and -1 on an
 		/// exception.
 		/// </summary>
-		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
+		public static unsafe int btp_CastAs(PyObj arg_0, [Out] void** argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is ReminderAttendeeCollection ioT) {
@@ -73,7 +73,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// A failure is reported and returns -1.
 		/// </summary>
-		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
+		public static int btp_IsAssignable(PyObj arg_0) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is ReminderAttendeeCollection) {
@@ -91,7 +91,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// The cast is unchecked, so a wrong type is reported and returns 0.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
+		public static unsafe int btp_ReInterpretObj(PyObj arg_0, [Out] void** argOut_1) {
 			try {
 				var vio = (ReminderAttendeeCollection) GenericMarshaler.ToObjInstance(arg_0);
 				void* voit = GenericMarshaler.FromObjInstance(vio).ToPointer();

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Email.Calendar;
-using WrpCs_A3FF07A7E112E18DConst = System.IntPtr;
+using PyObj = System.IntPtr;
 using ReminderAttachment = Aspose.Email.Calendar.ReminderAttachment;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// Builds the attachment from bytes copied out of the host buffer.
 		/// </summary>
-		public static unsafe WrpCs_A3FF07A7E112E18DConst ctor_000_ReminderAttachment([In] PyBytesArg* arg_0) {
+		public static unsafe PyObj ctor_000_ReminderAttachment([In] PyBytesArg* arg_0) {
 			try {
 				ReminderAttachment vio = new ReminderAttachment(GenericMarshaler.ToBytes(arg_0));
 				return GenericMarshaler.FromNotNullInstance(vio);
@@ -33,7 +33,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// The string is parsed as a URI first, so malformed text throws and returns a zero handle.
 		/// </summary>
-		public static unsafe WrpCs_A3FF07A7E112E18DConst ctor_001_ReminderAttachment([In] PyStringArg* arg_0) {
+		public static unsafe PyObj ctor_001_ReminderAttachment([In] PyStringArg* arg_0) {
 			try {
 				ReminderAttachment vio = new ReminderAttachment(StrCodeWrapper.ToUri(arg_0));
 				return GenericMarshaler.FromNotNullInstance(vio);
@@ -49,7 +49,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// The byte array is converted to a host bytes object; behaviour when no binary data is set
 		/// depends on the marshaler.
 		/// </summary>
-		public static WrpCs_A3FF07A7E112E18DConst get_BinaryData(WrpCs_A3FF07A7E112E18DConst arg_self) {
+		public static PyObj get_BinaryData(PyObj arg_self) {
 			try {
 				var cso = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
 				byte[] vio = cso.BinaryData;
@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// The setter reports failures but returns nothing, so callers must check the host error
 		/// state.
 		/// </summary>
-		public static unsafe void set_BinaryData(WrpCs_A3FF07A7E112E18DConst arg_self, [In] PyBytesArg* arg_0) {
+		public static unsafe void set_BinaryData(PyObj arg_self, [In] PyBytesArg* arg_0) {
 			try {
 				var cso = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
 				byte[] value_ = GenericMarshaler.ToBytes(arg_0);
@@ -81,7 +81,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// The URI is converted back to a string, with the interrupt origin governing how
 		/// conversion errors are raised.
 		/// </summary>
-		public static WrpCs_A3FF07A7E112E18DConst get_Uri(WrpCs_A3FF07A7E112E18DConst arg_self) {
+		public static PyObj get_Uri(PyObj arg_self) {
 			try {
 				var cso = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
 				Uri vio = cso.Uri;
@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// A malformed URI string throws before assignment, so the existing Uri value stays
 		/// unchanged.
 		/// </summary>
-		public static unsafe void set_Uri(WrpCs_A3FF07A7E112E18DConst arg_self, [In] PyStringArg* arg_0) {
+		public static unsafe void set_Uri(PyObj arg_self, [In] PyStringArg* arg_0) {
 			try {
 				var cso = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_self);
 				Uri value_ = StrCodeWrapper.ToUri(arg_0);
@@ -132,7 +132,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 			}
 		}
 
-		public static unsafe int btp_CastAs(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
+		public static unsafe int btp_CastAs(PyObj arg_0, [Out] void** argOut_1) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is ReminderAttachment ioT) {
@@ -151,7 +151,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// A failure is reported and returns -1.
 		/// </summary>
-		public static int btp_IsAssignable(WrpCs_A3FF07A7E112E18DConst arg_0) {
+		public static int btp_IsAssignable(PyObj arg_0) {
 			try {
 				object vio = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (vio is ReminderAttachment) {
@@ -169,7 +169,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar {
 		/// <summary>
 		/// A handle of another type fails the cast; the failure is reported and returns 0.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(WrpCs_A3FF07A7E112E18DConst arg_0, [Out] void** argOut_1) {
+		public static unsafe int btp_ReInterpretObj(PyObj arg_0, [Out] void** argOut_1) {
 			try {
 				var vio = (ReminderAttachment) GenericMarshaler.ToObjInstance(arg_0);
 				void* voit = GenericMarshaler.FromObjInstance(vio).ToPointer();

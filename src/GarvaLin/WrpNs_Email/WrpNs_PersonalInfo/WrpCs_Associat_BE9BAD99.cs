@@ -248,14 +248,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         {
             try
             {
-                object miVarInst10832519561198 = GenericMarshaler.ToVarInstance(arg_0);
+                object varInstance = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant counts as a successful cast. The handle for null is written and 1
                 // is returned, so a host None passes through instead of failing the type test.
-                if (miVarInst10832519561198 == null) { *argOut_1 = GenericMarshaler.FromObjInstance(miVarInst10832519561198).ToPointer(); return 1; }
+                if (varInstance == null) { *argOut_1 = GenericMarshaler.FromObjInstance(varInstance).ToPointer(); return 1; }
                 // The as-cast yields null for a mismatch rather than throwing, so a wrong type
                 // returns 0 without reporting anything.
-                var miObjAsT10832593719857 = miVarInst10832519561198 as Aspose.Email.PersonalInfo.AssociatedPersonsList;
-                if (miObjAsT10832593719857 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(miObjAsT10832593719857).ToPointer(); return 1; }
+                var castObj = varInstance as Aspose.Email.PersonalInfo.AssociatedPersonsList;
+                if (castObj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(castObj).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -271,8 +271,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         {
             try
             {
-                var miObjAsT10832571311544 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.PersonalInfo.AssociatedPersonsList;
-                if (miObjAsT10832571311544 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(miObjAsT10832571311544).ToPointer(); return 1; }
+                var castObj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.PersonalInfo.AssociatedPersonsList;
+                if (castObj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(castObj).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }

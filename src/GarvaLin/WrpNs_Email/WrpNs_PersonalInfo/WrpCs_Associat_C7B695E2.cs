@@ -118,10 +118,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         {
             try
             {
-                object miVarInst10832519530640 = GenericMarshaler.ToVarInstance(arg_0);
-                if (miVarInst10832519530640 == null) { *argOut_1 = GenericMarshaler.FromObjInstance(miVarInst10832519530640).ToPointer(); return 1; }
-                var miObjAsT10832593647457 = miVarInst10832519530640 as Aspose.Email.PersonalInfo.AssociatedPerson;
-                if (miObjAsT10832593647457 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(miObjAsT10832593647457).ToPointer(); return 1; }
+                object varInstance = GenericMarshaler.ToVarInstance(arg_0);
+                if (varInstance == null) { *argOut_1 = GenericMarshaler.FromObjInstance(varInstance).ToPointer(); return 1; }
+                var castObj = varInstance as Aspose.Email.PersonalInfo.AssociatedPerson;
+                if (castObj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(castObj).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -132,8 +132,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
         {
             try
             {
-                var miObjAsT10832571299160 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.PersonalInfo.AssociatedPerson;
-                if (miObjAsT10832571299160 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(miObjAsT10832571299160).ToPointer(); return 1; }
+                var castObj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.PersonalInfo.AssociatedPerson;
+                if (castObj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(castObj).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }

@@ -61,10 +61,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			{
 				// Beginning of User code: FileAsMapping#btp_CastAs 
 // Instance marshalling
-				object iary0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-				if (iary0 is global::Aspose.Email.PersonalInfo.FileAsMapping) {
+				object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+				if (instance is global::Aspose.Email.PersonalInfo.FileAsMapping) {
 // Type case
-					global::Aspose.Email.PersonalInfo.FileAsMapping iobj0 = (global::Aspose.Email.PersonalInfo.FileAsMapping)iary0;
+					global::Aspose.Email.PersonalInfo.FileAsMapping iobj0 = (global::Aspose.Email.PersonalInfo.FileAsMapping)instance;
 // Convert object to long
 					*oarg_1 = (long) (iobj0);
 

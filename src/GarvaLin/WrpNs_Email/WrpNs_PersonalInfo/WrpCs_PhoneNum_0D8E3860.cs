@@ -768,9 +768,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
             {
                 return -1;
             }
-            catch (Exception ex_284)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(ex_284);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -799,9 +799,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
             {
                 return -1;
             }
-            catch (Exception ex_286)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(ex_286);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }

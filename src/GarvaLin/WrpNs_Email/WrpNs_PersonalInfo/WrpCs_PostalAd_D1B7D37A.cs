@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using _sys_ = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 {
@@ -30,7 +30,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromNotNullInstance(new Aspose.Email.PersonalInfo.PostalAddressCategory(_sys_.ToString(arg_0)));
+				return Marshaler.FromNotNullInstance(new Aspose.Email.PersonalInfo.PostalAddressCategory(Marshaler.ToString(arg_0)));
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return ((Aspose.Email.PersonalInfo.PostalAddressCategory)_sys_.ToObjInstance(arg_self)).Equals((Aspose.Email.PersonalInfo.PostalAddressCategory)_sys_.ToObjInstance(arg_0));
+				return ((Aspose.Email.PersonalInfo.PostalAddressCategory)Marshaler.ToObjInstance(arg_self)).Equals((Aspose.Email.PersonalInfo.PostalAddressCategory)Marshaler.ToObjInstance(arg_0));
 				// >
 			}
 			catch(PyInterruptContextException) { return false; }
@@ -82,7 +82,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString(((Aspose.Email.PersonalInfo.PostalAddressCategory)_sys_.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString(((Aspose.Email.PersonalInfo.PostalAddressCategory)Marshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -98,7 +98,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString(((Aspose.Email.PersonalInfo.PostalAddressCategory)_sys_.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString(((Aspose.Email.PersonalInfo.PostalAddressCategory)Marshaler.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -118,7 +118,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.PostalAddressCategory.Home);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.PostalAddressCategory.Home);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -134,7 +134,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.PostalAddressCategory.Work);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.PostalAddressCategory.Work);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -150,7 +150,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.PostalAddressCategory.Custom);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.PostalAddressCategory.Custom);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -170,7 +170,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("Home", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("Home", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -186,7 +186,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("Work", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("Work", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -202,7 +202,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("Custom", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("Custom", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -225,18 +225,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				object _async_var_0 = _sys_.ToVarInstance(arg_0);
+				object _async_var_0 = Marshaler.ToVarInstance(arg_0);
 				
 				// Null is accepted and passed on as a null handle, so a Python None converts
 				// successfully.
 				if(_async_var_0 is null)
 				{
-					*argOut_1 = _sys_.FromObjInstance(_async_var_0).ToPointer();
+					*argOut_1 = Marshaler.FromObjInstance(_async_var_0).ToPointer();
 					return 1;
 				}
 				if(_async_var_0 is Aspose.Email.PersonalInfo.PostalAddressCategory _to_out_1)
 				{
-					*argOut_1 = _sys_.FromObjInstance(_to_out_1).ToPointer();
+					*argOut_1 = Marshaler.FromObjInstance(_to_out_1).ToPointer();
 					return 1;
 				}
 				
@@ -258,9 +258,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 				
 				// Unlike CastTo, null is not accepted here; the not-null conversion is used before
 				// the type test.
-				if(_sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.PostalAddressCategory _val_)
+				if(Marshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.PostalAddressCategory _val_)
 				{
-					*argOut_1 = _sys_.FromObjInstance(_val_).ToPointer();
+					*argOut_1 = Marshaler.FromObjInstance(_val_).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -278,7 +278,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 			
-				return (_sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.PostalAddressCategory)
+				return (Marshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.PostalAddressCategory)
 				? 1
 				: 0;
 			}
@@ -303,7 +303,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			// 0 instead of a pointer.
 			try
 			{
-				*argOut_1 = _sys_.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressCategory)_sys_.ToObjInstance(arg_0))).ToPointer();
+				*argOut_1 = Marshaler.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressCategory)Marshaler.ToObjInstance(arg_0))).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -318,7 +318,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*argOut_0 = _sys_.FromObjInstance(typeof(Aspose.Email.PersonalInfo.PostalAddressCategory)).ToPointer();
+				*argOut_0 = Marshaler.FromObjInstance(typeof(Aspose.Email.PersonalInfo.PostalAddressCategory)).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }

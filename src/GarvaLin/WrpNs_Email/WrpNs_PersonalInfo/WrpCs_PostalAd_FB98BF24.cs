@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using _sys_ = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 {
@@ -27,7 +27,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromNotNullInstance(new Aspose.Email.PersonalInfo.PostalAddressList());
+				return Marshaler.FromNotNullInstance(new Aspose.Email.PersonalInfo.PostalAddressList());
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressList)_sys_.ToObjInstance(arg_self)).WorkAddress);
+				return Marshaler.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressList)Marshaler.ToObjInstance(arg_self)).WorkAddress);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				((Aspose.Email.PersonalInfo.PostalAddressList)_sys_.ToObjInstance(arg_self)).WorkAddress = ((Aspose.Email.PersonalInfo.PostalAddress)_sys_.ToObjInstance(arg_0));
+				((Aspose.Email.PersonalInfo.PostalAddressList)Marshaler.ToObjInstance(arg_self)).WorkAddress = ((Aspose.Email.PersonalInfo.PostalAddress)Marshaler.ToObjInstance(arg_0));
 				// >
 			}
 			catch(PyInterruptContextException) { }
@@ -88,7 +88,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressList)_sys_.ToObjInstance(arg_self)).OtherAddress);
+				return Marshaler.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressList)Marshaler.ToObjInstance(arg_self)).OtherAddress);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -105,7 +105,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				((Aspose.Email.PersonalInfo.PostalAddressList)_sys_.ToObjInstance(arg_self)).OtherAddress = ((Aspose.Email.PersonalInfo.PostalAddress)_sys_.ToObjInstance(arg_0));
+				((Aspose.Email.PersonalInfo.PostalAddressList)Marshaler.ToObjInstance(arg_self)).OtherAddress = ((Aspose.Email.PersonalInfo.PostalAddress)Marshaler.ToObjInstance(arg_0));
 				// >
 			}
 			catch(PyInterruptContextException) { }
@@ -125,7 +125,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressList)_sys_.ToObjInstance(arg_self)).HomeAddress);
+				return Marshaler.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressList)Marshaler.ToObjInstance(arg_self)).HomeAddress);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -141,7 +141,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				((Aspose.Email.PersonalInfo.PostalAddressList)_sys_.ToObjInstance(arg_self)).HomeAddress = ((Aspose.Email.PersonalInfo.PostalAddress)_sys_.ToObjInstance(arg_0));
+				((Aspose.Email.PersonalInfo.PostalAddressList)Marshaler.ToObjInstance(arg_self)).HomeAddress = ((Aspose.Email.PersonalInfo.PostalAddress)Marshaler.ToObjInstance(arg_0));
 				// >
 			}
 			catch(PyInterruptContextException) { }
@@ -164,16 +164,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				object _async_var_0 = _sys_.ToVarInstance(arg_0);
+				object _async_var_0 = Marshaler.ToVarInstance(arg_0);
 				
 				if(_async_var_0 is null)
 				{
-					*argOut_1 = _sys_.FromObjInstance(_async_var_0).ToPointer();
+					*argOut_1 = Marshaler.FromObjInstance(_async_var_0).ToPointer();
 					return 1;
 				}
 				if(_async_var_0 is Aspose.Email.PersonalInfo.PostalAddressList _to_out_1)
 				{
-					*argOut_1 = _sys_.FromObjInstance(_to_out_1).ToPointer();
+					*argOut_1 = Marshaler.FromObjInstance(_to_out_1).ToPointer();
 					return 1;
 				}
 				
@@ -193,9 +193,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			{
 				
 				// Null is refused here even though CastTo accepts it.
-				if(_sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.PostalAddressList _val_)
+				if(Marshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.PostalAddressList _val_)
 				{
-					*argOut_1 = _sys_.FromObjInstance(_val_).ToPointer();
+					*argOut_1 = Marshaler.FromObjInstance(_val_).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -213,7 +213,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 			
-				return (_sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.PostalAddressList)
+				return (Marshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.PostalAddressList)
 				? 1
 				: 0;
 			}
@@ -237,7 +237,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			// An unchecked cast; a handle of the wrong type is reported and 0 is returned.
 			try
 			{
-				*argOut_1 = _sys_.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressList)_sys_.ToObjInstance(arg_0))).ToPointer();
+				*argOut_1 = Marshaler.FromObjInstance(((Aspose.Email.PersonalInfo.PostalAddressList)Marshaler.ToObjInstance(arg_0))).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -252,7 +252,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*argOut_0 = _sys_.FromObjInstance(typeof(Aspose.Email.PersonalInfo.PostalAddressList)).ToPointer();
+				*argOut_0 = Marshaler.FromObjInstance(typeof(Aspose.Email.PersonalInfo.PostalAddressList)).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using _sys_ = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 {
@@ -27,7 +27,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				object _async_var_0 = _sys_.ToVarInstance(arg_0);
+				object _async_var_0 = Marshaler.ToVarInstance(arg_0);
 				
 				// Only a boxed TextFormat matches; a plain int or a string is refused with 0, not
 				// converted.
@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				if(_sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.TextFormat _val_)
+				if(Marshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.TextFormat _val_)
 				{
 					*argOut_1 = (int)_val_;
 					return 1;
@@ -72,7 +72,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 			
-				return _sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.TextFormat
+				return Marshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.TextFormat
 				? 1
 				: 0;
 			}
@@ -97,7 +97,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			// 0 after the error is reported.
 			try
 			{
-				*argOut_1 = (int)((Aspose.Email.PersonalInfo.TextFormat)_sys_.ToObjInstance(arg_0));
+				*argOut_1 = (int)((Aspose.Email.PersonalInfo.TextFormat)Marshaler.ToObjInstance(arg_0));
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -116,7 +116,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*argOut_0 = _sys_.FromObjInstance(((System.Object)(Aspose.Email.PersonalInfo.TextFormat)arg_self)).ToPointer();
+				*argOut_0 = Marshaler.FromObjInstance(((System.Object)(Aspose.Email.PersonalInfo.TextFormat)arg_self)).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -131,7 +131,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*argOut_0 = _sys_.FromObjInstance(typeof(Aspose.Email.PersonalInfo.TextFormat)).ToPointer();
+				*argOut_0 = Marshaler.FromObjInstance(typeof(Aspose.Email.PersonalInfo.TextFormat)).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -149,7 +149,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*argOut_0 = _sys_.FromObjInstance(((Aspose.Email.PersonalInfo.TextFormat)arg_self).GetType()).ToPointer();
+				*argOut_0 = Marshaler.FromObjInstance(((Aspose.Email.PersonalInfo.TextFormat)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using _sys_ = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 {
@@ -30,7 +30,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromNotNullInstance(new Aspose.Email.PersonalInfo.UrlCategory(_sys_.ToString(arg_0)));
+				return Marshaler.FromNotNullInstance(new Aspose.Email.PersonalInfo.UrlCategory(Marshaler.ToString(arg_0)));
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -54,7 +54,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return ((Aspose.Email.PersonalInfo.UrlCategory)_sys_.ToObjInstance(arg_self)).Equals((Aspose.Email.PersonalInfo.UrlCategory)_sys_.ToObjInstance(arg_0));
+				return ((Aspose.Email.PersonalInfo.UrlCategory)Marshaler.ToObjInstance(arg_self)).Equals((Aspose.Email.PersonalInfo.UrlCategory)Marshaler.ToObjInstance(arg_0));
 				// >
 			}
 			catch(PyInterruptContextException) { return false; }
@@ -78,7 +78,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString(((Aspose.Email.PersonalInfo.UrlCategory)_sys_.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString(((Aspose.Email.PersonalInfo.UrlCategory)Marshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -94,7 +94,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString(((Aspose.Email.PersonalInfo.UrlCategory)_sys_.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString(((Aspose.Email.PersonalInfo.UrlCategory)Marshaler.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -113,7 +113,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Profile);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Profile);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -129,7 +129,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.HomePage);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.HomePage);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -145,7 +145,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Home);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Home);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -161,7 +161,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Work);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Work);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -177,7 +177,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Blog);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Blog);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -193,7 +193,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Ftp);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Ftp);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -209,7 +209,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Custom);
+				return Marshaler.FromObjInstance(Aspose.Email.PersonalInfo.UrlCategory.Custom);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -229,7 +229,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("Profile", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("Profile", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -245,7 +245,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("HomePage", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("HomePage", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -261,7 +261,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("Home", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("Home", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -277,7 +277,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("Work", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("Work", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -293,7 +293,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("Blog", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("Blog", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -309,7 +309,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("Ftp", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("Ftp", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -325,7 +325,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 				// < usage section
-				return _sys_.FromString("Custom", PyExceptionOrigin.PyInterrupt);
+				return Marshaler.FromString("Custom", PyExceptionOrigin.PyInterrupt);
 				// >
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -346,17 +346,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			// error was raised.
 			try
 			{
-				object _async_var_0 = _sys_.ToVarInstance(arg_0);
+				object _async_var_0 = Marshaler.ToVarInstance(arg_0);
 				
 				// A Python None converts to a null handle and counts as success.
 				if(_async_var_0 is null)
 				{
-					*argOut_1 = _sys_.FromObjInstance(_async_var_0).ToPointer();
+					*argOut_1 = Marshaler.FromObjInstance(_async_var_0).ToPointer();
 					return 1;
 				}
 				if(_async_var_0 is Aspose.Email.PersonalInfo.UrlCategory _to_out_1)
 				{
-					*argOut_1 = _sys_.FromObjInstance(_to_out_1).ToPointer();
+					*argOut_1 = Marshaler.FromObjInstance(_to_out_1).ToPointer();
 					return 1;
 				}
 				
@@ -376,9 +376,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			{
 				
 				// Null is refused here, unlike in CastTo.
-				if(_sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.UrlCategory _val_)
+				if(Marshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.UrlCategory _val_)
 				{
-					*argOut_1 = _sys_.FromObjInstance(_val_).ToPointer();
+					*argOut_1 = Marshaler.FromObjInstance(_val_).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -396,7 +396,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			try
 			{
 			
-				return (_sys_.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.UrlCategory)
+				return (Marshaler.ToNotNullInstance(arg_0) is Aspose.Email.PersonalInfo.UrlCategory)
 				? 1
 				: 0;
 			}
@@ -421,7 +421,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 			// written.
 			try
 			{
-				*argOut_1 = _sys_.FromObjInstance(((Aspose.Email.PersonalInfo.UrlCategory)_sys_.ToObjInstance(arg_0))).ToPointer();
+				*argOut_1 = Marshaler.FromObjInstance(((Aspose.Email.PersonalInfo.UrlCategory)Marshaler.ToObjInstance(arg_0))).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }
@@ -436,7 +436,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 		{
 			try
 			{
-				*argOut_0 = _sys_.FromObjInstance(typeof(Aspose.Email.PersonalInfo.UrlCategory)).ToPointer();
+				*argOut_0 = Marshaler.FromObjInstance(typeof(Aspose.Email.PersonalInfo.UrlCategory)).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException) { return 0; }

@@ -1,9 +1,9 @@
 using global::System;
 using global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using gims = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 #region CS_wrp_usings
-using pwgop = Aspose.WrpGen.Interop;
+using w = Aspose.WrpGen.Interop;
 #endregion
 
 #region WrpNsEmail
@@ -28,9 +28,9 @@ namespace WrpNs_Storage
         {
             try
             {
-                return gims.FromObjInstance
+                return Marshaler.FromObjInstance
                 (
-                    ((global::Aspose.Email.Storage.MimeItemCopyEventArgs)gims.ToObjInstance(self)).Item
+                    ((global::Aspose.Email.Storage.MimeItemCopyEventArgs)Marshaler.ToObjInstance(self)).Item
                 );
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -63,17 +63,17 @@ namespace WrpNs_Storage
         {
             try
             {
-                object? ies1 = gims.ToDualGensInstance(iarg_0);
+                object? instance = Marshaler.ToDualGensInstance(iarg_0);
                 // A null argument counts as a success and passes on as a null handle; it is not a
                 // type mismatch.
-                if (ies1 is null)
+                if (instance is null)
                 {
-                    *oarg_1 = gims.FromObjInstance(ies1); return 1;
+                    *oarg_1 = Marshaler.FromObjInstance(instance); return 1;
                 }
                 global::Aspose.Email.Storage.MimeItemCopyEventArgs? i1 =
-                    ies1 as global::Aspose.Email.Storage.MimeItemCopyEventArgs;
+                    instance as global::Aspose.Email.Storage.MimeItemCopyEventArgs;
                 // The as-cast gives null for a foreign type, so it returns 0 rather than throwing.
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -102,10 +102,10 @@ namespace WrpNs_Storage
         {
             try
             {
-                object? ies1 = gims.ToNotNullInstance(iarg_0);
+                object? instance = Marshaler.ToNotNullInstance(iarg_0);
                 global::Aspose.Email.Storage.MimeItemCopyEventArgs? i1 =
-                    ies1 as global::Aspose.Email.Storage.MimeItemCopyEventArgs;
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                    instance as global::Aspose.Email.Storage.MimeItemCopyEventArgs;
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -129,7 +129,7 @@ namespace WrpNs_Storage
         {
             try
             {
-                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.MimeItemCopyEventArgs) ? 1 : default;
+                return (Marshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.MimeItemCopyEventArgs) ? 1 : default;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -154,9 +154,9 @@ namespace WrpNs_Storage
         {
             try
             {
-                *oarg_1 = gims.FromObjInstance
+                *oarg_1 = Marshaler.FromObjInstance
                 (
-                    (global::Aspose.Email.Storage.MimeItemCopyEventArgs)gims.ToObjInstance(iarg_0)
+                    (global::Aspose.Email.Storage.MimeItemCopyEventArgs)Marshaler.ToObjInstance(iarg_0)
                 );
                 return 1;
             }
@@ -189,7 +189,7 @@ namespace WrpNs_Storage
         {
             try
             {
-                *oarg_0 = gims.FromObjInstance(typeof(global::Aspose.Email.Storage.MimeItemCopyEventArgs));
+                *oarg_0 = Marshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.MimeItemCopyEventArgs));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -1,9 +1,9 @@
 using global::System;
 using global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using gims = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 #region CS_wrp_usings
-using pwgop = Aspose.WrpGen.Interop;
+using w = Aspose.WrpGen.Interop;
 #endregion
 
 #region WrpNsEmail
@@ -31,7 +31,7 @@ namespace WrpNs_Storage
         {
             try
             {
-                return gims.FromString(((global::Aspose.Email.Storage.NewStorageEventArgs)gims.ToObjInstance(self)).FileName, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                return Marshaler.FromString(((global::Aspose.Email.Storage.NewStorageEventArgs)Marshaler.ToObjInstance(self)).FileName, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -61,15 +61,15 @@ namespace WrpNs_Storage
         {
             try
             {
-                object? ies1 = gims.ToDualGensInstance(iarg_0);
+                object? instance = Marshaler.ToDualGensInstance(iarg_0);
                 // Null maps to a null handle with success, so a host None converts.
-                if (ies1 is null)
+                if (instance is null)
                 {
-                    *oarg_1 = gims.FromObjInstance(ies1); return 1;
+                    *oarg_1 = Marshaler.FromObjInstance(instance); return 1;
                 }
                 global::Aspose.Email.Storage.NewStorageEventArgs? i1 =
-                    ies1 as global::Aspose.Email.Storage.NewStorageEventArgs;
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                    instance as global::Aspose.Email.Storage.NewStorageEventArgs;
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -95,10 +95,10 @@ namespace WrpNs_Storage
             try
             {
                 // Null input is rejected here, unlike CastTo.
-                object? ies1 = gims.ToNotNullInstance(iarg_0);
+                object? instance = Marshaler.ToNotNullInstance(iarg_0);
                 global::Aspose.Email.Storage.NewStorageEventArgs? i1 =
-                    ies1 as global::Aspose.Email.Storage.NewStorageEventArgs;
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                    instance as global::Aspose.Email.Storage.NewStorageEventArgs;
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -122,7 +122,7 @@ namespace WrpNs_Storage
         {
             try
             {
-                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.NewStorageEventArgs) ? 1 : default;
+                return (Marshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.NewStorageEventArgs) ? 1 : default;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -146,9 +146,9 @@ namespace WrpNs_Storage
         {
             try
             {
-                *oarg_1 = gims.FromObjInstance
+                *oarg_1 = Marshaler.FromObjInstance
                 (
-                    (global::Aspose.Email.Storage.NewStorageEventArgs)gims.ToObjInstance(iarg_0)
+                    (global::Aspose.Email.Storage.NewStorageEventArgs)Marshaler.ToObjInstance(iarg_0)
                 );
                 return 1;
             }
@@ -181,7 +181,7 @@ namespace WrpNs_Storage
         {
             try
             {
-                *oarg_0 = gims.FromObjInstance(typeof(global::Aspose.Email.Storage.NewStorageEventArgs));
+                *oarg_0 = Marshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.NewStorageEventArgs));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

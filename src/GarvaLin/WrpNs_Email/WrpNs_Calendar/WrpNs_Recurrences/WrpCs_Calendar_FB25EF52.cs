@@ -23,9 +23,9 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
    // means the value was written, -1 means an exception.
    if (dual is Aspose.Email.Calendar.Recurrences.CalendarDay)
    {
-         Aspose.Email.Calendar.Recurrences.CalendarDay cs_cstmp_38 = (Aspose.Email.Calendar.Recurrences.CalendarDay)dual;
+         Aspose.Email.Calendar.Recurrences.CalendarDay day = (Aspose.Email.Calendar.Recurrences.CalendarDay)dual;
       /* out-arg(value) out-arg */
-      *oarg_1 = (int)cs_cstmp_38;
+      *oarg_1 = (int)day;
 
    return 1;
    }
@@ -41,14 +41,14 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
 public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
 {
    try {
-      Aspose.Email.Calendar.Recurrences.CalendarDay cs_cstmp_44;
+      Aspose.Email.Calendar.Recurrences.CalendarDay day;
       object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
       // The handle must refer to a non-null object; the enum value is passed back as its int.
       if (obj is Aspose.Email.Calendar.Recurrences.CalendarDay)
       {
-         cs_cstmp_44 = (Aspose.Email.Calendar.Recurrences.CalendarDay)obj;
+         day = (Aspose.Email.Calendar.Recurrences.CalendarDay)obj;
       /* out-arg(value) out-arg */
-      *oarg_1 = (int)cs_cstmp_44;
+      *oarg_1 = (int)day;
 
       return 1;
       }

@@ -21,9 +21,9 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
    // Only a boxed DayPosition matches; a boxed int of the same value does not.
    if (dual is Aspose.Email.Calendar.Recurrences.DayPosition)
    {
-         Aspose.Email.Calendar.Recurrences.DayPosition cs_cstmp_39 = (Aspose.Email.Calendar.Recurrences.DayPosition)dual;
+         Aspose.Email.Calendar.Recurrences.DayPosition position = (Aspose.Email.Calendar.Recurrences.DayPosition)dual;
       /* out-arg(value) out-arg */
-      *oarg_1 = (int)cs_cstmp_39;
+      *oarg_1 = (int)position;
 
    return 1;
    }
@@ -39,14 +39,14 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
 public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
 {
    try {
-      Aspose.Email.Calendar.Recurrences.DayPosition cs_cstmp_45;
+      Aspose.Email.Calendar.Recurrences.DayPosition position;
       object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
       // A handle that resolves to a different enum type returns 0, not -1.
       if (obj is Aspose.Email.Calendar.Recurrences.DayPosition)
       {
-         cs_cstmp_45 = (Aspose.Email.Calendar.Recurrences.DayPosition)obj;
+         position = (Aspose.Email.Calendar.Recurrences.DayPosition)obj;
       /* out-arg(value) out-arg */
-      *oarg_1 = (int)cs_cstmp_45;
+      *oarg_1 = (int)position;
 
       return 1;
       }

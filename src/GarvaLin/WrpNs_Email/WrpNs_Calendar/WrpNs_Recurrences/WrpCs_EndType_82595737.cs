@@ -21,9 +21,9 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
    // Null fails this test, so null returns 0 rather than a null result.
    if (dual is Aspose.Email.Calendar.Recurrences.EndType)
    {
-         Aspose.Email.Calendar.Recurrences.EndType cs_cstmp_40 = (Aspose.Email.Calendar.Recurrences.EndType)dual;
+         Aspose.Email.Calendar.Recurrences.EndType endType = (Aspose.Email.Calendar.Recurrences.EndType)dual;
       /* out-arg(value) out-arg */
-      *oarg_1 = (int)cs_cstmp_40;
+      *oarg_1 = (int)endType;
 
    return 1;
    }
@@ -39,14 +39,14 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
 public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
 {
    try {
-      Aspose.Email.Calendar.Recurrences.EndType cs_cstmp_46;
+      Aspose.Email.Calendar.Recurrences.EndType endType;
       object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
       // Returns 1 only when the object is exactly a boxed EndType.
       if (obj is Aspose.Email.Calendar.Recurrences.EndType)
       {
-         cs_cstmp_46 = (Aspose.Email.Calendar.Recurrences.EndType)obj;
+         endType = (Aspose.Email.Calendar.Recurrences.EndType)obj;
       /* out-arg(value) out-arg */
-      *oarg_1 = (int)cs_cstmp_46;
+      *oarg_1 = (int)endType;
 
       return 1;
       }

@@ -21,9 +21,9 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
    // Only a boxed Frequency matches; null and other types give 0.
    if (dual is Aspose.Email.Calendar.Recurrences.Frequency)
    {
-         Aspose.Email.Calendar.Recurrences.Frequency cs_cstmp_41 = (Aspose.Email.Calendar.Recurrences.Frequency)dual;
+         Aspose.Email.Calendar.Recurrences.Frequency frequency = (Aspose.Email.Calendar.Recurrences.Frequency)dual;
       /* out-arg(value) out-arg */
-      *oarg_1 = (int)cs_cstmp_41;
+      *oarg_1 = (int)frequency;
 
    return 1;
    }
@@ -39,14 +39,14 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
 public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
 {
    try {
-      Aspose.Email.Calendar.Recurrences.Frequency cs_cstmp_47;
+      Aspose.Email.Calendar.Recurrences.Frequency frequency;
       object obj = GenericMarshaler.ToNotNullInstance(iarg_0);
       // The handle must be non-null; a different type returns 0.
       if (obj is Aspose.Email.Calendar.Recurrences.Frequency)
       {
-         cs_cstmp_47 = (Aspose.Email.Calendar.Recurrences.Frequency)obj;
+         frequency = (Aspose.Email.Calendar.Recurrences.Frequency)obj;
       /* out-arg(value) out-arg */
-      *oarg_1 = (int)cs_cstmp_47;
+      *oarg_1 = (int)frequency;
 
       return 1;
       }

@@ -20,8 +20,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                RecurrenceRuleCollection ngArg_7B40BDE5 = (RecurrenceRuleCollection)GenericMarshaler.ToObjInstance(self);
-                RecurrenceRule r = ngArg_7B40BDE5.Add();
+                RecurrenceRuleCollection rules = (RecurrenceRuleCollection)GenericMarshaler.ToObjInstance(self);
+                RecurrenceRule r = rules.Add();
                 nint gen_r = GenericMarshaler.FromObjInstance(r);
                 return gen_r;
             }
@@ -48,9 +48,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                RecurrenceRuleCollection ngArg_7B40BDE5 = (RecurrenceRuleCollection)GenericMarshaler.ToObjInstance(self);
-                RecurrenceRule ngArg_23277A4E = (RecurrenceRule)(GenericMarshaler.ToObjInstance(iarg_0));
-                int r = ngArg_7B40BDE5.Add(ngArg_23277A4E);
+                RecurrenceRuleCollection rules = (RecurrenceRuleCollection)GenericMarshaler.ToObjInstance(self);
+                RecurrenceRule rule = (RecurrenceRule)(GenericMarshaler.ToObjInstance(iarg_0));
+                int r = rules.Add(rule);
                 return r;
             }
             catch (PyInterruptContextException)
@@ -72,16 +72,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                object woArg_908D2B0F = GenericMarshaler.ToDualGensInstance(iarg_0);
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null input counts as a successful cast, and the null is marshalled back as the
                 // output.
-                if (woArg_908D2B0F is null)
+                if (instance is null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(woArg_908D2B0F);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(instance);
                     return 1;
                 }
                 RecurrenceRuleCollection castObj;
-                if ((castObj = woArg_908D2B0F as RecurrenceRuleCollection) is not null)
+                if ((castObj = instance as RecurrenceRuleCollection) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(castObj);
                     return 1;

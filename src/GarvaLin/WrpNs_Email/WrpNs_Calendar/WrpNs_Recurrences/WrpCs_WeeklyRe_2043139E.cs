@@ -24,8 +24,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     (System.DateTime)(GenericMarshaler.ToDateTime(iarg_0)));
                 // FromNotNullInstance is used because a constructor result cannot be null.
-                nint r_Q = GenericMarshaler.FromNotNullInstance(r);
-                return r_Q;
+                nint handle = GenericMarshaler.FromNotNullInstance(r);
+                return handle;
             }
             catch (PyInterruptContextException)
             {
@@ -48,8 +48,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     iarg_0);
-                nint r_Q = GenericMarshaler.FromNotNullInstance(r);
-                return r_Q;
+                nint handle = GenericMarshaler.FromNotNullInstance(r);
+                return handle;
             }
             catch (PyInterruptContextException)
             {
@@ -72,8 +72,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     (System.DateTime)(GenericMarshaler.ToDateTime(iarg_0)), 
                     iarg_1);
-                nint r_Q = GenericMarshaler.FromNotNullInstance(r);
-                return r_Q;
+                nint handle = GenericMarshaler.FromNotNullInstance(r);
+                return handle;
             }
             catch (PyInterruptContextException)
             {
@@ -93,8 +93,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     (int)iarg_0, 
                     iarg_1);
-                nint r_Q = GenericMarshaler.FromNotNullInstance(r);
-                return r_Q;
+                nint handle = GenericMarshaler.FromNotNullInstance(r);
+                return handle;
             }
             catch (PyInterruptContextException)
             {
@@ -114,8 +114,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                WeeklyRecurrencePattern ngArg_F552E25F = (WeeklyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
-                var v = ngArg_F552E25F.StartDays;
+                WeeklyRecurrencePattern pattern = (WeeklyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                var v = pattern.StartDays;
                 nint gen_v = GenericMarshaler.FromObjInstance(v);
                 return gen_v;
             }
@@ -138,11 +138,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                WeeklyRecurrencePattern ngArg_F552E25F = (WeeklyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                WeeklyRecurrencePattern pattern = (WeeklyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
                 // The host variant is converted to an array, with PyInterrupt given as the origin
                 // for conversion errors, before it is assigned.
                 var value_genV = SiApiArray_8C9ECEC1.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
-                ngArg_F552E25F.StartDays = value_genV;
+                pattern.StartDays = value_genV;
             }
             catch (PyInterruptContextException)
             { }
@@ -159,14 +159,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                object woArg_908D2B0F = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (woArg_908D2B0F is null)
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (instance is null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(woArg_908D2B0F);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(instance);
                     return 1;
                 }
                 WeeklyRecurrencePattern castObj;
-                if ((castObj = woArg_908D2B0F as WeeklyRecurrencePattern) is not null)
+                if ((castObj = instance as WeeklyRecurrencePattern) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(castObj);
                     return 1;

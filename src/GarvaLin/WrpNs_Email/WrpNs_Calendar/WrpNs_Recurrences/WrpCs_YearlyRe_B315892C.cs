@@ -20,8 +20,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             try
             {
                 YearlyRecurrencePattern r = new YearlyRecurrencePattern();
-                nint r_C0 = GenericMarshaler.FromNotNullInstance(r);
-                return r_C0;
+                nint handle = GenericMarshaler.FromNotNullInstance(r);
+                return handle;
             }
             catch (PyInterruptContextException)
             {
@@ -45,8 +45,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                 YearlyRecurrencePattern r = new YearlyRecurrencePattern(
                     iarg_0, 
                     (CalendarMonth)iarg_1);
-                nint r_IQ = GenericMarshaler.FromNotNullInstance(r);
-                return r_IQ;
+                nint handle = GenericMarshaler.FromNotNullInstance(r);
+                return handle;
             }
             catch (PyInterruptContextException)
             {
@@ -70,8 +70,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                     (CalendarDay)iarg_0, 
                     (CalendarMonth)iarg_1,
                     (DayPosition)iarg_2);
-                nint r_MQ = GenericMarshaler.FromNotNullInstance(r);
-                return r_MQ;
+                nint handle = GenericMarshaler.FromNotNullInstance(r);
+                return handle;
             }
             catch (PyInterruptContextException)
             {
@@ -92,8 +92,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                YearlyRecurrencePattern ngArg_BA0F9D2C = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
-                CalendarDay v = ngArg_BA0F9D2C.StartDay;
+                YearlyRecurrencePattern pattern = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                CalendarDay v = pattern.StartDay;
                 return (int)v;
             }
             catch (PyInterruptContextException)
@@ -111,11 +111,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                YearlyRecurrencePattern ngArg_BA0F9D2C = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                YearlyRecurrencePattern pattern = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
                 // An int outside the defined CalendarDay members is still accepted by the cast;
                 // any validation is left to the property setter.
                 CalendarDay value_oV = (CalendarDay)iarg_0;
-                ngArg_BA0F9D2C.StartDay = value_oV;
+                pattern.StartDay = value_oV;
             }
             catch (PyInterruptContextException)
             { }
@@ -129,8 +129,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                YearlyRecurrencePattern ngArg_BA0F9D2C = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
-                int v = ngArg_BA0F9D2C.StartOffset;
+                YearlyRecurrencePattern pattern = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                int v = pattern.StartOffset;
                 return v;
             }
             catch (PyInterruptContextException)
@@ -151,9 +151,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                YearlyRecurrencePattern ngArg_BA0F9D2C = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                YearlyRecurrencePattern pattern = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
                 int value_IV = iarg_0;
-                ngArg_BA0F9D2C.StartOffset = value_IV;
+                pattern.StartOffset = value_IV;
             }
             catch (PyInterruptContextException)
             { }
@@ -167,8 +167,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                YearlyRecurrencePattern ngArg_BA0F9D2C = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
-                DayPosition v = ngArg_BA0F9D2C.StartPosition;
+                YearlyRecurrencePattern pattern = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                DayPosition v = pattern.StartPosition;
                 return (int)v;
             }
             catch (PyInterruptContextException)
@@ -189,9 +189,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                YearlyRecurrencePattern ngArg_BA0F9D2C = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                YearlyRecurrencePattern pattern = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
                 DayPosition value_oV = (DayPosition)iarg_0;
-                ngArg_BA0F9D2C.StartPosition = value_oV;
+                pattern.StartPosition = value_oV;
             }
             catch (PyInterruptContextException)
             { }
@@ -205,8 +205,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                YearlyRecurrencePattern ngArg_BA0F9D2C = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
-                CalendarMonth v = ngArg_BA0F9D2C.StartMonth;
+                YearlyRecurrencePattern pattern = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                CalendarMonth v = pattern.StartMonth;
                 return (int)v;
             }
             catch (PyInterruptContextException)
@@ -227,9 +227,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                YearlyRecurrencePattern ngArg_BA0F9D2C = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
+                YearlyRecurrencePattern pattern = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
                 CalendarMonth value_oV = (CalendarMonth)iarg_0;
-                ngArg_BA0F9D2C.StartMonth = value_oV;
+                pattern.StartMonth = value_oV;
             }
             catch (PyInterruptContextException)
             { }
@@ -247,14 +247,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
         {
             try
             {
-                object woArg_908D2B0F = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (woArg_908D2B0F is null)
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (instance is null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(woArg_908D2B0F);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(instance);
                     return 1;
                 }
                 YearlyRecurrencePattern castObj;
-                if ((castObj = woArg_908D2B0F as YearlyRecurrencePattern) is not null)
+                if ((castObj = instance as YearlyRecurrencePattern) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(castObj);
                     return 1;

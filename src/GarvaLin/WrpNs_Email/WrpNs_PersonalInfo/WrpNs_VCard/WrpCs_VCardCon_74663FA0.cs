@@ -23,9 +23,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -39,9 +39,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -55,9 +55,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -71,9 +71,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -87,9 +87,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -103,9 +103,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -119,9 +119,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -137,9 +137,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return false;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return false;
             }
         }
@@ -154,9 +154,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return false;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return false;
             }
         }
@@ -170,9 +170,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -186,9 +186,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -202,9 +202,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -218,9 +218,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -234,9 +234,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -250,9 +250,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -266,9 +266,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -282,9 +282,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -298,9 +298,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -314,9 +314,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -330,9 +330,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -346,9 +346,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -366,9 +366,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -385,9 +385,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -404,9 +404,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -423,9 +423,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -442,9 +442,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -461,9 +461,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -480,9 +480,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -499,9 +499,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -518,9 +518,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -537,9 +537,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -556,9 +556,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -575,9 +575,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -594,9 +594,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -613,9 +613,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -632,9 +632,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -651,9 +651,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -671,9 +671,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -691,9 +691,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -710,9 +710,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -729,9 +729,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -748,9 +748,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return IntPtr.Zero;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return IntPtr.Zero;
             }
         }
@@ -767,9 +767,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -797,9 +797,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return -1;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -821,9 +821,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return -1;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -837,9 +837,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return -1;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -854,9 +854,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return 0;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -871,9 +871,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
             {
                 return 0;
             }
-            catch (Exception e__4)
+            catch (Exception ex)
             {
-                ExchangeHost.ReportException(e__4);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

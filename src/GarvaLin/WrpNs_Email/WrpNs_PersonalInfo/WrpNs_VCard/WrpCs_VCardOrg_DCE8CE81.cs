@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using NsEmail = Aspose.Email.PersonalInfo.VCard;
+using NsVCard = Aspose.Email.PersonalInfo.VCard;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 {
@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			// exceptions are reported to the host first.
 			try
 			{
-				var instance = new NsEmail::VCardOrganization();
+				var instance = new NsVCard::VCardOrganization();
 				// FromNotNullInstance is used because a freshly constructed object can never be
 				// null here.
 				return GenericMarshaler.FromNotNullInstance(instance);
@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
 				string ret_val = __self.Title;
 				// The null check is left to FromString; PyInterrupt tells it where a failure
 				// during conversion is attributed.
@@ -67,7 +67,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			{
 				// A handle of another type makes this cast throw InvalidCastException, which is
 				// reported and leaves the object unchanged.
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
 				var value = GenericMarshaler.ToString(iarg_0);
 				__self.Title = value;
 			}
@@ -85,7 +85,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
 				string ret_val = __self.Role;
 				return GenericMarshaler.FromString(ret_val, PyExceptionOrigin.PyInterrupt);
 			}
@@ -105,7 +105,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
 				var value = GenericMarshaler.ToString(iarg_0);
 				__self.Role = value;
 			}
@@ -123,7 +123,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
 				// Logo may be null, so FromObjInstance rather than FromNotNullInstance is used to
 				// hand it back.
 				var ret_val = __self.Logo;
@@ -145,10 +145,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
 				// Cast before assigning, so a handle of the wrong type fails without touching
 				// Logo.
-				var value = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(iarg_0);
+				var value = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(iarg_0);
 				__self.Logo = value;
 			}
 			catch (PyInterruptContextException)
@@ -165,7 +165,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
 				// Agent may be null, so the nullable marshaling path is used.
 				var ret_val = __self.Agent;
 				return GenericMarshaler.FromObjInstance(ret_val);
@@ -186,8 +186,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
-				var value = (NsEmail::VCardAgent)GenericMarshaler.ToObjInstance(iarg_0);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var value = (NsVCard::VCardAgent)GenericMarshaler.ToObjInstance(iarg_0);
 				__self.Agent = value;
 			}
 			catch (PyInterruptContextException)
@@ -204,7 +204,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
 				string ret_val = __self.Organization;
 				return GenericMarshaler.FromString(ret_val, PyExceptionOrigin.PyInterrupt);
 			}
@@ -224,7 +224,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(self);
 				var value = GenericMarshaler.ToString(iarg_0);
 				__self.Organization = value;
 			}
@@ -254,7 +254,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 					return 1;
 				}
 
-				if (inst is NsEmail::VCardOrganization objTyped)
+				if (inst is NsVCard::VCardOrganization objTyped)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(objTyped);
 					return 1;
@@ -283,7 +283,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 				// CastAs resolves through ToNotNullInstance, so unlike CastTo it does not accept
 				// null as a match.
 				var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-				if (inst is NsEmail::VCardOrganization objTyped)
+				if (inst is NsVCard::VCardOrganization objTyped)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(objTyped);
 					return 1;
@@ -308,7 +308,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			try
 			{
 				var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-				return (inst is NsEmail::VCardOrganization) ? 1 : 0;
+				return (inst is NsVCard::VCardOrganization) ? 1 : 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -328,7 +328,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			{
 				// The direct cast throws on a mismatched type, and that failure is reported with a
 				// 0 result.
-				var inst = (NsEmail::VCardOrganization)GenericMarshaler.ToObjInstance(iarg_0);
+				var inst = (NsVCard::VCardOrganization)GenericMarshaler.ToObjInstance(iarg_0);
 				* oarg_1 = GenericMarshaler.FromObjInstance(inst);
 				return 1;
 			}
@@ -348,7 +348,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsEmail::VCardOrganization));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsVCard::VCardOrganization));
 				return 1;
 			}
 			catch (PyInterruptContextException)

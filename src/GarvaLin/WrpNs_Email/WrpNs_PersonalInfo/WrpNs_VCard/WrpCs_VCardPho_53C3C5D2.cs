@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using NsEmail = Aspose.Email.PersonalInfo.VCard;
+using NsVCard = Aspose.Email.PersonalInfo.VCard;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 {
@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var instance = new NsEmail::VCardPhoto();
+				var instance = new NsVCard::VCardPhoto();
 				return GenericMarshaler.FromNotNullInstance(instance);
 			}
 			catch (PyInterruptContextException)
@@ -38,7 +38,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(self);
 				var ret_val = __self.PhotoType;
 				// Returned as the enum's underlying int; 0 is also the error result, so the host
 				// cannot tell the two apart from this value alone.
@@ -60,10 +60,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(self);
 				// Casting an int to an enum never checks range, so any integer is stored even if
 				// it names no defined member.
-				var value = (NsEmail::VCardPhotoType)iarg_0;
+				var value = (NsVCard::VCardPhotoType)iarg_0;
 				__self.PhotoType = value;
 			}
 			catch (PyInterruptContextException)
@@ -80,7 +80,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(self);
 				byte[] ret_val = __self.Data;
 				// Data may be null; FromBytes is relied on to marshal that case.
 				return GenericMarshaler.FromBytes(ret_val);
@@ -101,7 +101,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(self);
 				// The converted array is assigned as is; any copying depends on ToBytes.
 				var value = GenericMarshaler.ToBytes(iarg_0);
 				__self.Data = value;
@@ -120,7 +120,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(self);
 				string ret_val = __self.Uri;
 				return GenericMarshaler.FromString(ret_val, PyExceptionOrigin.PyInterrupt);
 			}
@@ -140,7 +140,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(self);
 				var value = GenericMarshaler.ToString(iarg_0);
 				__self.Uri = value;
 			}
@@ -158,7 +158,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(self);
 				var ret_val = __self.ValueLocation;
 				return (int)ret_val;
 			}
@@ -178,10 +178,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(self);
 				// The same unchecked int-to-enum cast as PhotoType, so undefined values pass
 				// through.
-				var value = (NsEmail::VCardValueLocation)iarg_0;
+				var value = (NsVCard::VCardValueLocation)iarg_0;
 				__self.ValueLocation = value;
 			}
 			catch (PyInterruptContextException)
@@ -209,7 +209,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 					return 1;
 				}
 
-				if (inst is NsEmail::VCardPhoto objTyped)
+				if (inst is NsVCard::VCardPhoto objTyped)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(objTyped);
 					return 1;
@@ -235,7 +235,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			{
 				// Null input is not a match, because ToNotNullInstance resolves the handle.
 				var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-				if (inst is NsEmail::VCardPhoto objTyped)
+				if (inst is NsVCard::VCardPhoto objTyped)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(objTyped);
 					return 1;
@@ -260,7 +260,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			try
 			{
 				var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-				return (inst is NsEmail::VCardPhoto) ? 1 : 0;
+				return (inst is NsVCard::VCardPhoto) ? 1 : 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -280,7 +280,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			{
 				// A mismatched handle throws here, and the result is 0 after the exception is
 				// reported.
-				var inst = (NsEmail::VCardPhoto)GenericMarshaler.ToObjInstance(iarg_0);
+				var inst = (NsVCard::VCardPhoto)GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = GenericMarshaler.FromObjInstance(inst);
 				return 1;
 			}
@@ -300,7 +300,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsEmail::VCardPhoto));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsVCard::VCardPhoto));
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using NsEmail = Aspose.Email.PersonalInfo.VCard;
+using NsVCard = Aspose.Email.PersonalInfo.VCard;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 {
@@ -21,9 +21,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 				var inst = GenericMarshaler.ToDualGensInstance(iarg_0);
 				// Only a boxed VCardPhotoType matches; a boxed plain int fails the pattern and
 				// gives 0.
-				if (inst is NsEmail::VCardPhotoType enumTyped)
+				if (inst is NsVCard::VCardPhotoType enumTyped)
 				{
-					NsEmail::VCardPhotoType underTyped = enumTyped;
+					NsVCard::VCardPhotoType underTyped = enumTyped;
 					*oarg_1 = (int)underTyped;
 					return 1;
 				}
@@ -47,9 +47,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			try
 			{
 				var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-				if (inst is NsEmail::VCardPhotoType enumTyped)
+				if (inst is NsVCard::VCardPhotoType enumTyped)
 				{
-					NsEmail::VCardPhotoType underTyped = enumTyped;
+					NsVCard::VCardPhotoType underTyped = enumTyped;
 					*oarg_1 = (int)underTyped;
 					return 1;
 				}
@@ -73,7 +73,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			try
 			{
 				var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-				return (inst is NsEmail::VCardPhotoType) ? 1 : 0;
+				return (inst is NsVCard::VCardPhotoType) ? 1 : 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -91,7 +91,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				*oarg_1 = (int)(NsEmail::VCardPhotoType)GenericMarshaler.ToObjInstance(iarg_0);
+				*oarg_1 = (int)(NsVCard::VCardPhotoType)GenericMarshaler.ToObjInstance(iarg_0);
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -112,7 +112,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			{
 				// Any int is accepted; for example, 99 becomes an enum value with no named member
 				// and is still boxed.
-				var underTyped = (NsEmail::VCardPhotoType)self;
+				var underTyped = (NsVCard::VCardPhotoType)self;
 				*oarg_0 = GenericMarshaler.FromObjInstance(underTyped);
 				return 1;
 			}
@@ -132,7 +132,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsEmail::VCardPhotoType));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsVCard::VCardPhotoType));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -153,7 +153,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			{
 				// GetType on the enum value always yields typeof(VCardPhotoType), whatever self
 				// holds.
-				var underTyped = (NsEmail::VCardPhotoType)self;
+				var underTyped = (NsVCard::VCardPhotoType)self;
 				*oarg_0 = GenericMarshaler.FromObjInstance(underTyped.GetType());
 				return 1;
 			}

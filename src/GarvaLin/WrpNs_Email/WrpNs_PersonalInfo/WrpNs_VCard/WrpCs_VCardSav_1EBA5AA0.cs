@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using NsEmail = Aspose.Email.PersonalInfo.VCard;
+using NsVCard = Aspose.Email.PersonalInfo.VCard;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 {
@@ -20,7 +20,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var instance = new NsEmail::VCardSaveOptions();
+				var instance = new NsVCard::VCardSaveOptions();
 				return GenericMarshaler.FromNotNullInstance(instance);
 			}
 			catch (PyInterruptContextException)
@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			{
 				// The version int is cast without range checks; Convert.ToBoolean maps any nonzero
 				// int to true, for example 2 becomes true.
-				var instance = new NsEmail::VCardSaveOptions((NsEmail::VCardVersion)iarg_0, Convert.ToBoolean(iarg_1));
+				var instance = new NsVCard::VCardSaveOptions((NsVCard::VCardVersion)iarg_0, Convert.ToBoolean(iarg_1));
 				return GenericMarshaler.FromNotNullInstance(instance);
 			}
 			catch (PyInterruptContextException)
@@ -60,7 +60,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var instance = new NsEmail::VCardSaveOptions((NsEmail::VCardVersion)iarg_0);
+				var instance = new NsVCard::VCardSaveOptions((NsVCard::VCardVersion)iarg_0);
 				return GenericMarshaler.FromNotNullInstance(instance);
 			}
 			catch (PyInterruptContextException)
@@ -79,7 +79,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardSaveOptions)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardSaveOptions)GenericMarshaler.ToObjInstance(self);
 				bool ret_val = __self.UseExtensions;
 				// Booleans cross as 1 or 0; 0 is also the error result.
 				return Convert.ToInt32(ret_val);
@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardSaveOptions)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardSaveOptions)GenericMarshaler.ToObjInstance(self);
 				// Any nonzero value turns extensions on.
 				var value = Convert.ToBoolean(iarg_0);
 				__self.UseExtensions = value;
@@ -119,7 +119,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardSaveOptions)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardSaveOptions)GenericMarshaler.ToObjInstance(self);
 				var ret_val = __self.PreferredTextEncoding;
 				// The encoding is passed to the host as a string form via StrCodeWrapper, not as
 				// an object handle.
@@ -141,7 +141,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				var __self = (NsEmail::VCardSaveOptions)GenericMarshaler.ToObjInstance(self);
+				var __self = (NsVCard::VCardSaveOptions)GenericMarshaler.ToObjInstance(self);
 				// The host supplies the encoding as a string that ToEncoding resolves; a failed
 				// lookup is reported and leaves the property unchanged.
 				var value = StrCodeWrapper.ToEncoding(iarg_0);
@@ -163,7 +163,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			{
 				// This returns the object held by the static Default property, so changes made
 				// through the handle act on whatever that property returns.
-				var ret_val = NsEmail::VCardSaveOptions.Default;
+				var ret_val = NsVCard::VCardSaveOptions.Default;
 				return GenericMarshaler.FromObjInstance(ret_val);
 			}
 			catch (PyInterruptContextException)
@@ -193,7 +193,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 					return 1;
 				}
 
-				if (inst is NsEmail::VCardSaveOptions objTyped)
+				if (inst is NsVCard::VCardSaveOptions objTyped)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(objTyped);
 					return 1;
@@ -219,7 +219,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			{
 				// Non-null resolution means null never matches in CastAs.
 				var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-				if (inst is NsEmail::VCardSaveOptions objTyped)
+				if (inst is NsVCard::VCardSaveOptions objTyped)
 				{
 					*oarg_1 = GenericMarshaler.FromObjInstance(objTyped);
 					return 1;
@@ -244,7 +244,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			try
 			{
 				var inst = GenericMarshaler.ToNotNullInstance(iarg_0);
-				return (inst is NsEmail::VCardSaveOptions) ? 1 : 0;
+				return (inst is NsVCard::VCardSaveOptions) ? 1 : 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -263,7 +263,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 			try
 			{
 				// A wrong-type handle throws, and the result is 0 after the exception is reported.
-				var inst = (NsEmail::VCardSaveOptions)GenericMarshaler.ToObjInstance(iarg_0);
+				var inst = (NsVCard::VCardSaveOptions)GenericMarshaler.ToObjInstance(iarg_0);
 				*oarg_1 = GenericMarshaler.FromObjInstance(inst);
 				return 1;
 			}
@@ -283,7 +283,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
 		{
 			try
 			{
-				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsEmail::VCardSaveOptions));
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsVCard::VCardSaveOptions));
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -165,7 +165,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         /// For example, 99 boxes as an undefined VCardUrlType.
         /// </summary>
         public static unsafe int btp_AsUniEnum(int self, nint* otp) {
-            try { VCardUrlType _ienm = (VCardUrlType)self; *otp = GenericMarshaler.FromObjInstance((object)_ienm); return 1;
+            try { VCardUrlType enumValue = (VCardUrlType)self; *otp = GenericMarshaler.FromObjInstance((object)enumValue); return 1;
             } catch (PyInterruptContextException) { return 0; } catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
         }
 
@@ -178,7 +178,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         /// GetType on the enum value always yields typeof(VCardUrlType), whatever the number is.
         /// </summary>
         public static unsafe int btp_GetType(int self, nint* otp) {
-            try { VCardUrlType _ienm = (VCardUrlType)self; *otp = GenericMarshaler.FromObjInstance(_ienm.GetType()); return 1;
+            try { VCardUrlType enumValue = (VCardUrlType)self; *otp = GenericMarshaler.FromObjInstance(enumValue.GetType()); return 1;
             } catch (PyInterruptContextException) { return 0; } catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
         }   
     }
@@ -298,7 +298,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         /// No range check is made on the value, so any int becomes a VCardValueLocation.
         /// </summary>
         public static unsafe int btp_AsUniEnum(int self, nint* otp) {
-            try { VCardValueLocation _ienm = (VCardValueLocation)self; *otp = GenericMarshaler.FromObjInstance((object)_ienm); return 1;
+            try { VCardValueLocation enumValue = (VCardValueLocation)self; *otp = GenericMarshaler.FromObjInstance((object)enumValue); return 1;
             } catch (PyInterruptContextException) { return 0; } catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
         }
 
@@ -308,7 +308,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
         
         public static unsafe int btp_GetType(int self, nint* otp) {
-            try { VCardValueLocation _ienm = (VCardValueLocation)self; *otp = GenericMarshaler.FromObjInstance(_ienm.GetType()); return 1;
+            try { VCardValueLocation enumValue = (VCardValueLocation)self; *otp = GenericMarshaler.FromObjInstance(enumValue.GetType()); return 1;
             } catch (PyInterruptContextException) { return 0; } catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
         }   
     }
@@ -352,7 +352,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         /// Undefined ints pass through this conversion unchanged.
         /// </summary>
         public static unsafe int btp_AsUniEnum(int self, nint* otp) {
-            try { VCardVersion _ienm = (VCardVersion)self; *otp = GenericMarshaler.FromObjInstance((object)_ienm); return 1;
+            try { VCardVersion enumValue = (VCardVersion)self; *otp = GenericMarshaler.FromObjInstance((object)enumValue); return 1;
             } catch (PyInterruptContextException) { return 0; } catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
         }
 
@@ -362,7 +362,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo.WrpNs_VCard
         }
         
         public static unsafe int btp_GetType(int self, nint* otp) {
-            try { VCardVersion _ienm = (VCardVersion)self; *otp = GenericMarshaler.FromObjInstance(_ienm.GetType()); return 1;
+            try { VCardVersion enumValue = (VCardVersion)self; *otp = GenericMarshaler.FromObjInstance(enumValue.GetType()); return 1;
             } catch (PyInterruptContextException) { return 0; } catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
         }   
     }

@@ -118,7 +118,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Mbox
             {
                 object apiObjInstance = GenericMarshaler.ToVarInstance(arg_0);
                 if (apiObjInstance == null) { { *argOut_1 = GenericMarshaler.FromObjInstance(apiObjInstance).ToPointer(); return 1; } }
-                if (apiObjInstance is MboxLoadOptions) { System.IntPtr ptr_st2id = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Mbox.MboxLoadOptions)apiObjInstance)); { *argOut_1 = ptr_st2id.ToPointer(); return 1; } }
+                if (apiObjInstance is MboxLoadOptions) { System.IntPtr handle = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Mbox.MboxLoadOptions)apiObjInstance)); { *argOut_1 = handle.ToPointer(); return 1; } }
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -140,7 +140,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Mbox
             try
             {
                 object apiObjInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (apiObjInstance is MboxLoadOptions) { System.IntPtr ptr_st2id = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Mbox.MboxLoadOptions)apiObjInstance)); { *argOut_1 = ptr_st2id.ToPointer(); return 1; } }
+                if (apiObjInstance is MboxLoadOptions) { System.IntPtr handle = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Mbox.MboxLoadOptions)apiObjInstance)); { *argOut_1 = handle.ToPointer(); return 1; } }
                 return 0;
             }
             catch (PyInterruptContextException)

@@ -124,7 +124,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Nsf
             {
                 object apiObjInstance = GenericMarshaler.ToVarInstance(arg_0);
                 if (apiObjInstance == null) { { *argOut_1 = GenericMarshaler.FromObjInstance(apiObjInstance).ToPointer(); return 1; } }
-                if (apiObjInstance is Aspose.Email.Storage.Nsf.NotesStorageFacility) { System.IntPtr ptr_st2id = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Nsf.NotesStorageFacility)apiObjInstance)); { *argOut_1 = ptr_st2id.ToPointer(); return 1; } }
+                if (apiObjInstance is Aspose.Email.Storage.Nsf.NotesStorageFacility) { System.IntPtr handle = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Nsf.NotesStorageFacility)apiObjInstance)); { *argOut_1 = handle.ToPointer(); return 1; } }
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -146,7 +146,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Nsf
             try
             {
                 object apiObjInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (apiObjInstance is Aspose.Email.Storage.Nsf.NotesStorageFacility) { System.IntPtr ptr_st2id = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Nsf.NotesStorageFacility)apiObjInstance)); { *argOut_1 = ptr_st2id.ToPointer(); return 1; } }
+                if (apiObjInstance is Aspose.Email.Storage.Nsf.NotesStorageFacility) { System.IntPtr handle = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Nsf.NotesStorageFacility)apiObjInstance)); { *argOut_1 = handle.ToPointer(); return 1; } }
                 return 0;
             }
             catch (PyInterruptContextException)

@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Nsf
             {
                 object apiObjInstance = GenericMarshaler.ToVarInstance(arg_0);
                 if (apiObjInstance == null) { { *argOut_1 = GenericMarshaler.FromObjInstance(apiObjInstance).ToPointer(); return 1; } }
-                if (apiObjInstance is NsfLoadOptions) { System.IntPtr ptr_st2id = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Nsf.NsfLoadOptions)apiObjInstance)); { *argOut_1 = ptr_st2id.ToPointer(); return 1; } }
+                if (apiObjInstance is NsfLoadOptions) { System.IntPtr handle = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Nsf.NsfLoadOptions)apiObjInstance)); { *argOut_1 = handle.ToPointer(); return 1; } }
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -65,7 +65,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Nsf
             try
             {
                 object apiObjInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (apiObjInstance is NsfLoadOptions) { System.IntPtr ptr_st2id = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Nsf.NsfLoadOptions)apiObjInstance)); { *argOut_1 = ptr_st2id.ToPointer(); return 1; } }
+                if (apiObjInstance is NsfLoadOptions) { System.IntPtr handle = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Nsf.NsfLoadOptions)apiObjInstance)); { *argOut_1 = handle.ToPointer(); return 1; } }
                 return 0;
             }
             catch (PyInterruptContextException)

@@ -305,7 +305,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Olm
             {
                 object apiObjInstance = GenericMarshaler.ToVarInstance(arg_0);
                 if (apiObjInstance == null) { { *argOut_1 = GenericMarshaler.FromObjInstance(apiObjInstance).ToPointer(); return 1; } }
-                if (apiObjInstance is Aspose.Email.Storage.Olm.OlmStorage) { System.IntPtr ptr_st2id = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Olm.OlmStorage)apiObjInstance)); { *argOut_1 = ptr_st2id.ToPointer(); return 1; } }
+                if (apiObjInstance is Aspose.Email.Storage.Olm.OlmStorage) { System.IntPtr handle = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Olm.OlmStorage)apiObjInstance)); { *argOut_1 = handle.ToPointer(); return 1; } }
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -328,7 +328,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Olm
             try
             {
                 object apiObjInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (apiObjInstance is Aspose.Email.Storage.Olm.OlmStorage) { System.IntPtr ptr_st2id = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Olm.OlmStorage)apiObjInstance)); { *argOut_1 = ptr_st2id.ToPointer(); return 1; } }
+                if (apiObjInstance is Aspose.Email.Storage.Olm.OlmStorage) { System.IntPtr handle = GenericMarshaler.FromObjInstance(((Aspose.Email.Storage.Olm.OlmStorage)apiObjInstance)); { *argOut_1 = handle.ToPointer(); return 1; } }
                 return 0;
             }
             catch (PyInterruptContextException)

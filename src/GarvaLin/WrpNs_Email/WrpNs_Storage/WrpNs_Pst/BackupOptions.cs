@@ -1,9 +1,9 @@
 using global::System;
 using global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using gims = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 #region CS_wrp_usings
-using pwgop = Aspose.WrpGen.Interop;
+using w = Aspose.WrpGen.Interop;
 #endregion
 
 #region WrpNsEmail
@@ -37,11 +37,11 @@ namespace WrpNs_Pst
             {
                 // Unlike the class bridges, null gets no special case: it fails the as-cast and
                 // returns 0.
-                object? ies1 = gims.ToDualGensInstance(iarg_0);
+                object? instance = Marshaler.ToDualGensInstance(iarg_0);
                 {
                     // The nullable as-cast unboxes only a boxed BackupOptions; a boxed plain int
                     // does not match.
-                    var i1 = ies1 as global::Aspose.Email.Storage.Pst.BackupOptions?; if (i1 is not null)
+                    var i1 = instance as global::Aspose.Email.Storage.Pst.BackupOptions?; if (i1 is not null)
                     {
                         global::Aspose.Email.Storage.Pst.BackupOptions i2 = (global::Aspose.Email.Storage.Pst.BackupOptions)i1;
                         *oarg_1 = (int)i2;
@@ -73,8 +73,8 @@ namespace WrpNs_Pst
             try
             {
                 // Null input is rejected here.
-                object? ies1 = gims.ToNotNullInstance(iarg_0);
-                var i1 = ies1 as global::Aspose.Email.Storage.Pst.BackupOptions?; if (i1 is not null)
+                object? instance = Marshaler.ToNotNullInstance(iarg_0);
+                var i1 = instance as global::Aspose.Email.Storage.Pst.BackupOptions?; if (i1 is not null)
                 {
                     global::Aspose.Email.Storage.Pst.BackupOptions i2 = (global::Aspose.Email.Storage.Pst.BackupOptions)i1;
                     *oarg_1 = (int)i2;
@@ -103,7 +103,7 @@ namespace WrpNs_Pst
         {
             try
             {
-                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.BackupOptions) ? 1 : default;
+                return (Marshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.BackupOptions) ? 1 : default;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -127,7 +127,7 @@ namespace WrpNs_Pst
             // is checked.
             try
             {
-                *oarg_1 = (int)(global::Aspose.Email.Storage.Pst.BackupOptions)gims.ToObjInstance(iarg_0);
+                *oarg_1 = (int)(global::Aspose.Email.Storage.Pst.BackupOptions)Marshaler.ToObjInstance(iarg_0);
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -158,7 +158,7 @@ namespace WrpNs_Pst
             {
                 global::Aspose.Email.Storage.Pst.BackupOptions i1 =
                     (global::Aspose.Email.Storage.Pst.BackupOptions)self;
-                *oarg_0 = gims.FromObjInstance((Enum)i1);
+                *oarg_0 = Marshaler.FromObjInstance((Enum)i1);
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -188,7 +188,7 @@ namespace WrpNs_Pst
         {
             try
             {
-                *oarg_0 = gims.FromObjInstance(typeof(global::Aspose.Email.Storage.Pst.BackupOptions));
+                *oarg_0 = Marshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.Pst.BackupOptions));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -218,7 +218,7 @@ namespace WrpNs_Pst
             {
                 global::Aspose.Email.Storage.Pst.BackupOptions i1 =
                     (global::Aspose.Email.Storage.Pst.BackupOptions)self;
-                *oarg_0 = gims.FromObjInstance(i1.GetType());
+                *oarg_0 = Marshaler.FromObjInstance(i1.GetType());
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -258,10 +258,10 @@ namespace WrpNs_Pst
             try
             {
                 // Null has no special case here and ends with 0.
-                object? ies1 = gims.ToDualGensInstance(iarg_0);
+                object? instance = Marshaler.ToDualGensInstance(iarg_0);
                 {
                     // Matches only a boxed FileFormatVersion, not a plain int.
-                    var i1 = ies1 as global::Aspose.Email.Storage.Pst.FileFormatVersion?; if (i1 is not null)
+                    var i1 = instance as global::Aspose.Email.Storage.Pst.FileFormatVersion?; if (i1 is not null)
                     {
                         global::Aspose.Email.Storage.Pst.FileFormatVersion i2 = (global::Aspose.Email.Storage.Pst.FileFormatVersion)i1;
                         *oarg_1 = (int)i2;
@@ -293,8 +293,8 @@ namespace WrpNs_Pst
             try
             {
                 // Null input is rejected here.
-                object? ies1 = gims.ToNotNullInstance(iarg_0);
-                var i1 = ies1 as global::Aspose.Email.Storage.Pst.FileFormatVersion?; if (i1 is not null)
+                object? instance = Marshaler.ToNotNullInstance(iarg_0);
+                var i1 = instance as global::Aspose.Email.Storage.Pst.FileFormatVersion?; if (i1 is not null)
                 {
                     global::Aspose.Email.Storage.Pst.FileFormatVersion i2 = (global::Aspose.Email.Storage.Pst.FileFormatVersion)i1;
                     *oarg_1 = (int)i2;
@@ -323,7 +323,7 @@ namespace WrpNs_Pst
         {
             try
             {
-                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.FileFormatVersion) ? 1 : default;
+                return (Marshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Pst.FileFormatVersion) ? 1 : default;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -348,7 +348,7 @@ namespace WrpNs_Pst
         {
             try
             {
-                *oarg_1 = (int)(global::Aspose.Email.Storage.Pst.FileFormatVersion)gims.ToObjInstance(iarg_0);
+                *oarg_1 = (int)(global::Aspose.Email.Storage.Pst.FileFormatVersion)Marshaler.ToObjInstance(iarg_0);
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -379,7 +379,7 @@ namespace WrpNs_Pst
             {
                 global::Aspose.Email.Storage.Pst.FileFormatVersion i1 =
                     (global::Aspose.Email.Storage.Pst.FileFormatVersion)self;
-                *oarg_0 = gims.FromObjInstance((Enum)i1);
+                *oarg_0 = Marshaler.FromObjInstance((Enum)i1);
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -409,7 +409,7 @@ namespace WrpNs_Pst
         {
             try
             {
-                *oarg_0 = gims.FromObjInstance(typeof(global::Aspose.Email.Storage.Pst.FileFormatVersion));
+                *oarg_0 = Marshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.Pst.FileFormatVersion));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -438,7 +438,7 @@ namespace WrpNs_Pst
             {
                 global::Aspose.Email.Storage.Pst.FileFormatVersion i1 =
                     (global::Aspose.Email.Storage.Pst.FileFormatVersion)self;
-                *oarg_0 = gims.FromObjInstance(i1.GetType());
+                *oarg_0 = Marshaler.FromObjInstance(i1.GetType());
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

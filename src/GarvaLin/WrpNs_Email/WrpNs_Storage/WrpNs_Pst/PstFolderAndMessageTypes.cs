@@ -40,9 +40,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                { if (iii_0 == null) { *oarg_1 = GenericMarshaler.FromObjInstance(iii_0); return 1; } }
-                { global::Aspose.Email.Storage.Pst.FolderInfoCollection hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.FolderInfoCollection; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                { if (instance == null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } }
+                { global::Aspose.Email.Storage.Pst.FolderInfoCollection castObj = instance as global::Aspose.Email.Storage.Pst.FolderInfoCollection; if (castObj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(castObj); return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -62,8 +62,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
             {
                 // ToNotNullInstance is used here, so a null handle never reaches the `as` test
                 // below. A 0 result therefore means a live object of another type.
-                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                { global::Aspose.Email.Storage.Pst.FolderInfoCollection hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.FolderInfoCollection; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
+                object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+                { global::Aspose.Email.Storage.Pst.FolderInfoCollection castObj = instance as global::Aspose.Email.Storage.Pst.FolderInfoCollection; if (castObj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(castObj); return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -147,8 +147,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                { if (iii_0 is global::Aspose.Email.Storage.Pst.FolderKind) { global::Aspose.Email.Storage.Pst.FolderKind hp_obj = (global::Aspose.Email.Storage.Pst.FolderKind) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                { if (instance is global::Aspose.Email.Storage.Pst.FolderKind) { global::Aspose.Email.Storage.Pst.FolderKind castObj = (global::Aspose.Email.Storage.Pst.FolderKind) instance; *oarg_1 = (int) castObj; return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -166,8 +166,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                { if (iii_0 is global::Aspose.Email.Storage.Pst.FolderKind) { global::Aspose.Email.Storage.Pst.FolderKind hp_obj = (global::Aspose.Email.Storage.Pst.FolderKind) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
+                object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+                { if (instance is global::Aspose.Email.Storage.Pst.FolderKind) { global::Aspose.Email.Storage.Pst.FolderKind castObj = (global::Aspose.Email.Storage.Pst.FolderKind) instance; *oarg_1 = (int) castObj; return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -445,9 +445,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                { if (iii_0 == null) { *oarg_1 = GenericMarshaler.FromObjInstance(iii_0); return 1; } }
-                { global::Aspose.Email.Storage.Pst.ItemMovedEventArgs hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.ItemMovedEventArgs; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                { if (instance == null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } }
+                { global::Aspose.Email.Storage.Pst.ItemMovedEventArgs castObj = instance as global::Aspose.Email.Storage.Pst.ItemMovedEventArgs; if (castObj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(castObj); return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -465,8 +465,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                { global::Aspose.Email.Storage.Pst.ItemMovedEventArgs hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.ItemMovedEventArgs; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
+                object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+                { global::Aspose.Email.Storage.Pst.ItemMovedEventArgs castObj = instance as global::Aspose.Email.Storage.Pst.ItemMovedEventArgs; if (castObj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(castObj); return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -543,8 +543,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                { if (iii_0 is global::Aspose.Email.Storage.Pst.MapiImportance) { global::Aspose.Email.Storage.Pst.MapiImportance hp_obj = (global::Aspose.Email.Storage.Pst.MapiImportance) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                { if (instance is global::Aspose.Email.Storage.Pst.MapiImportance) { global::Aspose.Email.Storage.Pst.MapiImportance castObj = (global::Aspose.Email.Storage.Pst.MapiImportance) instance; *oarg_1 = (int) castObj; return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -562,8 +562,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                { if (iii_0 is global::Aspose.Email.Storage.Pst.MapiImportance) { global::Aspose.Email.Storage.Pst.MapiImportance hp_obj = (global::Aspose.Email.Storage.Pst.MapiImportance) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
+                object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+                { if (instance is global::Aspose.Email.Storage.Pst.MapiImportance) { global::Aspose.Email.Storage.Pst.MapiImportance castObj = (global::Aspose.Email.Storage.Pst.MapiImportance) instance; *oarg_1 = (int) castObj; return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -679,8 +679,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                { if (iii_0 is global::Aspose.Email.Storage.Pst.MapiSensitivity) { global::Aspose.Email.Storage.Pst.MapiSensitivity hp_obj = (global::Aspose.Email.Storage.Pst.MapiSensitivity) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                { if (instance is global::Aspose.Email.Storage.Pst.MapiSensitivity) { global::Aspose.Email.Storage.Pst.MapiSensitivity castObj = (global::Aspose.Email.Storage.Pst.MapiSensitivity) instance; *oarg_1 = (int) castObj; return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -698,8 +698,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                { if (iii_0 is global::Aspose.Email.Storage.Pst.MapiSensitivity) { global::Aspose.Email.Storage.Pst.MapiSensitivity hp_obj = (global::Aspose.Email.Storage.Pst.MapiSensitivity) iii_0; *oarg_1 = (int) hp_obj; return 1; } }
+                object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+                { if (instance is global::Aspose.Email.Storage.Pst.MapiSensitivity) { global::Aspose.Email.Storage.Pst.MapiSensitivity castObj = (global::Aspose.Email.Storage.Pst.MapiSensitivity) instance; *oarg_1 = (int) castObj; return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -869,9 +869,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                { if (iii_0 == null) { *oarg_1 = GenericMarshaler.FromObjInstance(iii_0); return 1; } }
-                { global::Aspose.Email.Storage.Pst.MessageAddedEventArgs hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.MessageAddedEventArgs; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                { if (instance == null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } }
+                { global::Aspose.Email.Storage.Pst.MessageAddedEventArgs castObj = instance as global::Aspose.Email.Storage.Pst.MessageAddedEventArgs; if (castObj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(castObj); return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -889,8 +889,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                { global::Aspose.Email.Storage.Pst.MessageAddedEventArgs hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.MessageAddedEventArgs; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
+                object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+                { global::Aspose.Email.Storage.Pst.MessageAddedEventArgs castObj = instance as global::Aspose.Email.Storage.Pst.MessageAddedEventArgs; if (castObj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(castObj); return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -984,9 +984,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                { if (iii_0 == null) { *oarg_1 = GenericMarshaler.FromObjInstance(iii_0); return 1; } }
-                { global::Aspose.Email.Storage.Pst.MessageInfoCollection hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.MessageInfoCollection; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
+                object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                { if (instance == null) { *oarg_1 = GenericMarshaler.FromObjInstance(instance); return 1; } }
+                { global::Aspose.Email.Storage.Pst.MessageInfoCollection castObj = instance as global::Aspose.Email.Storage.Pst.MessageInfoCollection; if (castObj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(castObj); return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -1004,8 +1004,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                object iii_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                { global::Aspose.Email.Storage.Pst.MessageInfoCollection hp_obj = iii_0 as global::Aspose.Email.Storage.Pst.MessageInfoCollection; if (hp_obj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(hp_obj); return 1; } }
+                object instance = GenericMarshaler.ToNotNullInstance(iarg_0);
+                { global::Aspose.Email.Storage.Pst.MessageInfoCollection castObj = instance as global::Aspose.Email.Storage.Pst.MessageInfoCollection; if (castObj != null) { *oarg_1 = GenericMarshaler.FromObjInstance(castObj); return 1; } }
                 return 0;
             }
             catch(PyInterruptContextException)

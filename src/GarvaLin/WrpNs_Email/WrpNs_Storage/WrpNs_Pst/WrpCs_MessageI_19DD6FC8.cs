@@ -1,15 +1,15 @@
 using Aspose.WrpGen.Interop;
 using System;
 using Ref = System.Reflection;
-using Cls = System.Runtime.InteropServices;
-using Ins = System.Runtime.CompilerServices;
+using SRI = System.Runtime.InteropServices;
+using RCS = System.Runtime.CompilerServices;
 using IO = System.IO;
 using IC = System.ComponentModel;
 using Net = System.Net;
 using Exp = System.Linq.Expressions;
 using Gen = System.Collections.Generic;
 using Txt = System.Globalization;
-using Snd = System.Threading;
+using Thr = System.Threading;
 using Drw = System.Drawing;
 using Mat = System.Math;
 using RIO = System.Runtime.InteropServices;

@@ -1,15 +1,15 @@
 using Aspose.WrpGen.Interop;
 using System;
 using Ref = System.Reflection;
-using Cls = System.Runtime.InteropServices;
-using Ins = System.Runtime.CompilerServices;
+using SRI = System.Runtime.InteropServices;
+using RCS = System.Runtime.CompilerServices;
 using IO = System.IO;
 using IC = System.ComponentModel;
 using Net = System.Net;
 using Exp = System.Linq.Expressions;
 using Gen = System.Collections.Generic;
 using Txt = System.Globalization;
-using Snd = System.Threading;
+using Thr = System.Threading;
 using Drw = System.Drawing;
 using Mat = System.Math;
 using RIO = System.Runtime.InteropServices;
@@ -48,7 +48,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         /// Marshalled as a one-byte bool; false also means failure, so an invalid password and an
         /// error look alike unless the host checks its error state.
         /// </summary>
-        [return: Cls::MarshalAs(Cls::UnmanagedType.I1)]
+        [return: SRI::MarshalAs(SRI::UnmanagedType.I1)]
         public static unsafe bool call_000_IsPasswordValid(nint arg_self, PyStringArg* arg_0)
         {
             try
@@ -168,7 +168,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         /// Returns false on failure, which cannot be told apart from an unprotected store without
         /// checking the host's error state.
         /// </summary>
-        [return: Cls::MarshalAs(Cls::UnmanagedType.I1)]
+        [return: SRI::MarshalAs(SRI::UnmanagedType.I1)]
         public static bool get_IsPasswordProtected(nint arg_self)
         {
             try

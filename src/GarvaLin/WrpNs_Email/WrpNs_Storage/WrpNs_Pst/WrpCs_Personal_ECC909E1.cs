@@ -177,8 +177,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                Aspose.Email.Storage.Pst.PersonalStorage rslf = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(rslf.EnumerateMessages(GenericMarshaler.ToString(iarg_0)));
+                Aspose.Email.Storage.Pst.PersonalStorage storage = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(storage.EnumerateMessages(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -191,8 +191,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                Aspose.Email.Storage.Pst.PersonalStorage rslf = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(rslf.EnumerateMessages(GenericMarshaler.ToString(iarg_0), iarg_1, iarg_2));
+                Aspose.Email.Storage.Pst.PersonalStorage storage = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(storage.EnumerateMessages(GenericMarshaler.ToString(iarg_0), iarg_1, iarg_2));
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -478,8 +478,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                Aspose.Email.Storage.Pst.PersonalStorage rslf = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(rslf.FindSubfolders(GenericMarshaler.ToString(iarg_0)));
+                Aspose.Email.Storage.Pst.PersonalStorage storage = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(storage.FindSubfolders(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -489,8 +489,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                Aspose.Email.Storage.Pst.PersonalStorage rslf = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(rslf.FindMessages(GenericMarshaler.ToString(iarg_0)));
+                Aspose.Email.Storage.Pst.PersonalStorage storage = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(storage.FindMessages(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -504,8 +504,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                Aspose.Email.Storage.Pst.PersonalStorage rslf = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(rslf.FindAndExtractSoftDeletedItems());
+                Aspose.Email.Storage.Pst.PersonalStorage storage = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(storage.FindAndExtractSoftDeletedItems());
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -515,8 +515,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
         {
             try
             {
-                Aspose.Email.Storage.Pst.PersonalStorage rslf = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(rslf.FindAndEnumerateSoftDeletedItems());
+                Aspose.Email.Storage.Pst.PersonalStorage storage = (Aspose.Email.Storage.Pst.PersonalStorage)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(storage.FindAndEnumerateSoftDeletedItems());
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }

@@ -1,9 +1,9 @@
 using global::System;
 using global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using gims = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 #region CS_wrp_usings
-using pwgop = Aspose.WrpGen.Interop;
+using w = Aspose.WrpGen.Interop;
 #endregion
 
 #region WrpNsEmail
@@ -34,7 +34,7 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                return gims.FromNotNullInstance(new global::Aspose.Email.Storage.Zimbra.TgzReader(gims.ToString(iarg_0)));
+                return Marshaler.FromNotNullInstance(new global::Aspose.Email.Storage.Zimbra.TgzReader(Marshaler.ToString(iarg_0)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -60,7 +60,7 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                return gims.FromNotNullInstance(new global::Aspose.Email.Storage.Zimbra.TgzReader(WrpStream.ToProtoStream(iarg_0)));
+                return Marshaler.FromNotNullInstance(new global::Aspose.Email.Storage.Zimbra.TgzReader(WrpStream.ToProtoStream(iarg_0)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -88,7 +88,7 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                ((global::Aspose.Email.Storage.Zimbra.TgzReader)gims.ToObjInstance(self)).ExportTo(gims.ToString(iarg_0));
+                ((global::Aspose.Email.Storage.Zimbra.TgzReader)Marshaler.ToObjInstance(self)).ExportTo(Marshaler.ToString(iarg_0));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -113,7 +113,7 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                return ((global::Aspose.Email.Storage.Zimbra.TgzReader)gims.ToObjInstance(self)).GetTotalItemsCount();
+                return ((global::Aspose.Email.Storage.Zimbra.TgzReader)Marshaler.ToObjInstance(self)).GetTotalItemsCount();
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -140,7 +140,7 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                return global::System.Convert.ToInt32(((global::Aspose.Email.Storage.Zimbra.TgzReader)gims.ToObjInstance(self)).ReadNextMessage());
+                return global::System.Convert.ToInt32(((global::Aspose.Email.Storage.Zimbra.TgzReader)Marshaler.ToObjInstance(self)).ReadNextMessage());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -166,7 +166,7 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                return gims.FromString(((global::Aspose.Email.Storage.Zimbra.TgzReader)gims.ToObjInstance(self)).CurrentDirectory, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                return Marshaler.FromString(((global::Aspose.Email.Storage.Zimbra.TgzReader)Marshaler.ToObjInstance(self)).CurrentDirectory, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -192,9 +192,9 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                return gims.FromObjInstance
+                return Marshaler.FromObjInstance
                 (
-                    ((global::Aspose.Email.Storage.Zimbra.TgzReader)gims.ToObjInstance(self)).CurrentMessage
+                    ((global::Aspose.Email.Storage.Zimbra.TgzReader)Marshaler.ToObjInstance(self)).CurrentMessage
                 );
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -223,15 +223,15 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                object? ies1 = gims.ToDualGensInstance(iarg_0);
+                object? instance = Marshaler.ToDualGensInstance(iarg_0);
                 // Null passes through as a null handle with success.
-                if (ies1 is null)
+                if (instance is null)
                 {
-                    *oarg_1 = gims.FromObjInstance(ies1); return 1;
+                    *oarg_1 = Marshaler.FromObjInstance(instance); return 1;
                 }
                 global::Aspose.Email.Storage.Zimbra.TgzReader? i1 =
-                    ies1 as global::Aspose.Email.Storage.Zimbra.TgzReader;
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                    instance as global::Aspose.Email.Storage.Zimbra.TgzReader;
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -257,10 +257,10 @@ namespace WrpNs_Zimbra
             try
             {
                 // Null input is rejected here, unlike CastTo.
-                object? ies1 = gims.ToNotNullInstance(iarg_0);
+                object? instance = Marshaler.ToNotNullInstance(iarg_0);
                 global::Aspose.Email.Storage.Zimbra.TgzReader? i1 =
-                    ies1 as global::Aspose.Email.Storage.Zimbra.TgzReader;
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                    instance as global::Aspose.Email.Storage.Zimbra.TgzReader;
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -284,7 +284,7 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Zimbra.TgzReader) ? 1 : default;
+                return (Marshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Zimbra.TgzReader) ? 1 : default;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -308,9 +308,9 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                *oarg_1 = gims.FromObjInstance
+                *oarg_1 = Marshaler.FromObjInstance
                 (
-                    (global::Aspose.Email.Storage.Zimbra.TgzReader)gims.ToObjInstance(iarg_0)
+                    (global::Aspose.Email.Storage.Zimbra.TgzReader)Marshaler.ToObjInstance(iarg_0)
                 );
                 return 1;
             }
@@ -342,7 +342,7 @@ namespace WrpNs_Zimbra
         {
             try
             {
-                *oarg_0 = gims.FromObjInstance(typeof(global::Aspose.Email.Storage.Zimbra.TgzReader));
+                *oarg_0 = Marshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.Zimbra.TgzReader));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -21,13 +21,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Tools.Logging.AppenderCollection());
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -43,13 +43,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return ((Aspose.Email.Tools.Logging.AppenderCollection)GenericMarshaler.ToObjInstance(arg_self)).Add((Aspose.Email.Tools.Logging.IAppender)GenericMarshaler.ToVarInstance(arg_0));
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -64,13 +64,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 ((Aspose.Email.Tools.Logging.AppenderCollection)GenericMarshaler.ToObjInstance(arg_self)).AddRange(ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<Aspose.Email.Tools.Logging.IAppender>, Aspose.WrpGen.Generic.WrpEnumerable_5A85320B>(arg_0, null));
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return ; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return ; // handled
             }
         }
@@ -85,29 +85,29 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         {
             try
             {
-                object r_B335630E = GenericMarshaler.ToVarInstance(arg_0);
+                object instance = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input counts as a successful cast and yields the marshaled null, so
                 // callers can pass None through.
-                if (null == r_B335630E)
+                if (null == instance)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(r_B335630E).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
-                var r_2EC7031F = r_B335630E as Aspose.Email.Tools.Logging.AppenderCollection;
-                if (null != r_2EC7031F)
+                var castResult = instance as Aspose.Email.Tools.Logging.AppenderCollection;
+                if (null != castResult)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(r_2EC7031F).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
                     return 1;
                 }
                 return 0;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return -1;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -120,21 +120,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         {
             try
             {
-                var r_2EC7031F = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Tools.Logging.AppenderCollection;
-                if (null != r_2EC7031F)
+                var castResult = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Tools.Logging.AppenderCollection;
+                if (null != castResult)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(r_2EC7031F).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
                     return 1;
                 }
                 return 0;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return -1;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -151,9 +151,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return -1;
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -169,13 +169,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
                 *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Email.Tools.Logging.AppenderCollection)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -191,13 +191,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Tools.Logging.AppenderCollection)).ToPointer();
                 return 1;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

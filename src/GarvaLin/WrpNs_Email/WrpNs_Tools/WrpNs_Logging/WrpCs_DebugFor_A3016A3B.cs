@@ -19,13 +19,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Tools.Logging.DebugFormatter());
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -41,13 +41,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromString(((Aspose.Email.Tools.Logging.Formatter)(Aspose.Email.Tools.Logging.DebugFormatter)GenericMarshaler.ToObjInstance(arg_self)).Format((Aspose.Email.Tools.Logging.LogEntry)GenericMarshaler.ToObjInstance(arg_0)), PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -61,27 +61,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         {
             try
             {
-                object r_B335630E = GenericMarshaler.ToVarInstance(arg_0);
-                if (null == r_B335630E)
+                object instance = GenericMarshaler.ToVarInstance(arg_0);
+                if (null == instance)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(r_B335630E).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
-                var r_2EC7031F = r_B335630E as Aspose.Email.Tools.Logging.DebugFormatter;
-                if (null != r_2EC7031F)
+                var castResult = instance as Aspose.Email.Tools.Logging.DebugFormatter;
+                if (null != castResult)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(r_2EC7031F).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
                     return 1;
                 }
                 return 0;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return -1;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -93,21 +93,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         {
             try
             {
-                var r_2EC7031F = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Tools.Logging.DebugFormatter;
-                if (null != r_2EC7031F)
+                var castResult = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Tools.Logging.DebugFormatter;
+                if (null != castResult)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(r_2EC7031F).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
                     return 1;
                 }
                 return 0;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return -1;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -124,9 +124,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return -1;
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -141,13 +141,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
                 *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Email.Tools.Logging.DebugFormatter)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -159,13 +159,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Tools.Logging.DebugFormatter)).ToPointer();
                 return 1;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

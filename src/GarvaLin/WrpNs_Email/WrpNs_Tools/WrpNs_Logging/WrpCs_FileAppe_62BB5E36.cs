@@ -20,9 +20,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -37,9 +37,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -58,9 +58,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -79,9 +79,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -96,9 +96,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -116,9 +116,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -135,9 +135,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -154,9 +154,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -169,9 +169,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -185,9 +185,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -201,9 +201,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -221,9 +221,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -240,9 +240,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -260,9 +260,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -276,9 +276,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -290,16 +290,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		{
 			try
 			{
-				object dyn_ga0s = GenericMarshaler.ToDualGensInstance(iarg_0);
-				if (dyn_ga0s is null)
+				object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (instance is null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(dyn_ga0s);
+					*oarg_1 = GenericMarshaler.FromObjInstance(instance);
 					return 1;
 				}
-				global::Aspose.Email.Tools.Logging.FileAppender mgr_2bz = dyn_ga0s as global::Aspose.Email.Tools.Logging.FileAppender;
-				if (mgr_2bz != null)
+				global::Aspose.Email.Tools.Logging.FileAppender fileAppender = instance as global::Aspose.Email.Tools.Logging.FileAppender;
+				if (fileAppender != null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(mgr_2bz);
+					*oarg_1 = GenericMarshaler.FromObjInstance(fileAppender);
 					return 1;
 				}
 				return 0;
@@ -308,9 +308,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return -1;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -323,10 +323,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		{
 			try
 			{
-				global::Aspose.Email.Tools.Logging.FileAppender mgr_2cao = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Tools.Logging.FileAppender;
-				if (mgr_2cao != null)
+				global::Aspose.Email.Tools.Logging.FileAppender fileAppender = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Tools.Logging.FileAppender;
+				if (fileAppender != null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(mgr_2cao);
+					*oarg_1 = GenericMarshaler.FromObjInstance(fileAppender);
 					return 1;
 				}
 				return 0;
@@ -335,9 +335,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return -1;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -355,9 +355,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return -1;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -377,9 +377,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -395,9 +395,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

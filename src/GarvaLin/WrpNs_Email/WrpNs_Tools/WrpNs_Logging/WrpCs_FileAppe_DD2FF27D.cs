@@ -17,13 +17,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Tools.Logging.FileAppender());
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -38,13 +38,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Tools.Logging.FileAppender(GenericMarshaler.ToString(arg_0)));
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -59,13 +59,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Tools.Logging.FileAppender(GenericMarshaler.ToString(arg_0), arg_1));
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -80,13 +80,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Tools.Logging.FileAppender(GenericMarshaler.ToString(arg_0), (Aspose.Email.Tools.Logging.IFormatter)GenericMarshaler.ToVarInstance(arg_1)));
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -101,13 +101,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Tools.Logging.FileAppender(GenericMarshaler.ToString(arg_0), arg_1, (Aspose.Email.Tools.Logging.IFormatter)GenericMarshaler.ToVarInstance(arg_2)));
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -121,13 +121,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 ((Aspose.Email.Tools.Logging.Appender)(Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).Append((Aspose.Email.Tools.Logging.LogEntry)GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return ; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return ; // handled
             }
         }
@@ -142,13 +142,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 ((Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).Append(SiApiArray_42470C9A.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return ; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return ; // handled
             }
         }
@@ -162,13 +162,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 ((Aspose.Email.Tools.Logging.Appender)(Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).AppendHeader();
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return ; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return ; // handled
             }
         }
@@ -183,13 +183,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 ((Aspose.Email.Tools.Logging.Appender)(Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).Close();
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return ; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return ; // handled
             }
         }
@@ -203,13 +203,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromString(((Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).FileName, PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -224,13 +224,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 ((Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).FileName = GenericMarshaler.ToString(arg_0);
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return ; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return ; // handled
             }
         }
@@ -246,13 +246,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return ((Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).UseDate;
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return false; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return false; // handled
             }
         }
@@ -266,13 +266,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 ((Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).UseDate = arg_0;
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return ; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return ; // handled
             }
         }
@@ -286,13 +286,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return GenericMarshaler.FromString(((Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).Encoding, PyExceptionOrigin.PyInterrupt);
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return 0; // handled
             }
         }
@@ -307,13 +307,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 ((Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_self)).Encoding = GenericMarshaler.ToString(arg_0);
             }
-            catch (PyInterruptContextException _pyInterruptEx_e1d855df)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return ; // handled
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return ; // handled
             }
         }
@@ -327,27 +327,27 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         {
             try
             {
-                object r_B335630E = GenericMarshaler.ToVarInstance(arg_0);
-                if (null == r_B335630E)
+                object instance = GenericMarshaler.ToVarInstance(arg_0);
+                if (null == instance)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(r_B335630E).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
-                var r_2EC7031F = r_B335630E as Aspose.Email.Tools.Logging.FileAppender;
-                if (null != r_2EC7031F)
+                var castResult = instance as Aspose.Email.Tools.Logging.FileAppender;
+                if (null != castResult)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(r_2EC7031F).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
                     return 1;
                 }
                 return 0;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return -1;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -359,21 +359,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
         {
             try
             {
-                var r_2EC7031F = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Tools.Logging.FileAppender;
-                if (null != r_2EC7031F)
+                var castResult = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Email.Tools.Logging.FileAppender;
+                if (null != castResult)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(r_2EC7031F).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(castResult).ToPointer();
                     return 1;
                 }
                 return 0;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return -1;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -390,9 +390,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
             {
                 return -1;
             }
-            catch (global::System.Exception _e_c4295fbd)
+            catch (global::System.Exception ex)
             {
-                ExchangeHost.ReportException(_e_c4295fbd);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -407,13 +407,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
                 *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Email.Tools.Logging.FileAppender)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -428,13 +428,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Tools.Logging.FileAppender)).ToPointer();
                 return 1;
             }
-            catch (PyInterruptContextException pyie9_b712d6d3)
+            catch (PyInterruptContextException pyInterruptEx)
             {
                 return 0;
             }
-            catch (System.Exception eeb_d7200d9d)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(eeb_d7200d9d);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -20,9 +20,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -41,9 +41,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -58,9 +58,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -75,9 +75,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -92,9 +92,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -112,9 +112,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -127,9 +127,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -141,16 +141,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		{
 			try
 			{
-				object dyn_ga0s = GenericMarshaler.ToDualGensInstance(iarg_0);
-				if (dyn_ga0s is null)
+				object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (instance is null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(dyn_ga0s);
+					*oarg_1 = GenericMarshaler.FromObjInstance(instance);
 					return 1;
 				}
-				global::Aspose.Email.Tools.Logging.Formatter mgr_2bz = dyn_ga0s as global::Aspose.Email.Tools.Logging.Formatter;
-				if (mgr_2bz != null)
+				global::Aspose.Email.Tools.Logging.Formatter fileAppender = instance as global::Aspose.Email.Tools.Logging.Formatter;
+				if (fileAppender != null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(mgr_2bz);
+					*oarg_1 = GenericMarshaler.FromObjInstance(fileAppender);
 					return 1;
 				}
 				return 0;
@@ -159,9 +159,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return -1;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -174,10 +174,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		{
 			try
 			{
-				global::Aspose.Email.Tools.Logging.Formatter mgr_2cao = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Tools.Logging.Formatter;
-				if (mgr_2cao != null)
+				global::Aspose.Email.Tools.Logging.Formatter fileAppender = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.Email.Tools.Logging.Formatter;
+				if (fileAppender != null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(mgr_2cao);
+					*oarg_1 = GenericMarshaler.FromObjInstance(fileAppender);
 					return 1;
 				}
 				return 0;
@@ -186,9 +186,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return -1;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -206,9 +206,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return -1;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -228,9 +228,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -246,9 +246,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

@@ -19,9 +19,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -34,9 +34,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -48,15 +48,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		{
 			try
 			{
-				global::Aspose.Email.Tools.Logging.IAppender mgr_vx = (global::Aspose.Email.Tools.Logging.IAppender)GenericMarshaler.ToObjInstance(self);
-				*rbpval = GenericMarshaler.FromTwinOrgnInstance(mgr_vx.Formatter);
+				global::Aspose.Email.Tools.Logging.IAppender appender = (global::Aspose.Email.Tools.Logging.IAppender)GenericMarshaler.ToObjInstance(self);
+				*rbpval = GenericMarshaler.FromTwinOrgnInstance(appender.Formatter);
 			}
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -73,9 +73,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -87,16 +87,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		{
 			try
 			{
-				object dyn_ga0s = GenericMarshaler.ToDualGensInstance(iarg_0);
-				if (dyn_ga0s is null)
+				object instance = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (instance is null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(dyn_ga0s);
+					*oarg_1 = GenericMarshaler.FromObjInstance(instance);
 					return 1;
 				}
-				global::Aspose.Email.Tools.Logging.IAppender mgr_2bz = dyn_ga0s as global::Aspose.Email.Tools.Logging.IAppender;
-				if (mgr_2bz != null)
+				global::Aspose.Email.Tools.Logging.IAppender fileAppender = instance as global::Aspose.Email.Tools.Logging.IAppender;
+				if (fileAppender != null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(mgr_2bz);
+					*oarg_1 = GenericMarshaler.FromObjInstance(fileAppender);
 					return 1;
 				}
 				return 0;
@@ -105,9 +105,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return -1;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -120,10 +120,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		{
 			try
 			{
-				global::Aspose.Email.Tools.Logging.IAppender mgr_2cao = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as global::Aspose.Email.Tools.Logging.IAppender;
-				if (mgr_2cao != null)
+				global::Aspose.Email.Tools.Logging.IAppender fileAppender = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as global::Aspose.Email.Tools.Logging.IAppender;
+				if (fileAppender != null)
 				{
-					*oarg_1 = GenericMarshaler.FromObjInstance(mgr_2cao);
+					*oarg_1 = GenericMarshaler.FromObjInstance(fileAppender);
 					return 1;
 				}
 				return 0;
@@ -132,9 +132,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return -1;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -152,9 +152,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return -1;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -174,9 +174,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -189,17 +189,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 		{
 			try
 			{
-				global::Aspose.Email.Tools.Logging.IAppender mgr_v49 = (global::Aspose.Email.Tools.Logging.IAppender)GenericMarshaler.ToObjInstance(self);
-				*oarg_0 = GenericMarshaler.FromObjInstance(mgr_v49.GetType());
+				global::Aspose.Email.Tools.Logging.IAppender appender = (global::Aspose.Email.Tools.Logging.IAppender)GenericMarshaler.ToObjInstance(self);
+				*oarg_0 = GenericMarshaler.FromObjInstance(appender.GetType());
 				return 1;
 			}
 			catch (PyInterruptContextException)
 			{
 				return 0;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -218,9 +218,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Logging
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception __iq)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(__iq);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}

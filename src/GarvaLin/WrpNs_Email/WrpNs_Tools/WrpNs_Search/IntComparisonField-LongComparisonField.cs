@@ -137,18 +137,18 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             try
             {
                 // The argument is a variant, so it may hold null as well as an object handle.
-                object _po = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null input converts successfully to a null handle. Callers must not read a
                 // zero output as a failure when the return value is 1.
-                if (_po == null)
+                if (instance == null)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_po);
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(instance);
                     return 1;
                 }
                 {
                     // The "as" operator yields null on a type mismatch instead of throwing. A
                     // mismatch therefore takes the 0 path and is not reported as an error.
-                    object _t0 = _po as global::Aspose.Email.Tools.Search.IntComparisonField;
+                    object _t0 = instance as global::Aspose.Email.Tools.Search.IntComparisonField;
 
                     if (_t0 != null)
                     {
@@ -182,9 +182,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
             {
                 // If the handle is null, ToNotNullInstance is expected to throw. That case ends in
                 // the -1 branch, not in 0.
-                object _po = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
                 {
-                    object _t1 = _po as global::Aspose.Email.Tools.Search.IntComparisonField;
+                    object _t1 = instance as global::Aspose.Email.Tools.Search.IntComparisonField;
 
                     if (_t1 != null)
                     {
@@ -390,15 +390,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                object _po = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null counts as a successful conversion, and the output is a null handle.
-                if (_po == null)
+                if (instance == null)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_po);
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(instance);
                     return 1;
                 }
                 {
-                    object _t2 = _po as global::Aspose.Email.Tools.Search.LongComparisonField;
+                    object _t2 = instance as global::Aspose.Email.Tools.Search.LongComparisonField;
 
                     if (_t2 != null)
                     {
@@ -428,9 +428,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                object _po = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
                 {
-                    object _t3 = _po as global::Aspose.Email.Tools.Search.LongComparisonField;
+                    object _t3 = instance as global::Aspose.Email.Tools.Search.LongComparisonField;
 
                     if (_t3 != null)
                     {

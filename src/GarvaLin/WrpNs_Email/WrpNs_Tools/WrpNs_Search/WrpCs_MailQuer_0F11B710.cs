@@ -281,15 +281,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                object _po = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null input succeeds and produces a null handle.
-                if (_po == null)
+                if (instance == null)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_po);
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(instance);
                     return 1;
                 }
                 {
-                    object _t3 = _po as global::Aspose.Email.Tools.Search.MailQueryBuilder;
+                    object _t3 = instance as global::Aspose.Email.Tools.Search.MailQueryBuilder;
 
                     if (_t3 != null)
                     {
@@ -319,9 +319,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                object _po = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
                 {
-                    object _t4 = _po as global::Aspose.Email.Tools.Search.MailQueryBuilder;
+                    object _t4 = instance as global::Aspose.Email.Tools.Search.MailQueryBuilder;
 
                     if (_t4 != null)
                     {

@@ -94,14 +94,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                object _po = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (_po == null)
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (instance == null)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_po);
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(instance);
                     return 1;
                 }
                 {
-                    object _t4 = _po as global::Aspose.Email.Tools.Search.MailQuery;
+                    object _t4 = instance as global::Aspose.Email.Tools.Search.MailQuery;
 
                     if (_t4 != null)
                     {
@@ -130,9 +130,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Tools.WrpNs_Search
         {
             try
             {
-                object _po = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                object instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
                 {
-                    object _t5 = _po as global::Aspose.Email.Tools.Search.MailQuery;
+                    object _t5 = instance as global::Aspose.Email.Tools.Search.MailQuery;
 
                     if (_t5 != null)
                     {

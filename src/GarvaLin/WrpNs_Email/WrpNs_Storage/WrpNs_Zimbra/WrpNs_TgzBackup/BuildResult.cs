@@ -1,9 +1,9 @@
 using global::System;
 using global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using gims = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 #region CS_wrp_usings
-using pwgop = Aspose.WrpGen.Interop;
+using w = Aspose.WrpGen.Interop;
 #endregion
 
 #region WrpNsEmail
@@ -33,7 +33,7 @@ namespace WrpNs_TgzBackup
         {
             try
             {
-                return gims.FromNotNullInstance(new global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult());
+                return Marshaler.FromNotNullInstance(new global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -59,7 +59,7 @@ namespace WrpNs_TgzBackup
         {
             try
             {
-                return ((global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult)gims.ToObjInstance(self)).MessagesWritten;
+                return ((global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult)Marshaler.ToObjInstance(self)).MessagesWritten;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -86,7 +86,7 @@ namespace WrpNs_TgzBackup
         {
             try
             {
-                ((global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult)gims.ToObjInstance(self)).MessagesWritten = iarg_0;
+                ((global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult)Marshaler.ToObjInstance(self)).MessagesWritten = iarg_0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -113,8 +113,8 @@ namespace WrpNs_TgzBackup
             try
             {
                 global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult i1 =
-                    (global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult)gims.ToObjInstance(self);
-                *rbpval = gims.FromTwinOrgnInstance(i1.Errors);
+                    (global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult)Marshaler.ToObjInstance(self);
+                *rbpval = Marshaler.FromTwinOrgnInstance(i1.Errors);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -141,15 +141,15 @@ namespace WrpNs_TgzBackup
         {
             try
             {
-                object? ies1 = gims.ToDualGensInstance(iarg_0);
+                object? instance = Marshaler.ToDualGensInstance(iarg_0);
                 // Null passes through as a null handle with success.
-                if (ies1 is null)
+                if (instance is null)
                 {
-                    *oarg_1 = gims.FromObjInstance(ies1); return 1;
+                    *oarg_1 = Marshaler.FromObjInstance(instance); return 1;
                 }
                 global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult? i1 =
-                    ies1 as global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult;
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                    instance as global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult;
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -175,10 +175,10 @@ namespace WrpNs_TgzBackup
             try
             {
                 // Null input is rejected here, unlike CastTo.
-                object? ies1 = gims.ToNotNullInstance(iarg_0);
+                object? instance = Marshaler.ToNotNullInstance(iarg_0);
                 global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult? i1 =
-                    ies1 as global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult;
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                    instance as global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult;
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -202,7 +202,7 @@ namespace WrpNs_TgzBackup
         {
             try
             {
-                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult) ? 1 : default;
+                return (Marshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult) ? 1 : default;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -226,9 +226,9 @@ namespace WrpNs_TgzBackup
         {
             try
             {
-                *oarg_1 = gims.FromObjInstance
+                *oarg_1 = Marshaler.FromObjInstance
                 (
-                    (global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult)gims.ToObjInstance(iarg_0)
+                    (global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult)Marshaler.ToObjInstance(iarg_0)
                 );
                 return 1;
             }
@@ -260,7 +260,7 @@ namespace WrpNs_TgzBackup
         {
             try
             {
-                *oarg_0 = gims.FromObjInstance(typeof(global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult));
+                *oarg_0 = Marshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.Zimbra.TgzBackup.BuildResult));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -300,7 +300,7 @@ namespace WrpNs_TgzBackup
         {
             try
             {
-                return gims.FromObjInstance(global::Aspose.Email.Storage.Zimbra.TgzBackup.TgzBackupBuilder.Build(gims.ToString(iarg_0), gims.ToString(iarg_1), gims.ToString(iarg_2)));
+                return Marshaler.FromObjInstance(global::Aspose.Email.Storage.Zimbra.TgzBackup.TgzBackupBuilder.Build(Marshaler.ToString(iarg_0), Marshaler.ToString(iarg_1), Marshaler.ToString(iarg_2)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -330,7 +330,7 @@ namespace WrpNs_TgzBackup
         {
             try
             {
-                *oarg_0 = gims.FromObjInstance(typeof(global::Aspose.Email.Storage.Zimbra.TgzBackup.TgzBackupBuilder));
+                *oarg_0 = Marshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.Zimbra.TgzBackup.TgzBackupBuilder));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
