@@ -1,9 +1,9 @@
 using global::System;
 using global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using gims = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 #region CS_wrp_usings
-using pwgop = Aspose.WrpGen.Interop;
+using w = Aspose.WrpGen.Interop;
 #endregion
 
 #region WrpNsEmail
@@ -13,36 +13,34 @@ namespace GarvaLin.WrpNs_Email
 namespace WrpNs_Storage
 {
     /// <summary>
-    /// Bridge for MimeItemCopyEventArgs. Every entry point catches all exceptions so none crosses
-    /// into the native caller; failures come back as a default value or -1.
+    /// Bridge for NewStorageEventArgs. It uses the same error contract: exceptions are reported and
+    /// default or -1 results are returned.
     /// </summary>
-    public static class WrpCs_MimeItem_2A60C11C
+    public static class WrpCs_NewStora_AB3FFF53
     {
         #region CS_wrp_functions
 
         /// <summary>
-        /// Returns the Item of the event args behind self. A handle of another type fails the cast,
-        /// which is reported, and zero is returned.
+        /// Marshals FileName as a host string. The PyInterrupt origin tells the string conversion
+        /// how to raise its own failures.
         /// </summary>
-        public static nint get_Item(nint self)
+        public static nint get_FileName
+        (
+            nint self // CmlSafeRef
+        )
         {
             try
             {
-                return gims.FromObjInstance
-                (
-                    ((global::Aspose.Email.Storage.MimeItemCopyEventArgs)gims.ToObjInstance(self)).Item
-                );
+                return Marshaler.FromString(((global::Aspose.Email.Storage.NewStorageEventArgs)Marshaler.ToObjInstance(self)).FileName, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                // An interrupt raised on the host side is not reported again here, only turned
-                // into a zero result.
+                // A host interrupt has already been raised there, so it is returned silently as a
+                // zero handle.
                 return default;
             }
             catch (global::System.Exception e)
             {
-                // Any other exception is handed to the host first, so the zero result can be told
-                // apart from a real null.
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
                 return default;
             }
@@ -52,8 +50,8 @@ namespace WrpNs_Storage
         }
 
         /// <summary>
-        /// Result codes are 1 when the value converts, 0 when it is of another type, and -1 when an
-        /// exception was raised or reported.
+        /// Returns 1 for a match or null, 0 for another type and -1 on an exception; callers must
+        /// check for -1 before treating 0 as a mismatch.
         /// </summary>
         public unsafe static int btp_CastTo
         (
@@ -63,17 +61,15 @@ namespace WrpNs_Storage
         {
             try
             {
-                object? ies1 = gims.ToDualGensInstance(iarg_0);
-                // A null argument counts as a success and passes on as a null handle; it is not a
-                // type mismatch.
-                if (ies1 is null)
+                object? instance = Marshaler.ToDualGensInstance(iarg_0);
+                // Null maps to a null handle with success, so a host None converts.
+                if (instance is null)
                 {
-                    *oarg_1 = gims.FromObjInstance(ies1); return 1;
+                    *oarg_1 = Marshaler.FromObjInstance(instance); return 1;
                 }
-                global::Aspose.Email.Storage.MimeItemCopyEventArgs? i1 =
-                    ies1 as global::Aspose.Email.Storage.MimeItemCopyEventArgs;
-                // The as-cast gives null for a foreign type, so it returns 0 rather than throwing.
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                global::Aspose.Email.Storage.NewStorageEventArgs? i1 =
+                    instance as global::Aspose.Email.Storage.NewStorageEventArgs;
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -90,10 +86,6 @@ namespace WrpNs_Storage
             }
         }
 
-        /// <summary>
-        /// Unlike CastTo, a null input is not accepted here because ToNotNullInstance is used; only
-        /// 1, 0 or -1 come back.
-        /// </summary>
         public unsafe static int btp_CastAs
         (
             nint iarg_0 // PyCompRef
@@ -102,10 +94,11 @@ namespace WrpNs_Storage
         {
             try
             {
-                object? ies1 = gims.ToNotNullInstance(iarg_0);
-                global::Aspose.Email.Storage.MimeItemCopyEventArgs? i1 =
-                    ies1 as global::Aspose.Email.Storage.MimeItemCopyEventArgs;
-                if (i1 is not null) { *oarg_1 = gims.FromObjInstance(i1); return 1; }
+                // Null input is rejected here, unlike CastTo.
+                object? instance = Marshaler.ToNotNullInstance(iarg_0);
+                global::Aspose.Email.Storage.NewStorageEventArgs? i1 =
+                    instance as global::Aspose.Email.Storage.NewStorageEventArgs;
+                if (i1 is not null) { *oarg_1 = Marshaler.FromObjInstance(i1); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -129,7 +122,7 @@ namespace WrpNs_Storage
         {
             try
             {
-                return (gims.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.MimeItemCopyEventArgs) ? 1 : default;
+                return (Marshaler.ToNotNullInstance(iarg_0) is global::Aspose.Email.Storage.NewStorageEventArgs) ? 1 : default;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -143,8 +136,7 @@ namespace WrpNs_Storage
         }
 
         /// <summary>
-        /// A hard cast: a wrong type throws, is reported, and gives 0, so 0 here means failure and
-        /// not "no match".
+        /// The cast throws on a wrong type; the exception is reported and 0 is returned.
         /// </summary>
         public unsafe static int btp_ReInterpretObj
         (
@@ -154,9 +146,9 @@ namespace WrpNs_Storage
         {
             try
             {
-                *oarg_1 = gims.FromObjInstance
+                *oarg_1 = Marshaler.FromObjInstance
                 (
-                    (global::Aspose.Email.Storage.MimeItemCopyEventArgs)gims.ToObjInstance(iarg_0)
+                    (global::Aspose.Email.Storage.NewStorageEventArgs)Marshaler.ToObjInstance(iarg_0)
                 );
                 return 1;
             }
@@ -179,8 +171,8 @@ namespace WrpNs_Storage
         #region CS_trg_functions
         #region CS_flc_trg_functions
         /// <summary>
-        /// Gives the host the .NET Type object for MimeItemCopyEventArgs; 1 means success and 0
-        /// means the error was reported.
+        /// Publishes typeof(NewStorageEventArgs) to the host; 0 means an error was already
+        /// reported.
         /// </summary>
         public unsafe static int btp_TypeOf // TargetNameDottedDeep
         (
@@ -189,7 +181,7 @@ namespace WrpNs_Storage
         {
             try
             {
-                *oarg_0 = gims.FromObjInstance(typeof(global::Aspose.Email.Storage.MimeItemCopyEventArgs));
+                *oarg_0 = Marshaler.FromObjInstance(typeof(global::Aspose.Email.Storage.NewStorageEventArgs));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
