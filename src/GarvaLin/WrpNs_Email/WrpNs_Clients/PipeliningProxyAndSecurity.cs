@@ -22,10 +22,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             {
                 // The dual unwrap lets the host pass either a wrapped .NET object or a native
                 // value. Only a boxed PipeliningMode passes the check below.
-                object Declval = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (Declval is global::Aspose.Email.Clients.PipeliningMode)
+                object dual = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (dual is global::Aspose.Email.Clients.PipeliningMode)
                 {
-                    global::Aspose.Email.Clients.PipeliningMode ret_cast = (global::Aspose.Email.Clients.PipeliningMode)Declval;
+                    global::Aspose.Email.Clients.PipeliningMode ret_cast = (global::Aspose.Email.Clients.PipeliningMode)dual;
                     *oarg_1 = (System.Int32)ret_cast;
                     // A return of 1 means *oarg_1 was written. On 0 or -1 the output is left
                     // untouched, so the caller must not read it.
@@ -55,10 +55,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 global::Aspose.Email.Clients.PipeliningMode ret_cast;
-                object Declval = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (Declval is global::Aspose.Email.Clients.PipeliningMode)
+                object dual = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (dual is global::Aspose.Email.Clients.PipeliningMode)
                 {
-                    ret_cast = (global::Aspose.Email.Clients.PipeliningMode)Declval;
+                    ret_cast = (global::Aspose.Email.Clients.PipeliningMode)dual;
                     *oarg_1 = (System.Int32)ret_cast;
                     return 1;
                 }
@@ -287,34 +287,34 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                object Declval = GenericMarshaler.ToDualGensInstance(iarg_0);
+                object dual = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // Null counts as a successful cast and is handed back as a null handle, because a
                 // reference type may hold null.
-                if (Declval == null)
+                if (dual == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(Declval);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(dual);
                     return 1;
                 }
-                if (Declval is global::Aspose.Email.Clients.PipeliningStatus)
+                if (dual is global::Aspose.Email.Clients.PipeliningStatus)
                 {
-                    global::Aspose.Email.Clients.PipeliningStatus ret_cast = (global::Aspose.Email.Clients.PipeliningStatus)Declval;
+                    global::Aspose.Email.Clients.PipeliningStatus ret_cast = (global::Aspose.Email.Clients.PipeliningStatus)dual;
                     *oarg_1 = GenericMarshaler.FromObjInstance(ret_cast);
                     return 1;
                 }
                 // The cast compiles only because PipeliningStatus defines a conversion from
                 // PipeliningMode. That conversion builds a new status object rather than
                 // reinterpreting the value.
-                if (Declval is global::Aspose.Email.Clients.PipeliningMode)
+                if (dual is global::Aspose.Email.Clients.PipeliningMode)
                 {
-                    global::Aspose.Email.Clients.PipeliningMode __cast_intern_0 = (global::Aspose.Email.Clients.PipeliningMode)Declval;
+                    global::Aspose.Email.Clients.PipeliningMode __cast_intern_0 = (global::Aspose.Email.Clients.PipeliningMode)dual;
                     global::Aspose.Email.Clients.PipeliningStatus ret_cast = (global::Aspose.Email.Clients.PipeliningStatus)__cast_intern_0;
                     *oarg_1 = GenericMarshaler.FromObjInstance(ret_cast);
                     return 1;
                 }
                 // A host Boolean is converted through the status type's conversion from bool.
-                if (Declval is System.Boolean)
+                if (dual is System.Boolean)
                 {
-                    System.Boolean __cast_intern_0 = (System.Boolean)Declval;
+                    System.Boolean __cast_intern_0 = (System.Boolean)dual;
                     global::Aspose.Email.Clients.PipeliningStatus ret_cast = (global::Aspose.Email.Clients.PipeliningStatus)__cast_intern_0;
                     *oarg_1 = GenericMarshaler.FromObjInstance(ret_cast);
                     return 1;
@@ -378,10 +378,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 global::Aspose.Email.Clients.PipeliningStatus ret_cast;
-                object Declval = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (Declval is global::Aspose.Email.Clients.PipeliningStatus)
+                object dual = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (dual is global::Aspose.Email.Clients.PipeliningStatus)
                 {
-                    ret_cast = (global::Aspose.Email.Clients.PipeliningStatus)Declval;
+                    ret_cast = (global::Aspose.Email.Clients.PipeliningStatus)dual;
                     *oarg_1 = GenericMarshaler.FromObjInstance(ret_cast);
                     return 1;
                 }
@@ -660,15 +660,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                object Declval = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (Declval == null)
+                object dual = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (dual == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(Declval);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(dual);
                     return 1;
                 }
-                if (Declval is global::Aspose.Email.Clients.Proxy)
+                if (dual is global::Aspose.Email.Clients.Proxy)
                 {
-                    global::Aspose.Email.Clients.Proxy ret_cast = (global::Aspose.Email.Clients.Proxy)Declval;
+                    global::Aspose.Email.Clients.Proxy ret_cast = (global::Aspose.Email.Clients.Proxy)dual;
                     *oarg_1 = GenericMarshaler.FromObjInstance(ret_cast);
                     return 1;
                 }
@@ -690,10 +690,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 global::Aspose.Email.Clients.Proxy ret_cast;
-                object Declval = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (Declval is global::Aspose.Email.Clients.Proxy)
+                object dual = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (dual is global::Aspose.Email.Clients.Proxy)
                 {
-                    ret_cast = (global::Aspose.Email.Clients.Proxy)Declval;
+                    ret_cast = (global::Aspose.Email.Clients.Proxy)dual;
                     *oarg_1 = GenericMarshaler.FromObjInstance(ret_cast);
                     return 1;
                 }
@@ -777,10 +777,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                object Declval = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (Declval is global::Aspose.Email.Clients.SecurityOptions)
+                object dual = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (dual is global::Aspose.Email.Clients.SecurityOptions)
                 {
-                    global::Aspose.Email.Clients.SecurityOptions ret_cast = (global::Aspose.Email.Clients.SecurityOptions)Declval;
+                    global::Aspose.Email.Clients.SecurityOptions ret_cast = (global::Aspose.Email.Clients.SecurityOptions)dual;
                     *oarg_1 = (System.Int32)ret_cast;
                     return 1;
                 }
@@ -802,10 +802,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 global::Aspose.Email.Clients.SecurityOptions ret_cast;
-                object Declval = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (Declval is global::Aspose.Email.Clients.SecurityOptions)
+                object dual = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (dual is global::Aspose.Email.Clients.SecurityOptions)
                 {
-                    ret_cast = (global::Aspose.Email.Clients.SecurityOptions)Declval;
+                    ret_cast = (global::Aspose.Email.Clients.SecurityOptions)dual;
                     *oarg_1 = (System.Int32)ret_cast;
                     return 1;
                 }
@@ -928,10 +928,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         {
             try
             {
-                object Declval = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (Declval is global::Aspose.Email.Clients.SocksAuthenticationMethods)
+                object dual = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (dual is global::Aspose.Email.Clients.SocksAuthenticationMethods)
                 {
-                    global::Aspose.Email.Clients.SocksAuthenticationMethods ret_cast = (global::Aspose.Email.Clients.SocksAuthenticationMethods)Declval;
+                    global::Aspose.Email.Clients.SocksAuthenticationMethods ret_cast = (global::Aspose.Email.Clients.SocksAuthenticationMethods)dual;
                     *oarg_1 = (System.Byte)(System.Int32)ret_cast;
                     return 1;
                 }
@@ -953,10 +953,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             try
             {
                 global::Aspose.Email.Clients.SocksAuthenticationMethods ret_cast;
-                object Declval = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (Declval is global::Aspose.Email.Clients.SocksAuthenticationMethods)
+                object dual = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (dual is global::Aspose.Email.Clients.SocksAuthenticationMethods)
                 {
-                    ret_cast = (global::Aspose.Email.Clients.SocksAuthenticationMethods)Declval;
+                    ret_cast = (global::Aspose.Email.Clients.SocksAuthenticationMethods)dual;
                     *oarg_1 = (System.Byte)(System.Int32)ret_cast;
                     return 1;
                 }

@@ -9,15 +9,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.NetworkException());
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_72bbb) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 // An interrupt from the host context returns 0 without calling ReportException, so
                 // the error state already pending on the host side is left as it was. Any other
                 // exception is reported first, so every 0 from a constructor has a host error
                 // behind it.
                 return 0;
             }
-            catch (System.Exception e_cb3cf) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_cb3cf);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -30,62 +30,62 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.NetworkException(
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_8be59) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_e9f9f) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_e9f9f);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* /*in*/ iarg_0, nint* /*out*/ oarg_1) {
             try {
-                Aspose.Email.Clients.NetworkException w_1a472;
-                object w_a1f4a = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                Aspose.Email.Clients.NetworkException typed;
+                object dual = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null variant is a successful cast, not a mismatch: it returns 1 and hands back
                 // the marshaled null, so the host can pass None wherever this type is expected.
                 // Return codes are 1 for a converted value, 0 for a value of another type, and -1
                 // for an error reported to the host.
-                if (w_a1f4a == null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_a1f4a);
+                if (dual == null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(dual);
                     return 1;
                 }
-                else if ((w_1a472 = w_a1f4a as Aspose.Email.Clients.NetworkException) != null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_1a472);
+                else if ((typed = dual as Aspose.Email.Clients.NetworkException) != null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed);
                     return 1;
                 }
                 else {
                     return 0;
                 }
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_941e1) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return -1;
             }
-            catch (System.Exception e_fb9ea) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_fb9ea);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
         public static unsafe int btp_CastAs(nint iarg_0, nint* /*out*/ oarg_1) {
             try {
-                Aspose.Email.Clients.NetworkException w_0d096;
+                Aspose.Email.Clients.NetworkException typed;
                 // The handle goes through ToNotNullInstance, so unlike btp_CastTo there is no
                 // null-is-success path. Whatever that call throws ends up as -1, and a live object
                 // of another type gives 0.
-                var w_49a03 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                if ((w_0d096 = w_49a03 as Aspose.Email.Clients.NetworkException) != null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_0d096);
+                var instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                if ((typed = instance as Aspose.Email.Clients.NetworkException) != null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed);
                     return 1;
                 }
                 else {
                     return 0;
                 }
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_17d83) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return -1;
             }
-            catch (System.Exception e_bb17d) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_bb17d);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -95,14 +95,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0) {
             try {
-                var w_768d4 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                return w_768d4 is Aspose.Email.Clients.NetworkException ? 1 : 0;
+                var instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return instance is Aspose.Email.Clients.NetworkException ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
             }
-            catch (System.Exception e_cb3cf) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_cb3cf);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -117,11 +117,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                     (Aspose.Email.Clients.NetworkException)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_48823) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_36f58) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_36f58);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -134,11 +134,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.NetworkException));
                 return 1;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_5f596) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_2c05c) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_2c05c);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }    // static wrapper class for `Aspose.Email.Clients.OAuthNetworkCredential`
@@ -153,11 +153,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.OAuthNetworkCredential(
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_49d12) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_71399) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_71399);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -171,11 +171,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.OAuthNetworkCredential(
                             Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.ITokenProvider>(iarg_0)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_a1613) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_d87cd) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_d87cd);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -189,11 +189,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                             Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IAsyncTokenProvider>(iarg_0),
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_f16ce) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_24c0e) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_24c0e);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -207,11 +207,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0),
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_abd9b) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_e1306) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_e1306);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -225,11 +225,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0),
                             Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.ITokenProvider>(iarg_1)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_0dc87) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_39976) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_39976);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -241,11 +241,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.Email.Clients.OAuthNetworkCredential)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).AccessToken, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_4f68f) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_2cf0c) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_2cf0c);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -259,11 +259,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                     (Aspose.Email.Clients.OAuthNetworkCredential)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)
                 ).TokenProvider);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_60d6f) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_3003f) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_3003f);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -277,38 +277,38 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                     (Aspose.Email.Clients.OAuthNetworkCredential)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)
                 ).AsyncTokenProvider);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_fa8ef) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_fd6f2) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_fd6f2);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* /*in*/ iarg_0, nint* /*out*/ oarg_1) {
             try {
-                Aspose.Email.Clients.OAuthNetworkCredential w_3fe6f;
-                object w_cdaa8 = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                Aspose.Email.Clients.OAuthNetworkCredential typed;
+                object dual = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null variant counts as success and marshals to a null handle, so None is
                 // accepted as an OAuthNetworkCredential. Only a non-null object of another type
                 // gives 0.
-                if (w_cdaa8 == null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_cdaa8);
+                if (dual == null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(dual);
                     return 1;
                 }
-                else if ((w_3fe6f = w_cdaa8 as Aspose.Email.Clients.OAuthNetworkCredential) != null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_3fe6f);
+                else if ((typed = dual as Aspose.Email.Clients.OAuthNetworkCredential) != null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed);
                     return 1;
                 }
                 else {
                     return 0;
                 }
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_7240b) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return -1;
             }
-            catch (System.Exception e_1a614) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1a614);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -318,34 +318,34 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
         /// </summary>
         public static unsafe int btp_CastAs(nint iarg_0, nint* /*out*/ oarg_1) {
             try {
-                Aspose.Email.Clients.OAuthNetworkCredential w_e8607;
-                var w_37a61 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                if ((w_e8607 = w_37a61 as Aspose.Email.Clients.OAuthNetworkCredential) != null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_e8607);
+                Aspose.Email.Clients.OAuthNetworkCredential typed;
+                var instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                if ((typed = instance as Aspose.Email.Clients.OAuthNetworkCredential) != null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed);
                     return 1;
                 }
                 else {
                     return 0;
                 }
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_bd71f) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return -1;
             }
-            catch (System.Exception e_4229e) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_4229e);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
         public static int btp_IsAssignable(nint iarg_0) {
             try {
-                var w_0e08a = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                return w_0e08a is Aspose.Email.Clients.OAuthNetworkCredential ? 1 : 0;
+                var instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return instance is Aspose.Email.Clients.OAuthNetworkCredential ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
             }
-            catch (System.Exception e_cb3cf) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_cb3cf);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -359,11 +359,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                     (Aspose.Email.Clients.OAuthNetworkCredential)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_5c342) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_b953f) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_b953f);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -372,11 +372,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.OAuthNetworkCredential));
                 return 1;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_92953) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_46f3e) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_46f3e);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }    // static wrapper class for `Aspose.Email.Clients.OAuthToken`
@@ -391,11 +391,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.OAuthToken(
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_2a960) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_b3c80) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_b3c80);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -409,11 +409,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0),
                             Aspose.WrpGen.Interop.GenericMarshaler.ToDateTime(iarg_1)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_333f8) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_c2ea2) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_c2ea2);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -428,11 +428,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                             (Aspose.Email.Clients.TokenType)iarg_1,
                             Aspose.WrpGen.Interop.GenericMarshaler.ToDateTime(iarg_2)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_833ec) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_c19a5) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_c19a5);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -444,11 +444,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return (int)((Aspose.Email.Clients.OAuthToken)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).TokenType;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_a77b2) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_c8bd6) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_c8bd6);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -456,11 +456,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.Email.Clients.OAuthToken)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Token, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_58ce7) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_2daaa) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_2daaa);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -471,11 +471,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromDateTime(((Aspose.Email.Clients.OAuthToken)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ExpirationDate, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_aef28) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_74f48) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_74f48);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -487,70 +487,70 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return System.Convert.ToInt32(((Aspose.Email.Clients.OAuthToken)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Expired);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_3f828) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_272bd) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_272bd);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* /*in*/ iarg_0, nint* /*out*/ oarg_1) {
             try {
-                Aspose.Email.Clients.OAuthToken w_55554;
-                object w_e4995 = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                Aspose.Email.Clients.OAuthToken typed;
+                object dual = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null variant is accepted here and returns 1 with the marshaled null. A
                 // non-null object that is not an OAuthToken gives 0, and an exception gives -1.
-                if (w_e4995 == null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_e4995);
+                if (dual == null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(dual);
                     return 1;
                 }
-                else if ((w_55554 = w_e4995 as Aspose.Email.Clients.OAuthToken) != null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_55554);
+                else if ((typed = dual as Aspose.Email.Clients.OAuthToken) != null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed);
                     return 1;
                 }
                 else {
                     return 0;
                 }
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_46baf) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return -1;
             }
-            catch (System.Exception e_73564) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_73564);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
         public static unsafe int btp_CastAs(nint iarg_0, nint* /*out*/ oarg_1) {
             try {
-                Aspose.Email.Clients.OAuthToken w_9b976;
-                var w_b5119 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                if ((w_9b976 = w_b5119 as Aspose.Email.Clients.OAuthToken) != null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_9b976);
+                Aspose.Email.Clients.OAuthToken typed;
+                var instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                if ((typed = instance as Aspose.Email.Clients.OAuthToken) != null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed);
                     return 1;
                 }
                 else {
                     return 0;
                 }
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_07ec7) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return -1;
             }
-            catch (System.Exception e_7a06f) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_7a06f);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
         public static int btp_IsAssignable(nint iarg_0) {
             try {
-                var w_a9f44 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                return w_a9f44 is Aspose.Email.Clients.OAuthToken ? 1 : 0;
+                var instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return instance is Aspose.Email.Clients.OAuthToken ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
             }
-            catch (System.Exception e_cb3cf) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_cb3cf);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -564,11 +564,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                     (Aspose.Email.Clients.OAuthToken)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_feb07) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_3f728) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_3f728);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -577,11 +577,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.OAuthToken));
                 return 1;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_d840d) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_15b5e) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_15b5e);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }    // static wrapper class for `Aspose.Email.Clients.TokenProvider.Outlook`
@@ -603,11 +603,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1),
                             Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_2)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_ab01e) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_52ffb) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_52ffb);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -616,11 +616,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.TokenProvider.Outlook));
                 return 1;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_a6d48) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_d3409) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_d3409);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }    // static wrapper class for `Aspose.Email.Clients.PageInfo`
@@ -634,11 +634,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.PageInfo(iarg_0));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_e34b0) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_1abd4) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1abd4);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -646,11 +646,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.PageInfo(iarg_0, iarg_1));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_7ce02) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_62398) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_62398);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -662,11 +662,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.PageInfo(iarg_0, iarg_1, iarg_2, System.Convert.ToBoolean(iarg_3)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_5e02d) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_0b7b8) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_0b7b8);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -678,11 +678,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.PageInfo(iarg_0, iarg_1, iarg_2, iarg_3, System.Convert.ToBoolean(iarg_4)));
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_1efea) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_c2b6e) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_c2b6e);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -694,11 +694,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return ((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).PageOffset;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_3beb3) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_3c939) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_3c939);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -710,9 +710,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 ((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).PageOffset = iarg_0;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_9e7c5) { }
-            catch (System.Exception e_52068) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_52068);
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) { }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 // else already reported
             }
         }
@@ -724,11 +724,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return ((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).AbsoluteOffset;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_9f815) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_82af1) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_82af1);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -736,9 +736,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 ((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).AbsoluteOffset = iarg_0;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_0dd5c) { }
-            catch (System.Exception e_94265) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_94265);
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) { }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 // else already reported
             }
         }
@@ -750,11 +750,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return System.Convert.ToInt32(((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).LastPage);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_fd551) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_8f72d) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_8f72d);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -766,9 +766,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 ((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).LastPage = System.Convert.ToBoolean(iarg_0);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_e1565) { }
-            catch (System.Exception e_4ad0b) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_4ad0b);
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) { }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 // else already reported
             }
         }
@@ -780,11 +780,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return ((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).TotalCount;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_162f2) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_f1282) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_f1282);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -796,9 +796,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 ((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).TotalCount = iarg_0;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_4cc8e) { }
-            catch (System.Exception e_0ac58) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_0ac58);
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) { }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 // else already reported
             }
         }
@@ -806,11 +806,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 return ((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ItemsPerPage;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_2d1e9) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_be079) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_be079);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -818,9 +818,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
             try {
                 ((Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ItemsPerPage = iarg_0;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_83135) { }
-            catch (System.Exception e_84316) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_84316);
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) { }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 // else already reported
             }
         }
@@ -834,37 +834,37 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                     (Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)
                 ).NextPage);
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_fe211) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_dddfb) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_dddfb);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* /*in*/ iarg_0, nint* /*out*/ oarg_1) {
             try {
-                Aspose.Email.Clients.PageInfo w_5ea1f;
-                object w_d615e = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                Aspose.Email.Clients.PageInfo typed;
+                object dual = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null variant is a successful cast to PageInfo (result 1, null handle out).
                 // This differs from btp_CastAs, which has no null branch.
-                if (w_d615e == null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_d615e);
+                if (dual == null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(dual);
                     return 1;
                 }
-                else if ((w_5ea1f = w_d615e as Aspose.Email.Clients.PageInfo) != null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_5ea1f);
+                else if ((typed = dual as Aspose.Email.Clients.PageInfo) != null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed);
                     return 1;
                 }
                 else {
                     return 0;
                 }
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_e9e6f) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return -1;
             }
-            catch (System.Exception e_55d08) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_55d08);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -874,34 +874,34 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
         /// </summary>
         public static unsafe int btp_CastAs(nint iarg_0, nint* /*out*/ oarg_1) {
             try {
-                Aspose.Email.Clients.PageInfo w_0e2ab;
-                var w_ab980 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                if ((w_0e2ab = w_ab980 as Aspose.Email.Clients.PageInfo) != null) {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(w_0e2ab);
+                Aspose.Email.Clients.PageInfo typed;
+                var instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                if ((typed = instance as Aspose.Email.Clients.PageInfo) != null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed);
                     return 1;
                 }
                 else {
                     return 0;
                 }
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_78a20) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return -1;
             }
-            catch (System.Exception e_b1efd) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_b1efd);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
         public static int btp_IsAssignable(nint iarg_0) {
             try {
-                var w_2f135 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                return w_2f135 is Aspose.Email.Clients.PageInfo ? 1 : 0;
+                var instance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                return instance is Aspose.Email.Clients.PageInfo ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
             }
-            catch (System.Exception e_cb3cf) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_cb3cf);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -914,11 +914,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                     (Aspose.Email.Clients.PageInfo)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_79b4f) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_1e103) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1e103);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -927,11 +927,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients {
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.PageInfo));
                 return 1;
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException e_e98c4) {
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) {
                 return 0;
             }
-            catch (System.Exception e_6d1ec) {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_6d1ec);
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using real_type_elm_2 = Aspose.Email.Clients.IConnection;
+using IConnection = Aspose.Email.Clients.IConnection;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 {

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using real_type_elm_0 = Aspose.Email.Clients.TokenProvider.Google;
+using GoogleTokenProvider = Aspose.Email.Clients.TokenProvider.Google;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients
 {

@@ -31,7 +31,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bce)
+            catch (PyInterruptContextException ex)
             {
                 // An interrupt raised on the Python side is already pending there, so it is not
                 // reported again; -1 tells the caller to propagate it.
@@ -68,7 +68,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bc9)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -114,7 +114,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 *oarg_1 = (System.Byte)(Aspose.Email.Clients.HttpAuthenticationMethods)GenericMarshaler.ToObjInstance(iarg_0);
                 return 1;
             }
-            catch (PyInterruptContextException bd10)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -140,7 +140,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 *oarg_0 = GenericMarshaler.FromObjInstance(__tmpT2);
                 return 1;
             }
-            catch (PyInterruptContextException be11)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -162,7 +162,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.HttpAuthenticationMethods));
                 return 1;
             }
-            catch (PyInterruptContextException bf12)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -190,7 +190,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 1;
             }
-            catch (PyInterruptContextException bf13)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }

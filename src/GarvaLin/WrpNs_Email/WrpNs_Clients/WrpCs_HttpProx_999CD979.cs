@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 IntPtr __T7 = GenericMarshaler.FromNotNullInstance(__T4);
                 return __T7;
             }
-            catch (PyInterruptContextException bf5)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -53,7 +53,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 IntPtr __T8 = GenericMarshaler.FromNotNullInstance(__T7);
                 return __T8;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -82,7 +82,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 System.String __T24 = GenericMarshaler.ToString(iarg_1);
                 ((Aspose.Email.Clients.Proxy)__tmpT11).SetUpStream(__T22, __T24, iarg_2);
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
 
             }
@@ -110,7 +110,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 System.Boolean __T33 = __tmpT12.IsBypassed(__T27);
                 return System.Convert.ToInt32(__T33);
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -138,7 +138,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 IntPtr __T6 = StrCodeWrapper.FromUri(__T5, PyExceptionOrigin.PyInterrupt);
                 return __T6;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -164,7 +164,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 System.Byte __T30 = (System.Byte)__tmpT14.SupportedAuthenticationMethods;
                 return __T30;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -188,7 +188,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 // No validation: any byte, including undefined flag combinations, is stored as is.
                 __tmpT15.SupportedAuthenticationMethods = (Aspose.Email.Clients.HttpAuthenticationMethods)iarg_0;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
 
             }
@@ -224,7 +224,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfb)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -255,7 +255,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfb)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -301,7 +301,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 *oarg_1 = GenericMarshaler.FromObjInstance(__tmpT16);
                 return 1;
             }
-            catch (PyInterruptContextException bfb)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -323,7 +323,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.HttpProxy));
                 return 1;
             }
-            catch (PyInterruptContextException bfc)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }

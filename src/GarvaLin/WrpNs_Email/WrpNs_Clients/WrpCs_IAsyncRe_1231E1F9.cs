@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 // to tell them apart.
                 return System.Convert.ToInt32(__T24);
             }
-            catch (PyInterruptContextException bf5)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -49,7 +49,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 System.Boolean __T25 = __tmpT11.IsCompleted;
                 return System.Convert.ToInt32(__T25);
             }
-            catch (PyInterruptContextException bf6)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -76,7 +76,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 IntPtr __T27 = VariantMarshaler.FromVariant(__T26, PyExceptionOrigin.PyInterrupt);
                 return __T27;
             }
-            catch (PyInterruptContextException bf9)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 System.Boolean __T28 = __tmpT13.CompletedSynchronously;
                 return System.Convert.ToInt32(__T28);
             }
-            catch (PyInterruptContextException bfb)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -134,7 +134,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfc)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -165,7 +165,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfc)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -187,7 +187,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 System.Object __T5 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 return (__T5 is Aspose.Email.Clients.IAsyncResultExt) ? 1 : 0;
             }
-            catch (PyInterruptContextException bfc)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -209,7 +209,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.IAsyncResultExt));
                 return 1;
             }
-            catch (PyInterruptContextException bfc)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -235,7 +235,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 1;
             }
-            catch (PyInterruptContextException bfd)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -260,7 +260,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 __T2 = () => new RwpCs_IAsyncRe_1231E1F9();
                 return GenericMarshaler.FromObjInstance(__T2);
             }
-            catch (PyInterruptContextException bfc)
+            catch (PyInterruptContextException ex)
             {
                 return IntPtr.Zero;
             }

@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfc)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -64,7 +64,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfc)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -108,7 +108,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.IAsyncTokenProvider));
                 return 1;
             }
-            catch (PyInterruptContextException bfc)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }

@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 IntPtr __T4 = GenericMarshaler.FromObjInstance(__T3);
                 return __T4;
             }
-            catch (PyInterruptContextException bf6)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 // A failed read gives 0, which reads as "cannot execute".
                 return System.Convert.ToInt32(__T5);
             }
-            catch (PyInterruptContextException bf7)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -84,7 +84,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -113,7 +113,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -157,7 +157,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.ICommand));
                 return 1;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }

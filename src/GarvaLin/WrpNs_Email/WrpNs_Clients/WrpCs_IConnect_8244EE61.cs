@@ -25,7 +25,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 System.Int32 __T3 = __tmpT10.ConnectionId;
                 return __T3;
             }
-            catch (PyInterruptContextException bf6)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 // Returning 0 on failure means an unreadable connection appears not disposed.
                 return System.Convert.ToInt32(__T5);
             }
-            catch (PyInterruptContextException bf7)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }
@@ -85,7 +85,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -114,7 +114,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 }
                 return 0;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -158,7 +158,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.IConnection));
                 return 1;
             }
-            catch (PyInterruptContextException bfa)
+            catch (PyInterruptContextException ex)
             {
                 return 0;
             }

@@ -24,13 +24,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 }
                 return 0; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -52,13 +52,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 return 0; 
             }
         
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -81,9 +81,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return -1;
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -99,13 +99,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_1 = (int)(Aspose.Email.Clients.Activity.ActivityAzureActiveDirectoryEventType)(loc_0);
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -122,13 +122,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)loc_0);
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -139,13 +139,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.Activity.ActivityAzureActiveDirectoryEventType));
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -161,13 +161,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((loc_0).GetType());
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -23,13 +23,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 }
                 return 0; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -50,13 +50,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 return 0; 
             }
         
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -79,9 +79,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return -1;
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -97,13 +97,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_1 = (int)(Aspose.Email.Clients.Activity.AddOnType)(loc_0);
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -120,13 +120,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)loc_0);
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -137,13 +137,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.Activity.AddOnType));
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -155,13 +155,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((loc_0).GetType());
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -17,13 +17,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Activity.AttachmentData());
             }
-            catch(Aspose.WrpGen.Interop.PyInterruptContextException excCs6854)
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -41,9 +41,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -61,9 +61,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -77,9 +77,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -93,9 +93,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -113,9 +113,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return 0;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -132,9 +132,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -148,9 +148,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -164,9 +164,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -180,9 +180,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -196,9 +196,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -218,13 +218,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 if(loc_1 != null) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(loc_1);return 1; }
                 return 0; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -241,13 +241,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 if((loc_0 = loc_1 as Aspose.Email.Clients.Activity.AttachmentData) != null) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(loc_0);return 1; }                return 0; 
             }
         
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -267,9 +267,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return -1;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -285,13 +285,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(loc_0);
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -303,13 +303,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.Activity.AttachmentData));
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -15,13 +15,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 }
                 return 0; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -39,13 +39,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 return 0; 
             }
         
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -65,9 +65,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return -1;
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -79,13 +79,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_1 = (int)(Aspose.Email.Clients.Activity.AuthenticationMethod)(loc_0);
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -98,13 +98,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)loc_0);
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -115,13 +115,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.Activity.AuthenticationMethod));
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -133,13 +133,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((loc_0).GetType());
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -16,13 +16,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try {
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Email.Clients.Activity.ContentInfo());
             }
-            catch(Aspose.WrpGen.Interop.PyInterruptContextException excCs6854)
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException ex)
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -40,9 +40,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -56,9 +56,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -72,9 +72,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -88,9 +88,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -104,9 +104,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -120,9 +120,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -140,9 +140,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -160,9 +160,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -176,9 +176,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return System.IntPtr.Zero;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
         }
@@ -196,9 +196,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -216,13 +216,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 if(loc_1 != null) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(loc_1);return 1; }
                 return 0; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -239,13 +239,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 if((loc_0 = loc_1 as Aspose.Email.Clients.Activity.ContentInfo) != null) { *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(loc_0);return 1; }                return 0; 
             }
         
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return -1; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -268,9 +268,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             {
                 return -1;
             }
-            catch(System.Exception excCs6854)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6854);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -286,13 +286,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(loc_0);
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6855)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6855)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6855);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -304,13 +304,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Email.Clients.Activity.ContentInfo));
                 return 1; 
             }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException excCs6881)
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
             { 
                 return 0; 
             }
-            catch(System.Exception excCs6881)
+            catch(System.Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excCs6881);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

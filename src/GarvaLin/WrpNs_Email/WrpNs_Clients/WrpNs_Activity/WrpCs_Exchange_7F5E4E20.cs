@@ -492,9 +492,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                     *argOut_1 = GenericMarshaler.FromObjInstance(vobj).ToPointer();
                     return 1;
                 }
-                var rvpc = vobj as a.ExchangeMailboxActivity;
-                if((ReferenceEquals(rvpc, null))==false) {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(rvpc).ToPointer();
+                var typed = vobj as a.ExchangeMailboxActivity;
+                if((ReferenceEquals(typed, null))==false) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -518,9 +518,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             [Out]void** argOut_1)
         {
             try {
-                var rvpc = GenericMarshaler.ToNotNullInstance(arg_0) as a.ExchangeMailboxActivity;
-                if((ReferenceEquals(rvpc, null))==false) {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(rvpc).ToPointer();
+                var typed = GenericMarshaler.ToNotNullInstance(arg_0) as a.ExchangeMailboxActivity;
+                if((ReferenceEquals(typed, null))==false) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -115,8 +115,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			{
 				 // Any int converts to the enum without a check, so values outside the defined
 				 // members still go through.
-				 LoginType oprd = (LoginType)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((object)oprd);
+				 LoginType value = (LoginType)self;
+				*oarg_0 = GenericMarshaler.FromObjInstance((object)value);
 				return 1;
 			}
 			catch (PyInterruptContextException )
@@ -156,8 +156,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			try
 			{
 				 // GetType on the enum value boxes it and always gives LoginType.
-				 LoginType oprd = (LoginType)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((oprd).GetType());
+				 LoginType value = (LoginType)self;
+				*oarg_0 = GenericMarshaler.FromObjInstance((value).GetType());
 				return 1;
 			}
 			catch (PyInterruptContextException )

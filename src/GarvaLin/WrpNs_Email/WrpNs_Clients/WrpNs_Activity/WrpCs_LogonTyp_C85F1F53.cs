@@ -112,8 +112,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			{
 				 // The int converts without a range check, so an undefined LogonType value
 				 // round-trips as a number.
-				 LogonType oprd = (LogonType)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((object)oprd);
+				 LogonType value = (LogonType)self;
+				*oarg_0 = GenericMarshaler.FromObjInstance((object)value);
 				return 1;
 			}
 			catch (PyInterruptContextException )
@@ -152,8 +152,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		{ 
 			try
 			{
-				 LogonType oprd = (LogonType)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((oprd).GetType());
+				 LogonType value = (LogonType)self;
+				*oarg_0 = GenericMarshaler.FromObjInstance((value).GetType());
 				return 1;
 			}
 			catch (PyInterruptContextException )

@@ -114,8 +114,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			{
 				 // The cast keeps any int, including values that are not declared MemberRoleType
 				 // members.
-				 MemberRoleType oprd = (MemberRoleType)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((object)oprd);
+				 MemberRoleType value = (MemberRoleType)self;
+				*oarg_0 = GenericMarshaler.FromObjInstance((object)value);
 				return 1;
 			}
 			catch (PyInterruptContextException )
@@ -156,8 +156,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			{
 				 // Boxing for GetType always gives typeof(MemberRoleType), whatever int was passed
 				 // in.
-				 MemberRoleType oprd = (MemberRoleType)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((oprd).GetType());
+				 MemberRoleType value = (MemberRoleType)self;
+				*oarg_0 = GenericMarshaler.FromObjInstance((value).GetType());
 				return 1;
 			}
 			catch (PyInterruptContextException )

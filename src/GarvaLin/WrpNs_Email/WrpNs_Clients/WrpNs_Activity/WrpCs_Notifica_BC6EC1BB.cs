@@ -112,8 +112,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			try
 			{
 				 // The int converts without validation, so unknown status values pass through.
-				 NotificationStatus oprd = (NotificationStatus)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((object)oprd);
+				 NotificationStatus value = (NotificationStatus)self;
+				*oarg_0 = GenericMarshaler.FromObjInstance((object)value);
 				return 1;
 			}
 			catch (PyInterruptContextException )
@@ -153,8 +153,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			try
 			{
 				 // GetType boxes the value and always gives typeof(NotificationStatus).
-				 NotificationStatus oprd = (NotificationStatus)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((oprd).GetType());
+				 NotificationStatus value = (NotificationStatus)self;
+				*oarg_0 = GenericMarshaler.FromObjInstance((value).GetType());
 				return 1;
 			}
 			catch (PyInterruptContextException )

@@ -1264,8 +1264,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (PyInterruptContextException)
 			{ return 0; }
-			catch (Exception pww)
-			{ ExchangeHost.ReportException(pww); return 0; }
+			catch (Exception pye)
+			{ ExchangeHost.ReportException(pye); return 0; }
 		}
 
 		// <summary>
@@ -1700,8 +1700,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (PyInterruptContextException)
 			{ return 0; }
-			catch (Exception pww)
-			{ ExchangeHost.ReportException(pww); return 0; }
+			catch (Exception pye)
+			{ ExchangeHost.ReportException(pye); return 0; }
 		}
 
 		// <summary>
@@ -1824,8 +1824,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (PyInterruptContextException)
 			{ return 0; }
-			catch (Exception pww)
-			{ ExchangeHost.ReportException(pww); return 0; }
+			catch (Exception pye)
+			{ ExchangeHost.ReportException(pye); return 0; }
 		}
 
 		// <summary>
@@ -1902,8 +1902,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 			}
 			catch (PyInterruptContextException)
 			{ return 0; }
-			catch (Exception pww)
-			{ ExchangeHost.ReportException(pww); return 0; }
+			catch (Exception pye)
+			{ ExchangeHost.ReportException(pye); return 0; }
 		}
 
 		// <summary>

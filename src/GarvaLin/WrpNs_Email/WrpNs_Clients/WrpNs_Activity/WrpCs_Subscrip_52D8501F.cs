@@ -100,8 +100,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		{
 			try
 			{
-				var en_lv = (global::Aspose.Email.Clients.Activity.SubscriptionStatus)self;
-				*oarg_0 = GenericMarshaler.FromObjInstance(en_lv);
+				var value = (global::Aspose.Email.Clients.Activity.SubscriptionStatus)self;
+				*oarg_0 = GenericMarshaler.FromObjInstance(value);
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -142,8 +142,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
 		{
 			try
 			{
-				var en_lv = (global::Aspose.Email.Clients.Activity.SubscriptionStatus)self;
-				var enumType = en_lv.GetType();
+				var value = (global::Aspose.Email.Clients.Activity.SubscriptionStatus)self;
+				var enumType = value.GetType();
 				*oarg_0 = GenericMarshaler.FromObjInstance(enumType);
 				return 1;
 			}

@@ -33,11 +33,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
         {
             try
             {
-                var nvO = GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant counts as a successful cast and yields the marshaled form of
                 // null, so a return of 1 does not promise a live object.
-                if (nvO == null) { *argOut_1 = GenericMarshaler.FromObjInstance(nvO).ToPointer(); return 1; }
-                if (nvO is DeliveryServiceOptions nvCvT) { *argOut_1 = GenericMarshaler.FromObjInstance(nvCvT).ToPointer(); return 1; }
+                if (obj == null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return 1; }
+                if (obj is DeliveryServiceOptions typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 // Zero means the value is non-null but not DeliveryServiceOptions; minus one is
                 // kept for interrupts and reported exceptions.
                 return 0;
@@ -52,8 +52,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
             {
                 // Unlike the cast above, a null handle is not accepted as a match here; the
                 // not-null conversion decides what happens to it.
-                var nvO = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (nvO is DeliveryServiceOptions cvA) { *argOut_1 = GenericMarshaler.FromObjInstance(cvA).ToPointer(); return 1; }
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj is DeliveryServiceOptions typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }

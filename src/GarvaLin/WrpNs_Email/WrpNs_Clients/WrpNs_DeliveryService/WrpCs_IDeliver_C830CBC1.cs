@@ -31,11 +31,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
         {
             try
             {
-                var nvO = GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant is a successful cast to the marshaled null, matching the other
                 // wrappers.
-                if (nvO == null) { *argOut_1 = GenericMarshaler.FromObjInstance(nvO).ToPointer(); return 1; }
-                if (nvO is IDeliveryServiceClient nvCvT) { *argOut_1 = GenericMarshaler.FromObjInstance(nvCvT).ToPointer(); return 1; }
+                if (obj == null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return 1; }
+                if (obj is IDeliveryServiceClient typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -50,8 +50,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
         {
             try
             {
-                var nvO = GenericMarshaler.ToVarNotNullInstance(arg_0);
-                if (nvO is IDeliveryServiceClient cvA) { *argOut_1 = GenericMarshaler.FromObjInstance(cvA).ToPointer(); return 1; }
+                var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                if (obj is IDeliveryServiceClient typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }

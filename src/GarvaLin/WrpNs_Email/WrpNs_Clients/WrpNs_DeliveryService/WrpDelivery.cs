@@ -5,9 +5,9 @@ using Aspose.Email.Clients.DeliveryService;
 using Aspose.Email.Clients.DeliveryService.SendGrid;
 using Aspose.Email.Clients.DeliveryService.Mailgun;
 using Aspose.WrpGen.Interop;
-using skin = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService;
-using skin_sg = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGrid;
-using skin_mg = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun;
+using DeliveryWrappers = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService;
+using SendGridWrappers = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGrid;
+using MailgunWrappers = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService
 {

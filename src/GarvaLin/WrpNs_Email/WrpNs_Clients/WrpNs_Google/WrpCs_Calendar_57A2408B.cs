@@ -29,11 +29,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 				// pointer alone tells the caller the call did not complete.
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_651)
+			catch (Exception ex)
 			{
 				// Any other exception is passed to the host before returning zero, so the host can
 				// raise it on its side.
-				ExchangeHost.ReportException(ex_651);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -50,9 +50,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_652)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_652);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -67,9 +67,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_653)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_653);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -84,9 +84,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_654)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_654);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -101,9 +101,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_655)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_655);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -118,9 +118,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_656)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_656);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -142,9 +142,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_657)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_657);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -162,9 +162,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception ex_658)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_658);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -178,9 +178,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_659)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_659);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -194,9 +194,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception ex_660)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_660);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -210,9 +210,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_661)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_661);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -226,9 +226,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception ex_662)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_662);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -242,9 +242,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_663)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_663);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -258,9 +258,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception ex_664)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_664);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -274,9 +274,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_665)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_665);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -290,9 +290,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception ex_666)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_666);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -308,9 +308,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_667)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_667);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -329,9 +329,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_668)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_668);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -365,9 +365,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_669)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_669);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -393,9 +393,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_670)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_670);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -413,9 +413,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_652)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_652);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -435,9 +435,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return 0;
 			}
-			catch (Exception ex_671)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_671);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -457,9 +457,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return 0;
 			}
-			catch (Exception ex_672)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_672);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

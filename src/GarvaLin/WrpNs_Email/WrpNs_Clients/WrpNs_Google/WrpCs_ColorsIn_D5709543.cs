@@ -23,9 +23,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_673)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_673);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -43,9 +43,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_674)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_674);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -63,9 +63,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception ex_675)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_675);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -82,9 +82,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_676)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_676);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -114,9 +114,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_677)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_677);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -138,9 +138,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_678)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_678);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -158,9 +158,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_673)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_673);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -179,9 +179,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return 0;
 			}
-			catch (Exception ex_679)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_679);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -197,9 +197,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return 0;
 			}
-			catch (Exception ex_680)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_680);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

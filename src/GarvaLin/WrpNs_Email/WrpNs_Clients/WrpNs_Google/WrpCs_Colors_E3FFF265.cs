@@ -22,9 +22,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_681)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_681);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -41,9 +41,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_682)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_682);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -59,9 +59,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_683)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_683);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -78,9 +78,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception ex_684)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_684);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -94,9 +94,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_685)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_685);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -110,9 +110,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception ex_686)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_686);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -141,9 +141,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_687)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_687);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -167,9 +167,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_688)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_688);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -187,9 +187,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_681)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_681);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -205,9 +205,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return 0;
 			}
-			catch (Exception ex_689)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_689);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -223,9 +223,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return 0;
 			}
-			catch (Exception ex_690)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_690);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

@@ -21,9 +21,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return IntPtr.Zero;
 			}
-			catch (Exception ex_691)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_691);
+				ExchangeHost.ReportException(ex);
 				return IntPtr.Zero;
 			}
 		}
@@ -41,9 +41,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return 0;
 			}
-			catch (Exception ex_692)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_692);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -61,9 +61,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			catch (PyInterruptContextException)
 			{
 			}
-			catch (Exception ex_693)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_693);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
@@ -92,9 +92,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_694)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_694);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -116,9 +116,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_695)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_695);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -136,9 +136,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return -1;
 			}
-			catch (Exception ex_691)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_691);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -154,9 +154,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return 0;
 			}
-			catch (Exception ex_696)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_696);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -172,9 +172,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 			{
 				return 0;
 			}
-			catch (Exception ex_697)
+			catch (Exception ex)
 			{
-				ExchangeHost.ReportException(ex_697);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

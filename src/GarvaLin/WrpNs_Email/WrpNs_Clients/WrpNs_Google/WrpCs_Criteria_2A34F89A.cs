@@ -377,9 +377,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
                 }
                 // Subclasses also match, because the test is an is-check and not an exact type
                 // comparison.
-                if (obj is Aspose.Email.Clients.Google.Criteria vtp0)
+                if (obj is Aspose.Email.Clients.Google.Criteria typed)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(vtp0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -403,9 +403,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.Criteria vtp0)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.Criteria typed)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(vtp0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                     return 1;
                 }
                 return 0;

@@ -139,9 +139,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
-                if (obj is Aspose.Email.Clients.Google.ErrorDetails vtp0)
+                if (obj is Aspose.Email.Clients.Google.ErrorDetails typed)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(vtp0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -164,9 +164,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.ErrorDetails vtp0)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Email.Clients.Google.ErrorDetails typed)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(vtp0).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                     return 1;
                 }
                 return 0;

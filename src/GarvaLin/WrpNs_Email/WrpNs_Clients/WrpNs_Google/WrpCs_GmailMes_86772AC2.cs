@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Wrp = Aspose.Email.Clients.Google;
+using NsGoogle = Aspose.Email.Clients.Google;
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 {
     /// <summary>
@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.FromNotNullInstance<Wrp::GmailMessageInfo>(new Wrp::GmailMessageInfo(GenericMarshaler.ToString(iarg_0),GenericMarshaler.ToString(iarg_1))));
+                return (GenericMarshaler.FromNotNullInstance<NsGoogle::GmailMessageInfo>(new NsGoogle::GmailMessageInfo(GenericMarshaler.ToString(iarg_0),GenericMarshaler.ToString(iarg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<Wrp::GmailMessageInfo>(self).Id,PyExceptionOrigin.PyInterrupt));
+                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<NsGoogle::GmailMessageInfo>(self).Id,PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -55,7 +55,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                GenericMarshaler.ToObjInstance<Wrp::GmailMessageInfo>(self).Id = GenericMarshaler.ToString(iarg_0);
+                GenericMarshaler.ToObjInstance<NsGoogle::GmailMessageInfo>(self).Id = GenericMarshaler.ToString(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -69,7 +69,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<Wrp::GmailMessageInfo>(self).ThreadId,PyExceptionOrigin.PyInterrupt));
+                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<NsGoogle::GmailMessageInfo>(self).ThreadId,PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -85,7 +85,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                GenericMarshaler.ToObjInstance<Wrp::GmailMessageInfo>(self).ThreadId = GenericMarshaler.ToString(iarg_0);
+                GenericMarshaler.ToObjInstance<NsGoogle::GmailMessageInfo>(self).ThreadId = GenericMarshaler.ToString(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -110,8 +110,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
                     *oarg_1 = GenericMarshaler.FromObjInstance(t);
                     return 1;
                 }
-                Wrp::GmailMessageInfo s;
-                if ((s = t as Wrp::GmailMessageInfo) is not null)
+                NsGoogle::GmailMessageInfo s;
+                if ((s = t as NsGoogle::GmailMessageInfo) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(s);
                     return 1;
@@ -135,8 +135,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                Wrp::GmailMessageInfo r;
-                if ((r = GenericMarshaler.ToNotNullInstance(iarg_0) as Wrp::GmailMessageInfo) is not null)
+                NsGoogle::GmailMessageInfo r;
+                if ((r = GenericMarshaler.ToNotNullInstance(iarg_0) as NsGoogle::GmailMessageInfo) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(r);
                     return 1;
@@ -160,7 +160,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Wrp::GmailMessageInfo) return 1;
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is NsGoogle::GmailMessageInfo) return 1;
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -181,7 +181,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                *oarg_1 = GenericMarshaler.FromObjInstance((Wrp::GmailMessageInfo)GenericMarshaler.ToObjInstance(iarg_0));
+                *oarg_1 = GenericMarshaler.FromObjInstance((NsGoogle::GmailMessageInfo)GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -201,7 +201,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Wrp::GmailMessageInfo));
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsGoogle::GmailMessageInfo));
                 return 1;
             }
             catch (PyInterruptContextException)

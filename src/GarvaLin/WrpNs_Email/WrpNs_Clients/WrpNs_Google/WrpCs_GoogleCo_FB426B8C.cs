@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Wrp = Aspose.Email.Clients.Google;
+using NsGoogle = Aspose.Email.Clients.Google;
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<Wrp::GoogleContactGroup>(self).Id,PyExceptionOrigin.PyInterrupt));
+                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<NsGoogle::GoogleContactGroup>(self).Id,PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -35,7 +35,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.FromDateTime(GenericMarshaler.ToObjInstance<Wrp::GoogleContactGroup>(self).Updated,PyExceptionOrigin.PyInterrupt));
+                return (GenericMarshaler.FromDateTime(GenericMarshaler.ToObjInstance<NsGoogle::GoogleContactGroup>(self).Updated,PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -51,7 +51,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<Wrp::GoogleContactGroup>(self).Title,PyExceptionOrigin.PyInterrupt));
+                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<NsGoogle::GoogleContactGroup>(self).Title,PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -67,7 +67,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<Wrp::GoogleContactGroup>(self).Content,PyExceptionOrigin.PyInterrupt));
+                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<NsGoogle::GoogleContactGroup>(self).Content,PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -93,8 +93,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
                     *oarg_1 = GenericMarshaler.FromObjInstance(t);
                     return 1;
                 }
-                Wrp::GoogleContactGroup s;
-                if ((s = t as Wrp::GoogleContactGroup) is not null)
+                NsGoogle::GoogleContactGroup s;
+                if ((s = t as NsGoogle::GoogleContactGroup) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(s);
                     return 1;
@@ -118,8 +118,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                Wrp::GoogleContactGroup r;
-                if ((r = GenericMarshaler.ToNotNullInstance(iarg_0) as Wrp::GoogleContactGroup) is not null)
+                NsGoogle::GoogleContactGroup r;
+                if ((r = GenericMarshaler.ToNotNullInstance(iarg_0) as NsGoogle::GoogleContactGroup) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(r);
                     return 1;
@@ -143,7 +143,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Wrp::GoogleContactGroup) return 1;
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is NsGoogle::GoogleContactGroup) return 1;
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -163,7 +163,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                *oarg_1 = GenericMarshaler.FromObjInstance((Wrp::GoogleContactGroup)GenericMarshaler.ToObjInstance(iarg_0));
+                *oarg_1 = GenericMarshaler.FromObjInstance((NsGoogle::GoogleContactGroup)GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -180,7 +180,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Wrp::GoogleContactGroup));
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsGoogle::GoogleContactGroup));
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Wrp = Aspose.Email.Clients.Google;
+using NsGoogle = Aspose.Email.Clients.Google;
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                GenericMarshaler.ToObjInstance<Wrp::IBaseGmailClient>(self).RefreshToken();
+                GenericMarshaler.ToObjInstance<NsGoogle::IBaseGmailClient>(self).RefreshToken();
             }
             catch (PyInterruptContextException)
             {
@@ -29,7 +29,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<Wrp::IBaseGmailClient>(self).AccessToken,PyExceptionOrigin.PyInterrupt));
+                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<NsGoogle::IBaseGmailClient>(self).AccessToken,PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                GenericMarshaler.ToObjInstance<Wrp::IBaseGmailClient>(self).AccessToken = GenericMarshaler.ToString(iarg_0);
+                GenericMarshaler.ToObjInstance<NsGoogle::IBaseGmailClient>(self).AccessToken = GenericMarshaler.ToString(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -63,7 +63,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.ToObjInstance<Wrp::IBaseGmailClient>(self).Timeout);
+                return (GenericMarshaler.ToObjInstance<NsGoogle::IBaseGmailClient>(self).Timeout);
             }
             catch (PyInterruptContextException)
             {
@@ -82,7 +82,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                GenericMarshaler.ToObjInstance<Wrp::IBaseGmailClient>(self).Timeout = iarg_0;
+                GenericMarshaler.ToObjInstance<NsGoogle::IBaseGmailClient>(self).Timeout = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -99,7 +99,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<Wrp::IBaseGmailClient>(self).DefaultEmail,PyExceptionOrigin.PyInterrupt));
+                return (GenericMarshaler.FromString(GenericMarshaler.ToObjInstance<NsGoogle::IBaseGmailClient>(self).DefaultEmail,PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -124,8 +124,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
                     *oarg_1 = GenericMarshaler.FromObjInstance(t);
                     return 1;
                 }
-                Wrp::IBaseGmailClient s;
-                if ((s = t as Wrp::IBaseGmailClient) is not null)
+                NsGoogle::IBaseGmailClient s;
+                if ((s = t as NsGoogle::IBaseGmailClient) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(s);
                     return 1;
@@ -149,8 +149,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                Wrp::IBaseGmailClient r;
-                if ((r = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Wrp::IBaseGmailClient) is not null)
+                NsGoogle::IBaseGmailClient r;
+                if ((r = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as NsGoogle::IBaseGmailClient) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(r);
                     return 1;
@@ -174,7 +174,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Wrp::IBaseGmailClient) return 1;
+                if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is NsGoogle::IBaseGmailClient) return 1;
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -191,7 +191,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Wrp::IBaseGmailClient));
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsGoogle::IBaseGmailClient));
                 return 1;
             }
             catch (PyInterruptContextException)

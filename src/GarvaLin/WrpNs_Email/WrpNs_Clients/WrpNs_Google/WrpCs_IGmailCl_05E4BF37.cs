@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Wrp = Aspose.Email.Clients.Google;
+using NsGoogle = Aspose.Email.Clients.Google;
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 {
     /// <summary>
@@ -21,8 +21,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
                     *oarg_1 = GenericMarshaler.FromObjInstance(t);
                     return 1;
                 }
-                Wrp::IGmailClientAsync s;
-                if ((s = t as Wrp::IGmailClientAsync) is not null)
+                NsGoogle::IGmailClientAsync s;
+                if ((s = t as NsGoogle::IGmailClientAsync) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(s);
                     return 1;
@@ -46,8 +46,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                Wrp::IGmailClientAsync r;
-                if ((r = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Wrp::IGmailClientAsync) is not null)
+                NsGoogle::IGmailClientAsync r;
+                if ((r = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as NsGoogle::IGmailClientAsync) is not null)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(r);
                     return 1;
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Wrp::IGmailClientAsync) return 1;
+                if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is NsGoogle::IGmailClientAsync) return 1;
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -88,7 +88,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
         {
             try
             {
-                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Wrp::IGmailClientAsync));
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(NsGoogle::IGmailClientAsync));
                 return 1;
             }
             catch (PyInterruptContextException)

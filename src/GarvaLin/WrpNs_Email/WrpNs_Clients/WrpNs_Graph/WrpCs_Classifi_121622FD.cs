@@ -1,9 +1,9 @@
 #pragma warning disable CS1573, CS1591
-using mm = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using rt_Int32 = System.Int32;
 using System;
 using Aspose.WrpGen.Interop;
-using Enums = System.Runtime.InteropServices.ComTypes;
+using ComTypes = System.Runtime.InteropServices.ComTypes;
 
 #region [Aspose.Email.Clients.Graph]
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph

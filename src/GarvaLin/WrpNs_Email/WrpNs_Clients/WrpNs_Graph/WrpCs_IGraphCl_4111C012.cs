@@ -2,7 +2,7 @@
 
 using System;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using PyArgInfo = Aspose.WrpGen.Interop.PyStringArg;
+using PyStrArg = Aspose.WrpGen.Interop.PyStringArg;
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
     /// <summary>
     /// Host-facing entry points for one client object; each method unwraps the host handle in self
@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         /// This overload takes the parent folder identifier as a host string first; the query
         /// builder follows as an object handle.
         /// </summary>
-        public static unsafe IntPtr call_001_ListFolders(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_001_ListFolders(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).ListFolders(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Clients.Graph.ODataQueryBuilder)ToObjInstance(iarg_1))));
             }
@@ -41,7 +41,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_CreateFolder(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_CreateFolder(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CreateFolder(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -58,7 +58,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         /// Both string arguments are converted in order from host strings before the call is made.
         /// Their meaning follows the client's CreateFolder(string, string) overload.
         /// </summary>
-        public static unsafe IntPtr call_001_CreateFolder(IntPtr self, PyArgInfo* iarg_0, PyArgInfo* iarg_1) {
+        public static unsafe IntPtr call_001_CreateFolder(IntPtr self, PyStrArg* iarg_0, PyStrArg* iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CreateFolder(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1)));
             }
@@ -71,7 +71,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_ListMessages(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_000_ListMessages(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).ListMessages(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Clients.Graph.ODataQueryBuilder)ToObjInstance(iarg_1))));
             }
@@ -89,7 +89,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         /// uses an ODataQueryBuilder. The host selects between them by which entry point it calls,
         /// not by the types of the arguments.
         /// </summary>
-        public static unsafe IntPtr call_001_ListMessages(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1, IntPtr iarg_2) {
+        public static unsafe IntPtr call_001_ListMessages(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1, IntPtr iarg_2) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).ListMessages(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Clients.PageInfo)ToObjInstance(iarg_1)), ((Aspose.Email.Tools.Search.MailQuery)ToObjInstance(iarg_2))));
             }
@@ -128,7 +128,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_CreateMessage(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_000_CreateMessage(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CreateMessage(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Mapi.MapiMessage)ToObjInstance(iarg_1))));
             }
@@ -146,7 +146,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         /// different (MailMessage here, MapiMessage there), so passing the wrong entry point an
         /// object of the other message type fails with an invalid cast, which is reported.
         /// </summary>
-        public static unsafe IntPtr call_001_CreateMessage(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_001_CreateMessage(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CreateMessage(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.MailMessage)ToObjInstance(iarg_1))));
             }
@@ -220,7 +220,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         /// A void call has no result to carry a sentinel, so errors reach the host only through the
         /// reported exception.
         /// </summary>
-        public static unsafe void call_000_Send(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe void call_000_Send(IntPtr self, PyStrArg* iarg_0) {
             try {
                 ((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).Send(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0));
             }
@@ -329,7 +329,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe void call_000_Delete(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe void call_000_Delete(IntPtr self, PyStrArg* iarg_0) {
             try {
                 ((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).Delete(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0));
             }
@@ -340,7 +340,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_GetFolder(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_GetFolder(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).GetFolder(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -379,7 +379,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_CopyFolder(IntPtr self, PyArgInfo* iarg_0, PyArgInfo* iarg_1) {
+        public static unsafe IntPtr call_000_CopyFolder(IntPtr self, PyStrArg* iarg_0, PyStrArg* iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CopyFolder(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1)));
             }
@@ -392,7 +392,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_MoveFolder(IntPtr self, PyArgInfo* iarg_0, PyArgInfo* iarg_1) {
+        public static unsafe IntPtr call_000_MoveFolder(IntPtr self, PyStrArg* iarg_0, PyStrArg* iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).MoveFolder(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1)));
             }
@@ -405,7 +405,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_ListContacts(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_000_ListContacts(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).ListContacts(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Clients.Graph.ODataQueryBuilder)ToObjInstance(iarg_1))));
             }
@@ -431,7 +431,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_ListCalendarItems(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_000_ListCalendarItems(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).ListCalendarItems(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Clients.Graph.ODataQueryBuilder)ToObjInstance(iarg_1))));
             }
@@ -444,7 +444,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_FetchCalendarItem(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_FetchCalendarItem(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).FetchCalendarItem(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -457,7 +457,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_CreateCalendarItem(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_000_CreateCalendarItem(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CreateCalendarItem(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Mapi.MapiCalendar)ToObjInstance(iarg_1))));
             }
@@ -470,7 +470,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_FetchContact(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_FetchContact(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).FetchContact(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -483,7 +483,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_CreateAttachment(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_000_CreateAttachment(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CreateAttachment(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Mapi.MapiAttachment)ToObjInstance(iarg_1))));
             }
@@ -496,7 +496,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_FetchAttachment(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_FetchAttachment(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).FetchAttachment(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -509,7 +509,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe void call_000_DeleteAttachment(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe void call_000_DeleteAttachment(IntPtr self, PyStrArg* iarg_0) {
             try {
                 ((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).DeleteAttachment(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0));
             }
@@ -520,7 +520,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_ListAttachments(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_000_ListAttachments(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).ListAttachments(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Clients.Graph.ODataQueryBuilder)ToObjInstance(iarg_1))));
             }
@@ -533,7 +533,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_FetchMessage(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_FetchMessage(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).FetchMessage(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -546,7 +546,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_CreateContact(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_000_CreateContact(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CreateContact(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Mapi.MapiContact)ToObjInstance(iarg_1))));
             }
@@ -583,7 +583,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_CopyMessage(IntPtr self, PyArgInfo* iarg_0, PyArgInfo* iarg_1) {
+        public static unsafe IntPtr call_000_CopyMessage(IntPtr self, PyStrArg* iarg_0, PyStrArg* iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CopyMessage(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1)));
             }
@@ -596,7 +596,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_MoveMessage(IntPtr self, PyArgInfo* iarg_0, PyArgInfo* iarg_1) {
+        public static unsafe IntPtr call_000_MoveMessage(IntPtr self, PyStrArg* iarg_0, PyStrArg* iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).MoveMessage(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1)));
             }
@@ -609,7 +609,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe void call_000_SetRead(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe void call_000_SetRead(IntPtr self, PyStrArg* iarg_0) {
             try {
                 ((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).SetRead(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0));
             }
@@ -637,7 +637,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         /// The preset is a raw int cast to the enum without any range check, the same way the
         /// classification is handled in CreateOrUpdateOverride.
         /// </summary>
-        public static unsafe IntPtr call_000_CreateCategory(IntPtr self, PyArgInfo* iarg_0, int iarg_1) {
+        public static unsafe IntPtr call_000_CreateCategory(IntPtr self, PyStrArg* iarg_0, int iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CreateCategory(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Clients.Graph.CategoryPreset)iarg_1)));
             }
@@ -663,7 +663,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_FetchCategory(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_FetchCategory(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).FetchCategory(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -702,7 +702,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_FetchNotebook(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_FetchNotebook(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).FetchNotebook(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -741,7 +741,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_CopyNotebook(IntPtr self, PyArgInfo* iarg_0, PyArgInfo* iarg_1, PyArgInfo* iarg_2) {
+        public static unsafe IntPtr call_000_CopyNotebook(IntPtr self, PyStrArg* iarg_0, PyStrArg* iarg_1, PyStrArg* iarg_2) {
             try {
                 // A string result goes through FromString instead of FromObjInstance, so the host
                 // gets a native string and not a wrapped object. The origin flag passed with it is
@@ -757,7 +757,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_GetOneNoteOperationStatus(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_GetOneNoteOperationStatus(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).GetOneNoteOperationStatus(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -796,7 +796,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_GetTaskList(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_GetTaskList(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).GetTaskList(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -835,7 +835,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe void call_000_DeleteTaskList(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe void call_000_DeleteTaskList(IntPtr self, PyStrArg* iarg_0) {
             try {
                 ((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).DeleteTaskList(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0));
             }
@@ -846,7 +846,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_ListTasks(IntPtr self, PyArgInfo* iarg_0, IntPtr iarg_1) {
+        public static unsafe IntPtr call_000_ListTasks(IntPtr self, PyStrArg* iarg_0, IntPtr iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).ListTasks(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0), ((Aspose.Email.Clients.Graph.ODataQueryBuilder)ToObjInstance(iarg_1))));
             }
@@ -859,7 +859,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe IntPtr call_000_FetchTask(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe IntPtr call_000_FetchTask(IntPtr self, PyStrArg* iarg_0) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).FetchTask(Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0)));
             }
@@ -876,7 +876,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
         /// The argument order here puts the task object first and the string second, which is the
         /// reverse of the other Create methods in this class.
         /// </summary>
-        public static unsafe IntPtr call_000_CreateTask(IntPtr self, IntPtr iarg_0, PyArgInfo* iarg_1) {
+        public static unsafe IntPtr call_000_CreateTask(IntPtr self, IntPtr iarg_0, PyStrArg* iarg_1) {
             try {
                 return FromObjInstance(((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).CreateTask(((Aspose.Email.Mapi.MapiTask)ToObjInstance(iarg_0)), Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1)));
             }
@@ -986,7 +986,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe void set_TenantId(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe void set_TenantId(IntPtr self, PyStrArg* iarg_0) {
             try {
                 ((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).TenantId = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
             }
@@ -1010,7 +1010,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe void set_ResourceId(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe void set_ResourceId(IntPtr self, PyStrArg* iarg_0) {
             try {
                 ((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).ResourceId = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
             }
@@ -1034,7 +1034,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph {
             }
         }
 
-        public static unsafe void set_EndPoint(IntPtr self, PyArgInfo* iarg_0) {
+        public static unsafe void set_EndPoint(IntPtr self, PyStrArg* iarg_0) {
             try {
                 ((Aspose.Email.Clients.Graph.IGraphClient)ToObjInstance(self)).EndPoint = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
             }

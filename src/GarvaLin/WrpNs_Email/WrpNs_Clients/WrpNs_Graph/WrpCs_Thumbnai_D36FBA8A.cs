@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using gio = global::System.IO;
+using IO = global::System.IO;
 using GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph;
 using Aspose.Email.Clients.Graph;
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph

@@ -31,7 +31,7 @@ catch(PyInterruptContextException)
 	// with zero, so an interrupt is never shown to the host as an ordinary error.
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -48,7 +48,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -67,7 +67,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -85,7 +85,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -102,7 +102,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -122,7 +122,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -141,7 +141,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -157,7 +157,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -173,7 +173,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -192,7 +192,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -210,7 +210,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -226,7 +226,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -244,7 +244,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -262,7 +262,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -278,7 +278,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -295,7 +295,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -311,7 +311,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -328,7 +328,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -346,7 +346,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -362,7 +362,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -378,7 +378,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -396,7 +396,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -414,7 +414,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -430,7 +430,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -446,7 +446,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -464,7 +464,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -481,7 +481,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -497,7 +497,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -513,7 +513,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -530,7 +530,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -548,7 +548,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -564,7 +564,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -582,7 +582,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -600,7 +600,7 @@ catch(PyInterruptContextException)
 {
 	return 0;
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); return 0; }
+catch(Exception ex){ ExchangeHost.ReportException(ex); return 0; }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -617,7 +617,7 @@ try
 catch(PyInterruptContextException)
 {
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); }
+catch(Exception ex){ ExchangeHost.ReportException(ex); }
 }
 
 ///<summary>Interops between Python and C#</summary>
@@ -634,7 +634,7 @@ try
 catch(PyInterruptContextException)
 {
 }
-catch(Exception eb){ ExchangeHost.ReportException(eb); }
+catch(Exception ex){ ExchangeHost.ReportException(ex); }
 }
 
 }

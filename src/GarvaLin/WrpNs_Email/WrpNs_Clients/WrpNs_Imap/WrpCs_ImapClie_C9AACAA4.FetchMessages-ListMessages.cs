@@ -19,19 +19,19 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // The self handle is cast straight to ImapClient. A handle to any other type
                 // throws InvalidCastException, which is reported to the host rather than escaping
                 // into it.
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(_1126_self_Obj.FetchMessages(GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(selfObj.FetchMessages(GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
                 // Every .NET exception is passed to the host and swallowed here, so no managed
                 // exception ever crosses the native boundary. Without this catch, a library error
                 // would tear down the host process.
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -51,18 +51,18 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // while the int sequence is wrapped as a twin enumerable. Both are converted
                 // before the library is called, so a conversion failure counts as an ordinary
                 // reported exception.
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(_1126_self_Obj.FetchMessages(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<int>,   WrpEnumerable_1C150A13>(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(selfObj.FetchMessages(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<int>,   WrpEnumerable_1C150A13>(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
                 // Reporting and swallowing the exception leaves rbpval untouched. The host must
                 // rely on the reported error rather than on the output slot.
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -77,17 +77,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(_1126_self_Obj.FetchMessages(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(selfObj.FetchMessages(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
                 // A failure is reported to the host and *rbpval is left unset.
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -104,11 +104,11 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
                 // The folder name is converted from the host string before the library call. Any
                 // error in that conversion falls into the same catch blocks as errors from the
                 // call itself.
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetFolderInfo(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
+                return GenericMarshaler.FromObjInstance(selfObj.GetFolderInfo(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
@@ -118,11 +118,11 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
                 // The exception is reported first and then zero is returned. Keeping this order
                 // means the host sees the error before it looks at the empty handle.
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -138,17 +138,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetFolderInfo(GenericMarshaler.ToString(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.GetFolderInfo(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -166,17 +166,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetMessageThreads( (Aspose.Email.Clients.Imap.BaseSearchConditions)GenericMarshaler.ToObjInstance(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.GetMessageThreads( (Aspose.Email.Clients.Imap.BaseSearchConditions)GenericMarshaler.ToObjInstance(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -193,17 +193,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetMessageThreads(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), (Aspose.Email.Clients.Imap.BaseSearchConditions)GenericMarshaler.ToObjInstance(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.GetMessageThreads(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), (Aspose.Email.Clients.Imap.BaseSearchConditions)GenericMarshaler.ToObjInstance(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -219,17 +219,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetNamespaces());
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.GetNamespaces());
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -245,17 +245,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetNamespaces(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.GetNamespaces(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -272,17 +272,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetQuota(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.GetQuota(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -298,17 +298,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetQuota(GenericMarshaler.ToString(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.GetQuota(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -324,17 +324,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetQuotaRoot(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.GetQuotaRoot(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -350,17 +350,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.GetQuotaRoot(GenericMarshaler.ToString(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.GetQuotaRoot(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -377,16 +377,16 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                _1126_self_Obj.StopMonitoring(GenericMarshaler.ToString(iarg_0));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                selfObj.StopMonitoring(GenericMarshaler.ToString(iarg_0));
             }
             catch (PyInterruptContextException)
             {
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -401,16 +401,16 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                _1126_self_Obj.StopMonitoring();
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                selfObj.StopMonitoring();
             }
             catch (PyInterruptContextException)
             {
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
             }
         }
 
@@ -426,17 +426,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.IntroduceClient());
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.IntroduceClient());
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -452,17 +452,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.IntroduceClient(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.IntroduceClient(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -479,17 +479,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.IntroduceClient( (Aspose.Email.Clients.Imap.ImapIdentificationInfo)GenericMarshaler.ToObjInstance(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.IntroduceClient( (Aspose.Email.Clients.Imap.ImapIdentificationInfo)GenericMarshaler.ToObjInstance(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -505,17 +505,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.IntroduceClient(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), (Aspose.Email.Clients.Imap.ImapIdentificationInfo)GenericMarshaler.ToObjInstance(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.IntroduceClient(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), (Aspose.Email.Clients.Imap.ImapIdentificationInfo)GenericMarshaler.ToObjInstance(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -531,17 +531,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -554,17 +554,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -582,19 +582,19 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
                 // The connection is converted before the flag. Keep the argument order lined up
                 // with the library overload.
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), Convert.ToBoolean(iarg_1)));
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), Convert.ToBoolean(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -610,17 +610,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders());
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders());
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -633,17 +633,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders(GenericMarshaler.ToString(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -656,17 +656,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders(Convert.ToBoolean(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders(Convert.ToBoolean(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -679,17 +679,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders(GenericMarshaler.ToString(iarg_0), Convert.ToBoolean(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders(GenericMarshaler.ToString(iarg_0), Convert.ToBoolean(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -702,17 +702,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), Convert.ToBoolean(iarg_2)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), Convert.ToBoolean(iarg_2)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -730,19 +730,19 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
                 // iarg_1 goes through Convert.ToBoolean, while iarg_2 and iarg_3 are enum casts.
                 // Swapping any of these positions would silently change what the call means.
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders(GenericMarshaler.ToString(iarg_0), Convert.ToBoolean(iarg_1), (Aspose.Email.Clients.Imap.ListFoldersOptions)iarg_2, (Aspose.Email.Clients.Imap.ListFoldersReturnOptions)iarg_3));
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders(GenericMarshaler.ToString(iarg_0), Convert.ToBoolean(iarg_1), (Aspose.Email.Clients.Imap.ListFoldersOptions)iarg_2, (Aspose.Email.Clients.Imap.ListFoldersReturnOptions)iarg_3));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -759,17 +759,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), Convert.ToBoolean(iarg_2), (Aspose.Email.Clients.Imap.ListFoldersOptions)iarg_3, (Aspose.Email.Clients.Imap.ListFoldersReturnOptions)iarg_4));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListFolders(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), Convert.ToBoolean(iarg_2), (Aspose.Email.Clients.Imap.ListFoldersOptions)iarg_3, (Aspose.Email.Clients.Imap.ListFoldersReturnOptions)iarg_4));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -786,17 +786,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), iarg_1, GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_2)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), iarg_1, GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_2)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -812,17 +812,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), iarg_1));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), iarg_1));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -838,17 +838,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListMessage(iarg_0, GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListMessage(iarg_0, GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -864,17 +864,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListMessage(iarg_0));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListMessage(iarg_0));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -891,17 +891,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_2)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_2)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -917,17 +917,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -943,17 +943,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListMessage(GenericMarshaler.ToString(iarg_0)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListMessage(GenericMarshaler.ToString(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -969,17 +969,17 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListMessage(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_1)));
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                return GenericMarshaler.FromObjInstance(selfObj.ListMessage(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<string>,   WrpEnumerable_B3A70401>(iarg_1)));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }
@@ -997,19 +997,19 @@ namespace   GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                Aspose.Email.Clients.Imap.ImapClient _1126_self_Obj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
+                Aspose.Email.Clients.Imap.ImapClient selfObj = (Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(self);
                 // Zero is returned on failure. A valid result is always a nonzero handle produced
                 // by FromObjInstance.
-                return GenericMarshaler.FromObjInstance(_1126_self_Obj.ListMessages(GenericMarshaler.ToString(iarg_0), (Aspose.Email.Clients.Imap.ImapListFields)iarg_1, iarg_2));
+                return GenericMarshaler.FromObjInstance(selfObj.ListMessages(GenericMarshaler.ToString(iarg_0), (Aspose.Email.Clients.Imap.ImapListFields)iarg_1, iarg_2));
             }
             catch (PyInterruptContextException)
             {
                 return default(nint);
             }
 
-            catch (System.Exception _1126_e)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_1126_e);
+                ExchangeHost.ReportException(ex);
                 return default(nint);
             }
         }

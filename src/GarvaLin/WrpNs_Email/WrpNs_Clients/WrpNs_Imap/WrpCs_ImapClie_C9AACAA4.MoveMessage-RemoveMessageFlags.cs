@@ -20,10 +20,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // Every conversion, cast and library call runs inside the try. A bad handle or
                 // wrong argument type therefore reaches the catch blocks instead of escaping into
                 // the Python host.
-                string o_0040 = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), Convert.ToInt32(iarg_1), GenericMarshaler.ToString(iarg_2));
+                string result = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), Convert.ToInt32(iarg_1), GenericMarshaler.ToString(iarg_2));
                 // The conversion back to a Python string is also inside the try. If it throws, the
                 // 0 path below handles it like a failure of the move itself.
-                nint retVal = GenericMarshaler.FromString(o_0040, PyExceptionOrigin.PyInterrupt);
+                nint retVal = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
                 return retVal;
             }
             catch (PyInterruptContextException)
@@ -50,8 +50,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             {
                 // The connection is converted from a variant argument before the library call. A
                 // conversion failure throws here and is caught below.
-                string o_0040 = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), GenericMarshaler.ToString(iarg_2));
-                nint retVal = GenericMarshaler.FromString(o_0040, PyExceptionOrigin.PyInterrupt);
+                string result = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), GenericMarshaler.ToString(iarg_2));
+                nint retVal = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
                 return retVal;
             }
             catch (PyInterruptContextException)
@@ -75,8 +75,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             {
                 // The self handle is cast to ImapClient. A handle of another type throws
                 // InvalidCastException, which the general catch reports.
-                string o_0040 = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(iarg_0, GenericMarshaler.ToString(iarg_1));
-                nint retVal = GenericMarshaler.FromString(o_0040, PyExceptionOrigin.PyInterrupt);
+                string result = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(iarg_0, GenericMarshaler.ToString(iarg_1));
+                nint retVal = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
                 return retVal;
             }
             catch (PyInterruptContextException)
@@ -97,8 +97,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                string o_0040 = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToString(iarg_1));
-                nint retVal = GenericMarshaler.FromString(o_0040, PyExceptionOrigin.PyInterrupt);
+                string result = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToString(iarg_1));
+                nint retVal = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
                 return retVal;
             }
             catch (PyInterruptContextException)

@@ -52,8 +52,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // The IConnection is unwrapped from a variant argument, so the host may pass
                 // either kind of wrapped object it accepts for a connection. The library result is
                 // wrapped as a host object handle before it is returned.
-                IntPtr r_555F7B59 = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SetQuota(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), GenericMarshaler.ToString(iarg_2), iarg_3));
-                return r_555F7B59;
+                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SetQuota(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), GenericMarshaler.ToString(iarg_2), iarg_3));
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -77,8 +77,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr r_2EB4E140 = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SetQuota(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToString(iarg_1), iarg_2));
-                return r_2EB4E140;
+                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SetQuota(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToString(iarg_1), iarg_2));
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -99,8 +99,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr r_B267A10B = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortMessageThreads((SortConditions)(GenericMarshaler.ToObjInstance(iarg_0))));
-                return r_B267A10B;
+                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortMessageThreads((SortConditions)(GenericMarshaler.ToObjInstance(iarg_0))));
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -120,8 +120,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr r_AEB11CE2 = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortMessageThreads(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), (SortConditions)(GenericMarshaler.ToObjInstance(iarg_1))));
-                return r_AEB11CE2;
+                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortMessageThreads(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), (SortConditions)(GenericMarshaler.ToObjInstance(iarg_1))));
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -483,8 +483,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // The bool result crosses the boundary as an int: true becomes 1 and false becomes
                 // 0. A failure also returns 0, so the host cannot tell "invalid credentials" from
                 // "call failed" by the value alone. It has to check for a reported exception.
-                int r_BE1C0B19 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ValidateCredentials(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0)));
-                return r_BE1C0B19;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ValidateCredentials(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0)));
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -506,8 +506,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // The extra cast to EmailClient makes the compiler bind the no-argument
                 // ValidateCredentials declared on the base client type, not an ImapClient
                 // overload. Removing it can change which method is called.
-                int r_21C3CBB3 = Convert.ToInt32(((EmailClient)(ImapClient)GenericMarshaler.ToObjInstance(self)).ValidateCredentials());
-                return r_21C3CBB3;
+                int result = Convert.ToInt32(((EmailClient)(ImapClient)GenericMarshaler.ToObjInstance(self)).ValidateCredentials());
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -528,8 +528,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr r_DA76FF86 = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).ListAttachments(iarg_0));
-                return r_DA76FF86;
+                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).ListAttachments(iarg_0));
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -574,8 +574,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             {
                 // The string result is converted to a host string. Unlike the other getters, this
                 // call also receives the interrupt origin tag.
-                IntPtr r_90DB38E1 = GenericMarshaler.FromString(((ImapClient)GenericMarshaler.ToObjInstance(self)).Delimiter, PyExceptionOrigin.PyInterrupt);
-                return r_90DB38E1;
+                IntPtr result = GenericMarshaler.FromString(((ImapClient)GenericMarshaler.ToObjInstance(self)).Delimiter, PyExceptionOrigin.PyInterrupt);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -619,8 +619,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_01B7E41F = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).AutoCommit);
-                return r_01B7E41F;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).AutoCommit);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -658,8 +658,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_47B0C9CD = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SupportOldServer);
-                return r_47B0C9CD;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SupportOldServer);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -694,8 +694,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_6180121E = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ReadOnly);
-                return r_6180121E;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ReadOnly);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -734,8 +734,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_73912817 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).GmExt1Supported);
-                return r_73912817;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).GmExt1Supported);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -774,8 +774,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr r_83A16C3F = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).ThreadAlgorithms);
-                return r_83A16C3F;
+                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).ThreadAlgorithms);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -795,8 +795,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_70C35850 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ThreadSupported);
-                return r_70C35850;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ThreadSupported);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -834,8 +834,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_A1A790D3 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortSupported);
-                return r_A1A790D3;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortSupported);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -873,8 +873,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_A5C59F35 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).QuotaSupported);
-                return r_A5C59F35;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).QuotaSupported);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -912,8 +912,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_2C4C9D59 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ExtendedListSupported);
-                return r_2C4C9D59;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ExtendedListSupported);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -951,8 +951,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_3B44AA61 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SpecialUseSupported);
-                return r_3B44AA61;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SpecialUseSupported);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -990,8 +990,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_3D454E88 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).IdSupported);
-                return r_3D454E88;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).IdSupported);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -1029,8 +1029,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_4CA9DEFE = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).NamespaceSupported);
-                return r_4CA9DEFE;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).NamespaceSupported);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -1068,8 +1068,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_77C55691 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).UnselectSupported);
-                return r_77C55691;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).UnselectSupported);
+                return result;
             }
             catch (PyInterruptContextException)
             {
@@ -1107,8 +1107,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int r_7A060834 = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SaslIrSupported);
-                return r_7A060834;
+                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SaslIrSupported);
+                return result;
             }
             catch (PyInterruptContextException)
             {

@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_020_AddMessageFlags(nint self, VariantArg* iarg_0, nint iarg_1, long iarg_2)
         {
@@ -46,7 +46,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_021_AddMessageFlags(nint self, VariantArg* iarg_0, nint iarg_1, long iarg_2)
         {
@@ -59,7 +59,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_022_AddMessageFlags(nint self, VariantArg* iarg_0, VariantArg* iarg_1, nint iarg_2, long iarg_3)
         {
@@ -70,7 +70,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_023_AddMessageFlags(nint self, VariantArg* iarg_0, VariantArg* iarg_1, nint iarg_2, long iarg_3)
         {
@@ -81,7 +81,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_024_AddMessageFlags(nint self, VariantArg* iarg_0, nint iarg_1)
         {
@@ -94,7 +94,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_025_AddMessageFlags(nint self, VariantArg* iarg_0, VariantArg* iarg_1, nint iarg_2)
         {
@@ -105,7 +105,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_026_AddMessageFlags(nint self, VariantArg* iarg_0, nint iarg_1, long iarg_2)
         {
@@ -116,7 +116,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_027_AddMessageFlags(nint self, VariantArg* iarg_0, VariantArg* iarg_1, nint iarg_2, long iarg_3)
         {
@@ -127,7 +127,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         /// <summary>
         /// Entry points that return values hand back an nint handle. When an exception is caught,
@@ -144,7 +144,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromString(dstSelf.AppendMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), (Aspose.Email.MailMessage)GenericMarshaler.ToObjInstance(iarg_1)), PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             // This is reached only after an exception has been caught. The zero handle means no
             // result, and the reported exception carries the reason.
             return default;
@@ -159,7 +159,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromString(dstSelf.AppendMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString( iarg_1), (Aspose.Email.MailMessage)GenericMarshaler.ToObjInstance(iarg_2)), PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         public static unsafe nint call_002_AppendMessage(nint self, VariantArg* iarg_0, PyStringArg* iarg_1)
@@ -172,7 +172,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromString(dstSelf.AppendMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString( iarg_1)), PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         public static unsafe nint call_003_AppendMessage(nint self, VariantArg* iarg_0, PyStringArg* iarg_1, PyStringArg* iarg_2)
@@ -183,7 +183,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromString(dstSelf.AppendMessage(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString( iarg_1), GenericMarshaler.ToString( iarg_2)), PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         /// <summary>
@@ -198,7 +198,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromString(dstSelf.AppendMessage((Aspose.Email.MailMessage)GenericMarshaler.ToObjInstance(iarg_0)), PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         public static unsafe nint call_005_AppendMessage(nint self, PyStringArg* iarg_0, nint iarg_1)
@@ -209,7 +209,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromString(dstSelf.AppendMessage(GenericMarshaler.ToString( iarg_0), (Aspose.Email.MailMessage)GenericMarshaler.ToObjInstance(iarg_1)), PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         public static unsafe nint call_006_AppendMessage(nint self, PyStringArg* iarg_0)
@@ -220,7 +220,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromString(dstSelf.AppendMessage(GenericMarshaler.ToString( iarg_0)), PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         public static unsafe nint call_007_AppendMessage(nint self, PyStringArg* iarg_0, PyStringArg* iarg_1)
@@ -231,7 +231,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromString(dstSelf.AppendMessage(GenericMarshaler.ToString( iarg_0), GenericMarshaler.ToString( iarg_1)), PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         public static unsafe nint call_000_AppendMessages(nint self, VariantArg* iarg_0, VariantArg* iarg_1)
@@ -244,7 +244,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromObjInstance(dstSelf.AppendMessages(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<Aspose.Email.MailMessage>, Aspose.WrpGen.Generic.WrpEnumerable_35CDB1AA>(iarg_1)));
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             // On failure, zero is returned instead of an object handle.
             return default;
         }
@@ -258,7 +258,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromObjInstance(dstSelf.AppendMessages(GenericMarshaler.ToDualGensInstance<Aspose.Email.Clients.IConnection>(iarg_0), GenericMarshaler.ToString( iarg_1), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<Aspose.Email.MailMessage>, Aspose.WrpGen.Generic.WrpEnumerable_35CDB1AA>(iarg_2)));
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         public static unsafe nint call_002_AppendMessages(nint self, VariantArg* iarg_0)
@@ -269,7 +269,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromObjInstance(dstSelf.AppendMessages(GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<Aspose.Email.MailMessage>, Aspose.WrpGen.Generic.WrpEnumerable_35CDB1AA>(iarg_0)));
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         public static unsafe nint call_003_AppendMessages(nint self, PyStringArg* iarg_0, VariantArg* iarg_1)
@@ -280,7 +280,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
     return GenericMarshaler.FromObjInstance(dstSelf.AppendMessages(GenericMarshaler.ToString( iarg_0), GenericMarshaler.ToTwinOrgnInstance<System.Collections.Generic.IEnumerable<Aspose.Email.MailMessage>, Aspose.WrpGen.Generic.WrpEnumerable_35CDB1AA>(iarg_1)));
             }
             catch(PyInterruptContextException) {}
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000);}
+            catch(Exception ex) { ExchangeHost.ReportException(ex);}
             return default;
         }
         public static unsafe void call_000_Backup(nint self, VariantArg* iarg_0, nint iarg_1, PyStringArg* iarg_2, nint iarg_3)
@@ -295,7 +295,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_001_Backup(nint self, VariantArg* iarg_0, nint iarg_1, VariantArg* iarg_2, nint iarg_3)
         {
@@ -308,7 +308,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_002_Backup(nint self, nint iarg_0, PyStringArg* iarg_1, nint iarg_2)
         {
@@ -321,7 +321,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_003_Backup(nint self, nint iarg_0, VariantArg* iarg_1, nint iarg_2)
         {
@@ -334,7 +334,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_000_ChangeMessageFlags(nint self, PyStringArg* iarg_0, nint iarg_1)
         {
@@ -347,7 +347,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         /// <summary>
         /// The Int32 identifier is a plain value parameter, so no marshaling or pointer is needed
@@ -364,7 +364,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_002_ChangeMessageFlags(nint self, VariantArg* iarg_0, PyStringArg* iarg_1, nint iarg_2)
         {
@@ -375,7 +375,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_003_ChangeMessageFlags(nint self, VariantArg* iarg_0, Int32 iarg_1, nint iarg_2)
         {
@@ -388,7 +388,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_004_ChangeMessageFlags(nint self, PyStringArg* iarg_0, nint iarg_1, long iarg_2)
         {
@@ -400,7 +400,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static void call_005_ChangeMessageFlags(nint self, Int32 iarg_0, nint iarg_1, long iarg_2)
         {
@@ -411,7 +411,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
         public static unsafe void call_006_ChangeMessageFlags(nint self, VariantArg* iarg_0, PyStringArg* iarg_1, nint iarg_2, long iarg_3)
         {
@@ -424,7 +424,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 return;
             }
             catch(PyInterruptContextException) { }
-            catch(Exception gex_000) { ExchangeHost.ReportException(gex_000); }
+            catch(Exception ex) { ExchangeHost.ReportException(ex); }
         }
     }
 }

@@ -15,10 +15,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
                 return GenericMarshaler.FromNotNullInstance(new XGMThreadSearchConditions());
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
+            } catch(System.Exception ex) {
                 // Any other exception is handed to the host to raise as a Python error, and zero
                 // stands in for the missing handle.
-                ExchangeHost.ReportException(e000);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -29,8 +29,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
                 return GenericMarshaler.FromString(((XGMThreadSearchConditions)GenericMarshaler.ToObjInstance(arg_self)).ConversationId, PyExceptionOrigin.PyInterrupt);
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -39,8 +39,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
                 ((XGMThreadSearchConditions)GenericMarshaler.ToObjInstance(arg_self)).ConversationId = GenericMarshaler.ToString(arg_0);
             } catch(PyInterruptContextException) {
                 return;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -65,8 +65,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
                 return 0;
             } catch(PyInterruptContextException) {
                 return -1;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -84,8 +84,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
                 return 0;
             } catch(PyInterruptContextException) {
                 return -1;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -97,8 +97,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
                 return GenericMarshaler.ToNotNullInstance(arg_0) is XGMThreadSearchConditions ? 1 : 0;
             } catch(PyInterruptContextException) {
                 return -1;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -112,8 +112,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
                 return 1;
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -123,8 +123,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
                 return 1;
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -42,10 +42,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun
         {
             try
             {
-                var nvO = GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // Null counts as a successful cast to the marshaled null.
-                if (nvO == null) { *argOut_1 = GenericMarshaler.FromObjInstance(nvO).ToPointer(); return 1; }
-                if (nvO is MailgunClient nvCvT) { *argOut_1 = GenericMarshaler.FromObjInstance(nvCvT).ToPointer(); return 1; }
+                if (obj == null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return 1; }
+                if (obj is MailgunClient typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -56,9 +56,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun
         {
             try
             {
-                var nvO = GenericMarshaler.ToNotNullInstance(arg_0);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 // A non-MailgunClient returns 0 without writing the output.
-                if (nvO is MailgunClient cvA) { *argOut_1 = GenericMarshaler.FromObjInstance(cvA).ToPointer(); return 1; }
+                if (obj is MailgunClient typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }

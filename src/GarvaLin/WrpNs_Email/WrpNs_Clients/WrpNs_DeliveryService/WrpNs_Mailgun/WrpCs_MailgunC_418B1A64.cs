@@ -4,9 +4,9 @@ using Aspose.Email.Clients;
 using Aspose.Email.Clients.DeliveryService;
 using Aspose.Email.Clients.DeliveryService.Mailgun;
 using Aspose.WrpGen.Interop;
-using clip = Aspose.Email.Clients;
-using skin = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService;
-using skin_mg = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun;
+using Clients = Aspose.Email.Clients;
+using DeliveryWrappers = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService;
+using MailgunWrappers = GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun;
 
 namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_Mailgun
 {

@@ -45,10 +45,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
         {
             try
             {
-                var nvO = GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // Null input gives a successful cast to the marshaled null.
-                if (nvO == null) { *argOut_1 = GenericMarshaler.FromObjInstance(nvO).ToPointer(); return 1; }
-                if (nvO is SendGridClient nvCvT) { *argOut_1 = GenericMarshaler.FromObjInstance(nvCvT).ToPointer(); return 1; }
+                if (obj == null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return 1; }
+                if (obj is SendGridClient typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -59,9 +59,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
         {
             try
             {
-                var nvO = GenericMarshaler.ToNotNullInstance(arg_0);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 // A non-SendGridClient object returns 0 with the output left unwritten.
-                if (nvO is SendGridClient cvA) { *argOut_1 = GenericMarshaler.FromObjInstance(cvA).ToPointer(); return 1; }
+                if (obj is SendGridClient typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }

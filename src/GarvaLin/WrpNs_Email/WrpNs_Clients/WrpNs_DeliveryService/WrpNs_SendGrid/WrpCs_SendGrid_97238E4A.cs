@@ -16,10 +16,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
         {
             try
             {
-                var nvO = GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant fails the pattern and returns 0, unlike the class wrappers, which
                 // accept null.
-                if (nvO is SendGridRegion arg_1_v) { *argOut_1 = (int)arg_1_v; return 1; }
+                if (obj is SendGridRegion arg_1_v) { *argOut_1 = (int)arg_1_v; return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -30,10 +30,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
         {
             try
             {
-                var nvO = GenericMarshaler.ToNotNullInstance(arg_0);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 // Only a boxed SendGridRegion matches; boxed plain ints of the same value return
                 // 0.
-                if (nvO is SendGridRegion arg_1_v) { *argOut_1 = (int)arg_1_v; return 1; }
+                if (obj is SendGridRegion arg_1_v) { *argOut_1 = (int)arg_1_v; return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }

@@ -61,10 +61,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
         {
             try
             {
-                var nvO = GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // Null input is accepted as a successful cast to the marshaled null.
-                if (nvO == null) { *argOut_1 = GenericMarshaler.FromObjInstance(nvO).ToPointer(); return 1; }
-                if (nvO is SendGridClientOptions nvCvT) { *argOut_1 = GenericMarshaler.FromObjInstance(nvCvT).ToPointer(); return 1; }
+                if (obj == null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return 1; }
+                if (obj is SendGridClientOptions typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -75,9 +75,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_DeliveryService.WrpNs_SendGri
         {
             try
             {
-                var nvO = GenericMarshaler.ToNotNullInstance(arg_0);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 // Returns 0 for any other type, leaving the output untouched.
-                if (nvO is SendGridClientOptions cvA) { *argOut_1 = GenericMarshaler.FromObjInstance(cvA).ToPointer(); return 1; }
+                if (obj is SendGridClientOptions typed) { *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }

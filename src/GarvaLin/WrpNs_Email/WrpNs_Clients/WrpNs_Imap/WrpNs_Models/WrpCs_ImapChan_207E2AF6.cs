@@ -20,8 +20,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapChangeMessageFlags>)(ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetMessage(arg_0));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -34,8 +34,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapChangeMessageFlags>)(ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetMessage(GenericMarshaler.ToString(arg_0)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -47,8 +47,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapChangeMessageFlags>)(ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(arg_0, arg_1));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -57,8 +57,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapChangeMessageFlags>)(ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -71,8 +71,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapChangeMessageFlags>)(ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<int>, WrpEnumerable_A4A29720>(arg_0, null)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -84,8 +84,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapChangeMessageFlags>)(ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<string>, WrpEnumerable_CBE911FC>(arg_0, null)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -97,8 +97,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapChangeMessageFlags>)(ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<ImapMessageInfo>, WrpEnumerable_9DFA7BB7>(arg_0, null)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -111,8 +111,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(ImapChangeMessageFlags.Create());
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -125,8 +125,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetFlags((ImapMessageFlags)GenericMarshaler.ToObjInstance(arg_0)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -138,8 +138,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetModificationSequence(arg_0));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -152,8 +152,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMethodParametersGeneral<ImapChangeMessageFlags>)(ImapChangeMessageFlags)GenericMarshaler.ToObjInstance(arg_self)).SetConnection((IConnection)GenericMarshaler.ToVarInstance(arg_0)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -177,8 +177,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return 0;
             } catch(PyInterruptContextException) {
                 return -1;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -192,8 +192,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return 0;
             } catch(PyInterruptContextException) {
                 return -1;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -205,8 +205,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.ToNotNullInstance(arg_0) is ImapChangeMessageFlags ? 1 : 0;
             } catch(PyInterruptContextException) {
                 return -1;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -216,8 +216,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return 1;
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -227,8 +227,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return 1;
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

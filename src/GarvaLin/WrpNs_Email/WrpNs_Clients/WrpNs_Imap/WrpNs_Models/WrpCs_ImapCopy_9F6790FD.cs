@@ -20,8 +20,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapCopyMessages>)(ImapCopyMessages)GenericMarshaler.ToObjInstance(arg_self)).SetMessage(arg_0));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -30,8 +30,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapCopyMessages>)(ImapCopyMessages)GenericMarshaler.ToObjInstance(arg_self)).SetMessage(GenericMarshaler.ToString(arg_0)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -40,8 +40,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapCopyMessages>)(ImapCopyMessages)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(arg_0, arg_1));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -50,8 +50,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapCopyMessages>)(ImapCopyMessages)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -64,8 +64,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapCopyMessages>)(ImapCopyMessages)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<int>, WrpEnumerable_A4A29720>(arg_0, null)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -74,8 +74,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapCopyMessages>)(ImapCopyMessages)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<string>, WrpEnumerable_CBE911FC>(arg_0, null)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -84,8 +84,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMessageSet<ImapCopyMessages>)(ImapCopyMessages)GenericMarshaler.ToObjInstance(arg_self)).SetMessages(ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<ImapMessageInfo>, WrpEnumerable_9DFA7BB7>(arg_0, null)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -94,8 +94,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(ImapCopyMessages.Create());
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -108,8 +108,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapCopyMessages)GenericMarshaler.ToObjInstance(arg_self)).SetFolder(GenericMarshaler.ToString(arg_0)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -122,8 +122,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.FromObjInstance(((ImapMethodParametersGeneral<ImapCopyMessages>)(ImapCopyMessages)GenericMarshaler.ToObjInstance(arg_self)).SetConnection((IConnection)GenericMarshaler.ToVarInstance(arg_0)));
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -143,8 +143,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return 0;
             } catch(PyInterruptContextException) {
                 return -1;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -162,8 +162,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return 0;
             } catch(PyInterruptContextException) {
                 return -1;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -172,8 +172,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return GenericMarshaler.ToNotNullInstance(arg_0) is ImapCopyMessages ? 1 : 0;
             } catch(PyInterruptContextException) {
                 return -1;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -186,8 +186,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return 1;
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -197,8 +197,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
                 return 1;
             } catch(PyInterruptContextException) {
                 return 0;
-            } catch(System.Exception e000) {
-                ExchangeHost.ReportException(e000);
+            } catch(System.Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -8,7 +8,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models {
 	using System.Security.Cryptography;
 	using System.Security.Cryptography.X509Certificates;
 	using AGI = Aspose.WrpGen.Interop;
-	using APYT = Aspose.PyGC;
+	using PyGC = Aspose.PyGC;
 
 	using Aspose.WrpGen.Generic;
 	using Aspose.WrpGen.Interop;

@@ -239,16 +239,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models
         {
             try
             {
-                object mvaSrc_ = GenericMarshaler.ToVarInstance(arg_0);
+                object src = GenericMarshaler.ToVarInstance(arg_0);
                 // A null source counts as a successful cast, and the handle for null is written
                 // out. This keeps null passable wherever this type is expected.
-                if (null == mvaSrc_)
+                if (null == src)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(mvaSrc_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(src).ToPointer();
                     return 1;
                 }
 
-                global::Aspose.Email.Clients.Imap.Models.ImapDeleteMessages res_0 = mvaSrc_ as global::Aspose.Email.Clients.Imap.Models.ImapDeleteMessages;
+                global::Aspose.Email.Clients.Imap.Models.ImapDeleteMessages res_0 = src as global::Aspose.Email.Clients.Imap.Models.ImapDeleteMessages;
                 if (null != res_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();

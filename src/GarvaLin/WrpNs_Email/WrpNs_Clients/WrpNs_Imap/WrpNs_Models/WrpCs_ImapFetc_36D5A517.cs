@@ -158,14 +158,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap.WrpNs_Models
         {
             try
             {
-                object mvaSrc_ = GenericMarshaler.ToVarInstance(arg_0);
-                if (null == mvaSrc_)
+                object src = GenericMarshaler.ToVarInstance(arg_0);
+                if (null == src)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(mvaSrc_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(src).ToPointer();
                     return 1;
                 }
 
-                global::Aspose.Email.Clients.Imap.Models.ImapFetchMessages res_0 = mvaSrc_ as global::Aspose.Email.Clients.Imap.Models.ImapFetchMessages;
+                global::Aspose.Email.Clients.Imap.Models.ImapFetchMessages res_0 = src as global::Aspose.Email.Clients.Imap.Models.ImapFetchMessages;
                 if (null != res_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();
