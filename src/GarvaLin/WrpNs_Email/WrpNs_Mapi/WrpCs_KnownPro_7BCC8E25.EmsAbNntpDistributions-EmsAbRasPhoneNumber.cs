@@ -23,16 +23,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // native boundary.
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNntpDistributions);
             }
-            catch (PyInterruptContextException e_46cd3174) {
+            catch (PyInterruptContextException e) {
                 // An interrupt is not reported back to the host, because the host raised it
                 // itself. Reporting it again would replace the pending interrupt with a second
                 // error.
                 return 0;
             }
-            catch (System.Exception e_46cd3174) {
+            catch (System.Exception e) {
                 // The error is handed to the host before the zero is returned. A caller that sees
                 // zero can therefore rely on an error already being set on the host side.
-                ExchangeHost.ReportException(e_46cd3174);
+                ExchangeHost.ReportException(e);
                 // Zero stands in for a null handle. It is the only failure value these accessors
                 // ever return, whatever the kind of exception.
                 return 0;
@@ -46,14 +46,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNntpDistributionsFlag);
             }
-            catch (PyInterruptContextException e_f4f1d4ae) {
+            catch (PyInterruptContextException e) {
                 // An interrupt returns zero without a report, the same as in every other accessor
                 // here.
                 return 0;
             }
-            catch (System.Exception e_f4f1d4ae) {
+            catch (System.Exception e) {
                 // Other failures are reported first and then mapped to zero.
-                ExchangeHost.ReportException(e_f4f1d4ae);
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -61,11 +61,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNntpNewsfeeds);
             }
-            catch (PyInterruptContextException e_1b48c880) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_1b48c880) {
-                ExchangeHost.ReportException(e_1b48c880);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -77,11 +77,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNntpNewsfeedsO);
             }
-            catch (PyInterruptContextException e_bc60ef8b) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_bc60ef8b) {
-                ExchangeHost.ReportException(e_bc60ef8b);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -89,11 +89,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNtMachineName);
             }
-            catch (PyInterruptContextException e_b679ef78) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_b679ef78) {
-                ExchangeHost.ReportException(e_b679ef78);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -101,11 +101,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNtSecurityDescriptor);
             }
-            catch (PyInterruptContextException e_6c80c745) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_6c80c745) {
-                ExchangeHost.ReportException(e_6c80c745);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -118,11 +118,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNumOfOpenRetries);
             }
-            catch (PyInterruptContextException e_dcb7f99d) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_dcb7f99d) {
-                ExchangeHost.ReportException(e_dcb7f99d);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -130,11 +130,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNumOfTransferRetries);
             }
-            catch (PyInterruptContextException e_c538311d) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_c538311d) {
-                ExchangeHost.ReportException(e_c538311d);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -142,11 +142,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbObjViewContainers);
             }
-            catch (PyInterruptContextException e_515aac83) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_515aac83) {
-                ExchangeHost.ReportException(e_515aac83);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -154,11 +154,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbObjViewContainersO);
             }
-            catch (PyInterruptContextException e_6a11e71e) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_6a11e71e) {
-                ExchangeHost.ReportException(e_6a11e71e);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -170,15 +170,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbObjectClassCategory);
             }
-            catch (PyInterruptContextException e_5954fae) {
+            catch (PyInterruptContextException e) {
                 // The catch variable is unused here, but the clause still has to exist so that the
                 // interrupt bypasses ExchangeHost.ReportException.
                 return 0;
             }
-            catch (System.Exception e_5954fae) {
+            catch (System.Exception e) {
                 // The failure is reported with the exception object itself, so the host receives
                 // the managed type and message rather than just a zero.
-                ExchangeHost.ReportException(e_5954fae);
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -186,11 +186,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbObjectOid);
             }
-            catch (PyInterruptContextException e_2ae4e137) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_2ae4e137) {
-                ExchangeHost.ReportException(e_2ae4e137);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -198,11 +198,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbObjectVersion);
             }
-            catch (PyInterruptContextException e_c39a9acb) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_c39a9acb) {
-                ExchangeHost.ReportException(e_c39a9acb);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -210,11 +210,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOffLineAbContainers);
             }
-            catch (PyInterruptContextException e_b8cdedc2) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_b8cdedc2) {
-                ExchangeHost.ReportException(e_b8cdedc2);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -222,11 +222,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOffLineAbContainersO);
             }
-            catch (PyInterruptContextException e_990ea55b) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_990ea55b) {
-                ExchangeHost.ReportException(e_990ea55b);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -234,11 +234,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOffLineAbSchedule);
             }
-            catch (PyInterruptContextException e_7e93bf18) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_7e93bf18) {
-                ExchangeHost.ReportException(e_7e93bf18);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -250,15 +250,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOffLineAbServer);
             }
-            catch (PyInterruptContextException e_993e172) {
+            catch (PyInterruptContextException e) {
                 // An interrupt during marshalling also ends up here, because FromObjInstance runs
                 // inside the try.
                 return 0;
             }
-            catch (System.Exception e_993e172) {
+            catch (System.Exception e) {
                 // Marshalling failures are reported in the same way as failures in reading the
                 // property.
-                ExchangeHost.ReportException(e_993e172);
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -266,11 +266,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOffLineAbServerO);
             }
-            catch (PyInterruptContextException e_907d5fcf) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_907d5fcf) {
-                ExchangeHost.ReportException(e_907d5fcf);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -278,11 +278,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOffLineAbStyle);
             }
-            catch (PyInterruptContextException e_deb6fbf4) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_deb6fbf4) {
-                ExchangeHost.ReportException(e_deb6fbf4);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -290,11 +290,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOidType);
             }
-            catch (PyInterruptContextException e_72bda9d7) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_72bda9d7) {
-                ExchangeHost.ReportException(e_72bda9d7);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -302,11 +302,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOmObjectClass);
             }
-            catch (PyInterruptContextException e_e61c7d8b) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_e61c7d8b) {
-                ExchangeHost.ReportException(e_e61c7d8b);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -314,11 +314,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOmSyntax);
             }
-            catch (PyInterruptContextException e_aa3104a3) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_aa3104a3) {
-                ExchangeHost.ReportException(e_aa3104a3);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -326,11 +326,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOofReplyToOriginator);
             }
-            catch (PyInterruptContextException e_1b22135e) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_1b22135e) {
-                ExchangeHost.ReportException(e_1b22135e);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -338,11 +338,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOpenRetryInterval);
             }
-            catch (PyInterruptContextException e_6bc24f2b) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_6bc24f2b) {
-                ExchangeHost.ReportException(e_6bc24f2b);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -350,11 +350,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOrganizationName);
             }
-            catch (PyInterruptContextException e_99a43b58) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_99a43b58) {
-                ExchangeHost.ReportException(e_99a43b58);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -362,11 +362,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOrganizationalUnitName);
             }
-            catch (PyInterruptContextException e_4c0c1b1f) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_4c0c1b1f) {
-                ExchangeHost.ReportException(e_4c0c1b1f);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -374,11 +374,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOriginalDisplayTable);
             }
-            catch (PyInterruptContextException e_9a4fa60f) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_9a4fa60f) {
-                ExchangeHost.ReportException(e_9a4fa60f);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -390,13 +390,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOriginalDisplayTableMsdos);
             }
-            catch (PyInterruptContextException e_53b06b04) {
+            catch (PyInterruptContextException e) {
                 // The interrupt path returns zero and reports nothing.
                 return 0;
             }
-            catch (System.Exception e_53b06b04) {
+            catch (System.Exception e) {
                 // All other exceptions are reported, then zero is returned.
-                ExchangeHost.ReportException(e_53b06b04);
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -404,11 +404,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOtherRecips);
             }
-            catch (PyInterruptContextException e_c430feaf) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_c430feaf) {
-                ExchangeHost.ReportException(e_c430feaf);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -416,11 +416,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOutboundHost);
             }
-            catch (PyInterruptContextException e_8ba2e167) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_8ba2e167) {
-                ExchangeHost.ReportException(e_8ba2e167);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -428,11 +428,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOutboundHostType);
             }
-            catch (PyInterruptContextException e_2b022e7b) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_2b022e7b) {
-                ExchangeHost.ReportException(e_2b022e7b);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -440,11 +440,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOutboundNewsfeed);
             }
-            catch (PyInterruptContextException e_c17956b8) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_c17956b8) {
-                ExchangeHost.ReportException(e_c17956b8);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -452,11 +452,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOutboundSites);
             }
-            catch (PyInterruptContextException e_e54daf15) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_e54daf15) {
-                ExchangeHost.ReportException(e_e54daf15);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -464,11 +464,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOutboundSitesO);
             }
-            catch (PyInterruptContextException e_ec0ab80c) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_ec0ab80c) {
-                ExchangeHost.ReportException(e_ec0ab80c);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -480,11 +480,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOutgoingMsgSizeLimit);
             }
-            catch (PyInterruptContextException e_b70da5ed) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_b70da5ed) {
-                ExchangeHost.ReportException(e_b70da5ed);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -492,11 +492,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOverrideNntpContentFormat);
             }
-            catch (PyInterruptContextException e_c61dbf15) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_c61dbf15) {
-                ExchangeHost.ReportException(e_c61dbf15);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -504,11 +504,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbOwaServer);
             }
-            catch (PyInterruptContextException e_2d563468) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_2d563468) {
-                ExchangeHost.ReportException(e_2d563468);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -520,11 +520,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPSelector);
             }
-            catch (PyInterruptContextException e_b10e4002) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_b10e4002) {
-                ExchangeHost.ReportException(e_b10e4002);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -532,11 +532,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPSelectorInbound);
             }
-            catch (PyInterruptContextException e_10482f3e) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_10482f3e) {
-                ExchangeHost.ReportException(e_10482f3e);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -544,11 +544,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPerMsgDialogDisplayTable);
             }
-            catch (PyInterruptContextException e_83a4d812) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_83a4d812) {
-                ExchangeHost.ReportException(e_83a4d812);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -559,11 +559,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPerRecipDialogDisplayTable);
             }
-            catch (PyInterruptContextException e_eb1d95d5) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_eb1d95d5) {
-                ExchangeHost.ReportException(e_eb1d95d5);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -571,11 +571,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPeriodRepSyncTimes);
             }
-            catch (PyInterruptContextException e_e008ec9f) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_e008ec9f) {
-                ExchangeHost.ReportException(e_e008ec9f);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -583,11 +583,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPeriodReplStagger);
             }
-            catch (PyInterruptContextException e_a3b95d10) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_a3b95d10) {
-                ExchangeHost.ReportException(e_a3b95d10);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -595,11 +595,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPersonalTitle);
             }
-            catch (PyInterruptContextException e_a483d09) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_a483d09) {
-                ExchangeHost.ReportException(e_a483d09);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -607,11 +607,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPfContacts);
             }
-            catch (PyInterruptContextException e_3a44faa3) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_3a44faa3) {
-                ExchangeHost.ReportException(e_3a44faa3);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -619,11 +619,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPfContactsO);
             }
-            catch (PyInterruptContextException e_145103e1) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_145103e1) {
-                ExchangeHost.ReportException(e_145103e1);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -631,11 +631,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPopCharacterSet);
             }
-            catch (PyInterruptContextException e_7d8b2da4) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_7d8b2da4) {
-                ExchangeHost.ReportException(e_7d8b2da4);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -643,11 +643,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPopContentFormat);
             }
-            catch (PyInterruptContextException e_7fb1c577) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_7fb1c577) {
-                ExchangeHost.ReportException(e_7fb1c577);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -655,11 +655,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPortNumber);
             }
-            catch (PyInterruptContextException e_fcf15be3) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_fcf15be3) {
-                ExchangeHost.ReportException(e_fcf15be3);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -667,11 +667,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPostalAddress);
             }
-            catch (PyInterruptContextException e_5a864f18) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_5a864f18) {
-                ExchangeHost.ReportException(e_5a864f18);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -679,11 +679,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPreferredDeliveryMethod);
             }
-            catch (PyInterruptContextException e_142a091c) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_142a091c) {
-                ExchangeHost.ReportException(e_142a091c);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -691,11 +691,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPreserveInternetContent);
             }
-            catch (PyInterruptContextException e_eeda70c0) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_eeda70c0) {
-                ExchangeHost.ReportException(e_eeda70c0);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -706,11 +706,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPrmd);
             }
-            catch (PyInterruptContextException e_1158f586) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_1158f586) {
-                ExchangeHost.ReportException(e_1158f586);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -718,11 +718,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPromoExpiration);
             }
-            catch (PyInterruptContextException e_c4821b14) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_c4821b14) {
-                ExchangeHost.ReportException(e_c4821b14);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -730,11 +730,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbProtocolSettings);
             }
-            catch (PyInterruptContextException e_69050dd1) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_69050dd1) {
-                ExchangeHost.ReportException(e_69050dd1);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -742,11 +742,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbProxyGenerationEnabled);
             }
-            catch (PyInterruptContextException e_5e4a9d12) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_5e4a9d12) {
-                ExchangeHost.ReportException(e_5e4a9d12);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -754,11 +754,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbProxyGeneratorDll);
             }
-            catch (PyInterruptContextException e_7e87b508) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_7e87b508) {
-                ExchangeHost.ReportException(e_7e87b508);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -766,11 +766,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPublicDelegatesBl);
             }
-            catch (PyInterruptContextException e_952e9b8f) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_952e9b8f) {
-                ExchangeHost.ReportException(e_952e9b8f);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -778,11 +778,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbPublicDelegatesBlO);
             }
-            catch (PyInterruptContextException e_f971865a) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_f971865a) {
-                ExchangeHost.ReportException(e_f971865a);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -790,11 +790,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbQuotaNotificationSchedule);
             }
-            catch (PyInterruptContextException e_d1b8f85d) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_d1b8f85d) {
-                ExchangeHost.ReportException(e_d1b8f85d);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -802,11 +802,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbQuotaNotificationStyle);
             }
-            catch (PyInterruptContextException e_af8e2e4c) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_af8e2e4c) {
-                ExchangeHost.ReportException(e_af8e2e4c);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -818,11 +818,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbRangeLower);
             }
-            catch (PyInterruptContextException e_d6081469) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_d6081469) {
-                ExchangeHost.ReportException(e_d6081469);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -834,11 +834,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbRangeUpper);
             }
-            catch (PyInterruptContextException e_821b2187) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_821b2187) {
-                ExchangeHost.ReportException(e_821b2187);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -846,11 +846,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbRasAccount);
             }
-            catch (PyInterruptContextException e_b93ccaf8) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_b93ccaf8) {
-                ExchangeHost.ReportException(e_b93ccaf8);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -858,11 +858,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbRasCallbackNumber);
             }
-            catch (PyInterruptContextException e_91f67f51) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_91f67f51) {
-                ExchangeHost.ReportException(e_91f67f51);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -874,14 +874,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbRasPassword);
             }
-            catch (PyInterruptContextException e_bbc34a10) {
+            catch (PyInterruptContextException e) {
                 // The interrupt path returns zero and reports nothing, the same as everywhere
                 // else.
                 return 0;
             }
-            catch (System.Exception e_bbc34a10) {
+            catch (System.Exception e) {
                 // Any other failure is reported before returning zero.
-                ExchangeHost.ReportException(e_bbc34a10);
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -893,11 +893,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbRasPhoneNumber);
             }
-            catch (PyInterruptContextException e_9927122f) {
+            catch (PyInterruptContextException e) {
                 return 0;
             }
-            catch (System.Exception e_9927122f) {
-                ExchangeHost.ReportException(e_9927122f);
+            catch (System.Exception e) {
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }

@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
-using w0 = Aspose.Email;
-using w1 = Aspose.Email.Mapi;
+using ExNs_Email = Aspose.Email;
+using Mapi = Aspose.Email.Mapi;
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 {
     /// <summary>WrpGen Class for [KnownPropertyList] to provide access to property constants.</summary>
@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // FromObjInstance is never called. The first access to any KnownPropertyList
                 // member may also run its type initializer, and a failure there arrives as
                 // TypeInitializationException and is reported by the general catch.
-                var ret = w1.KnownPropertyList.PhysicalForwardingProhibited;
+                var ret = Mapi.KnownPropertyList.PhysicalForwardingProhibited;
                 // Returning from inside the try means the trailing return below is taken only on
                 // the error path.
                 return GenericMarshaler.FromObjInstance(ret);
@@ -43,7 +43,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // giving zero and nothing reported.
             try
             {
-                var ret = w1.KnownPropertyList.PhysicalRenditionAttributes;
+                var ret = Mapi.KnownPropertyList.PhysicalRenditionAttributes;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -59,7 +59,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // being reported.
             try
             {
-                var ret = w1.KnownPropertyList.PostFolderEntries;
+                var ret = Mapi.KnownPropertyList.PostFolderEntries;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -75,7 +75,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Each call reads the library property again and marshals the result again.
                 // Nothing is cached in this class.
-                var ret = w1.KnownPropertyList.PostFolderNames;
+                var ret = Mapi.KnownPropertyList.PostFolderNames;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -91,7 +91,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // interrupt is never reported as a failure.
             try
             {
-                var ret = w1.KnownPropertyList.PostReplyDenied;
+                var ret = Mapi.KnownPropertyList.PostReplyDenied;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -107,7 +107,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // No argument is taken, so the only failures are from the property read or the
                 // marshaling.
-                var ret = w1.KnownPropertyList.PostReplyFolderEntries;
+                var ret = Mapi.KnownPropertyList.PostReplyFolderEntries;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -122,7 +122,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // A throwing getter here is reported by the catch for Exception and ends in zero.
-                var ret = w1.KnownPropertyList.PostReplyFolderNames;
+                var ret = Mapi.KnownPropertyList.PostReplyFolderNames;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -138,7 +138,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // rather than propagated.
             try
             {
-                var ret = w1.KnownPropertyList.Preprocess;
+                var ret = Mapi.KnownPropertyList.Preprocess;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -154,7 +154,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // The read and the handoff stay in this order so nothing is marshaled for a failed
                 // read.
-                var ret = w1.KnownPropertyList.PrimaryCapability;
+                var ret = Mapi.KnownPropertyList.PrimaryCapability;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -170,7 +170,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Any exception other than an interrupt is passed to ExchangeHost.ReportException
                 // before zero is returned.
-                var ret = w1.KnownPropertyList.ProfileName;
+                var ret = Mapi.KnownPropertyList.ProfileName;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -185,7 +185,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Static read with no state in this class, so calls can repeat in any order.
-                var ret = w1.KnownPropertyList.ProofOfDelivery;
+                var ret = Mapi.KnownPropertyList.ProofOfDelivery;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -201,7 +201,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Zero means either an interrupt or a reported error. The success value comes from
                 // the marshaler.
-                var ret = w1.KnownPropertyList.ProofOfDeliveryRequested;
+                var ret = Mapi.KnownPropertyList.ProofOfDeliveryRequested;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -217,7 +217,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // The same handling applies: an interrupt gives a silent zero and any other
                 // exception is reported, then gives zero.
-                var ret = w1.KnownPropertyList.ProofOfSubmission;
+                var ret = Mapi.KnownPropertyList.ProofOfSubmission;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -233,7 +233,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Read outside the marshaler call so that a fault in the property itself is caught
                 // here first.
-                var ret = w1.KnownPropertyList.ProofOfSubmissionRequested;
+                var ret = Mapi.KnownPropertyList.ProofOfSubmissionRequested;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -249,7 +249,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // This getter has no inputs, so its failure cases are the read and the marshaling
                 // alone.
-                var ret = w1.KnownPropertyList.ProviderDisplay;
+                var ret = Mapi.KnownPropertyList.ProviderDisplay;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -265,7 +265,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Kept inside the try like the other reads; an exception here must not reach the
                 // caller unreported.
-                var ret = w1.KnownPropertyList.ProviderDllName;
+                var ret = Mapi.KnownPropertyList.ProviderDllName;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -280,7 +280,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Interrupts return zero from the first catch without touching ReportException.
-                var ret = w1.KnownPropertyList.ProviderOrdinal;
+                var ret = Mapi.KnownPropertyList.ProviderOrdinal;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -296,7 +296,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // The handle returned below comes from FromObjInstance; this method adds no checks
                 // of its own.
-                var ret = w1.KnownPropertyList.ProviderSubmitTime;
+                var ret = Mapi.KnownPropertyList.ProviderSubmitTime;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -311,7 +311,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // The read and marshal stay together inside one try.
-                var ret = w1.KnownPropertyList.ProviderUid;
+                var ret = Mapi.KnownPropertyList.ProviderUid;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -326,7 +326,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Any throw from this read is handled by the catch clauses below.
-                var ret = w1.KnownPropertyList.ReceiveFolderSettings;
+                var ret = Mapi.KnownPropertyList.ReceiveFolderSettings;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -341,7 +341,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // No caching: each host call reads and marshals the value afresh.
-                var ret = w1.KnownPropertyList.RecipientCertificate;
+                var ret = Mapi.KnownPropertyList.RecipientCertificate;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -356,7 +356,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // An interrupt here returns zero silently; other failures are reported first.
-                var ret = w1.KnownPropertyList.RecipientNumberForAdvice;
+                var ret = Mapi.KnownPropertyList.RecipientNumberForAdvice;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -371,7 +371,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Read before marshal, so a failed read never reaches FromObjInstance.
-                var ret = w1.KnownPropertyList.RecipientStatus;
+                var ret = Mapi.KnownPropertyList.RecipientStatus;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -386,7 +386,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Same contract as the other getters: a handle on success, zero otherwise.
-                var ret = w1.KnownPropertyList.RedirectionHistory;
+                var ret = Mapi.KnownPropertyList.RedirectionHistory;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -402,7 +402,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Reading a static property needs no instance, so there is nothing here that can
                 // be null before the read.
-                var ret = w1.KnownPropertyList.RegisteredMailType;
+                var ret = Mapi.KnownPropertyList.RegisteredMailType;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -417,7 +417,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Exceptions from this read go to the catch clauses below, not to the caller.
-                var ret = w1.KnownPropertyList.RelatedIpms;
+                var ret = Mapi.KnownPropertyList.RelatedIpms;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -432,7 +432,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // The interrupt catch must stay ahead of the Exception catch here as well.
-                var ret = w1.KnownPropertyList.RemoteProgress;
+                var ret = Mapi.KnownPropertyList.RemoteProgress;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -447,7 +447,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Read and marshaling share the try.
-                var ret = w1.KnownPropertyList.RemoteProgressText;
+                var ret = Mapi.KnownPropertyList.RemoteProgressText;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -463,7 +463,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Zero means either an interrupt or a reported error; any other result is the
                 // marshaled handle.
-                var ret = w1.KnownPropertyList.RemoteValidateOk;
+                var ret = Mapi.KnownPropertyList.RemoteValidateOk;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -479,7 +479,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // A failure in either step is reported, except an interrupt, which returns zero
                 // directly.
-                var ret = w1.KnownPropertyList.ReportingDlName;
+                var ret = Mapi.KnownPropertyList.ReportingDlName;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -494,7 +494,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Nothing is stored between calls; every call reads the property again.
-                var ret = w1.KnownPropertyList.ReportingMtaCertificate;
+                var ret = Mapi.KnownPropertyList.ReportingMtaCertificate;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -509,7 +509,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // The result is passed straight to the marshaler without checks of its own.
-                var ret = w1.KnownPropertyList.RequestedDeliveryMethod;
+                var ret = Mapi.KnownPropertyList.RequestedDeliveryMethod;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -524,7 +524,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Kept inside the try so that its exceptions are reported.
-                var ret = w1.KnownPropertyList.ResourceFlags;
+                var ret = Mapi.KnownPropertyList.ResourceFlags;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -539,7 +539,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // An interrupt skips reporting; other exceptions do not.
-                var ret = w1.KnownPropertyList.ResourceMethods;
+                var ret = Mapi.KnownPropertyList.ResourceMethods;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -554,7 +554,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // The read happens first, then the handoff to the host.
-                var ret = w1.KnownPropertyList.ResourcePath;
+                var ret = Mapi.KnownPropertyList.ResourcePath;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -569,7 +569,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Same handling as the neighbouring getters.
-                var ret = w1.KnownPropertyList.ResourceType;
+                var ret = Mapi.KnownPropertyList.ResourceType;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -584,7 +584,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // This method is stateless, so call order between getters does not matter.
-                var ret = w1.KnownPropertyList.ReturnedIpm;
+                var ret = Mapi.KnownPropertyList.ReturnedIpm;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -599,7 +599,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // A failure here ends in a report and zero.
-                var ret = w1.KnownPropertyList.RtfSyncBodyCount;
+                var ret = Mapi.KnownPropertyList.RtfSyncBodyCount;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -614,7 +614,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Read inside the try like every other getter in this class.
-                var ret = w1.KnownPropertyList.RtfSyncBodyCrc;
+                var ret = Mapi.KnownPropertyList.RtfSyncBodyCrc;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -629,7 +629,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // The interrupt clause returns without reporting; keep it first.
-                var ret = w1.KnownPropertyList.RtfSyncBodyTag;
+                var ret = Mapi.KnownPropertyList.RtfSyncBodyTag;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -644,7 +644,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Read before marshal; a failed read skips the marshaler.
-                var ret = w1.KnownPropertyList.RtfSyncPrefixCount;
+                var ret = Mapi.KnownPropertyList.RtfSyncPrefixCount;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -659,7 +659,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // No inputs, so the only failures come from the read and the marshaling.
-                var ret = w1.KnownPropertyList.RtfSyncTrailingCount;
+                var ret = Mapi.KnownPropertyList.RtfSyncTrailingCount;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -675,7 +675,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // The same contract applies: a handle on success, zero on interrupt or reported
                 // error.
-                var ret = w1.KnownPropertyList.Search;
+                var ret = Mapi.KnownPropertyList.Search;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -690,7 +690,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Exceptions from this read stay within this method.
-                var ret = w1.KnownPropertyList.ExSecurity;
+                var ret = Mapi.KnownPropertyList.ExSecurity;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -705,7 +705,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // The result goes to FromObjInstance unchanged.
-                var ret = w1.KnownPropertyList.SentmailEntryid;
+                var ret = Mapi.KnownPropertyList.SentmailEntryid;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -720,7 +720,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Each call repeats the read and the marshaling.
-                var ret = w1.KnownPropertyList.ServiceDeleteFiles;
+                var ret = Mapi.KnownPropertyList.ServiceDeleteFiles;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -735,7 +735,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Kept inside the try so that faults are reported.
-                var ret = w1.KnownPropertyList.ServiceDllName;
+                var ret = Mapi.KnownPropertyList.ServiceDllName;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -750,7 +750,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // An interrupt returns zero with no report.
-                var ret = w1.KnownPropertyList.ServiceEntryName;
+                var ret = Mapi.KnownPropertyList.ServiceEntryName;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -765,7 +765,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Read, then marshal, inside one try.
-                var ret = w1.KnownPropertyList.ServiceExtraUids;
+                var ret = Mapi.KnownPropertyList.ServiceExtraUids;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -780,7 +780,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Same pattern as the rest of the class.
-                var ret = w1.KnownPropertyList.ServiceName;
+                var ret = Mapi.KnownPropertyList.ServiceName;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -795,7 +795,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // A throw here is reported, then zero is returned.
-                var ret = w1.KnownPropertyList.ServiceSupportFiles;
+                var ret = Mapi.KnownPropertyList.ServiceSupportFiles;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -810,7 +810,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Stateless read; nothing is kept between calls.
-                var ret = w1.KnownPropertyList.ServiceUid;
+                var ret = Mapi.KnownPropertyList.ServiceUid;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -825,7 +825,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // The interrupt catch must precede the Exception catch.
-                var ret = w1.KnownPropertyList.Services;
+                var ret = Mapi.KnownPropertyList.Services;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -840,7 +840,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Read before marshal.
-                var ret = w1.KnownPropertyList.SpoolerStatus;
+                var ret = Mapi.KnownPropertyList.SpoolerStatus;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -855,7 +855,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Exceptions are caught below and never leave the method.
-                var ret = w1.KnownPropertyList.Status;
+                var ret = Mapi.KnownPropertyList.Status;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -870,7 +870,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // This method adds no checks before marshaling.
-                var ret = w1.KnownPropertyList.StatusCode;
+                var ret = Mapi.KnownPropertyList.StatusCode;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -885,7 +885,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // A handle on success; otherwise zero, with a report unless interrupted.
-                var ret = w1.KnownPropertyList.StatusString;
+                var ret = Mapi.KnownPropertyList.StatusString;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -900,7 +900,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Kept within the try like every read here.
-                var ret = w1.KnownPropertyList.StoreProviders;
+                var ret = Mapi.KnownPropertyList.StoreProviders;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -915,7 +915,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Each call reads the property anew.
-                var ret = w1.KnownPropertyList.StoreRecordKey;
+                var ret = Mapi.KnownPropertyList.StoreRecordKey;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -930,7 +930,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // An interrupt gives a silent zero.
-                var ret = w1.KnownPropertyList.SubjectIpm;
+                var ret = Mapi.KnownPropertyList.SubjectIpm;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -945,7 +945,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Read and marshal share one try.
-                var ret = w1.KnownPropertyList.SubmitFlags;
+                var ret = Mapi.KnownPropertyList.SubmitFlags;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -960,7 +960,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Same handling as the other getters.
-                var ret = w1.KnownPropertyList.Supersedes;
+                var ret = Mapi.KnownPropertyList.Supersedes;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -975,7 +975,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // A failure here is reported before zero is returned.
-                var ret = w1.KnownPropertyList.TransportKey;
+                var ret = Mapi.KnownPropertyList.TransportKey;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -990,7 +990,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Read first, so a failed read is never marshaled.
-                var ret = w1.KnownPropertyList.TransportProviders;
+                var ret = Mapi.KnownPropertyList.TransportProviders;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -1005,7 +1005,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // No caching between calls.
-                var ret = w1.KnownPropertyList.TransportStatus;
+                var ret = Mapi.KnownPropertyList.TransportStatus;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -1020,7 +1020,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Exceptions stay inside this method.
-                var ret = w1.KnownPropertyList.TypeOfMtsUser;
+                var ret = Mapi.KnownPropertyList.TypeOfMtsUser;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -1035,7 +1035,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // The result goes unchanged to the marshaler.
-                var ret = w1.KnownPropertyList.ValidFolderMask;
+                var ret = Mapi.KnownPropertyList.ValidFolderMask;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -1050,7 +1050,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // An interrupt returns zero without a report.
-                var ret = w1.KnownPropertyList.ViewsEntryid;
+                var ret = Mapi.KnownPropertyList.ViewsEntryid;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -1065,7 +1065,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Read inside the try.
-                var ret = w1.KnownPropertyList.X400ContentType;
+                var ret = Mapi.KnownPropertyList.X400ContentType;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -1080,7 +1080,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Same contract: a handle, or zero on interrupt or reported error.
-                var ret = w1.KnownPropertyList.X400DeferredDeliveryCancel;
+                var ret = Mapi.KnownPropertyList.X400DeferredDeliveryCancel;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }
@@ -1095,7 +1095,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 // Last getter in the class; its handling matches the others.
-                var ret = w1.KnownPropertyList.Xpos;
+                var ret = Mapi.KnownPropertyList.Xpos;
                 return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException) { return 0; }

@@ -1,5 +1,5 @@
 using System;
-using WrpGen = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using WrpHost = Aspose.WrpGen.Interop.ExchangeHost;
 using WrpIctCtx = Aspose.WrpGen.Interop.PyInterruptContextException;
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
@@ -15,7 +15,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         // Both the read of the static descriptor and the conversion to a handle sit inside the
         // try. Any exception from either step becomes a zero return and never crosses into the
         // native caller.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLdapSearchCfg);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLdapSearchCfg);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         // The interrupt catch must stay above the general Exception catch. If the order were
         // swapped, the general clause would catch interrupts first, report them as errors, and the
         // code would not compile.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLineWrap);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLineWrap);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -40,7 +40,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try {
         // Each call hands back a fresh result from FromObjInstance for the current descriptor
         // value. This method caches nothing between calls.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLinkId);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLinkId);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -52,7 +52,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try {
         // The call is kept inside the try so that a failure while reading or wrapping the
         // descriptor becomes a zero return rather than an exception across the interop boundary.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbListPublicFolders);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbListPublicFolders);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -64,7 +64,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try {
         // This follows the same pattern as the other accessors: read the catalogue field, then
         // wrap it as a native handle.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalBridgeHead);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalBridgeHead);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -76,7 +76,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try {
         // Exceptions from here are caught below. Only non-interrupt exceptions are forwarded to
         // the host before zero is returned.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalBridgeHeadAddress);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalBridgeHeadAddress);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -88,7 +88,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try {
         // The descriptor is read and wrapped inside the try, so no exception escapes to the native
         // side.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalInitialTurn);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalInitialTurn);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -100,7 +100,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try {
         // The wrapped value comes straight from the library catalogue. This method does not check
         // it or change it.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalScope);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalScope);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -110,7 +110,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // The trailing O in the name is kept exactly as it appears in the library's field name.
       try {
         // This is a distinct catalogue field from EmsAbLocalScope, and each has its own accessor.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalScopeO);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLocalScopeO);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -122,7 +122,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try {
         // The read and the conversion are guarded together, so neither one can raise past this
         // method.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLogFilename);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLogFilename);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -133,7 +133,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // exception gives zero with a report.
       try {
         // The catalogue value is passed as-is to the marshaler.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLogRolloverInterval);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbLogRolloverInterval);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -145,7 +145,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try {
         // The field is read and wrapped inside the try, so a failure here returns zero instead of
         // throwing.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMailDrop);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMailDrop);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -157,7 +157,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       try {
         // The descriptor is wrapped for the host here. Any exception falls through to the catch
         // clauses below.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMaintainAutoreplyHistory);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMaintainAutoreplyHistory);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -167,7 +167,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // Zero is the single failure value the host sees from this method.
       try {
         // This reads the display-type descriptor from the catalogue and converts it to a handle.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMapiDisplayType);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMapiDisplayType);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -178,7 +178,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // interrupts and report them as errors.
       try {
         // The result of FromObjInstance is returned unchanged.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMapiId);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMapiId);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -188,7 +188,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // Callers must not use a zero return as a valid handle.
       try {
         // The read and the conversion are both guarded by the surrounding try.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMaximumObjectId);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMaximumObjectId);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -198,7 +198,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // This follows the same error contract as the accessors above.
       try {
         // The catalogue field is passed straight to the marshaler.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbBackoffInterval);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbBackoffInterval);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -208,7 +208,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // An interrupt yields zero without a report, and other errors yield zero with one.
       try {
         // No exception from this line escapes the method.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbMsgTimeOutPeriod);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbMsgTimeOutPeriod);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -218,7 +218,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // A zero result may mean an interrupt or a reported failure.
       try {
         // This wraps the quota-limit descriptor from the catalogue.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbOverQuotaLimit);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbOverQuotaLimit);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -228,7 +228,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // Every path out of this method returns a handle or zero. None of them throws.
       try {
         // The read and the wrap are guarded by the try below.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbStorageQuota);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbStorageQuota);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -238,7 +238,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // There is a shared zero-on-failure contract for all accessors.
       try {
         // The catalogue value is wrapped without being changed.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbUnreadLimit);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbUnreadLimit);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -248,7 +248,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // The interrupt is checked before the general exception case.
       try {
         // The descriptor read and its conversion sit inside the try.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbUseDefaults);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMdbUseDefaults);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -258,7 +258,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // Zero means no handle was produced.
       try {
         // The result of the marshaler is returned directly.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMessageTrackingEnabled);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMessageTrackingEnabled);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -268,7 +268,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // An interrupt returns zero silently, while other errors are reported first.
       try {
         // This wraps the MIME types descriptor from the catalogue.
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMimeTypes);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMimeTypes);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -277,7 +277,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbModerated() {
       // Callers need to check for zero before using the handle.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbModerated);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbModerated);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -286,7 +286,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbModerator() {
       // This has the same contract as its neighbours: a handle on success and zero otherwise.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbModerator);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbModerator);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -295,7 +295,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMonitorClock() {
       // An interrupt is not reported to the host.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitorClock);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitorClock);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -304,7 +304,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMonitorServers() {
       // Any exception here ends in a zero return.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitorServers);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitorServers);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -313,7 +313,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMonitorServices() {
       // Zero covers both cancellation and failure.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitorServices);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitorServices);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -323,7 +323,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // The names without an O and with an O are separate catalogue fields, each with its own
       // accessor.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredConfigurations);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredConfigurations);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -332,7 +332,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMonitoredConfigurationsO() {
       // The trailing O suffix is kept exactly as the library names it.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredConfigurationsO);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredConfigurationsO);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -341,7 +341,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMonitoredServers() {
       // The failure value is zero, as in all the accessors.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredServers);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredServers);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -350,7 +350,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMonitoredServersO() {
       // This is distinct from EmsAbMonitoredServers, and both are exposed.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredServersO);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredServersO);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -358,7 +358,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoredServices, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoredServices() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredServices);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoredServices);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -367,7 +367,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMonitoringAlertDelay() {
       // The Delay and Units accessors are separate calls, and each can fail on its own.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringAlertDelay);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringAlertDelay);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -376,7 +376,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMonitoringAlertUnits() {
       // This can return zero even when the Delay accessor succeeded.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringAlertUnits);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringAlertUnits);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -384,7 +384,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringAvailabilityStyle, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringAvailabilityStyle() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringAvailabilityStyle);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringAvailabilityStyle);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -392,7 +392,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringAvailabilityWindow, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringAvailabilityWindow() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringAvailabilityWindow);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringAvailabilityWindow);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -400,7 +400,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringCachedViaMail, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringCachedViaMail() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringCachedViaMail);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringCachedViaMail);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -408,7 +408,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringCachedViaMailO, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringCachedViaMailO() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringCachedViaMailO);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringCachedViaMailO);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -416,7 +416,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringCachedViaRpc, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringCachedViaRpc() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringCachedViaRpc);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringCachedViaRpc);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -424,7 +424,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringCachedViaRpcO, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringCachedViaRpcO() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringCachedViaRpcO);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringCachedViaRpcO);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -432,7 +432,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringEscalationProcedure, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringEscalationProcedure() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringEscalationProcedure);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringEscalationProcedure);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -442,7 +442,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // The interval and the units are fetched by separate calls, so a host may receive one
       // without the other.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringHotsitePollInterval);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringHotsitePollInterval);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -450,7 +450,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringHotsitePollUnits, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringHotsitePollUnits() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringHotsitePollUnits);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringHotsitePollUnits);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -458,7 +458,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringMailUpdateInterval, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringMailUpdateInterval() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringMailUpdateInterval);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringMailUpdateInterval);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -466,7 +466,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringMailUpdateUnits, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringMailUpdateUnits() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringMailUpdateUnits);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringMailUpdateUnits);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -474,7 +474,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringNormalPollInterval, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringNormalPollInterval() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringNormalPollInterval);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringNormalPollInterval);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -482,7 +482,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringNormalPollUnits, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringNormalPollUnits() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringNormalPollUnits);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringNormalPollUnits);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -490,7 +490,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringRecipients, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringRecipients() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRecipients);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRecipients);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -499,7 +499,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMonitoringRecipientsNdr() {
       // The Ndr and NdrO variants are separate fields with their own accessors.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRecipientsNdr);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRecipientsNdr);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -507,7 +507,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringRecipientsNdrO, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringRecipientsNdrO() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRecipientsNdrO);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRecipientsNdrO);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -515,7 +515,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringRecipientsO, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringRecipientsO() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRecipientsO);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRecipientsO);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -523,7 +523,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringRpcUpdateInterval, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringRpcUpdateInterval() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRpcUpdateInterval);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRpcUpdateInterval);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -531,7 +531,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringRpcUpdateUnits, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringRpcUpdateUnits() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRpcUpdateUnits);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringRpcUpdateUnits);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -539,7 +539,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringWarningDelay, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringWarningDelay() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringWarningDelay);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringWarningDelay);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -547,7 +547,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMonitoringWarningUnits, making it accessible from pure managed layers
     public static nint getsa_EmsAbMonitoringWarningUnits() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringWarningUnits);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMonitoringWarningUnits);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -556,7 +556,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     public static nint getsa_EmsAbMtaLocalCred() {
       // Zero means no handle was produced, either through an interrupt or a reported error.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMtaLocalCred);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMtaLocalCred);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -564,7 +564,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbMtaLocalDesig, making it accessible from pure managed layers
     public static nint getsa_EmsAbMtaLocalDesig() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMtaLocalDesig);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbMtaLocalDesig);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -572,7 +572,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbNAddress, making it accessible from pure managed layers
     public static nint getsa_EmsAbNAddress() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNAddress);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNAddress);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -580,7 +580,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbNAddressType, making it accessible from pure managed layers
     public static nint getsa_EmsAbNAddressType() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNAddressType);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNAddressType);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -588,7 +588,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbNewsfeedType, making it accessible from pure managed layers
     public static nint getsa_EmsAbNewsfeedType() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNewsfeedType);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNewsfeedType);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -596,7 +596,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbNewsgroup, making it accessible from pure managed layers
     public static nint getsa_EmsAbNewsgroup() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNewsgroup);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNewsgroup);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -604,7 +604,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbNewsgroupList, making it accessible from pure managed layers
     public static nint getsa_EmsAbNewsgroupList() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNewsgroupList);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNewsgroupList);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -614,7 +614,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       // The last accessors follow the same pattern: the read and wrap are guarded, and zero is
       // returned on any failure.
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNntpCharacterSet);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNntpCharacterSet);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error
@@ -622,7 +622,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     // Try wrap KnownPropertyList.EmsAbNntpContentFormat, making it accessible from pure managed layers
     public static nint getsa_EmsAbNntpContentFormat() {
       try {
-        return WrpGen.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNntpContentFormat);
+        return Marshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmsAbNntpContentFormat);
       }
       catch(WrpIctCtx) { return 0; } // abortion by interrupt, just return null
       catch(Exception ctx) { WrpHost.ReportException(ctx);  return 0; } // some error

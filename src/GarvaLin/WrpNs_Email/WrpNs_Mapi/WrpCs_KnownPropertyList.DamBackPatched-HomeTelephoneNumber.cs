@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsposeEmailMapi_Props_3 = Aspose.Email.Mapi;
+using Mapi = Aspose.Email.Mapi;
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
   // Source signature: Aspose.Email.Mapi.KnownPropertyList
   public static partial class WrpCs_KnownPropertyList {
@@ -17,7 +17,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         // TypeInitializationException is caught by the general clause below and reported. The
         // runtime then rethrows it on every later access, so every getter in this class reports an
         // error and returns zero from then on.
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DamBackPatched);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DamBackPatched);
       }
       catch (PyInterruptContextException) {
         // An interrupt returns zero without calling ReportException, so nothing is reported to the
@@ -42,7 +42,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     /// </summary>
     public static nint get_DamOriginalEntryId() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DamOriginalEntryId);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DamOriginalEntryId);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -54,7 +54,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DefaultPostMessageClass() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DefaultPostMessageClass);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DefaultPostMessageClass);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DeferredActionMessageOriginalEntryId() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DeferredActionMessageOriginalEntryId);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DeferredActionMessageOriginalEntryId);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -78,7 +78,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DeferredDeliveryTime() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DeferredDeliveryTime);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DeferredDeliveryTime);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -90,7 +90,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DeferredSendNumber() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DeferredSendNumber);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DeferredSendNumber);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -102,7 +102,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DeferredSendTime() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DeferredSendTime);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DeferredSendTime);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -114,7 +114,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DeferredSendUnits() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DeferredSendUnits);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DeferredSendUnits);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -126,7 +126,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DelegatedByRule() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DelegatedByRule);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DelegatedByRule);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -138,7 +138,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DelegateFlags() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DelegateFlags);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DelegateFlags);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -150,7 +150,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DeleteAfterSubmit() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DeleteAfterSubmit);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DeleteAfterSubmit);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -162,7 +162,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DeletedCountTotal() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DeletedCountTotal);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DeletedCountTotal);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -174,7 +174,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DeletedOn() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DeletedOn);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DeletedOn);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -186,7 +186,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DeliverTime() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DeliverTime);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DeliverTime);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -198,7 +198,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DepartmentName() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DepartmentName);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DepartmentName);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -210,7 +210,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_Depth() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.Depth);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.Depth);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -222,7 +222,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DisplayBcc() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DisplayBcc);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DisplayBcc);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -234,7 +234,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DisplayCc() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DisplayCc);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DisplayCc);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -246,7 +246,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DisplayName() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DisplayName);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DisplayName);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -258,7 +258,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DisplayNamePrefix() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DisplayNamePrefix);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DisplayNamePrefix);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -270,7 +270,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DisplayTo() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DisplayTo);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DisplayTo);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -282,7 +282,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DisplayType() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DisplayType);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DisplayType);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -294,7 +294,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_DisplayTypeEx() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.DisplayTypeEx);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.DisplayTypeEx);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -306,7 +306,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_EmailAddress() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.EmailAddress);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.EmailAddress);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -318,7 +318,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_EndDate() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.EndDate);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.EndDate);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -330,7 +330,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_EntryId() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.EntryId);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.EntryId);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -342,7 +342,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExceptionEndTime() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExceptionEndTime);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExceptionEndTime);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -354,7 +354,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_TagExceptionReplaceTime() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.TagExceptionReplaceTime);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.TagExceptionReplaceTime);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -366,7 +366,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExceptionStartTime() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExceptionStartTime);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExceptionStartTime);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -378,7 +378,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExchangeNTSecurityDescriptor() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExchangeNTSecurityDescriptor);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExchangeNTSecurityDescriptor);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -390,7 +390,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExpiryNumber() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExpiryNumber);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExpiryNumber);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -402,7 +402,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExpiryTime() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExpiryTime);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExpiryTime);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -414,7 +414,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExpiryUnits() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExpiryUnits);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExpiryUnits);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -426,7 +426,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExtendedFolderFlags() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExtendedFolderFlags);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExtendedFolderFlags);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -438,7 +438,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExtendedRuleMessageActions() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExtendedRuleMessageActions);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExtendedRuleMessageActions);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -450,7 +450,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExtendedRuleMessageCondition() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExtendedRuleMessageCondition);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExtendedRuleMessageCondition);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -462,7 +462,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_ExtendedRuleSizeLimit() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.ExtendedRuleSizeLimit);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.ExtendedRuleSizeLimit);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -474,7 +474,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FaxNumberOfPages() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FaxNumberOfPages);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FaxNumberOfPages);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -486,7 +486,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FlagCompleteTime() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FlagCompleteTime);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FlagCompleteTime);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -498,7 +498,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FlagStatus() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FlagStatus);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FlagStatus);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -510,7 +510,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FlatUrlName() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FlatUrlName);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FlatUrlName);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -522,7 +522,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FolderAssociatedContents() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FolderAssociatedContents);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FolderAssociatedContents);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -534,7 +534,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FolderId() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FolderId);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FolderId);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -546,7 +546,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FolderFlags() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FolderFlags);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FolderFlags);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -558,7 +558,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FolderType() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FolderType);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FolderType);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -570,7 +570,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FollowupIcon() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FollowupIcon);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FollowupIcon);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -582,7 +582,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FreeBusyCountMonths() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FreeBusyCountMonths);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FreeBusyCountMonths);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -594,7 +594,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FreeBusyEntryIds() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FreeBusyEntryIds);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FreeBusyEntryIds);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -606,7 +606,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FreeBusyMessageEmailAddress() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FreeBusyMessageEmailAddress);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FreeBusyMessageEmailAddress);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -618,7 +618,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FreeBusyPublishEnd() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FreeBusyPublishEnd);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FreeBusyPublishEnd);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -630,7 +630,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FreeBusyPublishStart() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FreeBusyPublishStart);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FreeBusyPublishStart);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -642,7 +642,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FreeBusyRangeTimestamp() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FreeBusyRangeTimestamp);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FreeBusyRangeTimestamp);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -654,7 +654,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_FtpSite() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.FtpSite);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.FtpSite);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -666,7 +666,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_GatewayNeedsToRefresh() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.GatewayNeedsToRefresh);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.GatewayNeedsToRefresh);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -678,7 +678,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_Gender() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.Gender);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.Gender);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -690,7 +690,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_Generation() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.Generation);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.Generation);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -702,7 +702,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_GivenName() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.GivenName);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.GivenName);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -714,7 +714,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_GovernmentIdNumber() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.GovernmentIdNumber);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.GovernmentIdNumber);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -726,7 +726,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HasAttachments() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HasAttachments);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HasAttachments);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -738,7 +738,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HasDeferredActionMessages() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HasDeferredActionMessages);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HasDeferredActionMessages);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -750,7 +750,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HasNamedProperties() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HasNamedProperties);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HasNamedProperties);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -762,7 +762,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HasRules() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HasRules);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HasRules);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -774,7 +774,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HierarchyChangeNumber() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HierarchyChangeNumber);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HierarchyChangeNumber);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -786,7 +786,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HierRev() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HierRev);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HierRev);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -798,7 +798,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_Hobbies() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.Hobbies);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.Hobbies);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -810,7 +810,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_Home2TelephoneNumber() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.Home2TelephoneNumber);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.Home2TelephoneNumber);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -822,7 +822,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_Home2TelephoneNumbers() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.Home2TelephoneNumbers);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.Home2TelephoneNumbers);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -834,7 +834,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HomeAddressCity() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HomeAddressCity);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HomeAddressCity);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -846,7 +846,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HomeAddressCountry() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HomeAddressCountry);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HomeAddressCountry);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -858,7 +858,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HomeAddressPostalCode() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HomeAddressPostalCode);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HomeAddressPostalCode);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -870,7 +870,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HomeAddressPostOfficeBox() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HomeAddressPostOfficeBox);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HomeAddressPostOfficeBox);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -882,7 +882,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HomeAddressStateOrProvince() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HomeAddressStateOrProvince);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HomeAddressStateOrProvince);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -894,7 +894,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HomeAddressStreet() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HomeAddressStreet);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HomeAddressStreet);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -906,7 +906,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HomeFaxNumber() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HomeFaxNumber);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HomeFaxNumber);
       }
       catch (PyInterruptContextException) {
         return 0;
@@ -918,7 +918,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     }
     public static nint get_HomeTelephoneNumber() {
       try {
-        return GenericMarshaler.FromObjInstance(AsposeEmailMapi_Props_3::KnownPropertyList.HomeTelephoneNumber);
+        return GenericMarshaler.FromObjInstance(Mapi::KnownPropertyList.HomeTelephoneNumber);
       }
       catch (PyInterruptContextException) {
         return 0;

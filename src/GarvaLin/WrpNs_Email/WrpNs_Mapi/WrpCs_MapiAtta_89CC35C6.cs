@@ -500,19 +500,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var srcobj_382b3a1b_1 = GenericMarshaler.ToDualGensInstance(iarg_0);
+                var srcobj = GenericMarshaler.ToDualGensInstance(iarg_0);
                 // A null source counts as a successful cast, and the null handle is written to the
                 // output.
-                if (srcobj_382b3a1b_1 == null)
+                if (srcobj == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(srcobj_382b3a1b_1);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(srcobj);
                     return 1;
                 }
 
-                var tgtobj_382b3a1b_1 = srcobj_382b3a1b_1 as MapiAttachment;
-                if (tgtobj_382b3a1b_1 != null)
+                var tgtobj = srcobj as MapiAttachment;
+                if (tgtobj != null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj_382b3a1b_1);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj);
                     return 1;
                 }
                 else
@@ -537,10 +537,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var tgtobj_4b60387a_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as MapiAttachment;
-                if (tgtobj_4b60387a_1 != null)
+                var tgtobj = GenericMarshaler.ToNotNullInstance(iarg_0) as MapiAttachment;
+                if (tgtobj != null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj_4b60387a_1);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj);
                     return 1;
                 }
                 else
@@ -568,8 +568,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var srcobj_0a81f11d_1 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                return srcobj_0a81f11d_1 is MapiAttachment ? 1 : 0;
+                var srcobj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return srcobj is MapiAttachment ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {

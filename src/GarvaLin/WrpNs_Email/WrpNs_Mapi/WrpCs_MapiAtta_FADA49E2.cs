@@ -39,17 +39,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var srcobj_d4f23338_1 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (srcobj_d4f23338_1 == null)
+                var srcobj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (srcobj == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(srcobj_d4f23338_1);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(srcobj);
                     return 1;
                 }
 
-                var tgtobj_d4f23338_1 = srcobj_d4f23338_1 as MapiAttachmentPropertyStream;
-                if (tgtobj_d4f23338_1 != null)
+                var tgtobj = srcobj as MapiAttachmentPropertyStream;
+                if (tgtobj != null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj_d4f23338_1);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj);
                     return 1;
                 }
                 else
@@ -74,10 +74,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var tgtobj_4b60387a_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as MapiAttachmentPropertyStream;
-                if (tgtobj_4b60387a_1 != null)
+                var tgtobj = GenericMarshaler.ToNotNullInstance(iarg_0) as MapiAttachmentPropertyStream;
+                if (tgtobj != null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj_4b60387a_1);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj);
                     return 1;
                 }
                 else
@@ -105,8 +105,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var srcobj_0a81f11d_1 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                return srcobj_0a81f11d_1 is MapiAttachmentPropertyStream ? 1 : 0;
+                var srcobj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return srcobj is MapiAttachmentPropertyStream ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {

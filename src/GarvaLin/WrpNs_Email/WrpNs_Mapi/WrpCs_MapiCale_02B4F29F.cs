@@ -73,17 +73,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var srcobj_7769b1ec_1 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (srcobj_7769b1ec_1 == null)
+                var srcobj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (srcobj == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(srcobj_7769b1ec_1);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(srcobj);
                     return 1;
                 }
 
-                var tgtobj_7769b1ec_1 = srcobj_7769b1ec_1 as MapiCalendarIcsSaveOptions;
-                if (tgtobj_7769b1ec_1 != null)
+                var tgtobj = srcobj as MapiCalendarIcsSaveOptions;
+                if (tgtobj != null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj_7769b1ec_1);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj);
                     return 1;
                 }
                 else
@@ -108,10 +108,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var tgtobj_4b60387a_1 = GenericMarshaler.ToNotNullInstance(iarg_0) as MapiCalendarIcsSaveOptions;
-                if (tgtobj_4b60387a_1 != null)
+                var tgtobj = GenericMarshaler.ToNotNullInstance(iarg_0) as MapiCalendarIcsSaveOptions;
+                if (tgtobj != null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj_4b60387a_1);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tgtobj);
                     return 1;
                 }
                 else
@@ -139,8 +139,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var srcobj_0a81f11d_1 = GenericMarshaler.ToNotNullInstance(iarg_0);
-                return srcobj_0a81f11d_1 is MapiCalendarIcsSaveOptions ? 1 : 0;
+                var srcobj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                return srcobj is MapiCalendarIcsSaveOptions ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {

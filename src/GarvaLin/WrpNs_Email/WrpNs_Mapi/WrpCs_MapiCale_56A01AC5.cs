@@ -16,13 +16,13 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 // The date is marshalled with PyExceptionOrigin.PyInterrupt as its error origin,
                 // so a conversion failure can come back as the interrupt exception and skip
                 // reporting.
                 return GenericMarshaler.FromDateTime(
-                    this_O_nstnc.StartDate, PyExceptionOrigin.PyInterrupt);
+                    thisInstance.StartDate, PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -42,11 +42,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 // If self is not a recurrence pattern, the cast throws InvalidCastException. That
                 // exception is reported and the setter returns with no change.
-                this_O_nstnc.StartDate = (DateTime)
+                thisInstance.StartDate = (DateTime)
                     GenericMarshaler.ToDateTime(iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -58,12 +58,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 // Uses the same interrupt-origin marshalling as StartDate; zero means failure or
                 // interruption.
                 return GenericMarshaler.FromDateTime(
-                    this_O_nstnc.EndDate, PyExceptionOrigin.PyInterrupt);
+                    thisInstance.EndDate, PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -77,11 +77,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 // The setter does not check this against StartDate; any ordering rule is left to
                 // the library.
-                this_O_nstnc.EndDate = (DateTime)
+                thisInstance.EndDate = (DateTime)
                     GenericMarshaler.ToDateTime(iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -97,9 +97,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
-                return this_O_nstnc.Period;
+                return thisInstance.Period;
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -113,11 +113,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 // The uint passes straight through. The host side has to keep it non-negative,
                 // because there is no range check here.
-                this_O_nstnc.Period = (uint)
+                thisInstance.Period = (uint)
                     (iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -133,12 +133,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 // The cast keeps the raw value, and an undefined enum member still comes through
                 // as its number.
                 return(int)
-                    (this_O_nstnc.Frequency);
+                    (thisInstance.Frequency);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -149,9 +149,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
-                return this_O_nstnc.OccurrenceCount;
+                return thisInstance.OccurrenceCount;
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -165,11 +165,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 // The count is stored unchecked. Whether it takes effect depends on EndType, which
                 // is set separately.
-                this_O_nstnc.OccurrenceCount = (uint)
+                thisInstance.OccurrenceCount = (uint)
                     (iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -181,10 +181,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 return(int)
-                    (this_O_nstnc.PatternType);
+                    (thisInstance.PatternType);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -202,9 +202,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
-                this_O_nstnc.PatternType = (MapiCalendarRecurrencePatternType)
+                thisInstance.PatternType = (MapiCalendarRecurrencePatternType)
                     (iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -216,10 +216,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 return(int)
-                    (this_O_nstnc.CalendarType);
+                    (thisInstance.CalendarType);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -236,9 +236,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
-                this_O_nstnc.CalendarType = (MapiCalendarRecurrenceCalendarType)
+                thisInstance.CalendarType = (MapiCalendarRecurrenceCalendarType)
                     (iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -250,10 +250,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 return(int)
-                    (this_O_nstnc.EndType);
+                    (thisInstance.EndType);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -271,9 +271,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
-                this_O_nstnc.EndType = (MapiCalendarRecurrenceEndType)
+                thisInstance.EndType = (MapiCalendarRecurrenceEndType)
                     (iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -285,10 +285,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 // Bools cross the boundary as 0 or 1.
-                return Convert.ToInt32(this_O_nstnc.SlidingFlag);
+                return Convert.ToInt32(thisInstance.SlidingFlag);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -302,11 +302,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 // Convert.ToBoolean maps any non-zero int to true; for example, 2 or -1 set the
                 // flag.
-                this_O_nstnc.SlidingFlag = Convert.ToBoolean(
+                thisInstance.SlidingFlag = Convert.ToBoolean(
                     iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -323,10 +323,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 *(VariantArg*) rbpval = (VariantArg) GenericMarshaler.FromTwinOrgnInstance((
-                    this_O_nstnc.Exceptions));
+                    thisInstance.Exceptions));
             }
             catch (PyInterruptContextException ) { return; }
             catch (Exception host_xcptn) {
@@ -337,10 +337,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 *(VariantArg*) rbpval = (VariantArg) GenericMarshaler.FromTwinOrgnInstance((
-                    this_O_nstnc.DeletedInstanceDates));
+                    thisInstance.DeletedInstanceDates));
             }
             catch (PyInterruptContextException ) { return; }
             catch (Exception host_xcptn) {
@@ -352,10 +352,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarRecurrencePattern this_O_nstnc = (MapiCalendarRecurrencePattern)
+                MapiCalendarRecurrencePattern thisInstance = (MapiCalendarRecurrencePattern)
                     GenericMarshaler.ToObjInstance(self);
                 *(VariantArg*) rbpval = (VariantArg) GenericMarshaler.FromTwinOrgnInstance((
-                    this_O_nstnc.ModifiedInstanceDates));
+                    thisInstance.ModifiedInstanceDates));
             }
             catch (PyInterruptContextException ) { return; }
             catch (Exception host_xcptn) {

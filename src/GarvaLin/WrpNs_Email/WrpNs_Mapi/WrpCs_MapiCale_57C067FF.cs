@@ -29,10 +29,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarAttendees this_O_nstnc = (MapiCalendarAttendees)
+                MapiCalendarAttendees thisInstance = (MapiCalendarAttendees)
                     GenericMarshaler.ToObjInstance(self);
                 // ResponseRequested is exposed as 0 or 1, and zero is also the failure value.
-                return Convert.ToInt32(this_O_nstnc.ResponseRequested);
+                return Convert.ToInt32(thisInstance.ResponseRequested);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -46,10 +46,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarAttendees this_O_nstnc = (MapiCalendarAttendees)
+                MapiCalendarAttendees thisInstance = (MapiCalendarAttendees)
                     GenericMarshaler.ToObjInstance(self);
                 // Any non-zero int sets the flag to true.
-                this_O_nstnc.ResponseRequested = Convert.ToBoolean(
+                thisInstance.ResponseRequested = Convert.ToBoolean(
                     iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -61,9 +61,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarAttendees this_O_nstnc = (MapiCalendarAttendees)
+                MapiCalendarAttendees thisInstance = (MapiCalendarAttendees)
                     GenericMarshaler.ToObjInstance(self);
-                return Convert.ToInt32(this_O_nstnc.NotAllowPropose);
+                return Convert.ToInt32(thisInstance.NotAllowPropose);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -77,10 +77,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarAttendees this_O_nstnc = (MapiCalendarAttendees)
+                MapiCalendarAttendees thisInstance = (MapiCalendarAttendees)
                     GenericMarshaler.ToObjInstance(self);
                 // Non-zero means true, as with ResponseRequested.
-                this_O_nstnc.NotAllowPropose = Convert.ToBoolean(
+                thisInstance.NotAllowPropose = Convert.ToBoolean(
                     iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -92,12 +92,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarAttendees this_O_nstnc = (MapiCalendarAttendees)
+                MapiCalendarAttendees thisInstance = (MapiCalendarAttendees)
                     GenericMarshaler.ToObjInstance(self);
                 // The host gets a handle to the library's own collection. Changes made through it
                 // can affect this attendee set.
                 return GenericMarshaler.FromObjInstance(
-                    this_O_nstnc.AppointmentRecipients);
+                    thisInstance.AppointmentRecipients);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -111,11 +111,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarAttendees this_O_nstnc = (MapiCalendarAttendees)
+                MapiCalendarAttendees thisInstance = (MapiCalendarAttendees)
                     GenericMarshaler.ToObjInstance(self);
                 // The collection is assigned directly. A handle of another type throws on the
                 // cast, which is reported, and the property stays unchanged.
-                this_O_nstnc.AppointmentRecipients = (MapiRecipientCollection)
+                thisInstance.AppointmentRecipients = (MapiRecipientCollection)
                     GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch(PyInterruptContextException ) { return; }
@@ -127,10 +127,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarAttendees this_O_nstnc = (MapiCalendarAttendees)
+                MapiCalendarAttendees thisInstance = (MapiCalendarAttendees)
                     GenericMarshaler.ToObjInstance(self);
                 return GenericMarshaler.FromObjInstance(
-                    this_O_nstnc.AppointmentUnsendableRecipients);
+                    thisInstance.AppointmentUnsendableRecipients);
             }
             catch(PyInterruptContextException ) { return 0; }
             catch(Exception host_xcptn) {
@@ -144,10 +144,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                MapiCalendarAttendees this_O_nstnc = (MapiCalendarAttendees)
+                MapiCalendarAttendees thisInstance = (MapiCalendarAttendees)
                     GenericMarshaler.ToObjInstance(self);
                 // Uses the same direct assignment and failure behaviour as AppointmentRecipients.
-                this_O_nstnc.AppointmentUnsendableRecipients = (MapiRecipientCollection)
+                thisInstance.AppointmentUnsendableRecipients = (MapiRecipientCollection)
                     GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch(PyInterruptContextException ) { return; }

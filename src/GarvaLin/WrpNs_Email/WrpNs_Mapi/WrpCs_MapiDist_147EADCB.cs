@@ -1,8 +1,8 @@
 #pragma warning disable
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     using Aspose.WrpGen.Interop;
-    using aTy_Efc = global::Aspose.Email.Mapi;
-    using aTy_SdCg=global::System;
+    using Mapi = global::Aspose.Email.Mapi;
+    using System=global::System;
     /// <summary>
     /// Native entry points for a single distribution-list member. Reference results are written as
     /// handle pointers; 1 means success, 0 a type mismatch, and -1 a reported failure.
@@ -21,7 +21,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
                 }
                 // The as-cast gives null for a different type, so a wrong type returns 0 without
                 // throwing.
-                aTy_Efc.MapiDistributionListMember colSrc1 = varSrc1 as aTy_Efc.MapiDistributionListMember;
+                Mapi.MapiDistributionListMember colSrc1 = varSrc1 as Mapi.MapiDistributionListMember;
                 if (colSrc1 != null) {
                     var vrs1 = GenericMarshaler.FromObjInstance(colSrc1);
                     (*argOut_1) = vrs1.ToPointer();
@@ -30,16 +30,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
                 else return 0;
             } catch ( PyInterruptContextException) {
                 return -1;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
         }
         public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
             try {
-                aTy_Efc.MapiDistributionListMember colSrc1;
+                Mapi.MapiDistributionListMember colSrc1;
                 var rawSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-                colSrc1 = rawSrc1 as aTy_Efc.MapiDistributionListMember;
+                colSrc1 = rawSrc1 as Mapi.MapiDistributionListMember;
                 if (colSrc1 != null) {
                     var vrs1 = GenericMarshaler.FromObjInstance(colSrc1);
                     (*argOut_1) = vrs1.ToPointer();
@@ -48,7 +48,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
                 else return 0;
             } catch ( PyInterruptContextException) {
                 return -1;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -56,11 +56,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         public static int btp_IsAssignable(nint arg_0) {
             try {
                 var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-                return varSrc1 is aTy_Efc.MapiDistributionListMember
+                return varSrc1 is Mapi.MapiDistributionListMember
                 ? 1 : 0;
             } catch (PyInterruptContextException) {
                 return -1;
-            } catch (aTy_SdCg.Exception e) {
+            } catch (System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -72,24 +72,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
                 var rawRes_1 = GenericMarshaler.ToObjInstance(arg_0);
-                var vrs1 = GenericMarshaler.FromObjInstance((aTy_Efc.MapiDistributionListMember)rawRes_1);
+                var vrs1 = GenericMarshaler.FromObjInstance((Mapi.MapiDistributionListMember)rawRes_1);
                 (*argOut_1) = vrs1.ToPointer();
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
         }
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                var vrs1 = GenericMarshaler.FromObjInstance(typeof(aTy_Efc.MapiDistributionListMember));
+                var vrs1 = GenericMarshaler.FromObjInstance(typeof(Mapi.MapiDistributionListMember));
                 (*argOut_0) = vrs1.ToPointer();
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -102,12 +102,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe nint ctor_000_MapiDistributionListMember(PyStringArg* arg_0, PyStringArg* arg_1) {
             try {
-                var varRes_0 = GenericMarshaler.FromNotNullInstance(new aTy_Efc.MapiDistributionListMember(GenericMarshaler.ToString(arg_0),
+                var varRes_0 = GenericMarshaler.FromNotNullInstance(new Mapi.MapiDistributionListMember(GenericMarshaler.ToString(arg_0),
                     GenericMarshaler.ToString(arg_1)));
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -127,11 +127,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
             try {
                 // PyInterrupt is given as the exception origin for string conversion, so a failure
                 // while building the host string surfaces as an interrupt caught just below.
-                var varRes_0 = GenericMarshaler.FromString(((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).DisplayName, PyExceptionOrigin.PyInterrupt);
+                var varRes_0 = GenericMarshaler.FromString(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).DisplayName, PyExceptionOrigin.PyInterrupt);
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -139,11 +139,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static nint get_EmailAddress(nint arg_self) {
             try {
-                var varRes_0 = GenericMarshaler.FromString(((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EmailAddress, PyExceptionOrigin.PyInterrupt);
+                var varRes_0 = GenericMarshaler.FromString(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EmailAddress, PyExceptionOrigin.PyInterrupt);
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -151,11 +151,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static nint get_AddressType(nint arg_self) {
             try {
-                var varRes_0 = GenericMarshaler.FromString(((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).AddressType, PyExceptionOrigin.PyInterrupt);
+                var varRes_0 = GenericMarshaler.FromString(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).AddressType, PyExceptionOrigin.PyInterrupt);
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -166,11 +166,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static nint get_EntryId(nint arg_self) {
             try {
-                var varRes_0 = GenericMarshaler.FromBytes(((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EntryId);
+                var varRes_0 = GenericMarshaler.FromBytes(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EntryId);
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -182,11 +182,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static int get_EntryIdType(nint arg_self) {
             try {
-                var varRes_0 = (int)((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EntryIdType;
+                var varRes_0 = (int)((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EntryIdType;
                 return (int)varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -194,11 +194,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static int get_ContactAddressType(nint arg_self) {
             try {
-                var varRes_0 = (int)((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).ContactAddressType;
+                var varRes_0 = (int)((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).ContactAddressType;
                 return (int)varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -216,40 +216,40 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe void set_DisplayName(nint arg_self, PyStringArg* arg_0) {
             try {
-                ((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
+                ((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
                     .DisplayName = GenericMarshaler.ToString(arg_0);
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }
 
         public static unsafe void set_EmailAddress(nint arg_self, PyStringArg* arg_0) {
             try {
-                ((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
+                ((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
                     .EmailAddress = GenericMarshaler.ToString(arg_0);
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }
 
         public static unsafe void set_AddressType(nint arg_self, PyStringArg* arg_0) {
             try {
-                ((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
+                ((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
                     .AddressType = GenericMarshaler.ToString(arg_0);
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }
 
         public static unsafe void set_EntryId(nint arg_self, PyBytesArg* arg_0) {
             try {
-                ((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
+                ((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
                     .EntryId = GenericMarshaler.ToBytes(arg_0);
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }
@@ -260,20 +260,20 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static void set_EntryIdType(nint arg_self, int arg_0) {
             try {
-                ((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
-                    .EntryIdType = (aTy_Efc.MapiDistributionListEntryIdType)arg_0;
+                ((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
+                    .EntryIdType = (Mapi.MapiDistributionListEntryIdType)arg_0;
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }
 
         public static void set_ContactAddressType(nint arg_self, int arg_0) {
             try {
-                ((aTy_Efc.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
-                    .ContactAddressType = (aTy_Efc.MapiDistributionListContactAddressType)arg_0;
+                ((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self))
+                    .ContactAddressType = (Mapi.MapiDistributionListContactAddressType)arg_0;
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }

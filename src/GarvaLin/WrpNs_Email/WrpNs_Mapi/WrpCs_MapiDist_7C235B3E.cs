@@ -1,8 +1,8 @@
 #pragma warning disable
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     using Aspose.WrpGen.Interop;
-    using aTy_Efc = global::Aspose.Email.Mapi;
-    using aTy_SdCg=global::System;
+    using Mapi = global::Aspose.Email.Mapi;
+    using System=global::System;
     /// <summary>
     /// Native entry points for a distribution list: creation, saving to a path or stream, loading
     /// from vCard, and member and name access.
@@ -18,7 +18,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
                     (*argOut_1) = vrs1.ToPointer();
                     return 1;
                 }
-                aTy_Efc.MapiDistributionList colSrc1 = varSrc1 as aTy_Efc.MapiDistributionList;
+                Mapi.MapiDistributionList colSrc1 = varSrc1 as Mapi.MapiDistributionList;
                 if (colSrc1 != null) {
                     var vrs1 = GenericMarshaler.FromObjInstance(colSrc1);
                     (*argOut_1) = vrs1.ToPointer();
@@ -27,16 +27,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
                 else return 0;
             } catch ( PyInterruptContextException) {
                 return -1;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
         }
         public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
             try {
-                aTy_Efc.MapiDistributionList colSrc1;
+                Mapi.MapiDistributionList colSrc1;
                 var rawSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-                colSrc1 = rawSrc1 as aTy_Efc.MapiDistributionList;
+                colSrc1 = rawSrc1 as Mapi.MapiDistributionList;
                 if (colSrc1 != null) {
                     var vrs1 = GenericMarshaler.FromObjInstance(colSrc1);
                     (*argOut_1) = vrs1.ToPointer();
@@ -45,7 +45,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
                 else return 0;
             } catch ( PyInterruptContextException) {
                 return -1;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -53,11 +53,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         public static int btp_IsAssignable(nint arg_0) {
             try {
                 var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-                return varSrc1 is aTy_Efc.MapiDistributionList
+                return varSrc1 is Mapi.MapiDistributionList
                 ? 1 : 0;
             } catch (PyInterruptContextException) {
                 return -1;
-            } catch (aTy_SdCg.Exception e) {
+            } catch (System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -65,24 +65,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
                 var rawRes_1 = GenericMarshaler.ToObjInstance(arg_0);
-                var vrs1 = GenericMarshaler.FromObjInstance((aTy_Efc.MapiDistributionList)rawRes_1);
+                var vrs1 = GenericMarshaler.FromObjInstance((Mapi.MapiDistributionList)rawRes_1);
                 (*argOut_1) = vrs1.ToPointer();
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
         }
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                var vrs1 = GenericMarshaler.FromObjInstance(typeof(aTy_Efc.MapiDistributionList));
+                var vrs1 = GenericMarshaler.FromObjInstance(typeof(Mapi.MapiDistributionList));
                 (*argOut_0) = vrs1.ToPointer();
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -91,11 +91,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static nint ctor_000_MapiDistributionList() {
             try {
-                var varRes_0 = GenericMarshaler.FromNotNullInstance(new aTy_Efc.MapiDistributionList());
+                var varRes_0 = GenericMarshaler.FromNotNullInstance(new Mapi.MapiDistributionList());
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -107,12 +107,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe nint ctor_001_MapiDistributionList(PyStringArg* arg_0, nint arg_1) {
             try {
-                var varRes_0 = GenericMarshaler.FromNotNullInstance(new aTy_Efc.MapiDistributionList(GenericMarshaler.ToString(arg_0),
-                    (aTy_Efc.MapiDistributionListMemberCollection)GenericMarshaler.ToObjInstance(arg_1)));
+                var varRes_0 = GenericMarshaler.FromNotNullInstance(new Mapi.MapiDistributionList(GenericMarshaler.ToString(arg_0),
+                    (Mapi.MapiDistributionListMemberCollection)GenericMarshaler.ToObjInstance(arg_1)));
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -124,21 +124,21 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe void call_000_Save(nint arg_self, PyStringArg* arg_0) {
             try {
-                ((aTy_Efc.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
+                ((Mapi.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
                     .Save(GenericMarshaler.ToString(arg_0));
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }
 
         public static unsafe void call_001_Save(nint arg_self, PyStringArg* arg_0, nint arg_1) {
             try {
-                ((aTy_Efc.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
-                    .Save(GenericMarshaler.ToString(arg_0), (aTy_Efc.MapiDistributionListSaveOptions
+                ((Mapi.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
+                    .Save(GenericMarshaler.ToString(arg_0), (Mapi.MapiDistributionListSaveOptions
                     )GenericMarshaler.ToObjInstance(arg_1));
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }
@@ -149,10 +149,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe void call_002_Save(nint arg_self, VariantArg* arg_0) {
             try {
-                ((aTy_Efc.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
+                ((Mapi.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
                     .Save(WrpStream.ToProtoStream(arg_0, null));
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }
@@ -163,11 +163,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe void call_003_Save(nint arg_self, VariantArg* arg_0, nint arg_1) {
             try {
-                ((aTy_Efc.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
-                    .Save(WrpStream.ToProtoStream(arg_0, null), (aTy_Efc.MapiDistributionListSaveOptions)GenericMarshaler.ToObjInstance(
+                ((Mapi.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
+                    .Save(WrpStream.ToProtoStream(arg_0, null), (Mapi.MapiDistributionListSaveOptions)GenericMarshaler.ToObjInstance(
                     arg_1));
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }
@@ -178,12 +178,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe nint call_000_FromVCF(PyStringArg* arg_0) {
             try {
-                var varRes_0 = GenericMarshaler.FromObjInstance(aTy_Efc.MapiDistributionList.FromVCF(GenericMarshaler.ToString(arg_0
+                var varRes_0 = GenericMarshaler.FromObjInstance(Mapi.MapiDistributionList.FromVCF(GenericMarshaler.ToString(arg_0
                     )));
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -194,24 +194,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe nint call_001_FromVCF(VariantArg* arg_0) {
             try {
-                var varRes_0 = GenericMarshaler.FromObjInstance(aTy_Efc.MapiDistributionList.FromVCF(WrpStream.ToProtoStream(arg_0
+                var varRes_0 = GenericMarshaler.FromObjInstance(Mapi.MapiDistributionList.FromVCF(WrpStream.ToProtoStream(arg_0
                     , null)));
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
         }
         public static nint call_000_GetUnderlyingMessage(nint arg_self) {
             try {
-                var varRes_0 = GenericMarshaler.FromObjInstance(((aTy_Efc.MapiDistributionList)GenericMarshaler.ToObjInstance(
+                var varRes_0 = GenericMarshaler.FromObjInstance(((Mapi.MapiDistributionList)GenericMarshaler.ToObjInstance(
                     arg_self)).GetUnderlyingMessage());
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -228,12 +228,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static nint get_Members(nint arg_self) {
             try {
-                var varRes_0 = GenericMarshaler.FromObjInstance(((aTy_Efc.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self
+                var varRes_0 = GenericMarshaler.FromObjInstance(((Mapi.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self
                     )).Members);
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -241,12 +241,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static nint get_DisplayName(nint arg_self) {
             try {
-                var varRes_0 = GenericMarshaler.FromString(((aTy_Efc.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
+                var varRes_0 = GenericMarshaler.FromString(((Mapi.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self))
                     .DisplayName, PyExceptionOrigin.PyInterrupt);
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -264,10 +264,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe void set_DisplayName(nint arg_self, PyStringArg* arg_0) {
             try {
-                ((aTy_Efc.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self)).DisplayName = GenericMarshaler.ToString(
+                ((Mapi.MapiDistributionList)GenericMarshaler.ToObjInstance(arg_self)).DisplayName = GenericMarshaler.ToString(
                     arg_0);
             } catch ( PyInterruptContextException) {
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
             }
         }

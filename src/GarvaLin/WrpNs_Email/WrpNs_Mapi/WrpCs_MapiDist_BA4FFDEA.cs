@@ -1,8 +1,8 @@
 #pragma warning disable
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     using Aspose.WrpGen.Interop;
-    using aTy_Efc = global::Aspose.Email.Mapi;
-    using aTy_SdCg=global::System;
+    using Mapi = global::Aspose.Email.Mapi;
+    using System=global::System;
     /// <summary>
     /// Native entry points for the member collection, with the same 1/0/-1 cast contract as the
     /// other wrapped types.
@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
                     (*argOut_1) = vrs1.ToPointer();
                     return 1;
                 }
-                aTy_Efc.MapiDistributionListMemberCollection colSrc1 = varSrc1 as aTy_Efc.MapiDistributionListMemberCollection;
+                Mapi.MapiDistributionListMemberCollection colSrc1 = varSrc1 as Mapi.MapiDistributionListMemberCollection;
                 if (colSrc1 != null) {
                     var vrs1 = GenericMarshaler.FromObjInstance(colSrc1);
                     (*argOut_1) = vrs1.ToPointer();
@@ -28,7 +28,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
                 else return 0;
             } catch ( PyInterruptContextException) {
                 return -1;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -39,9 +39,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
             try {
-                aTy_Efc.MapiDistributionListMemberCollection colSrc1;
+                Mapi.MapiDistributionListMemberCollection colSrc1;
                 var rawSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-                colSrc1 = rawSrc1 as aTy_Efc.MapiDistributionListMemberCollection;
+                colSrc1 = rawSrc1 as Mapi.MapiDistributionListMemberCollection;
                 if (colSrc1 != null) {
                     var vrs1 = GenericMarshaler.FromObjInstance(colSrc1);
                     (*argOut_1) = vrs1.ToPointer();
@@ -50,7 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
                 else return 0;
             } catch ( PyInterruptContextException) {
                 return -1;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -61,11 +61,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         public static int btp_IsAssignable(nint arg_0) {
             try {
                 var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-                return varSrc1 is aTy_Efc.MapiDistributionListMemberCollection
+                return varSrc1 is Mapi.MapiDistributionListMemberCollection
                 ? 1 : 0;
             } catch (PyInterruptContextException) {
                 return -1;
-            } catch (aTy_SdCg.Exception e) {
+            } catch (System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -73,24 +73,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
                 var rawRes_1 = GenericMarshaler.ToObjInstance(arg_0);
-                var vrs1 = GenericMarshaler.FromObjInstance((aTy_Efc.MapiDistributionListMemberCollection)rawRes_1);
+                var vrs1 = GenericMarshaler.FromObjInstance((Mapi.MapiDistributionListMemberCollection)rawRes_1);
                 (*argOut_1) = vrs1.ToPointer();
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
         }
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                var vrs1 = GenericMarshaler.FromObjInstance(typeof(aTy_Efc.MapiDistributionListMemberCollection));
+                var vrs1 = GenericMarshaler.FromObjInstance(typeof(Mapi.MapiDistributionListMemberCollection));
                 (*argOut_0) = vrs1.ToPointer();
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -103,11 +103,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static nint ctor_000_MapiDistributionListMemberCollection() {
             try {
-                var varRes_0 = GenericMarshaler.FromNotNullInstance(new aTy_Efc.MapiDistributionListMemberCollection());
+                var varRes_0 = GenericMarshaler.FromNotNullInstance(new Mapi.MapiDistributionListMemberCollection());
                 return varRes_0;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }

@@ -1,8 +1,8 @@
 #pragma warning disable
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     using Aspose.WrpGen.Interop;
-    using aTy_Efc = global::Aspose.Email.Mapi;
-    using aTy_SdCg=global::System;
+    using Mapi = global::Aspose.Email.Mapi;
+    using System=global::System;
     /// <summary>
     /// Native entry points for the distribution-list entry-id enum. Values cross the boundary as
     /// plain ints, so casts here convert between the enum and its integer value.
@@ -16,15 +16,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1) {
             try {
                 var varSrc1 = GenericMarshaler.ToVarInstance(arg_0);
-                if (varSrc1 is aTy_Efc.MapiDistributionListEntryIdType) {
-                    aTy_Efc.MapiDistributionListEntryIdType colSrc1 = (aTy_Efc.MapiDistributionListEntryIdType)varSrc1;
+                if (varSrc1 is Mapi.MapiDistributionListEntryIdType) {
+                    Mapi.MapiDistributionListEntryIdType colSrc1 = (Mapi.MapiDistributionListEntryIdType)varSrc1;
                     (*argOut_1) = (int)colSrc1;
                     return 1;
                 }
                 else return 0;
             } catch ( PyInterruptContextException) {
                 return -1;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -35,17 +35,17 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe int btp_CastAs(nint arg_0, int* argOut_1) {
             try {
-                aTy_Efc.MapiDistributionListEntryIdType colSrc1;
+                Mapi.MapiDistributionListEntryIdType colSrc1;
                 var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (varSrc1 is aTy_Efc.MapiDistributionListEntryIdType) {
-                    colSrc1 = (aTy_Efc.MapiDistributionListEntryIdType)varSrc1;
+                if (varSrc1 is Mapi.MapiDistributionListEntryIdType) {
+                    colSrc1 = (Mapi.MapiDistributionListEntryIdType)varSrc1;
                     (*argOut_1) = (int)colSrc1;
                     return 1;
                 }
                 else return 0;
             } catch ( PyInterruptContextException) {
                 return -1;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -56,11 +56,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         public static int btp_IsAssignable(nint arg_0) {
             try {
                 var varSrc1 = GenericMarshaler.ToNotNullInstance(arg_0);
-                return varSrc1 is aTy_Efc.MapiDistributionListEntryIdType
+                return varSrc1 is Mapi.MapiDistributionListEntryIdType
                 ? 1 : 0;
             } catch (PyInterruptContextException) {
                 return -1;
-            } catch (aTy_SdCg.Exception e) {
+            } catch (System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return -1;
             }
@@ -72,11 +72,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1) {
             try {
                 var varRes_1 = GenericMarshaler.ToObjInstance(arg_0);
-                (*argOut_1) = (int)(aTy_Efc.MapiDistributionListEntryIdType)varRes_1;
+                (*argOut_1) = (int)(Mapi.MapiDistributionListEntryIdType)varRes_1;
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -87,24 +87,24 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0) {
             try {
-                var varRes_0 = GenericMarshaler.FromObjInstance((object)(aTy_Efc.MapiDistributionListEntryIdType)arg_self);
+                var varRes_0 = GenericMarshaler.FromObjInstance((object)(Mapi.MapiDistributionListEntryIdType)arg_self);
                 (*argOut_0) = varRes_0.ToPointer();
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
         }
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                var varRes_0 = GenericMarshaler.FromObjInstance(typeof(aTy_Efc.MapiDistributionListEntryIdType));
+                var varRes_0 = GenericMarshaler.FromObjInstance(typeof(Mapi.MapiDistributionListEntryIdType));
                 (*argOut_0) = varRes_0.ToPointer();
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }
@@ -114,12 +114,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static unsafe int btp_GetType(int arg_self, void** argOut_0) {
             try {
-                var varRes_0 = GenericMarshaler.FromObjInstance(((aTy_Efc.MapiDistributionListEntryIdType)arg_self).GetType());
+                var varRes_0 = GenericMarshaler.FromObjInstance(((Mapi.MapiDistributionListEntryIdType)arg_self).GetType());
                 (*argOut_0) = varRes_0.ToPointer();
                 return 1;
             } catch ( PyInterruptContextException) {
                 return 0;
-            }catch ( aTy_SdCg.Exception e) {
+            }catch ( System.Exception e) {
                 ExchangeHost.ReportException(e);
                 return 0;
             }

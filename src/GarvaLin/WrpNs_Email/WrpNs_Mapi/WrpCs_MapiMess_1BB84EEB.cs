@@ -29,12 +29,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // would raise a second error. The zero handle returned here is only a placeholder.
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
                 // Hands the exception to the host, which raises it on its own side. The zero
                 // return that follows only satisfies the signature, and the host must not use it
                 // as a message.
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -54,9 +54,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -77,9 +77,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -98,9 +98,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -119,9 +119,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -141,9 +141,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -162,9 +162,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -184,9 +184,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -205,9 +205,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -225,9 +225,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -246,9 +246,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -263,9 +263,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -283,9 +283,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -305,9 +305,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -325,9 +325,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -342,9 +342,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -364,9 +364,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -384,9 +384,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -405,9 +405,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -426,9 +426,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -447,9 +447,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -467,9 +467,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -487,9 +487,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -507,9 +507,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -528,9 +528,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -545,9 +545,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -565,9 +565,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -582,9 +582,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -602,9 +602,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -623,9 +623,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -643,9 +643,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -664,9 +664,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -684,9 +684,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -705,9 +705,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -725,9 +725,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -751,9 +751,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -771,9 +771,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -791,9 +791,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -811,9 +811,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -832,9 +832,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -852,9 +852,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -873,9 +873,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -894,9 +894,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -914,9 +914,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -934,9 +934,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -954,9 +954,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -974,9 +974,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -994,9 +994,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1014,9 +1014,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1034,9 +1034,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1054,9 +1054,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -1074,9 +1074,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1094,9 +1094,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -1114,9 +1114,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1134,9 +1134,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1154,9 +1154,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -1174,9 +1174,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1194,9 +1194,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1214,9 +1214,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1234,9 +1234,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1254,9 +1254,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -1274,9 +1274,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1294,9 +1294,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1314,9 +1314,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1334,9 +1334,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -1355,9 +1355,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1376,9 +1376,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -1396,9 +1396,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1416,9 +1416,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -1436,9 +1436,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1456,9 +1456,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -1477,9 +1477,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1497,9 +1497,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1518,9 +1518,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return;
             }
         }
@@ -1538,9 +1538,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1558,9 +1558,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return default;
             }
         }
@@ -1600,9 +1600,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // exception, not from a type mismatch.
                 return -1;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -1627,9 +1627,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -1647,9 +1647,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -1669,9 +1669,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1691,9 +1691,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception _xx)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(_xx);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

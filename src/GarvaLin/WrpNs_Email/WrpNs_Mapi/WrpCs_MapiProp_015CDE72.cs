@@ -20,9 +20,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (Exception e_92A830B0)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_92A830B0);
+                ExchangeHost.ReportException(e);
                 return default;
             }
         }
@@ -41,9 +41,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (Exception e_10814DB8)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_10814DB8);
+                ExchangeHost.ReportException(e);
                 return default;
             }
         }
@@ -62,9 +62,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (Exception e_10814E76)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_10814E76);
+                ExchangeHost.ReportException(e);
                 return default;
             }
         }
@@ -82,9 +82,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (PyInterruptContextException) 
             {
             }
-            catch (Exception e_1E7CA289)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_1E7CA289);
+                ExchangeHost.ReportException(e);
             }
         }
 
@@ -97,9 +97,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (PyInterruptContextException) 
             {
             }
-            catch (Exception e_1E7CA341)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_1E7CA341);
+                ExchangeHost.ReportException(e);
             }
         }
 
@@ -116,9 +116,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (Exception e_81DEC3C0)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_81DEC3C0);
+                ExchangeHost.ReportException(e);
                 return default;
             }
         }
@@ -133,9 +133,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (Exception e_81DECEDE)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_81DECEDE);
+                ExchangeHost.ReportException(e);
                 return default;
             }
         }
@@ -150,9 +150,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (Exception e_23C8FF77)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_23C8FF77);
+                ExchangeHost.ReportException(e);
                 return default;
             }
         }
@@ -166,19 +166,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                bool local_33088798 = ((Aspose.Email.Mapi.MapiPropertyCollection)GenericMarshaler.ToObjInstance(self)).TryGetValue(iarg_0, out var out_vAF17D159);
-                *oarg_1 = GenericMarshaler.FromObjInstance(out_vAF17D159);
+                bool found = ((Aspose.Email.Mapi.MapiPropertyCollection)GenericMarshaler.ToObjInstance(self)).TryGetValue(iarg_0, out var value);
+                *oarg_1 = GenericMarshaler.FromObjInstance(value);
                 // Booleans cross the boundary as int: 1 for true and 0 for false. The same
                 // convention is used by Remove, ContainsKey and IsReadOnly.
-                return Convert.ToInt32(local_33088798);
+                return Convert.ToInt32(found);
             }
             catch (PyInterruptContextException) 
             {
                 return default;
             }
-            catch (Exception e_AFF656F9)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_AFF656F9);
+                ExchangeHost.ReportException(e);
                 return default;
             }
         }
@@ -192,9 +192,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (PyInterruptContextException) 
             {
             }
-            catch (Exception e_37024D88)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_37024D88);
+                ExchangeHost.ReportException(e);
             }
         }
 
@@ -207,15 +207,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var local_7EF9B646 = (Aspose.Email.Mapi.MapiPropertyCollection)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(local_7EF9B646.Keys);
+                var collection = (Aspose.Email.Mapi.MapiPropertyCollection)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(collection.Keys);
             }
             catch (PyInterruptContextException) 
             {
             }
-            catch (Exception e_B4241766)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_B4241766);
+                ExchangeHost.ReportException(e);
             }
         }
 
@@ -223,15 +223,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var local_A0C0845D = (Aspose.Email.Mapi.MapiPropertyCollection)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(local_A0C0845D.Values);
+                var collection = (Aspose.Email.Mapi.MapiPropertyCollection)GenericMarshaler.ToObjInstance(self);
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance(collection.Values);
             }
             catch (PyInterruptContextException) 
             {
             }
-            catch (Exception e_B4241766)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_B4241766);
+                ExchangeHost.ReportException(e);
             }
         }
 
@@ -245,9 +245,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (Exception e_005F1B9F)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_005F1B9F);
+                ExchangeHost.ReportException(e);
                 return default;
             }
         }
@@ -262,9 +262,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return default;
             }
-            catch (Exception e_4D19B3B8)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_4D19B3B8);
+                ExchangeHost.ReportException(e);
                 return default;
             }
         }
@@ -279,8 +279,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var local_849D7C0D = (Aspose.Email.Mapi.MapiPropertyCollection)GenericMarshaler.ToObjInstance(self);
-                *oarg_0 = GenericMarshaler.FromObjInstance(local_849D7C0D[index]);
+                var collection = (Aspose.Email.Mapi.MapiPropertyCollection)GenericMarshaler.ToObjInstance(self);
+                *oarg_0 = GenericMarshaler.FromObjInstance(collection[index]);
                 return 0;
             }
             catch (ArgumentOutOfRangeException) 
@@ -291,9 +291,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 3;
             }
-            catch (Exception e_A16F1D94)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_A16F1D94);
+                ExchangeHost.ReportException(e);
                 return 3;
             }
         }
@@ -318,9 +318,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 3;
             }
-            catch (Exception e_8E0BCEF7)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_8E0BCEF7);
+                ExchangeHost.ReportException(e);
                 return 3;
             }
         }
@@ -336,15 +336,15 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // Unlike btp_CastAs, this unwraps a VariantArg and allows null, so the null case
                 // must be checked before the type test.
-                object local_46B9A784 = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (local_46B9A784 == null)
+                object source = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (source == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(local_46B9A784);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(source);
                     return 1;
                 }
-                if (local_46B9A784 is Aspose.Email.Mapi.MapiPropertyCollection local_0EA53AB5Inst)
+                if (source is Aspose.Email.Mapi.MapiPropertyCollection collection)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(local_0EA53AB5Inst);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(collection);
                     return 1;
                 }
                 // A wrong type is not an error here: nothing is reported and oarg_1 is left
@@ -355,9 +355,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (Exception e_41C80F45)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_41C80F45);
+                ExchangeHost.ReportException(e);
                 return -1;
             }
         }
@@ -370,9 +370,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiPropertyCollection local_3AE94B2B)
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Email.Mapi.MapiPropertyCollection collection)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(local_3AE94B2B);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(collection);
                     return 1;
                 }
                 return 0;
@@ -381,9 +381,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (Exception e_41C80F45)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_41C80F45);
+                ExchangeHost.ReportException(e);
                 return -1;
             }
         }
@@ -401,9 +401,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (Exception e_92A830B0)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_92A830B0);
+                ExchangeHost.ReportException(e);
                 return -1;
             }
         }
@@ -423,9 +423,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception e_A44DAE53)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_A44DAE53);
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -441,9 +441,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception e_60A3E4F1)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(e_60A3E4F1);
+                ExchangeHost.ReportException(e);
                 return 0;
             }
         }

@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
-using MapiProp_BA478B4D = Aspose.Email.Mapi.MapiProperty;
-using MapiPropertyTag_BA478B4D = Aspose.Email.Mapi.MapiPropertyTag;
+using MapiProperty = Aspose.Email.Mapi.MapiProperty;
+using MapiPropertyTag = Aspose.Email.Mapi.MapiPropertyTag;
 using GarvaLin.WrpNs_Email.WrpNs_Mapi;
 namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
     public static partial class WrpCs_MapiProp_9D804F39
@@ -21,10 +21,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
             {
                 // The cast to long gives the bridge one integer width for every tag. If the tag is
                 // a 32-bit unsigned value, the long holds it without a change of sign.
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTACT_ADDRTYPES;
+                return (long)MapiPropertyTag.PR_CONTACT_ADDRTYPES;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2541689) { ExchangeHost.ReportException(ex2424098_2541689); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This has the same shape as the accessor above. An interrupt returns zero without a
@@ -34,10 +34,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTACT_DEFAULT_ADDRESS_INDEX;
+                return (long)MapiPropertyTag.PR_CONTACT_DEFAULT_ADDRESS_INDEX;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2542097) { ExchangeHost.ReportException(ex2424098_2542097); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This returns the tag number only, not any property value. Reading a contact's addresses
@@ -47,10 +47,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTACT_EMAIL_ADDRESSES;
+                return (long)MapiPropertyTag.PR_CONTACT_EMAIL_ADDRESSES;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2542557) { ExchangeHost.ReportException(ex2424098_2542557); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// The pattern is identical: zero on interrupt, and report then zero on any other failure.
@@ -59,19 +59,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTACT_ENTRYIDS;
+                return (long)MapiPropertyTag.PR_CONTACT_ENTRYIDS;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2542967) { ExchangeHost.ReportException(ex2424098_2542967); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTACT_VERSION()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTACT_VERSION;
+                return (long)MapiPropertyTag.PR_CONTACT_VERSION;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2543293) { ExchangeHost.ReportException(ex2424098_2543293); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// The unsuffixed member and its _A and _W forms are separate members. Each one is fetched
@@ -82,10 +82,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTAINER_CLASS;
+                return (long)MapiPropertyTag.PR_CONTAINER_CLASS;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2543603) { ExchangeHost.ReportException(ex2424098_2543603); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// The _A form names the 8-bit string variant of the container class tag. Its value differs
@@ -95,10 +95,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTAINER_CLASS_A;
+                return (long)MapiPropertyTag.PR_CONTAINER_CLASS_A;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2544010) { ExchangeHost.ReportException(ex2424098_2544010); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// The _W form names the wide-string variant. The same failure rules apply as in every
@@ -108,19 +108,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTAINER_CLASS_W;
+                return (long)MapiPropertyTag.PR_CONTAINER_CLASS_W;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2544386) { ExchangeHost.ReportException(ex2424098_2544386); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTAINER_CONTENTS()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTAINER_CONTENTS;
+                return (long)MapiPropertyTag.PR_CONTAINER_CONTENTS;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2544672) { ExchangeHost.ReportException(ex2424098_2544672); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This returns the flags tag number only. No flag bits are read or interpreted here.
@@ -129,28 +129,28 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTAINER_FLAGS;
+                return (long)MapiPropertyTag.PR_CONTAINER_FLAGS;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2545014) { ExchangeHost.ReportException(ex2424098_2545014); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTAINER_HIERARCHY()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTAINER_HIERARCHY;
+                return (long)MapiPropertyTag.PR_CONTAINER_HIERARCHY;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2545340) { ExchangeHost.ReportException(ex2424098_2545340); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTAINER_MODIFY_VERSION()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTAINER_MODIFY_VERSION;
+                return (long)MapiPropertyTag.PR_CONTAINER_MODIFY_VERSION;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2545666) { ExchangeHost.ReportException(ex2424098_2545666); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// The tag is returned as a number with no check on what it refers to. Resolving the
@@ -160,19 +160,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_CONFIDENTIALITY_ALGORITHM_ID;
+                return (long)MapiPropertyTag.PR_CONTENT_CONFIDENTIALITY_ALGORITHM_ID;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2546069) { ExchangeHost.ReportException(ex2424098_2546069); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTENT_CORRELATOR()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_CORRELATOR;
+                return (long)MapiPropertyTag.PR_CONTENT_CORRELATOR;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2546481) { ExchangeHost.ReportException(ex2424098_2546481); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the count tag's identifier, not a count. A zero here signals failure or a zero
@@ -182,19 +182,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_COUNT;
+                return (long)MapiPropertyTag.PR_CONTENT_COUNT;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2546793) { ExchangeHost.ReportException(ex2424098_2546793); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTENT_IDENTIFIER()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_IDENTIFIER;
+                return (long)MapiPropertyTag.PR_CONTENT_IDENTIFIER;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2547095) { ExchangeHost.ReportException(ex2424098_2547095); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the 8-bit string form of the content identifier tag, and it is distinct from the
@@ -204,10 +204,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_IDENTIFIER_A;
+                return (long)MapiPropertyTag.PR_CONTENT_IDENTIFIER_A;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2547394) { ExchangeHost.ReportException(ex2424098_2547394); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the wide-string form of the content identifier tag.
@@ -216,19 +216,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_IDENTIFIER_W;
+                return (long)MapiPropertyTag.PR_CONTENT_IDENTIFIER_W;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2547710) { ExchangeHost.ReportException(ex2424098_2547710); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTENT_INTEGRITY_CHECK()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_INTEGRITY_CHECK;
+                return (long)MapiPropertyTag.PR_CONTENT_INTEGRITY_CHECK;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2548033) { ExchangeHost.ReportException(ex2424098_2548033); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This returns the tag for content length, not a length in bytes.
@@ -237,28 +237,28 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_LENGTH;
+                return (long)MapiPropertyTag.PR_CONTENT_LENGTH;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2548343) { ExchangeHost.ReportException(ex2424098_2548343); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTENT_RETURN_REQUESTED()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_RETURN_REQUESTED;
+                return (long)MapiPropertyTag.PR_CONTENT_RETURN_REQUESTED;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2548643) { ExchangeHost.ReportException(ex2424098_2548643); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTENT_UNREAD()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENT_UNREAD;
+                return (long)MapiPropertyTag.PR_CONTENT_UNREAD;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2548984) { ExchangeHost.ReportException(ex2424098_2548984); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the sort-order tag identifier. Nothing about ordering is applied here.
@@ -267,46 +267,46 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTENTS_SORT_ORDER;
+                return (long)MapiPropertyTag.PR_CONTENTS_SORT_ORDER;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2549283) { ExchangeHost.ReportException(ex2424098_2549283); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTROL_FLAGS()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTROL_FLAGS;
+                return (long)MapiPropertyTag.PR_CONTROL_FLAGS;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2549573) { ExchangeHost.ReportException(ex2424098_2549573); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTROL_ID()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTROL_ID;
+                return (long)MapiPropertyTag.PR_CONTROL_ID;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2549883) { ExchangeHost.ReportException(ex2424098_2549883); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTROL_STRUCTURE()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTROL_STRUCTURE;
+                return (long)MapiPropertyTag.PR_CONTROL_STRUCTURE;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2550203) { ExchangeHost.ReportException(ex2424098_2550203); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONTROL_TYPE()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONTROL_TYPE;
+                return (long)MapiPropertyTag.PR_CONTROL_TYPE;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2550532) { ExchangeHost.ReportException(ex2424098_2550532); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// Only the conversation index tag is exposed here. Building or parsing an index is left to
@@ -316,37 +316,37 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERSATION_INDEX;
+                return (long)MapiPropertyTag.PR_CONVERSATION_INDEX;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2550836) { ExchangeHost.ReportException(ex2424098_2550836); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONVERSATION_INDEX_TRACKING()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERSATION_INDEX_TRACKING;
+                return (long)MapiPropertyTag.PR_CONVERSATION_INDEX_TRACKING;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2551171) { ExchangeHost.ReportException(ex2424098_2551171); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONVERSATION_KEY()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERSATION_KEY;
+                return (long)MapiPropertyTag.PR_CONVERSATION_KEY;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2551479) { ExchangeHost.ReportException(ex2424098_2551479); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONVERSATION_TOPIC()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERSATION_TOPIC;
+                return (long)MapiPropertyTag.PR_CONVERSATION_TOPIC;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2551877) { ExchangeHost.ReportException(ex2424098_2551877); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the 8-bit form of the conversation topic tag. Pair it with the _A form of
@@ -356,10 +356,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERSATION_TOPIC_A;
+                return (long)MapiPropertyTag.PR_CONVERSATION_TOPIC_A;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2552257) { ExchangeHost.ReportException(ex2424098_2552257); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the wide form of the conversation topic tag, for use with wide-string
@@ -369,64 +369,64 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERSATION_TOPIC_W;
+                return (long)MapiPropertyTag.PR_CONVERSATION_TOPIC_W;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2552643) { ExchangeHost.ReportException(ex2424098_2552643); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONVERSION_EITS()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERSION_EITS;
+                return (long)MapiPropertyTag.PR_CONVERSION_EITS;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2552954) { ExchangeHost.ReportException(ex2424098_2552954); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONVERSION_PROHIBITED()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERSION_PROHIBITED;
+                return (long)MapiPropertyTag.PR_CONVERSION_PROHIBITED;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2553333) { ExchangeHost.ReportException(ex2424098_2553333); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONVERSION_WITH_LOSS_PROHIBITED()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERSION_WITH_LOSS_PROHIBITED;
+                return (long)MapiPropertyTag.PR_CONVERSION_WITH_LOSS_PROHIBITED;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2553784) { ExchangeHost.ReportException(ex2424098_2553784); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CONVERTED_EITS()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CONVERTED_EITS;
+                return (long)MapiPropertyTag.PR_CONVERTED_EITS;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2554166) { ExchangeHost.ReportException(ex2424098_2554166); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CORRELATE()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CORRELATE;
+                return (long)MapiPropertyTag.PR_CORRELATE;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2554499) { ExchangeHost.ReportException(ex2424098_2554499); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CORRELATE_MTSID()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CORRELATE_MTSID;
+                return (long)MapiPropertyTag.PR_CORRELATE_MTSID;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2554859) { ExchangeHost.ReportException(ex2424098_2554859); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// The country tag comes in three forms. Each form has its own accessor with the same
@@ -436,10 +436,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_COUNTRY;
+                return (long)MapiPropertyTag.PR_COUNTRY;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2555174) { ExchangeHost.ReportException(ex2424098_2555174); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the 8-bit string form of the country tag.
@@ -448,10 +448,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_COUNTRY_A;
+                return (long)MapiPropertyTag.PR_COUNTRY_A;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2555509) { ExchangeHost.ReportException(ex2424098_2555509); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the wide-string form of the country tag.
@@ -460,19 +460,19 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_COUNTRY_W;
+                return (long)MapiPropertyTag.PR_COUNTRY_W;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2555832) { ExchangeHost.ReportException(ex2424098_2555832); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CREATE_TEMPLATES()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CREATE_TEMPLATES;
+                return (long)MapiPropertyTag.PR_CREATE_TEMPLATES;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2556150) { ExchangeHost.ReportException(ex2424098_2556150); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This returns the creation time tag number. The time value is read elsewhere, and this
@@ -482,28 +482,28 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CREATION_TIME;
+                return (long)MapiPropertyTag.PR_CREATION_TIME;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2556460) { ExchangeHost.ReportException(ex2424098_2556460); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CREATION_VERSION()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CREATION_VERSION;
+                return (long)MapiPropertyTag.PR_CREATION_VERSION;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2556787) { ExchangeHost.ReportException(ex2424098_2556787); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_CURRENT_VERSION()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CURRENT_VERSION;
+                return (long)MapiPropertyTag.PR_CURRENT_VERSION;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2557114) { ExchangeHost.ReportException(ex2424098_2557114); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// The customer ID tag also has _A and _W forms below, and each one is returned
@@ -513,10 +513,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CUSTOMER_ID;
+                return (long)MapiPropertyTag.PR_CUSTOMER_ID;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2557439) { ExchangeHost.ReportException(ex2424098_2557439); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the 8-bit string form of the customer ID tag.
@@ -525,10 +525,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CUSTOMER_ID_A;
+                return (long)MapiPropertyTag.PR_CUSTOMER_ID_A;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2557801) { ExchangeHost.ReportException(ex2424098_2557801); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the wide-string form of the customer ID tag.
@@ -537,55 +537,55 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_CUSTOMER_ID_W;
+                return (long)MapiPropertyTag.PR_CUSTOMER_ID_W;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2558133) { ExchangeHost.ReportException(ex2424098_2558133); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DEF_CREATE_DL()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEF_CREATE_DL;
+                return (long)MapiPropertyTag.PR_DEF_CREATE_DL;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2558438) { ExchangeHost.ReportException(ex2424098_2558438); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DEF_CREATE_MAILUSER()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEF_CREATE_MAILUSER;
+                return (long)MapiPropertyTag.PR_DEF_CREATE_MAILUSER;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2558747) { ExchangeHost.ReportException(ex2424098_2558747); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DEFAULT_PROFILE()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEFAULT_PROFILE;
+                return (long)MapiPropertyTag.PR_DEFAULT_PROFILE;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2559062) { ExchangeHost.ReportException(ex2424098_2559062); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DEFAULT_STORE()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEFAULT_STORE;
+                return (long)MapiPropertyTag.PR_DEFAULT_STORE;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2559371) { ExchangeHost.ReportException(ex2424098_2559371); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DEFAULT_VIEW_ENTRYID()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEFAULT_VIEW_ENTRYID;
+                return (long)MapiPropertyTag.PR_DEFAULT_VIEW_ENTRYID;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2559711) { ExchangeHost.ReportException(ex2424098_2559711); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This returns the deferred delivery time tag only. No scheduling happens here.
@@ -594,64 +594,64 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEFERRED_DELIVERY_TIME;
+                return (long)MapiPropertyTag.PR_DEFERRED_DELIVERY_TIME;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2560085) { ExchangeHost.ReportException(ex2424098_2560085); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DELEGATION()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DELEGATION;
+                return (long)MapiPropertyTag.PR_DELEGATION;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2560622) { ExchangeHost.ReportException(ex2424098_2560622); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DELETE_AFTER_SUBMIT()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DELETE_AFTER_SUBMIT;
+                return (long)MapiPropertyTag.PR_DELETE_AFTER_SUBMIT;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2560926) { ExchangeHost.ReportException(ex2424098_2560926); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DELIVER_TIME()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DELIVER_TIME;
+                return (long)MapiPropertyTag.PR_DELIVER_TIME;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2561280) { ExchangeHost.ReportException(ex2424098_2561280); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DELIVERY_POINT()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DELIVERY_POINT;
+                return (long)MapiPropertyTag.PR_DELIVERY_POINT;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2561599) { ExchangeHost.ReportException(ex2424098_2561599); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DELTAX()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DELTAX;
+                return (long)MapiPropertyTag.PR_DELTAX;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2561929) { ExchangeHost.ReportException(ex2424098_2561929); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DELTAY()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DELTAY;
+                return (long)MapiPropertyTag.PR_DELTAY;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2562237) { ExchangeHost.ReportException(ex2424098_2562237); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// The department name tag has three forms, each returned by its own accessor.
@@ -660,10 +660,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEPARTMENT_NAME;
+                return (long)MapiPropertyTag.PR_DEPARTMENT_NAME;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2562524) { ExchangeHost.ReportException(ex2424098_2562524); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the 8-bit string form of the department name tag.
@@ -672,10 +672,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEPARTMENT_NAME_A;
+                return (long)MapiPropertyTag.PR_DEPARTMENT_NAME_A;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2562865) { ExchangeHost.ReportException(ex2424098_2562865); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the wide-string form of the department name tag.
@@ -684,73 +684,73 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEPARTMENT_NAME_W;
+                return (long)MapiPropertyTag.PR_DEPARTMENT_NAME_W;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2563189) { ExchangeHost.ReportException(ex2424098_2563189); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DEPTH()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DEPTH;
+                return (long)MapiPropertyTag.PR_DEPTH;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2563488) { ExchangeHost.ReportException(ex2424098_2563488); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DETAILS_TABLE()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DETAILS_TABLE;
+                return (long)MapiPropertyTag.PR_DETAILS_TABLE;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2563828) { ExchangeHost.ReportException(ex2424098_2563828); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DISC_VAL()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISC_VAL;
+                return (long)MapiPropertyTag.PR_DISC_VAL;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2564144) { ExchangeHost.ReportException(ex2424098_2564144); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DISCARD_REASON()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISCARD_REASON;
+                return (long)MapiPropertyTag.PR_DISCARD_REASON;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2564438) { ExchangeHost.ReportException(ex2424098_2564438); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DISCLOSE_RECIPIENTS()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISCLOSE_RECIPIENTS;
+                return (long)MapiPropertyTag.PR_DISCLOSE_RECIPIENTS;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2564747) { ExchangeHost.ReportException(ex2424098_2564747); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DISCLOSURE_OF_RECIPIENTS()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISCLOSURE_OF_RECIPIENTS;
+                return (long)MapiPropertyTag.PR_DISCLOSURE_OF_RECIPIENTS;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2565056) { ExchangeHost.ReportException(ex2424098_2565056); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         public static long getsa_PR_DISCRETE_VALUES()
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISCRETE_VALUES;
+                return (long)MapiPropertyTag.PR_DISCRETE_VALUES;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2565421) { ExchangeHost.ReportException(ex2424098_2565421); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// The display tags for Bcc and Cc each come in unsuffixed, _A and _W forms. Every one of
@@ -760,10 +760,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISPLAY_BCC;
+                return (long)MapiPropertyTag.PR_DISPLAY_BCC;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2565729) { ExchangeHost.ReportException(ex2424098_2565729); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the 8-bit string form of the Bcc display tag.
@@ -772,10 +772,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISPLAY_BCC_A;
+                return (long)MapiPropertyTag.PR_DISPLAY_BCC_A;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2565997) { ExchangeHost.ReportException(ex2424098_2565997); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the wide-string form of the Bcc display tag.
@@ -784,10 +784,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISPLAY_BCC_W;
+                return (long)MapiPropertyTag.PR_DISPLAY_BCC_W;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2566278) { ExchangeHost.ReportException(ex2424098_2566278); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This returns the Cc display tag with the same rules as the Bcc accessors above.
@@ -796,10 +796,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISPLAY_CC;
+                return (long)MapiPropertyTag.PR_DISPLAY_CC;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2566547) { ExchangeHost.ReportException(ex2424098_2566547); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the 8-bit string form of the Cc display tag.
@@ -808,10 +808,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISPLAY_CC_A;
+                return (long)MapiPropertyTag.PR_DISPLAY_CC_A;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2566799) { ExchangeHost.ReportException(ex2424098_2566799); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
         /// <summary>
         /// This is the wide-string form of the Cc display tag, and the last accessor in this group.
@@ -820,10 +820,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         {
             try
             {
-                return (long)MapiPropertyTag_BA478B4D.PR_DISPLAY_CC_W;
+                return (long)MapiPropertyTag.PR_DISPLAY_CC_W;
             }
             catch (PyInterruptContextException) { return  0; }
-            catch (System.Exception ex2424098_2567061) { ExchangeHost.ReportException(ex2424098_2567061); return  0; }
+            catch (System.Exception ex) { ExchangeHost.ReportException(ex); return  0; }
         }
     }
 }

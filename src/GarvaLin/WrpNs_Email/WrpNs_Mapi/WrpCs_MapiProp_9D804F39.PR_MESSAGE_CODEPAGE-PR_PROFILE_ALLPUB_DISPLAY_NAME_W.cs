@@ -33,12 +33,12 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // reported to the host.
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                // Reporting has to happen here, while XXe is still in scope, because after the
+                // Reporting has to happen here, while ex is still in scope, because after the
                 // return the host sees only the number. catch (Exception) also covers throws of
                 // non-Exception objects, since the runtime wraps those in RuntimeWrappedException.
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 // This zero carries no tag meaning. A zero result alone does not show whether the
                 // call failed, so the report, not the value, is what marks a failure.
                 return 0;
@@ -59,9 +59,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -80,9 +80,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -101,9 +101,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -126,9 +126,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -150,9 +150,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -174,9 +174,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -195,9 +195,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -216,9 +216,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -237,9 +237,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -258,9 +258,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -279,9 +279,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -300,9 +300,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -321,9 +321,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -342,9 +342,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -363,9 +363,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -384,9 +384,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -405,9 +405,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -426,9 +426,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -447,9 +447,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -468,9 +468,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -489,9 +489,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -510,9 +510,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -533,9 +533,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -554,9 +554,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -575,9 +575,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -596,9 +596,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -617,9 +617,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -638,9 +638,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -659,9 +659,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -680,9 +680,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -701,9 +701,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -722,9 +722,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -743,9 +743,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -764,9 +764,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -785,9 +785,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -806,9 +806,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -827,9 +827,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -848,9 +848,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -869,9 +869,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -890,9 +890,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -911,9 +911,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -932,9 +932,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -953,9 +953,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -974,9 +974,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -995,9 +995,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1016,9 +1016,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1037,9 +1037,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1058,9 +1058,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1079,9 +1079,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1100,9 +1100,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1121,9 +1121,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1142,9 +1142,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1163,9 +1163,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1184,9 +1184,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1205,9 +1205,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1226,9 +1226,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1247,9 +1247,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1268,9 +1268,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1289,9 +1289,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1310,9 +1310,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1331,9 +1331,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1352,9 +1352,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1373,9 +1373,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1394,9 +1394,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1415,9 +1415,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1436,9 +1436,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1457,9 +1457,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1478,9 +1478,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1499,9 +1499,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1520,9 +1520,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1541,9 +1541,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1562,9 +1562,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1583,9 +1583,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (Exception XXe)
+            catch (Exception ex)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(XXe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

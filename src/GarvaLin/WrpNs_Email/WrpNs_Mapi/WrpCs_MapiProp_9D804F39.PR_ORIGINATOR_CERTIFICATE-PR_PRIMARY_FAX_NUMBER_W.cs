@@ -38,12 +38,12 @@ namespace GarvaLin
                         // type that follows a catch of its base type.
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
                         // Every other exception is handed to ReportException before zero is
                         // returned. That report is the only sign that this zero is a failure and
                         // not a tag value.
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         // This is the same zero as the interrupt path, so the return value alone
                         // never shows which path was taken.
                         return 0L;
@@ -64,9 +64,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -85,9 +85,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -105,9 +105,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -125,9 +125,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -147,9 +147,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -167,9 +167,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -187,9 +187,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -208,9 +208,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -228,9 +228,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -248,9 +248,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -269,9 +269,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -289,9 +289,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -309,9 +309,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -330,9 +330,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -350,9 +350,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -370,9 +370,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -390,9 +390,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -410,9 +410,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -430,9 +430,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -450,9 +450,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -470,9 +470,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -490,9 +490,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -510,9 +510,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -530,9 +530,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -550,9 +550,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -570,9 +570,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -590,9 +590,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -610,9 +610,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -630,9 +630,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -650,9 +650,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -670,9 +670,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -690,9 +690,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -710,9 +710,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -730,9 +730,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -750,9 +750,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -770,9 +770,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -790,9 +790,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -810,9 +810,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -830,9 +830,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -850,9 +850,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -870,9 +870,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -890,9 +890,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -910,9 +910,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -930,9 +930,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -950,9 +950,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -970,9 +970,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -990,9 +990,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1010,9 +1010,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1030,9 +1030,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1051,9 +1051,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1071,9 +1071,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1091,9 +1091,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1111,9 +1111,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1131,9 +1131,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1151,9 +1151,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1171,9 +1171,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1191,9 +1191,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1211,9 +1211,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1231,9 +1231,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1251,9 +1251,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1272,9 +1272,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1292,9 +1292,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1312,9 +1312,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1332,9 +1332,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1352,9 +1352,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1372,9 +1372,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1392,9 +1392,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1412,9 +1412,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1432,9 +1432,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1452,9 +1452,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }
@@ -1472,9 +1472,9 @@ namespace GarvaLin
                     {
                         return 0L;
                     }
-                    catch (Exception __20)
+                    catch (Exception ex)
                     {
-                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__20);
+                        global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
                         return 0L;
                     }
                 }

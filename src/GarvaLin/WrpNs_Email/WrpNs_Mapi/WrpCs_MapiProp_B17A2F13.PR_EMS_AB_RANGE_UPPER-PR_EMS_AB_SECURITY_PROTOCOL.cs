@@ -40,11 +40,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc4c48a151)
+            catch (System.Exception exc)
             {
                 // Reporting hands the error to the host but does not rethrow. The caller receives
                 // zero and must look at the host's error state to tell failure from success.
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc4c48a151);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             // This return is reached only from the two handlers. The value is still the zero set
             // at the start, because the assignment in the try either finished and returned, or
@@ -70,11 +70,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exccf1e2054)
+            catch (System.Exception exc)
             {
                 // The exception object goes to the host unchanged, and the getter then falls
                 // through to return zero.
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exccf1e2054);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             // Reached only after an exception, so the value is always zero here.
             return retval__;
@@ -98,10 +98,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exca9f083cc)
+            catch (System.Exception exc)
             {
                 // The exception is reported, not rethrown, and zero follows.
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exca9f083cc);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -124,10 +124,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc441d535d)
+            catch (System.Exception exc)
             {
                 // The error goes to the host's reporting, and the caller still gets zero.
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc441d535d);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -149,10 +149,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc67756151)
+            catch (System.Exception exc)
             {
                 // The exception is reported, and then the shared zero return runs.
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc67756151);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -173,9 +173,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc134f510e)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc134f510e);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -196,9 +196,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception excf44ca56b)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excf44ca56b);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -220,10 +220,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc3bb85057)
+            catch (System.Exception exc)
             {
                 // The error is reported to the host, and zero is returned.
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc3bb85057);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -244,9 +244,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc15012ecf)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc15012ecf);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -267,9 +267,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc87ea6a06)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc87ea6a06);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -290,9 +290,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc7d90ccac)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc7d90ccac);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -314,9 +314,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc27cf2d27)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc27cf2d27);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -337,9 +337,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc3e4a8103)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc3e4a8103);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -360,9 +360,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception excf0aa697f)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excf0aa697f);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -383,9 +383,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc53d85bc7)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc53d85bc7);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -406,9 +406,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc5eebf824)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc5eebf824);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -429,9 +429,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc631cba4b)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc631cba4b);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -453,9 +453,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exca463a912)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exca463a912);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -476,9 +476,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc519d3a4d)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc519d3a4d);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -499,9 +499,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc19c8dabe)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc19c8dabe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -522,9 +522,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exca8409093)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exca8409093);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -545,9 +545,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc7f3f37b)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc7f3f37b);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -568,9 +568,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exca12a4f37)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exca12a4f37);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -591,9 +591,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc66cf9050)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc66cf9050);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -614,9 +614,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc50878fc3)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc50878fc3);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -637,9 +637,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc11e99539)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc11e99539);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -660,9 +660,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc6983357c)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc6983357c);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -683,9 +683,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc532ddf83)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc532ddf83);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -707,9 +707,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc7614d9c0)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc7614d9c0);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -730,9 +730,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc62d26b52)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc62d26b52);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -753,9 +753,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception excfbce03ec)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excfbce03ec);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -776,9 +776,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc6ec5c79)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc6ec5c79);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -799,9 +799,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc5b18a118)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc5b18a118);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -822,9 +822,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc5efa698c)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc5efa698c);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -845,9 +845,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc4458ec7b)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc4458ec7b);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -868,9 +868,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc42b3b99c)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc42b3b99c);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -891,9 +891,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc5b53c43c)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc5b53c43c);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -914,9 +914,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc3fc02e3b)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc3fc02e3b);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -937,9 +937,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc4291290b)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc4291290b);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -960,9 +960,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc3d8e4dd7)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc3d8e4dd7);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -983,9 +983,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exca8145b5e)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exca8145b5e);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1006,9 +1006,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc41cd430)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc41cd430);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1029,9 +1029,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc529d9f10)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc529d9f10);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1052,9 +1052,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc69bff40d)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc69bff40d);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1075,9 +1075,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exce18bfab6)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exce18bfab6);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1098,9 +1098,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc1fa0a910)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc1fa0a910);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1121,9 +1121,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc1e5cf00c)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc1e5cf00c);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1144,9 +1144,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc7c7734cd)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc7c7734cd);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1167,9 +1167,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc2a598f67)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc2a598f67);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1190,9 +1190,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception excafe88909)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excafe88909);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1213,9 +1213,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc8362ec0d)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc8362ec0d);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1236,9 +1236,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc5548daa7)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc5548daa7);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1259,9 +1259,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc77250e00)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc77250e00);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1282,9 +1282,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc19602ff4)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc19602ff4);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1305,9 +1305,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc1ee9fb6d)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc1ee9fb6d);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1328,9 +1328,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc1880173b)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc1880173b);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1351,9 +1351,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc12c17e3d)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc12c17e3d);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1374,9 +1374,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exceb52b366)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exceb52b366);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1397,9 +1397,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc795ed2fa)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc795ed2fa);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1420,9 +1420,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc445f4200)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc445f4200);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1443,9 +1443,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exce95019e9)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exce95019e9);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1466,9 +1466,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception excd09b20fe)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excd09b20fe);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1489,9 +1489,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc22d20156)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc22d20156);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1512,9 +1512,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc6edd0139)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc6edd0139);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1535,9 +1535,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception excc5dcf960)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excc5dcf960);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1558,9 +1558,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception excdcdcbce0)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excdcdcbce0);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1581,9 +1581,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception exc1d4b9b9f)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc1d4b9b9f);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1604,9 +1604,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception excfcce889f)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excfcce889f);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }
@@ -1628,9 +1628,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
             }
-            catch (System.Exception excdb49b465)
+            catch (System.Exception exc)
             {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(excdb49b465);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
             }
             return retval__;
         }

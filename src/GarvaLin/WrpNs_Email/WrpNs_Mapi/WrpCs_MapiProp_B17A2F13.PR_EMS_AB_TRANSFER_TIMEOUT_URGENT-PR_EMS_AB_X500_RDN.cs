@@ -16,8 +16,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_TRANSFER_TIMEOUT_URGENT;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_TRANSLATION_TABLE_USED()
@@ -25,8 +25,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_TRANSLATION_TABLE_USED;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_TRANSPORT_EXPEDITED_DATA()
@@ -34,8 +34,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_TRANSPORT_EXPEDITED_DATA;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_TRUST_LEVEL()
@@ -43,8 +43,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_TRUST_LEVEL;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_TURN_REQUEST_THRESHOLD()
@@ -52,8 +52,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_TURN_REQUEST_THRESHOLD;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_TWO_WAY_ALTERNATE_FACILITY()
@@ -61,8 +61,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_TWO_WAY_ALTERNATE_FACILITY;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_TYPE()
@@ -70,8 +70,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_TYPE;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_TYPE_A()
@@ -79,8 +79,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_TYPE_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_TYPE_W()
@@ -88,8 +88,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_TYPE_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_UNAUTH_ORIG_BL()
@@ -97,8 +97,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_UNAUTH_ORIG_BL;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_UNAUTH_ORIG_BL_O()
@@ -106,8 +106,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_UNAUTH_ORIG_BL_O;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USE_SERVER_VALUES()
@@ -115,8 +115,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USE_SERVER_VALUES;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USE_SITE_VALUES()
@@ -124,8 +124,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USE_SITE_VALUES;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USENET_SITE_NAME()
@@ -133,8 +133,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USENET_SITE_NAME;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USENET_SITE_NAME_A()
@@ -142,8 +142,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USENET_SITE_NAME_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USENET_SITE_NAME_W()
@@ -151,8 +151,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USENET_SITE_NAME_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USER_PASSWORD()
@@ -160,8 +160,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USER_PASSWORD;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USN_CHANGED()
@@ -169,8 +169,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USN_CHANGED;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USN_CREATED()
@@ -178,8 +178,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USN_CREATED;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USN_DSA_LAST_OBJ_REMOVED()
@@ -187,8 +187,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USN_DSA_LAST_OBJ_REMOVED;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USN_INTERSITE()
@@ -196,8 +196,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USN_INTERSITE;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USN_LAST_OBJ_REM()
@@ -205,8 +205,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USN_LAST_OBJ_REM;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_USN_SOURCE()
@@ -214,8 +214,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_USN_SOURCE;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_CONTAINER_1()
@@ -223,8 +223,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_CONTAINER_1;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_CONTAINER_1_A()
@@ -232,8 +232,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_CONTAINER_1_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_CONTAINER_1_W()
@@ -241,8 +241,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_CONTAINER_1_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_CONTAINER_2()
@@ -250,8 +250,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_CONTAINER_2;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_CONTAINER_2_A()
@@ -259,8 +259,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_CONTAINER_2_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_CONTAINER_2_W()
@@ -268,8 +268,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_CONTAINER_2_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_CONTAINER_3()
@@ -277,8 +277,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_CONTAINER_3;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_CONTAINER_3_A()
@@ -286,8 +286,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_CONTAINER_3_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_CONTAINER_3_W()
@@ -295,8 +295,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_CONTAINER_3_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_DEFINITION()
@@ -304,8 +304,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_DEFINITION;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_FLAGS()
@@ -313,8 +313,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_FLAGS;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_SITE()
@@ -322,8 +322,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_SITE;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_SITE_A()
@@ -331,8 +331,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_SITE_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VIEW_SITE_W()
@@ -340,8 +340,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VIEW_SITE_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_FLAGS()
@@ -349,8 +349,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_FLAGS;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_GREETINGS()
@@ -358,8 +358,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_GREETINGS;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_PASSWORD()
@@ -367,8 +367,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_PASSWORD;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_PASSWORD_A()
@@ -376,8 +376,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_PASSWORD_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_PASSWORD_W()
@@ -385,8 +385,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_PASSWORD_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_RECORDED_NAME()
@@ -394,8 +394,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_RECORDED_NAME;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_RECORDING_LENGTH()
@@ -403,8 +403,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_RECORDING_LENGTH;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_SPEED()
@@ -412,8 +412,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_SPEED;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_SYSTEM_GUID()
@@ -421,8 +421,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_SYSTEM_GUID;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_USER_ID()
@@ -430,8 +430,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_USER_ID;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_USER_ID_A()
@@ -439,8 +439,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_USER_ID_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_USER_ID_W()
@@ -448,8 +448,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_USER_ID_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_VOICE_MAIL_VOLUME()
@@ -457,8 +457,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_VOICE_MAIL_VOLUME;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_WWW_HOME_PAGE()
@@ -466,8 +466,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_WWW_HOME_PAGE;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_WWW_HOME_PAGE_A()
@@ -475,8 +475,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_WWW_HOME_PAGE_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_WWW_HOME_PAGE_W()
@@ -484,8 +484,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_WWW_HOME_PAGE_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X121_ADDRESS()
@@ -493,8 +493,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X121_ADDRESS;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X25_CALL_USER_DATA_INCOMING()
@@ -502,8 +502,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X25_CALL_USER_DATA_INCOMING;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X25_CALL_USER_DATA_OUTGOING()
@@ -511,8 +511,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X25_CALL_USER_DATA_OUTGOING;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X25_FACILITIES_DATA_INCOMING()
@@ -520,8 +520,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X25_FACILITIES_DATA_INCOMING;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X25_FACILITIES_DATA_OUTGOING()
@@ -529,8 +529,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X25_FACILITIES_DATA_OUTGOING;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X25_LEASED_LINE_PORT()
@@ -538,8 +538,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X25_LEASED_LINE_PORT;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X25_LEASED_OR_SWITCHED()
@@ -547,8 +547,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X25_LEASED_OR_SWITCHED;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X25_REMOTE_MTA_PHONE()
@@ -556,8 +556,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X25_REMOTE_MTA_PHONE;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X25_REMOTE_MTA_PHONE_A()
@@ -565,8 +565,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X25_REMOTE_MTA_PHONE_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X25_REMOTE_MTA_PHONE_W()
@@ -574,8 +574,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X25_REMOTE_MTA_PHONE_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X400_ATTACHMENT_TYPE()
@@ -583,8 +583,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X400_ATTACHMENT_TYPE;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X400_SELECTOR_SYNTAX()
@@ -592,8 +592,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X400_SELECTOR_SYNTAX;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X500_ACCESS_CONTROL_LIST()
@@ -601,8 +601,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X500_ACCESS_CONTROL_LIST;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X500_NC()
@@ -610,8 +610,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X500_NC;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X500_NC_A()
@@ -619,8 +619,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X500_NC_A;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X500_NC_W()
@@ -628,8 +628,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X500_NC_W;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
 
         public static long getsa_PR_EMS_AB_X500_RDN()
@@ -637,8 +637,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
             return NSMAIL.Mapi.MapiPropertyTag.PR_EMS_AB_X500_RDN;
             } catch(PyInterruptContextException) { return 0; }
-            catch(EXCEP i_cbbc8299)
-            { ExchangeHost.ReportException(i_cbbc8299); return 0; }
+            catch(EXCEP ex)
+            { ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

@@ -23,7 +23,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         // the reported exception marks an error.
         try { return GenericMarshaler.FromString(Aspose.Email.Mapi.MapiPropertyTag.GetPropertyName(arg_0), PyExceptionOrigin.PyInterrupt); }
         catch(PyInterruptContextException) { return default(System.IntPtr); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.IntPtr); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.IntPtr); }
       }
 
       /// <summary>
@@ -38,63 +38,63 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         // without being reported, and any other exception is reported and then also returns 0.
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_IPM_APPOINTMENT_ENTRYID; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_IPM_CONTACT_ENTRYID()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_IPM_CONTACT_ENTRYID; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_IPM_DRAFTS_ENTRYID()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_IPM_DRAFTS_ENTRYID; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_IPM_JOURNAL_ENTRYID()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_IPM_JOURNAL_ENTRYID; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_IPM_NOTE_ENTRYID()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_IPM_NOTE_ENTRYID; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_IPM_TASK_ENTRYID()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_IPM_TASK_ENTRYID; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_LTP_ROW_ID()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_LTP_ROW_ID; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_LTP_ROW_VER()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_LTP_ROW_VER; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_CONTENT_ID()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_CONTENT_ID; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       /// <summary>
@@ -106,14 +106,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_CONTENT_ID_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_CONTENT_ID_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_CONTENT_ID_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       /// <summary>
@@ -125,84 +125,84 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_7BIT_DISPLAY_NAME; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_7BIT_DISPLAY_NAME_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_7BIT_DISPLAY_NAME_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_7BIT_DISPLAY_NAME_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_7BIT_DISPLAY_NAME_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_AB_DEFAULT_DIR()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_AB_DEFAULT_DIR; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_AB_DEFAULT_PAB()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_AB_DEFAULT_PAB; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_AB_PROVIDER_ID()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_AB_PROVIDER_ID; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_AB_PROVIDERS()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_AB_PROVIDERS; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_AB_SEARCH_PATH()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_AB_SEARCH_PATH; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_FLAG_STATUS()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_FLAG_STATUS; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_FLAG_ICON()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_FLAG_ICON; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_LAST_VERB_EXECUTION_TIME()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_LAST_VERB_EXECUTION_TIME; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_LAST_VERB_EXECUTED()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_LAST_VERB_EXECUTED; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_PST_PASSWORD()
@@ -211,42 +211,42 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         // returned by this getter.
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_PST_PASSWORD; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACHMENT_FLAGS()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACHMENT_FLAGS; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_AB_SEARCH_PATH_UPDATE()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_AB_SEARCH_PATH_UPDATE; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ACCESS()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ACCESS; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ACCESS_LEVEL()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ACCESS_LEVEL; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ACCOUNT()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ACCOUNT; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       /// <summary>
@@ -257,7 +257,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ACCOUNT_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       /// <summary>
@@ -268,133 +268,133 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ACCOUNT_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ACKNOWLEDGEMENT_MODE()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ACKNOWLEDGEMENT_MODE; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ADDRTYPE()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ADDRTYPE; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ADDRTYPE_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ADDRTYPE_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ADDRTYPE_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ADDRTYPE_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ALTERNATE_RECIPIENT()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ALTERNATE_RECIPIENT; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ALTERNATE_RECIPIENT_ALLOWED()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ALTERNATE_RECIPIENT_ALLOWED; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ANR()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ANR; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ANR_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ANR_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ANR_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ANR_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ASSISTANT()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ASSISTANT; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ASSISTANT_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ASSISTANT_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ASSISTANT_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ASSISTANT_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ASSISTANT_TELEPHONE_NUMBER()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ASSISTANT_TELEPHONE_NUMBER; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ASSISTANT_TELEPHONE_NUMBER_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ASSISTANT_TELEPHONE_NUMBER_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ASSISTANT_TELEPHONE_NUMBER_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ASSISTANT_TELEPHONE_NUMBER_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ASSOC_CONTENT_COUNT()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ASSOC_CONTENT_COUNT; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_ADDITIONAL_INFO()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_ADDITIONAL_INFO; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_CONTENT_LOCATION()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_CONTENT_LOCATION; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       /// <summary>
@@ -405,140 +405,140 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_CONTENT_LOCATION_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_DATA_BIN()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_DATA_BIN; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_DATA_OBJ()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_DATA_OBJ; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_ENCODING()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_ENCODING; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_EXTENSION()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_EXTENSION; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_EXTENSION_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_EXTENSION_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_EXTENSION_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_EXTENSION_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_FILENAME()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_FILENAME; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_FILENAME_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_FILENAME_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_FILENAME_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_FILENAME_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_LONG_FILENAME()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_LONG_FILENAME; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_LONG_FILENAME_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_LONG_FILENAME_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_LONG_FILENAME_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_LONG_FILENAME_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_LONG_PATHNAME()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_LONG_PATHNAME; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_LONG_PATHNAME_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_LONG_PATHNAME_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_LONG_PATHNAME_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_LONG_PATHNAME_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_METHOD()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_METHOD; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_MIME_TAG()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_MIME_TAG; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_MIME_TAG_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_MIME_TAG_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_MIME_TAG_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_MIME_TAG_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       /// <summary>
@@ -549,35 +549,35 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_NUM; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_PATHNAME()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_PATHNAME; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_PATHNAME_A()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_PATHNAME_A; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_PATHNAME_W()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_PATHNAME_W; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       public static System.Int64 getsa_PR_ATTACH_RENDERING()
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_RENDERING; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
 
       /// <summary>
@@ -588,7 +588,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
       {
         try { return Aspose.Email.Mapi.MapiPropertyTag.PR_ATTACH_SIZE; }
         catch(PyInterruptContextException) { return default(System.Int64); }
-        catch (System.Exception exCS_83E7528D) { ExchangeHost.ReportException(exCS_83E7528D); return default(System.Int64); }
+        catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default(System.Int64); }
       }
     }
 }

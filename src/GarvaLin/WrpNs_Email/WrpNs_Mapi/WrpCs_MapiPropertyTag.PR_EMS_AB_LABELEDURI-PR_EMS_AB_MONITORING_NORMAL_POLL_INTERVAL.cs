@@ -34,11 +34,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				// would otherwise report the interruption.
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
 				// The error is handed to the host before returning, so the script sees the real
 				// cause instead of only a zero result.
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				// Zero is a placeholder the host must not rely on once an exception has been
 				// reported. The method still has to return a value, because the host expects a
 				// long on every path.
@@ -59,9 +59,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -79,9 +79,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -95,9 +95,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -115,9 +115,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -131,9 +131,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -147,9 +147,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -167,9 +167,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -183,9 +183,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -199,9 +199,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -215,9 +215,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -231,9 +231,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -247,9 +247,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -263,9 +263,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -279,9 +279,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -295,9 +295,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -311,9 +311,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -327,9 +327,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -343,9 +343,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -359,9 +359,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -379,9 +379,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -395,9 +395,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -411,9 +411,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -427,9 +427,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -443,9 +443,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -459,9 +459,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -475,9 +475,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -491,9 +491,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -507,9 +507,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -523,9 +523,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -543,9 +543,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -559,9 +559,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -575,9 +575,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -591,9 +591,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -611,9 +611,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -627,9 +627,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -643,9 +643,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -659,9 +659,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -675,9 +675,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -691,9 +691,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -707,9 +707,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -723,9 +723,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -739,9 +739,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -759,9 +759,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -775,9 +775,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -791,9 +791,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -807,9 +807,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -823,9 +823,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -839,9 +839,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -855,9 +855,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -871,9 +871,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -887,9 +887,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -903,9 +903,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -919,9 +919,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -935,9 +935,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -955,9 +955,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -971,9 +971,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -987,9 +987,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1003,9 +1003,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1019,9 +1019,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1039,9 +1039,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1055,9 +1055,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1071,9 +1071,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1087,9 +1087,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1103,9 +1103,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1119,9 +1119,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1135,9 +1135,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1151,9 +1151,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1167,9 +1167,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1187,9 +1187,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1203,9 +1203,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1219,9 +1219,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1235,9 +1235,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -1256,9 +1256,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				return 0;
 			}
-			catch(Exception ExchangeHostE)
+			catch(Exception ex)
 			{
-				ExchangeHost.ReportException(ExchangeHostE);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

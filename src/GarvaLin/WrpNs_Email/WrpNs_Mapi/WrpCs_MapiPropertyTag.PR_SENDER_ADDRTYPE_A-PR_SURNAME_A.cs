@@ -21,10 +21,10 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // This clause has to stay ahead of the Exception clause, because placed after it
                 // the compiler rejects it as already caught.
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
+            } catch (Exception ex) {
                 // Every other failure is handed to the host before the zero goes back, so the host
                 // holds the error and the caller holds only the number.
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+                ExchangeHost.ReportException(ex);
                 // Zero is the failure value for every getter here, and it is also what a tag that
                 // is really zero would return, so the return value alone cannot show whether a
                 // call failed.
@@ -44,11 +44,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_ADDRTYPE_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
+            } catch (Exception ex) {
                 // The same pair of handlers is repeated in every getter. Changing what a failure
                 // returns in one and not the others would give callers mixed results for the same
                 // kind of failure.
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -66,8 +66,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_EMAIL_ADDRESS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -78,8 +78,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_EMAIL_ADDRESS_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -90,8 +90,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_EMAIL_ADDRESS_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -104,8 +104,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_SMTP_ADDRESS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -116,8 +116,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_SMTP_ADDRESS_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -128,8 +128,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_SMTP_ADDRESS_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -142,8 +142,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_ENTRYID;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -154,8 +154,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_NAME;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -166,8 +166,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_NAME_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -178,8 +178,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_NAME_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -192,8 +192,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENDER_SEARCH_KEY;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -206,8 +206,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENSITIVITY;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -222,8 +222,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_ADDRTYPE;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -235,8 +235,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_ADDRTYPE_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -247,8 +247,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_ADDRTYPE_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -259,8 +259,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_EMAIL_ADDRESS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -271,8 +271,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_EMAIL_ADDRESS_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -283,8 +283,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_EMAIL_ADDRESS_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -295,8 +295,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_SMTP_ADDRESS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -307,8 +307,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_SMTP_ADDRESS_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -319,8 +319,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_SMTP_ADDRESS_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -332,8 +332,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_ENTRYID;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -344,8 +344,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_NAME;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -356,8 +356,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_NAME_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -368,8 +368,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_NAME_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -380,8 +380,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENT_REPRESENTING_SEARCH_KEY;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -394,8 +394,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SENTMAIL_ENTRYID;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -408,8 +408,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_DELETE_FILES;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -422,8 +422,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_DLL_NAME;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -434,8 +434,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_DLL_NAME_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -446,8 +446,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_DLL_NAME_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -458,8 +458,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_ENTRY_NAME;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -470,8 +470,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_ENTRY_NAME_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -482,8 +482,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_ENTRY_NAME_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -495,8 +495,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_EXTRA_UIDS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -507,8 +507,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_NAME;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -519,8 +519,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_NAME_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -531,8 +531,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_NAME_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -543,8 +543,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_SUPPORT_FILES;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -555,8 +555,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICE_UID;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -569,8 +569,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SERVICES;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -583,8 +583,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SPOOLER_STATUS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -597,8 +597,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SPOUSE_NAME;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -609,8 +609,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SPOUSE_NAME_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -621,8 +621,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SPOUSE_NAME_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -635,8 +635,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_START_DATE;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -649,8 +649,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STATE_OR_PROVINCE;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -661,8 +661,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STATE_OR_PROVINCE_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -673,8 +673,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STATE_OR_PROVINCE_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -687,8 +687,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STATUS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -699,8 +699,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STATUS_CODE;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -713,8 +713,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STATUS_STRING;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -725,8 +725,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STATUS_STRING_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -737,8 +737,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STATUS_STRING_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -750,8 +750,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STORE_ENTRYID;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -762,8 +762,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STORE_PROVIDERS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -774,8 +774,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STORE_RECORD_KEY;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -787,8 +787,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STORE_STATE;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -801,8 +801,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STORE_SUPPORT_MASK;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -814,8 +814,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STREET_ADDRESS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -826,8 +826,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STREET_ADDRESS_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -838,8 +838,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_STREET_ADDRESS_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -852,8 +852,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUBFOLDERS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -867,8 +867,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUBJECT;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -879,8 +879,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUBJECT_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -891,8 +891,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUBJECT_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -903,8 +903,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUBJECT_IPM;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -917,8 +917,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUBJECT_PREFIX;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -929,8 +929,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUBJECT_PREFIX_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -941,8 +941,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUBJECT_PREFIX_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -955,8 +955,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUBMIT_FLAGS;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -968,8 +968,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUPERSEDES;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -980,8 +980,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUPERSEDES_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -992,8 +992,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUPERSEDES_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1006,8 +1006,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUPPLEMENTARY_INFO;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1018,8 +1018,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUPPLEMENTARY_INFO_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1030,8 +1030,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SUPPLEMENTARY_INFO_W;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1044,8 +1044,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SURNAME;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -1056,8 +1056,8 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             return Aspose.Email.Mapi.MapiPropertyTag.PR_SURNAME_A;
             } catch (PyInterruptContextException) {
                 return 0;
-            } catch (Exception pyExceptionBc6ca9f83) {
-                ExchangeHost.ReportException(pyExceptionBc6ca9f83);
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

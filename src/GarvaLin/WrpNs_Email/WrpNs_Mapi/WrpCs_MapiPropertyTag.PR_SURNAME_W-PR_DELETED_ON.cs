@@ -4,7 +4,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     using System.IO.Compression;
     using Aspose.Email.Mapi;
     using Aspose.WrpGen.Interop;
-    using AsposeEmailIndexer=System.Object;
+    using Object=System.Object;
     /// <summary>
     /// A wrapper class for the &lt;see cref="Aspose.Email.Mapi.MapiPropertyTag" /&gt; class.
     /// </summary>

@@ -32,11 +32,11 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // error explains the failure.
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
                 // Reporting comes before the return so the host can raise the error once control
                 // is back. A zero handle by itself carries no cause.
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -58,9 +58,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -81,9 +81,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -102,9 +102,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -125,9 +125,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -147,9 +147,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -168,9 +168,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -190,9 +190,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -212,9 +212,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -236,9 +236,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -258,9 +258,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -280,9 +280,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -298,9 +298,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -320,9 +320,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -338,9 +338,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -363,9 +363,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -385,9 +385,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -407,9 +407,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -425,9 +425,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -447,9 +447,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -465,9 +465,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -487,9 +487,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -505,9 +505,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -525,9 +525,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -547,9 +547,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -571,9 +571,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -592,9 +592,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -610,9 +610,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -631,9 +631,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -653,9 +653,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -671,9 +671,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -689,9 +689,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -707,9 +707,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -729,9 +729,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -747,9 +747,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -765,9 +765,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -783,9 +783,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -805,9 +805,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -823,9 +823,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -846,9 +846,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -868,9 +868,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -886,9 +886,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -909,9 +909,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -930,9 +930,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -949,9 +949,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -967,9 +967,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return;
             }
 
@@ -986,9 +986,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return System.IntPtr.Zero;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return System.IntPtr.Zero;
             }
 
@@ -1025,9 +1025,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
 
@@ -1054,9 +1054,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
 
@@ -1075,9 +1075,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (System.Exception wrpReport_Hcf3f)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -1097,9 +1097,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -1119,9 +1119,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 

@@ -31,9 +31,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
 
@@ -60,9 +60,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
 
@@ -81,9 +81,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return -1;
             }
-            catch (System.Exception wrpReport_Hcf3f)
+            catch (System.Exception ex)
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -103,9 +103,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -126,9 +126,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -145,9 +145,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 
@@ -169,9 +169,9 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 return 0;
             }
-            catch (System.Exception wrpReport_Hcf3f) 
+            catch (System.Exception ex) 
             {
-                ExchangeHost.ReportException(wrpReport_Hcf3f);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
 

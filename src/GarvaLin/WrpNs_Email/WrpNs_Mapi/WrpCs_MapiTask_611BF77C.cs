@@ -3,7 +3,7 @@ using System.Runtime.Versioning;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using AsposeRef = Aspose.Email;
-using ApHlpRef = Aspose.Email.Mapi;
+using Mapi = Aspose.Email.Mapi;
 using Aspose.PyGC;
 using System.Security.Cryptography.X509Certificates;
 
@@ -26,7 +26,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static nint ctor_000_MapiTask() {
 			try {
-				ApHlpRef.MapiTask retVal = new ApHlpRef.MapiTask();
+				Mapi.MapiTask retVal = new Mapi.MapiTask();
 				// FromNotNullInstance is used because a constructor result is never null. Methods
 				// that may return null use FromObjInstance instead.
 				return GenericMarshaler.FromNotNullInstance(retVal);
@@ -44,7 +44,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 			try {
 				// The two longs are host date values that GenericMarshaler.ToDateTime converts,
 				// not DateTime ticks chosen here.
-				ApHlpRef.MapiTask retVal = new ApHlpRef.MapiTask(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToDateTime(arg_2), GenericMarshaler.ToDateTime(arg_3));
+				Mapi.MapiTask retVal = new Mapi.MapiTask(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToDateTime(arg_2), GenericMarshaler.ToDateTime(arg_3));
 				return GenericMarshaler.FromNotNullInstance(retVal);
 			} catch (PyInterruptContextException) {
 				return 0;
@@ -66,7 +66,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static void call_000_Save(nint arg_self, VariantArg* arg_0, int arg_1) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Save(WrpStream.ToProtoStream(arg_0, null), (ApHlpRef.TaskSaveFormat)arg_1);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Save(WrpStream.ToProtoStream(arg_0, null), (Mapi.TaskSaveFormat)arg_1);
 
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
@@ -79,7 +79,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static void call_001_Save(nint arg_self, PyStringArg* arg_0, int arg_1) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Save(GenericMarshaler.ToString(arg_0), (ApHlpRef.TaskSaveFormat)arg_1);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Save(GenericMarshaler.ToString(arg_0), (Mapi.TaskSaveFormat)arg_1);
 
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
@@ -92,7 +92,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 				// FromVTodo is typed here as System.Object and marshaled with FromObjInstance, so
 				// a null result comes back as a 0 handle. That looks the same as the failure
 				// return.
-				System.Object retVal = ApHlpRef.MapiTask.FromVTodo(GenericMarshaler.ToString(arg_0));
+				System.Object retVal = Mapi.MapiTask.FromVTodo(GenericMarshaler.ToString(arg_0));
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
 				return 0;
@@ -107,7 +107,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static nint call_001_FromVTodo(PyStringArg* arg_0, [MarshalAs(UnmanagedType.I1)] bool arg_1) {
 			try {
-				System.Object retVal = ApHlpRef.MapiTask.FromVTodo(GenericMarshaler.ToString(arg_0), arg_1);
+				System.Object retVal = Mapi.MapiTask.FromVTodo(GenericMarshaler.ToString(arg_0), arg_1);
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
 				return 0;
@@ -122,7 +122,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static nint call_002_FromVTodo(VariantArg* arg_0) {
 			try {
-				System.Object retVal = ApHlpRef.MapiTask.FromVTodo(WrpStream.ToProtoStream(arg_0, null));
+				System.Object retVal = Mapi.MapiTask.FromVTodo(WrpStream.ToProtoStream(arg_0, null));
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
 				return 0;
@@ -134,7 +134,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public unsafe static nint call_003_FromVTodo(VariantArg* arg_0, [MarshalAs(UnmanagedType.I1)] bool arg_1) {
 			try {
-				System.Object retVal = ApHlpRef.MapiTask.FromVTodo(WrpStream.ToProtoStream(arg_0, null), arg_1);
+				System.Object retVal = Mapi.MapiTask.FromVTodo(WrpStream.ToProtoStream(arg_0, null), arg_1);
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
 				return 0;
@@ -149,7 +149,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static nint call_000_GetUnderlyingMessage(nint arg_self) {
 			try {
-				System.Object retVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).GetUnderlyingMessage();
+				System.Object retVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).GetUnderlyingMessage();
 				return GenericMarshaler.FromObjInstance(retVal);
 			} catch (PyInterruptContextException) {
 				return 0;
@@ -168,7 +168,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static int get_PercentComplete(nint arg_self) {
 			try {
-				int accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).PercentComplete;
+				int accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).PercentComplete;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -183,7 +183,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static void set_PercentComplete(nint arg_self, int arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).PercentComplete = arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).PercentComplete = arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -192,7 +192,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_ActualEffort(nint arg_self) {
 			try {
-				int accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ActualEffort;
+				int accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ActualEffort;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -204,7 +204,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_ActualEffort(nint arg_self, int arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ActualEffort = arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ActualEffort = arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -213,7 +213,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_EstimatedEffort(nint arg_self) {
 			try {
-				int accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).EstimatedEffort;
+				int accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).EstimatedEffort;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -225,7 +225,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_EstimatedEffort(nint arg_self, int arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).EstimatedEffort = arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).EstimatedEffort = arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -238,7 +238,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static void get_DueDate(nint arg_self, long* argRes) {
 			try {
-				System.DateTime accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).DueDate;
+				System.DateTime accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).DueDate;
 				GenericMarshaler.FromDateTime(accdRetVal, argRes);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
@@ -248,7 +248,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_DueDate(nint arg_self, long arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).DueDate = GenericMarshaler.ToDateTime(arg_0);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).DueDate = GenericMarshaler.ToDateTime(arg_0);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -257,7 +257,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public unsafe static void get_StartDate(nint arg_self, long* argRes) {
 			try {
-				System.DateTime accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).StartDate;
+				System.DateTime accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).StartDate;
 				GenericMarshaler.FromDateTime(accdRetVal, argRes);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
@@ -267,7 +267,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_StartDate(nint arg_self, long arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).StartDate = GenericMarshaler.ToDateTime(arg_0);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).StartDate = GenericMarshaler.ToDateTime(arg_0);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -276,7 +276,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public unsafe static void get_DateCompleted(nint arg_self, long* argRes) {
 			try {
-				System.DateTime accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).DateCompleted;
+				System.DateTime accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).DateCompleted;
 				GenericMarshaler.FromDateTime(accdRetVal, argRes);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
@@ -286,7 +286,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_DateCompleted(nint arg_self, long arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).DateCompleted = GenericMarshaler.ToDateTime(arg_0);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).DateCompleted = GenericMarshaler.ToDateTime(arg_0);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -295,7 +295,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public unsafe static void get_LastUpdate(nint arg_self, long* argRes) {
 			try {
-				System.DateTime accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).LastUpdate;
+				System.DateTime accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).LastUpdate;
 				GenericMarshaler.FromDateTime(accdRetVal, argRes);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
@@ -305,7 +305,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_LastUpdate(nint arg_self, long arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).LastUpdate = GenericMarshaler.ToDateTime(arg_0);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).LastUpdate = GenericMarshaler.ToDateTime(arg_0);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -318,7 +318,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static nint get_Recurrence(nint arg_self) {
 			try {
-				ApHlpRef.MapiCalendarRecurrencePattern accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Recurrence;
+				Mapi.MapiCalendarRecurrencePattern accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Recurrence;
 				return GenericMarshaler.FromObjInstance(accdRetVal);
 			} catch (PyInterruptContextException) {
 				return 0;
@@ -334,7 +334,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static void set_Recurrence(nint arg_self, nint arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Recurrence = (ApHlpRef.MapiCalendarRecurrencePattern)GenericMarshaler.ToObjInstance(arg_0);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Recurrence = (Mapi.MapiCalendarRecurrencePattern)GenericMarshaler.ToObjInstance(arg_0);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -347,7 +347,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static int get_History(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).History;
+				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).History;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -363,7 +363,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static void set_History(nint arg_self, int arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).History = (ApHlpRef.MapiTaskHistory)arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).History = (Mapi.MapiTaskHistory)arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -372,7 +372,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static nint get_Users(nint arg_self) {
 			try {
-				ApHlpRef.MapiTaskUsers accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Users;
+				Mapi.MapiTaskUsers accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Users;
 				return GenericMarshaler.FromObjInstance(accdRetVal);
 			} catch (PyInterruptContextException) {
 				return 0;
@@ -384,7 +384,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_Users(nint arg_self, nint arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Users = (ApHlpRef.MapiTaskUsers)GenericMarshaler.ToObjInstance(arg_0);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Users = (Mapi.MapiTaskUsers)GenericMarshaler.ToObjInstance(arg_0);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -393,7 +393,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_Status(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Status;
+				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Status;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -405,7 +405,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_Status(nint arg_self, int arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Status = (ApHlpRef.MapiTaskStatus)arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Status = (Mapi.MapiTaskStatus)arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -414,7 +414,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_Mode(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Mode;
+				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Mode;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -426,7 +426,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_Mode(nint arg_self, int arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Mode = (ApHlpRef.MapiTaskMode)arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Mode = (Mapi.MapiTaskMode)arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -435,7 +435,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_State(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).State;
+				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).State;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -447,7 +447,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_State(nint arg_self, int arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).State = (ApHlpRef.MapiTaskState)arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).State = (Mapi.MapiTaskState)arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -456,7 +456,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_Priority(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Priority;
+				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Priority;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -468,7 +468,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_Priority(nint arg_self, int arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Priority = (ApHlpRef.MapiTaskPriority)arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Priority = (Mapi.MapiTaskPriority)arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -477,7 +477,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_AcceptanceState(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).AcceptanceState;
+				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).AcceptanceState;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -489,7 +489,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_AcceptanceState(nint arg_self, int arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).AcceptanceState = (ApHlpRef.MapiTaskAcceptanceState)arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).AcceptanceState = (Mapi.MapiTaskAcceptanceState)arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -501,7 +501,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static int get_Flags(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Flags;
+				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Flags;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(int);
@@ -513,7 +513,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public unsafe static void get_ReminderTime(nint arg_self, long* argRes) {
 			try {
-				System.DateTime accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderTime;
+				System.DateTime accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderTime;
 				GenericMarshaler.FromDateTime(accdRetVal, argRes);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
@@ -523,7 +523,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_ReminderTime(nint arg_self, long arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderTime = GenericMarshaler.ToDateTime(arg_0);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderTime = GenericMarshaler.ToDateTime(arg_0);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -536,7 +536,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool get_ReminderSet(nint arg_self) {
 			try {
-				System.Boolean accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderSet;
+				System.Boolean accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderSet;
 				return accdRetVal;
 			} catch (PyInterruptContextException) {
 				return default(bool);
@@ -548,7 +548,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static void set_ReminderSet(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderSet = arg_0;
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderSet = arg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -562,7 +562,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static nint get_ReminderFileParameter(nint arg_self) {
 			try {
-				System.String accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderFileParameter;
+				System.String accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderFileParameter;
 				return GenericMarshaler.FromString(accdRetVal, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				return default(nint);
@@ -577,7 +577,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static void set_ReminderFileParameter(nint arg_self, PyStringArg* arg_0) {
 			try {
-				((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderFileParameter = GenericMarshaler.ToString(arg_0);
+				((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderFileParameter = GenericMarshaler.ToString(arg_0);
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 				ExchangeHost.ReportException(e);
@@ -590,7 +590,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static nint get_Attachments(nint arg_self) {
 			try {
-				System.Object accdRetVal = ((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Attachments;
+				System.Object accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Attachments;
 				return GenericMarshaler.FromObjInstance(accdRetVal);
 			} catch (PyInterruptContextException) {
 				return default(nint);
@@ -619,7 +619,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 					return 1;
 				}
 
-				ApHlpRef.MapiTask castedTo = obj as ApHlpRef.MapiTask;
+				Mapi.MapiTask castedTo = obj as Mapi.MapiTask;
 				if (null != castedTo) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(castedTo).ToPointer();
 					return 1;
@@ -640,7 +640,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static int btp_CastAs(nint arg_0, void** argOut_1) {
 			try {
-				ApHlpRef.MapiTask castedAs = GenericMarshaler.ToNotNullInstance(arg_0) as ApHlpRef.MapiTask;
+				Mapi.MapiTask castedAs = GenericMarshaler.ToNotNullInstance(arg_0) as Mapi.MapiTask;
 				if (null != castedAs) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(castedAs).ToPointer();
 					return 1;
@@ -660,7 +660,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0) {
 			try {
-				return GenericMarshaler.ToNotNullInstance(arg_0) is ApHlpRef.MapiTask ? 1 : 0;
+				return GenericMarshaler.ToNotNullInstance(arg_0) is Mapi.MapiTask ? 1 : 0;
 			} catch (PyInterruptContextException) {
 				return -1;
 			} catch (Exception e) {
@@ -676,7 +676,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
 			try {
-				nint reinterpretedObj = GenericMarshaler.FromObjInstance((ApHlpRef.MapiTask)GenericMarshaler.ToObjInstance(arg_0));
+				nint reinterpretedObj = GenericMarshaler.FromObjInstance((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_0));
 				*argOut_1 = (void*)reinterpretedObj.ToPointer();
 				return 1;
 			} catch (PyInterruptContextException) {
@@ -693,7 +693,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public unsafe static int btp_TypeOf(void** argOut_0) {
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(ApHlpRef.MapiTask)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Mapi.MapiTask)).ToPointer();
 				return 1;
 			} catch (PyInterruptContextException) {
 				return 0;
