@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 
-using G_t_cbb7ffbf__c_7bc17e3 = Aspose.Email.Clients.Imap.ImapNamespace;
+using ImapNamespace = Aspose.Email.Clients.Imap.ImapNamespace;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -24,7 +24,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
                 return array.Length;
             }
             catch (PyInterruptContextException)
@@ -45,13 +45,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
-                G_t_cbb7ffbf__c_7bc17e3 arg = (G_t_cbb7ffbf__c_7bc17e3)GenericMarshaler.ToObjInstance(arg_0);
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
+                ImapNamespace arg = (ImapNamespace)GenericMarshaler.ToObjInstance(arg_0);
                 for (int i = 0; i < array.Length; i++)
                 {
                     // Uses the default equality comparer, so membership follows the element type's
                     // Equals and a null argument matches null slots.
-                    if (EqualityComparer<G_t_cbb7ffbf__c_7bc17e3>.Default.Equals(array[i], arg))
+                    if (EqualityComparer<ImapNamespace>.Default.Equals(array[i], arg))
                     {
                         return PyBool.Truth;
                     }
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
                 // Negative indexes are rejected, not wrapped, so any Python-style index from the
                 // end must be normalised before this call.
                 if ((index < 0) || (index >= array.Length))
@@ -111,7 +111,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
                 return GenericMarshaler.FromObjInstance(array[index]);
             }
             catch (PyInterruptContextException)
@@ -134,13 +134,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
                 if ((index < 0) || (index >= array.Length))
                 {
                     return PyStatus.IndexError;
                 }
 
-                array[index] = (G_t_cbb7ffbf__c_7bc17e3)GenericMarshaler.ToObjInstance(arg_0);
+                array[index] = (ImapNamespace)GenericMarshaler.ToObjInstance(arg_0);
                 return PyStatus.Ok;
             }
             catch (PyInterruptContextException)
@@ -163,8 +163,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
-                array[index] = (G_t_cbb7ffbf__c_7bc17e3)GenericMarshaler.ToObjInstance(arg_0);
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
+                array[index] = (ImapNamespace)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -182,11 +182,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
-            IEnumerator<G_t_cbb7ffbf__c_7bc17e3> iterator = null;
+            IEnumerator<ImapNamespace> iterator = null;
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
                 // A non-zero Kind means the handle wraps a struct proxy, so the real object sits
                 // one Target deeper.
                 object obj = (*srcPtr).Kind != VariantKind.Object ?
@@ -199,7 +199,7 @@ namespace Aspose.WrpGen.Generic
                     obj = array.Clone();
                 }
                 {
-                    var enumerable = obj as IEnumerable<G_t_cbb7ffbf__c_7bc17e3>;
+                    var enumerable = obj as IEnumerable<ImapNamespace>;
                     if (enumerable == null)
                     {
                         return 0;
@@ -258,7 +258,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
                 Array.Reverse(array);
             }
             catch (PyInterruptContextException)
@@ -274,8 +274,8 @@ namespace Aspose.WrpGen.Generic
         /// Shared descending comparer built from the default ordering, so reverse sorts need no
         /// per-call allocation.
         /// </summary>
-        static IComparer<G_t_cbb7ffbf__c_7bc17e3> mHiToLoSort = new ReverseComparer<G_t_cbb7ffbf__c_7bc17e3>(
-            Comparer<G_t_cbb7ffbf__c_7bc17e3>.Default);
+        static IComparer<ImapNamespace> mHiToLoSort = new ReverseComparer<ImapNamespace>(
+            Comparer<ImapNamespace>.Default);
         /// <summary>
         /// Only the value 1 selects descending order, and any other value sorts ascending.
         /// Array.Sort throws if the element type has no default ordering, and that error is
@@ -286,7 +286,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
                 if (reverse == 1)
                 {
                     Array.Sort(array, mHiToLoSort); ;
@@ -315,7 +315,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
                 if (start < 0)
                 {
                     // Negative start counts from the end, clamped to 0. With length 5, start -2
@@ -346,7 +346,7 @@ namespace Aspose.WrpGen.Generic
                 // otherwise reject a start past the array.
                 if (start < end)
                 {
-                    return Array.IndexOf(array, (G_t_cbb7ffbf__c_7bc17e3)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
+                    return Array.IndexOf(array, (ImapNamespace)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
                 }
                 else
                 {
@@ -372,12 +372,12 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_cbb7ffbf__c_7bc17e3[] array = (G_t_cbb7ffbf__c_7bc17e3[])gHandle.Target;
-                G_t_cbb7ffbf__c_7bc17e3 arg = (G_t_cbb7ffbf__c_7bc17e3)GenericMarshaler.ToObjInstance(arg_0);
+                ImapNamespace[] array = (ImapNamespace[])gHandle.Target;
+                ImapNamespace arg = (ImapNamespace)GenericMarshaler.ToObjInstance(arg_0);
                 int count = 0;
                 for (int i = 0; i < array.Length; i++)
                 {
-                    if (EqualityComparer<G_t_cbb7ffbf__c_7bc17e3>.Default.Equals(array[i], arg))
+                    if (EqualityComparer<ImapNamespace>.Default.Equals(array[i], arg))
                     {
                         count++;
                     }
@@ -411,7 +411,7 @@ namespace Aspose.WrpGen.Generic
                     return PyBool.Truth;
                 }
 
-                var typedInstance = objInstance as G_t_cbb7ffbf__c_7bc17e3[];
+                var typedInstance = objInstance as ImapNamespace[];
                 if (typedInstance != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
@@ -441,7 +441,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
 
-                var typedInstance = objInstance as G_t_cbb7ffbf__c_7bc17e3[];
+                var typedInstance = objInstance as ImapNamespace[];
                 if (typedInstance != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
@@ -469,7 +469,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                return (objInstance is G_t_cbb7ffbf__c_7bc17e3[]) ? PyBool.Truth : PyBool.False;
+                return (objInstance is ImapNamespace[]) ? PyBool.Truth : PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -489,7 +489,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var typedInstance = (G_t_cbb7ffbf__c_7bc17e3[])GenericMarshaler.ToObjInstance(arg_0);
+                var typedInstance = (ImapNamespace[])GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
                 return PyBool.Truth;
             }
@@ -511,7 +511,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(G_t_cbb7ffbf__c_7bc17e3[])).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ImapNamespace[])).ToPointer();
                 return PyBool.Truth;
             }
             catch (PyInterruptContextException)

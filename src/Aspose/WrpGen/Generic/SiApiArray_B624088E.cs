@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 
-using G_t_6a9c3817__c_56ad58fb = Aspose.Email.Clients.Imap.ImapQuota;
+using ImapQuota = Aspose.Email.Clients.Imap.ImapQuota;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -19,7 +19,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
                 return array.Length;
             }
             catch (PyInterruptContextException)
@@ -42,11 +42,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
-                G_t_6a9c3817__c_56ad58fb arg = (G_t_6a9c3817__c_56ad58fb)GenericMarshaler.ToObjInstance(arg_0);
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
+                ImapQuota arg = (ImapQuota)GenericMarshaler.ToObjInstance(arg_0);
                 for (int i = 0; i < array.Length; i++)
                 {
-                    if (EqualityComparer<G_t_6a9c3817__c_56ad58fb>.Default.Equals(array[i], arg))
+                    if (EqualityComparer<ImapQuota>.Default.Equals(array[i], arg))
                     {
                         return PyBool.Truth;
                     }
@@ -70,7 +70,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
                 // Only 0 to Length-1 is accepted, and negative Python indexes must be normalised
                 // by the caller. The output pointer is written only on Ok.
                 if ((index < 0) || (index >= array.Length))
@@ -101,7 +101,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
                 return GenericMarshaler.FromObjInstance(array[index]);
             }
             catch (PyInterruptContextException)
@@ -120,13 +120,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
                 if ((index < 0) || (index >= array.Length))
                 {
                     return PyStatus.IndexError;
                 }
 
-                array[index] = (G_t_6a9c3817__c_56ad58fb)GenericMarshaler.ToObjInstance(arg_0);
+                array[index] = (ImapQuota)GenericMarshaler.ToObjInstance(arg_0);
                 return PyStatus.Ok;
             }
             catch (PyInterruptContextException)
@@ -148,8 +148,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
-                array[index] = (G_t_6a9c3817__c_56ad58fb)GenericMarshaler.ToObjInstance(arg_0);
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
+                array[index] = (ImapQuota)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -166,11 +166,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
-            IEnumerator<G_t_6a9c3817__c_56ad58fb> iterator = null;
+            IEnumerator<ImapQuota> iterator = null;
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
                 object obj = (*srcPtr).Kind != VariantKind.Object ?
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
@@ -181,7 +181,7 @@ namespace Aspose.WrpGen.Generic
                     obj = array.Clone();
                 }
                 {
-                    var enumerable = obj as IEnumerable<G_t_6a9c3817__c_56ad58fb>;
+                    var enumerable = obj as IEnumerable<ImapQuota>;
                     if (enumerable == null)
                     {
                         return 0;
@@ -231,7 +231,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
                 Array.Reverse(array);
             }
             catch (PyInterruptContextException)
@@ -246,8 +246,8 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Cached descending comparer that wraps the default ordering.
         /// </summary>
-        static IComparer<G_t_6a9c3817__c_56ad58fb> mHiToLoSort = new ReverseComparer<G_t_6a9c3817__c_56ad58fb>(
-            Comparer<G_t_6a9c3817__c_56ad58fb>.Default);
+        static IComparer<ImapQuota> mHiToLoSort = new ReverseComparer<ImapQuota>(
+            Comparer<ImapQuota>.Default);
         /// <summary>
         /// Only reverse == 1 sorts descending. A missing default ordering throws, which is
         /// reported.
@@ -257,7 +257,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
                 if (reverse == 1)
                 {
                     Array.Sort(array, mHiToLoSort); ;
@@ -285,7 +285,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
                 if (start < 0)
                 {
                     // For example, with length 4, start -1 becomes 3, and start -10 is clamped to
@@ -315,7 +315,7 @@ namespace Aspose.WrpGen.Generic
                 // Skips IndexOf for empty ranges, which it would reject when start exceeds Length.
                 if (start < end)
                 {
-                    return Array.IndexOf(array, (G_t_6a9c3817__c_56ad58fb)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
+                    return Array.IndexOf(array, (ImapQuota)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
                 }
                 else
                 {
@@ -338,12 +338,12 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var gHandle = GCHandle.FromIntPtr(listPtr);
-                G_t_6a9c3817__c_56ad58fb[] array = (G_t_6a9c3817__c_56ad58fb[])gHandle.Target;
-                G_t_6a9c3817__c_56ad58fb arg = (G_t_6a9c3817__c_56ad58fb)GenericMarshaler.ToObjInstance(arg_0);
+                ImapQuota[] array = (ImapQuota[])gHandle.Target;
+                ImapQuota arg = (ImapQuota)GenericMarshaler.ToObjInstance(arg_0);
                 int count = 0;
                 for (int i = 0; i < array.Length; i++)
                 {
-                    if (EqualityComparer<G_t_6a9c3817__c_56ad58fb>.Default.Equals(array[i], arg))
+                    if (EqualityComparer<ImapQuota>.Default.Equals(array[i], arg))
                     {
                         count++;
                     }
@@ -377,7 +377,7 @@ namespace Aspose.WrpGen.Generic
                     return PyBool.Truth;
                 }
 
-                var typedInstance = objInstance as G_t_6a9c3817__c_56ad58fb[];
+                var typedInstance = objInstance as ImapQuota[];
                 if (typedInstance != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
@@ -403,7 +403,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
 
-                var typedInstance = objInstance as G_t_6a9c3817__c_56ad58fb[];
+                var typedInstance = objInstance as ImapQuota[];
                 if (typedInstance != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
@@ -431,7 +431,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                return (objInstance is G_t_6a9c3817__c_56ad58fb[]) ? PyBool.Truth : PyBool.False;
+                return (objInstance is ImapQuota[]) ? PyBool.Truth : PyBool.False;
             }
             catch (PyInterruptContextException)
             {
@@ -451,7 +451,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var typedInstance = (G_t_6a9c3817__c_56ad58fb[])GenericMarshaler.ToObjInstance(arg_0);
+                var typedInstance = (ImapQuota[])GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
                 return PyBool.Truth;
             }
@@ -470,7 +470,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(G_t_6a9c3817__c_56ad58fb[])).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ImapQuota[])).ToPointer();
                 return PyBool.Truth;
             }
             catch (PyInterruptContextException)

@@ -1,9 +1,9 @@
-using ImpArr1228 = System;
-using ImpArr2301 = System.Runtime.InteropServices;
-using ImpArr4525 = System.Collections.Generic;
-using ImpArr3846 = Aspose.WrpGen.Interop;
-using ImpArr3589 = Aspose.Email.PersonalInfo;
-using ImpArr5751 = Aspose.PyGC;
+using S = System;
+using RIO = System.Runtime.InteropServices;
+using Gen = System.Collections.Generic;
+using AW = Aspose.WrpGen.Interop;
+using PersonalInfo = Aspose.Email.PersonalInfo;
+using APYT = Aspose.PyGC;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 return ((Aspose.Email.PersonalInfo.Contact[])listHandle.Target).Length;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -46,12 +46,12 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var listTarget = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 Aspose.Email.PersonalInfo.Contact item = (Aspose.Email.PersonalInfo.Contact)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
                 for (int i = 0; i < listTarget.Length; i++)
                 {
-                    if (ImpArr4525.EqualityComparer<Aspose.Email.PersonalInfo.Contact>.Default.Equals(listTarget[i], item))
+                    if (Gen.EqualityComparer<Aspose.Email.PersonalInfo.Contact>.Default.Equals(listTarget[i], item))
                     {
                         return 1;
                     }
@@ -77,7 +77,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var array = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 // Negative indexes are not wrapped here and count as out of range.
                 if (index < 0 || index >= array.Length)
@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.PersonalInfo.Contact[])listHandle.Target)[index]);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -127,7 +127,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var array = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 if (index < 0 || index >= array.Length)
                 {
@@ -154,7 +154,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 ((Aspose.Email.PersonalInfo.Contact[])listHandle.Target)[index] = (Aspose.Email.PersonalInfo.Contact)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -174,7 +174,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var obj = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 // A non-plain source is a wrapper struct whose Target holds the real collection.
                 object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
@@ -229,8 +229,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
-                ImpArr1228.Array.Reverse((Aspose.Email.PersonalInfo.Contact[])listHandle.Target);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
+                S.Array.Reverse((Aspose.Email.PersonalInfo.Contact[])listHandle.Target);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -245,16 +245,16 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var listTarget = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 // Only the value 1 means descending; any other value sorts ascending.
                 if (1 == reverse)
                 {
-                    ImpArr1228.Array.Sort(listTarget, btp_mHiToLoSort);
+                    S.Array.Sort(listTarget, btp_mHiToLoSort);
                 }
                 else
                 {
-                    ImpArr1228.Array.Sort(listTarget);
+                    S.Array.Sort(listTarget);
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -273,7 +273,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var listTarget = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 // Negative start counts from the end and is clamped to 0; for length 5, -2 gives 3
                 // and -9 gives 0.
@@ -301,7 +301,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty or inverted range returns -1 without searching.
                 if (start < end)
                 {
-                    return ImpArr1228.Array.IndexOf(listTarget, (Aspose.Email.PersonalInfo.Contact)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0), start, (end - start));
+                    return S.Array.IndexOf(listTarget, (Aspose.Email.PersonalInfo.Contact)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0), start, (end - start));
                 }
                 return -1;
             }
@@ -323,13 +323,13 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr2301.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var listTarget = (Aspose.Email.PersonalInfo.Contact[])listHandle.Target;
                 Aspose.Email.PersonalInfo.Contact item = (Aspose.Email.PersonalInfo.Contact)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
                 int count = 0;
                 for (int i = 0; i < listTarget.Length; i++)
                 {
-                    if (ImpArr4525.EqualityComparer<Aspose.Email.PersonalInfo.Contact>.Default.Equals(listTarget[i], item))
+                    if (Gen.EqualityComparer<Aspose.Email.PersonalInfo.Contact>.Default.Equals(listTarget[i], item))
                     {
                         count = count + 1;
                     }

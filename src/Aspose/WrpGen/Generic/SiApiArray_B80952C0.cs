@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using G_t_f12a1c27__c_439f56dd = Aspose.Email.MailMessage;
+using MailMessage = Aspose.Email.MailMessage;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -11,7 +11,7 @@ namespace Aspose.WrpGen.Generic
     /// </summary>
     public static class SiApiArray_B80952C0
     {
-        internal static G_t_f12a1c27__c_439f56dd[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
+        internal static MailMessage[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
         {
             // A negative length signals a pending Python error, which is rethrown as a .NET
             // exception for the given origin.
@@ -20,12 +20,12 @@ namespace Aspose.WrpGen.Generic
             {
                 throw PyExceptionFactory.FromOrigin(origin);
             }
-            var array = new G_t_f12a1c27__c_439f56dd[length];
+            var array = new MailMessage[length];
             for (int i = 0; i < length; i++)
             {
                 // Stops at the first element that fails to convert, and the partly filled array is
                 // discarded.
-                if (PyApiSeq_B80952C0.GetItem(obj, i, out G_t_f12a1c27__c_439f56dd value) < 0)
+                if (PyApiSeq_B80952C0.GetItem(obj, i, out MailMessage value) < 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -35,17 +35,17 @@ namespace Aspose.WrpGen.Generic
             return array;
         }
 
-        internal static G_t_f12a1c27__c_439f56dd[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
+        internal static MailMessage[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.ListLength.Value(obj);
             if (length < 0)
             {
                 throw PyExceptionFactory.FromOrigin(origin);
             }
-            var array = new G_t_f12a1c27__c_439f56dd[length];
+            var array = new MailMessage[length];
             for (int i = 0; i < length; i++)
             {
-                if (PyApiList_B80952C0.GetItem(obj, i, out G_t_f12a1c27__c_439f56dd value) < 0)
+                if (PyApiList_B80952C0.GetItem(obj, i, out MailMessage value) < 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -59,11 +59,11 @@ namespace Aspose.WrpGen.Generic
         /// Kind 0 is an existing .NET array passed by handle, Kind 2 is a Python list, and Kind 3
         /// is a generic sequence. Any other kind throws NotSupportedException.
         /// </summary>
-        internal static unsafe G_t_f12a1c27__c_439f56dd[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        internal static unsafe MailMessage[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
             if ((*arg).Kind == VariantKind.Object)
             {
-                return (G_t_f12a1c27__c_439f56dd[])GenericMarshaler.ToObjInstance((*arg).Value);
+                return (MailMessage[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
             else if ((*arg).Kind == VariantKind.List)
             {
@@ -84,7 +84,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                return (objInstance is G_t_f12a1c27__c_439f56dd[]) ? PyBool.Truth : PyBool.False;
+                return (objInstance is MailMessage[]) ? PyBool.Truth : PyBool.False;
             }
             catch (PyInterruptContextException)
             {

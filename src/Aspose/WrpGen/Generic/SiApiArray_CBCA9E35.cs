@@ -1,9 +1,9 @@
-using ImpArr1337 = System;
-using ImpArr8096 = System.Runtime.InteropServices;
-using ImpArr5042 = System.Collections.Generic;
-using ImpArr3210 = Aspose.WrpGen.Interop;
-using ImpArr8144 = Aspose.Email.Clients.Imap;
-using ImpArr3841 = Aspose.PyGC;
+using S = System;
+using RIO = System.Runtime.InteropServices;
+using Gen = System.Collections.Generic;
+using AW = Aspose.WrpGen.Interop;
+using Imap = Aspose.Email.Clients.Imap;
+using APYT = Aspose.PyGC;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 return ((Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target).Length;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -46,12 +46,12 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var listTarget = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 Aspose.Email.Clients.Imap.ImapQuota item = (Aspose.Email.Clients.Imap.ImapQuota)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
                 for (int i = 0; i < listTarget.Length; i++)
                 {
-                    if (ImpArr5042.EqualityComparer<Aspose.Email.Clients.Imap.ImapQuota>.Default.Equals(listTarget[i], item))
+                    if (Gen.EqualityComparer<Aspose.Email.Clients.Imap.ImapQuota>.Default.Equals(listTarget[i], item))
                     {
                         return 1;
                     }
@@ -76,7 +76,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var array = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 // Negative indexes are not wrapped and count as out of range.
                 if (index < 0 || index >= array.Length)
@@ -104,7 +104,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target)[index]);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -125,7 +125,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var array = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 if (index < 0 || index >= array.Length)
                 {
@@ -152,7 +152,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 ((Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target)[index] = (Aspose.Email.Clients.Imap.ImapQuota)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -172,7 +172,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var obj = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 // A non-plain source is a wrapper struct whose Target holds the collection.
                 object src = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Plain ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
@@ -226,8 +226,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
-                ImpArr1337.Array.Reverse((Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
+                S.Array.Reverse((Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -242,16 +242,16 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var listTarget = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 // Only the value 1 means descending.
                 if (1 == reverse)
                 {
-                    ImpArr1337.Array.Sort(listTarget, btp_mHiToLoSort);
+                    S.Array.Sort(listTarget, btp_mHiToLoSort);
                 }
                 else
                 {
-                    ImpArr1337.Array.Sort(listTarget);
+                    S.Array.Sort(listTarget);
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -270,7 +270,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var listTarget = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 // For length 5, start -2 gives 3; start -9 is clamped to 0.
                 if (start < 0)
@@ -297,7 +297,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty or inverted range returns -1 without searching.
                 if (start < end)
                 {
-                    return ImpArr1337.Array.IndexOf(listTarget, (Aspose.Email.Clients.Imap.ImapQuota)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0), start, (end - start));
+                    return S.Array.IndexOf(listTarget, (Aspose.Email.Clients.Imap.ImapQuota)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0), start, (end - start));
                 }
                 return -1;
             }
@@ -319,13 +319,13 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var listHandle = ImpArr8096.GCHandle.FromIntPtr(listPtr);
+                var listHandle = RIO.GCHandle.FromIntPtr(listPtr);
                 var listTarget = (Aspose.Email.Clients.Imap.ImapQuota[])listHandle.Target;
                 Aspose.Email.Clients.Imap.ImapQuota item = (Aspose.Email.Clients.Imap.ImapQuota)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
                 int count = 0;
                 for (int i = 0; i < listTarget.Length; i++)
                 {
-                    if (ImpArr5042.EqualityComparer<Aspose.Email.Clients.Imap.ImapQuota>.Default.Equals(listTarget[i], item))
+                    if (Gen.EqualityComparer<Aspose.Email.Clients.Imap.ImapQuota>.Default.Equals(listTarget[i], item))
                     {
                         count = count + 1;
                     }

@@ -181,8 +181,8 @@ namespace Aspose.WrpGen.Generic
             IEnumerator<global::Aspose.Email.Clients.Imap.ImapFolderInfo> e2 = null;
             try
             {
-                var npres = GCHandle.FromIntPtr(listPtr);
-                var protoSrc = (global::Aspose.Email.Clients.Imap.ImapFolderInfo[])npres.Target;
+                var handle = GCHandle.FromIntPtr(listPtr);
+                var protoSrc = (global::Aspose.Email.Clients.Imap.ImapFolderInfo[])handle.Target;
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper, so its Target is
                 // unwrapped here. Without that, the reference comparison below could never match a
                 // wrapped source.

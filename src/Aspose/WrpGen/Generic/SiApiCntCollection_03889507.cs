@@ -23,8 +23,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int SqLength(nint listPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle.Target!;
                 return list.Count;
             } catch (PyInterruptContextException) {
                 return -1;
@@ -36,8 +36,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void Add(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle.Target!;
                 Aspose.Email.Mapi.MapiCalendar arg_0 = (Aspose.Email.Mapi.MapiCalendar)GenericMarshaler.ToObjInstance(iarg_0);
                 list.Add(arg_0);
             } catch (PyInterruptContextException) {
@@ -53,8 +53,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int Remove(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle.Target!;
                 Aspose.Email.Mapi.MapiCalendar arg_0 = (Aspose.Email.Mapi.MapiCalendar)GenericMarshaler.ToObjInstance(iarg_0);
                 // Success is judged by the count falling rather than by Remove's bool, so only an
                 // actual shrink counts as removed.
@@ -71,8 +71,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void Clear(nint listPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle.Target!;
                 list.Clear();
             } catch (PyInterruptContextException) {
                 return ;
@@ -116,8 +116,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle.Target!;
              
                 // Object variants are used as is; any other kind is taken as a wrapped struct and
                 // its Target is unwrapped.
@@ -174,8 +174,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void SqInplaceRepeat(nint listPtr, int value) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle.Target!;
  
                 InplaceRepeat(list, value);
             } catch (PyInterruptContextException) {
@@ -188,8 +188,8 @@ namespace Aspose.WrpGen.Generic
         
         public static int SqContains(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Mapi.MapiCalendar>)handle.Target!;
                 Aspose.Email.Mapi.MapiCalendar arg_0 = (Aspose.Email.Mapi.MapiCalendar)GenericMarshaler.ToObjInstance(iarg_0);
                 return list.Contains(arg_0) ? 1 : 0;
             } catch (PyInterruptContextException) {
@@ -206,8 +206,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int CountOf(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (IEnumerable<Aspose.Email.Mapi.MapiCalendar>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (IEnumerable<Aspose.Email.Mapi.MapiCalendar>)handle.Target!;
                 Aspose.Email.Mapi.MapiCalendar arg_0 = (Aspose.Email.Mapi.MapiCalendar)GenericMarshaler.ToObjInstance(iarg_0);
                 int n = 0;
                 foreach (var item in list) {

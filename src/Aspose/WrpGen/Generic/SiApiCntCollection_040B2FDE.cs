@@ -22,8 +22,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int SqLength(nint listPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.LinkedResource>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.LinkedResource>)handle.Target!;
                 return list.Count;
             } catch (PyInterruptContextException) {
                 return -1;
@@ -35,8 +35,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void Add(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.LinkedResource>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.LinkedResource>)handle.Target!;
                 Aspose.Email.LinkedResource arg_0 = (Aspose.Email.LinkedResource)GenericMarshaler.ToObjInstance(iarg_0);
                 list.Add(arg_0);
             } catch (PyInterruptContextException) {
@@ -52,8 +52,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int Remove(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.LinkedResource>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.LinkedResource>)handle.Target!;
                 Aspose.Email.LinkedResource arg_0 = (Aspose.Email.LinkedResource)GenericMarshaler.ToObjInstance(iarg_0);
                 // Removal is detected by the count shrinking, not by Remove's return value.
                 int count1 = list.Count;
@@ -69,8 +69,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void Clear(nint listPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.LinkedResource>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.LinkedResource>)handle.Target!;
                 list.Clear();
             } catch (PyInterruptContextException) {
                 return ;
@@ -113,8 +113,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.LinkedResource>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.LinkedResource>)handle.Target!;
              
                 // Non-object variants are assumed to wrap a struct whose Target holds the real
                 // value.
@@ -171,8 +171,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void SqInplaceRepeat(nint listPtr, int value) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.LinkedResource>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.LinkedResource>)handle.Target!;
  
                 InplaceRepeat(list, value);
             } catch (PyInterruptContextException) {
@@ -185,8 +185,8 @@ namespace Aspose.WrpGen.Generic
         
         public static int SqContains(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.LinkedResource>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.LinkedResource>)handle.Target!;
                 Aspose.Email.LinkedResource arg_0 = (Aspose.Email.LinkedResource)GenericMarshaler.ToObjInstance(iarg_0);
                 return list.Contains(arg_0) ? 1 : 0;
             } catch (PyInterruptContextException) {
@@ -202,8 +202,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int CountOf(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (IEnumerable<Aspose.Email.LinkedResource>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (IEnumerable<Aspose.Email.LinkedResource>)handle.Target!;
                 Aspose.Email.LinkedResource arg_0 = (Aspose.Email.LinkedResource)GenericMarshaler.ToObjInstance(iarg_0);
                 int n = 0;
                 foreach (var item in list) {

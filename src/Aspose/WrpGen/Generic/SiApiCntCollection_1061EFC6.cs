@@ -22,8 +22,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int SqLength(nint listPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle.Target!;
                 return list.Count;
             } catch (PyInterruptContextException) {
                 return -1;
@@ -35,8 +35,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void Add(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle.Target!;
                 Aspose.Email.Clients.Imap.ImapMessageInfo arg_0 = (Aspose.Email.Clients.Imap.ImapMessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 list.Add(arg_0);
             } catch (PyInterruptContextException) {
@@ -52,8 +52,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int Remove(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle.Target!;
                 Aspose.Email.Clients.Imap.ImapMessageInfo arg_0 = (Aspose.Email.Clients.Imap.ImapMessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 // Comparing counts before and after decides the result, not Remove's return value.
                 int count1 = list.Count;
@@ -69,8 +69,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void Clear(nint listPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle.Target!;
                 list.Clear();
             } catch (PyInterruptContextException) {
                 return ;
@@ -112,8 +112,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle.Target!;
              
                 // Struct-kind variants are unwrapped through ISiApiStruct.Target; object kinds are
                 // taken directly.
@@ -169,8 +169,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void SqInplaceRepeat(nint listPtr, int value) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle.Target!;
  
                 InplaceRepeat(list, value);
             } catch (PyInterruptContextException) {
@@ -183,8 +183,8 @@ namespace Aspose.WrpGen.Generic
         
         public static int SqContains(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle.Target!;
                 Aspose.Email.Clients.Imap.ImapMessageInfo arg_0 = (Aspose.Email.Clients.Imap.ImapMessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 return list.Contains(arg_0) ? 1 : 0;
             } catch (PyInterruptContextException) {
@@ -200,8 +200,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int CountOf(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (IEnumerable<Aspose.Email.Clients.Imap.ImapMessageInfo>)handle.Target!;
                 Aspose.Email.Clients.Imap.ImapMessageInfo arg_0 = (Aspose.Email.Clients.Imap.ImapMessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 int n = 0;
                 foreach (var item in list) {

@@ -22,8 +22,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int SqLength(nint listPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle.Target!;
                 return list.Count;
             } catch (PyInterruptContextException) {
                 return -1;
@@ -35,8 +35,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void Add(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle.Target!;
                 Aspose.Email.Clients.Graph.MessageInfo arg_0 = (Aspose.Email.Clients.Graph.MessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 list.Add(arg_0);
             } catch (PyInterruptContextException) {
@@ -52,8 +52,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int Remove(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle.Target!;
                 Aspose.Email.Clients.Graph.MessageInfo arg_0 = (Aspose.Email.Clients.Graph.MessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 // The count taken before Remove lets a shrink, rather than Remove's bool, decide
                 // the result.
@@ -70,8 +70,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void Clear(nint listPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle.Target!;
                 list.Clear();
             } catch (PyInterruptContextException) {
                 return ;
@@ -113,8 +113,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle.Target!;
              
                 // A non-object variant is treated as a wrapped struct and its Target is used.
                 object? argument = srcPtr->Kind == VariantKind.Obj
@@ -168,8 +168,8 @@ namespace Aspose.WrpGen.Generic
         
         public static void SqInplaceRepeat(nint listPtr, int value) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle.Target!;
  
                 InplaceRepeat(list, value);
             } catch (PyInterruptContextException) {
@@ -182,8 +182,8 @@ namespace Aspose.WrpGen.Generic
         
         public static int SqContains(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (ICollection<Aspose.Email.Clients.Graph.MessageInfo>)handle.Target!;
                 Aspose.Email.Clients.Graph.MessageInfo arg_0 = (Aspose.Email.Clients.Graph.MessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 return list.Contains(arg_0) ? 1 : 0;
             } catch (PyInterruptContextException) {
@@ -200,8 +200,8 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int CountOf(nint listPtr, nint iarg_0) {
             try {
-                GCHandle handle_2607904000 = GCHandle.FromIntPtr(listPtr);
-                var list = (IEnumerable<Aspose.Email.Clients.Graph.MessageInfo>)handle_2607904000.Target!;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                var list = (IEnumerable<Aspose.Email.Clients.Graph.MessageInfo>)handle.Target!;
                 Aspose.Email.Clients.Graph.MessageInfo arg_0 = (Aspose.Email.Clients.Graph.MessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 int n = 0;
                 foreach (var item in list) {

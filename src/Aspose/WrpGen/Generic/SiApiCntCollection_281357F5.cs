@@ -44,8 +44,8 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<TaskListInfo>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // The argument is cast to TaskListInfo, so an object of another type throws and is
                 // reported rather than added.
-                var i_0_0 = (TaskListInfo)GenericMarshaler.ToObjInstance(iarg_0);
-                list.Add(i_0_0);
+                var item = (TaskListInfo)GenericMarshaler.ToObjInstance(iarg_0);
+                list.Add(item);
 
             }
             catch (PyInterruptContextException)
@@ -64,11 +64,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (ICollection<TaskListInfo>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                var i_0_0 = (TaskListInfo)GenericMarshaler.ToObjInstance(iarg_0);
+                var item = (TaskListInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 // Count is taken before removing so the result comes from the size change, giving
                 // 1 if one item went and 0 if none matched.
                 var count = list.Count;
-                list.Remove(i_0_0);
+                list.Remove(item);
                 return list.Count < count ? 1 : 0;
 
             }

@@ -44,8 +44,8 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<VCardDeliveryAddress>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // A non-VCardDeliveryAddress argument fails the cast and is reported, so nothing
                 // is added.
-                var i_0_0 = (VCardDeliveryAddress)GenericMarshaler.ToObjInstance(iarg_0);
-                list.Add(i_0_0);
+                var item = (VCardDeliveryAddress)GenericMarshaler.ToObjInstance(iarg_0);
+                list.Add(item);
 
             }
             catch (PyInterruptContextException)
@@ -64,11 +64,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (ICollection<VCardDeliveryAddress>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                var i_0_0 = (VCardDeliveryAddress)GenericMarshaler.ToObjInstance(iarg_0);
+                var item = (VCardDeliveryAddress)GenericMarshaler.ToObjInstance(iarg_0);
                 // The count is read before Remove so the result reflects whether anything was
                 // actually removed: 1 if it shrank, 0 otherwise.
                 var count = list.Count;
-                list.Remove(i_0_0);
+                list.Remove(item);
                 return list.Count < count ? 1 : 0;
 
             }

@@ -44,8 +44,8 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<GoogleContactGroup>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // The cast rejects arguments that are not GoogleContactGroup, reporting the error
                 // without modifying the list.
-                var i_0_0 = (GoogleContactGroup)GenericMarshaler.ToObjInstance(iarg_0);
-                list.Add(i_0_0);
+                var item = (GoogleContactGroup)GenericMarshaler.ToObjInstance(iarg_0);
+                list.Add(item);
 
             }
             catch (PyInterruptContextException)
@@ -64,11 +64,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (ICollection<GoogleContactGroup>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                var i_0_0 = (GoogleContactGroup)GenericMarshaler.ToObjInstance(iarg_0);
+                var item = (GoogleContactGroup)GenericMarshaler.ToObjInstance(iarg_0);
                 // The size is recorded beforehand so the result is 1 only when Remove actually
                 // removed an item, and 0 when nothing matched.
                 var count = list.Count;
-                list.Remove(i_0_0);
+                list.Remove(item);
                 return list.Count < count ? 1 : 0;
 
             }

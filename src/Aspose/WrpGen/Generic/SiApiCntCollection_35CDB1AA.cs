@@ -44,8 +44,8 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<MailMessage>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // Casting to MailMessage means a wrong argument type is reported and the list is
                 // left unchanged.
-                var i_0_0 = (MailMessage)GenericMarshaler.ToObjInstance(iarg_0);
-                list.Add(i_0_0);
+                var item = (MailMessage)GenericMarshaler.ToObjInstance(iarg_0);
+                list.Add(item);
 
             }
             catch (PyInterruptContextException)
@@ -64,11 +64,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (ICollection<MailMessage>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                var i_0_0 = (MailMessage)GenericMarshaler.ToObjInstance(iarg_0);
+                var item = (MailMessage)GenericMarshaler.ToObjInstance(iarg_0);
                 // Compares the size before and after Remove: 1 means an item was removed, 0 means
                 // no match.
                 var count = list.Count;
-                list.Remove(i_0_0);
+                list.Remove(item);
                 return list.Count < count ? 1 : 0;
 
             }

@@ -6,7 +6,7 @@ using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 
 using Handle = System.IntPtr;
-using I = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
@@ -53,7 +53,7 @@ namespace Aspose.WrpGen.Generic
 
                 // The argument is unwrapped from its handle and cast; a wrong element type throws
                 // InvalidCastException, which is reported.
-                __target__.Add(((Aspose.Email.Clients.Google.GoogleContactGroup)I.ToObjInstance(arg_0)));
+                __target__.Add(((Aspose.Email.Clients.Google.GoogleContactGroup)Marshaler.ToObjInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -77,7 +77,7 @@ namespace Aspose.WrpGen.Generic
                 // Removal is judged by the change in Count rather than by the bool from Remove, so
                 // the result follows what the collection actually holds afterwards.
                 int count = __target__.Count;
-                __target__.Remove(((Aspose.Email.Clients.Google.GoogleContactGroup)I.ToObjInstance(arg_0)));
+                __target__.Remove(((Aspose.Email.Clients.Google.GoogleContactGroup)Marshaler.ToObjInstance(arg_0)));
                 return __target__.Count < count ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -220,7 +220,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Aspose.Email.Clients.Google.GoogleContactGroup> __target__ = (ICollection<Aspose.Email.Clients.Google.GoogleContactGroup>)handle.Target;
-                return __target__.Contains((Aspose.Email.Clients.Google.GoogleContactGroup)I.ToObjInstance(arg_0)) ? 1 : 0;
+                return __target__.Contains((Aspose.Email.Clients.Google.GoogleContactGroup)Marshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -244,7 +244,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IEnumerable<Aspose.Email.Clients.Google.GoogleContactGroup> __target__ = (IEnumerable<Aspose.Email.Clients.Google.GoogleContactGroup>)handle.Target;
 
-                Aspose.Email.Clients.Google.GoogleContactGroup val = (Aspose.Email.Clients.Google.GoogleContactGroup)I.ToObjInstance(arg_0);
+                Aspose.Email.Clients.Google.GoogleContactGroup val = (Aspose.Email.Clients.Google.GoogleContactGroup)Marshaler.ToObjInstance(arg_0);
                 int result = 0;
                 // Uses the default equality comparer, so matching follows GoogleContactGroup's
                 // Equals, which may differ from Contains on a collection with its own comparer.

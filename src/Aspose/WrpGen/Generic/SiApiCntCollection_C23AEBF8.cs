@@ -6,7 +6,7 @@ using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 
 using Handle = System.IntPtr;
-using I = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
@@ -48,7 +48,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Aspose.Email.PersonalInfo.CustomerEvent> __target__ = (ICollection<Aspose.Email.PersonalInfo.CustomerEvent>)handle.Target;
 
-                __target__.Add(((Aspose.Email.PersonalInfo.CustomerEvent)I.ToObjInstance(arg_0)));
+                __target__.Add(((Aspose.Email.PersonalInfo.CustomerEvent)Marshaler.ToObjInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -71,7 +71,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<Aspose.Email.PersonalInfo.CustomerEvent> __target__ = (ICollection<Aspose.Email.PersonalInfo.CustomerEvent>)handle.Target;
                 // The count is compared before and after instead of trusting the bool from Remove.
                 int count = __target__.Count;
-                __target__.Remove(((Aspose.Email.PersonalInfo.CustomerEvent)I.ToObjInstance(arg_0)));
+                __target__.Remove(((Aspose.Email.PersonalInfo.CustomerEvent)Marshaler.ToObjInstance(arg_0)));
                 return __target__.Count < count ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -204,7 +204,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Aspose.Email.PersonalInfo.CustomerEvent> __target__ = (ICollection<Aspose.Email.PersonalInfo.CustomerEvent>)handle.Target;
                 // A wrongly typed argument throws on the cast and is reported, returning -1.
-                return __target__.Contains((Aspose.Email.PersonalInfo.CustomerEvent)I.ToObjInstance(arg_0)) ? 1 : 0;
+                return __target__.Contains((Aspose.Email.PersonalInfo.CustomerEvent)Marshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -228,7 +228,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IEnumerable<Aspose.Email.PersonalInfo.CustomerEvent> __target__ = (IEnumerable<Aspose.Email.PersonalInfo.CustomerEvent>)handle.Target;
 
-                Aspose.Email.PersonalInfo.CustomerEvent val = (Aspose.Email.PersonalInfo.CustomerEvent)I.ToObjInstance(arg_0);
+                Aspose.Email.PersonalInfo.CustomerEvent val = (Aspose.Email.PersonalInfo.CustomerEvent)Marshaler.ToObjInstance(arg_0);
                 int result = 0;
                 foreach (Aspose.Email.PersonalInfo.CustomerEvent it in __target__)
                     if (EqualityComparer<Aspose.Email.PersonalInfo.CustomerEvent>.Default.Equals(it, val))

@@ -6,7 +6,7 @@ using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 
 using Handle = System.IntPtr;
-using I = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
@@ -46,7 +46,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Aspose.Email.Attachment> __target__ = (ICollection<Aspose.Email.Attachment>)handle.Target;
 
-                __target__.Add(((Aspose.Email.Attachment)I.ToObjInstance(arg_0)));
+                __target__.Add(((Aspose.Email.Attachment)Marshaler.ToObjInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -70,7 +70,7 @@ namespace Aspose.WrpGen.Generic
                 // Success is measured by Count, so a collection that ignores the removal still
                 // reports 0.
                 int count = __target__.Count;
-                __target__.Remove(((Aspose.Email.Attachment)I.ToObjInstance(arg_0)));
+                __target__.Remove(((Aspose.Email.Attachment)Marshaler.ToObjInstance(arg_0)));
                 return __target__.Count < count ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -201,7 +201,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Aspose.Email.Attachment> __target__ = (ICollection<Aspose.Email.Attachment>)handle.Target;
-                return __target__.Contains((Aspose.Email.Attachment)I.ToObjInstance(arg_0)) ? 1 : 0;
+                return __target__.Contains((Aspose.Email.Attachment)Marshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -221,7 +221,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IEnumerable<Aspose.Email.Attachment> __target__ = (IEnumerable<Aspose.Email.Attachment>)handle.Target;
 
-                Aspose.Email.Attachment val = (Aspose.Email.Attachment)I.ToObjInstance(arg_0);
+                Aspose.Email.Attachment val = (Aspose.Email.Attachment)Marshaler.ToObjInstance(arg_0);
                 int result = 0;
                 foreach (Aspose.Email.Attachment it in __target__)
                     if (EqualityComparer<Aspose.Email.Attachment>.Default.Equals(it, val))
@@ -248,16 +248,16 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 // Unlike btp_CastAs, this uses ToVarInstance, so a null value is allowed here.
-                Object __result__= I.ToVarInstance(arg_0) ;
+                Object __result__= Marshaler.ToVarInstance(arg_0) ;
                 if(__result__== null)
                 {
-                     *argOut_1 = I.FromObjInstance(__result__).ToPointer();
+                     *argOut_1 = Marshaler.FromObjInstance(__result__).ToPointer();
                     return 1;
                 }
                 ICollection<Aspose.Email.Attachment> __r_0__= __result__ as ICollection<Aspose.Email.Attachment>;
                 if( __r_0__!= null)
                 {
-                     *argOut_1 = I.FromObjInstance(__r_0__).ToPointer();
+                     *argOut_1 = Marshaler.FromObjInstance(__r_0__).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -279,11 +279,11 @@ namespace Aspose.WrpGen.Generic
             {
                 // Requires a non-null input; a value that does not implement the interface returns
                 // 0 and leaves argOut_1 untouched.
-                object __i_1__ = I.ToVarNotNullInstance( arg_0);
+                object __i_1__ = Marshaler.ToVarNotNullInstance( arg_0);
                 ICollection<Aspose.Email.Attachment> __result__= __i_1__ as ICollection<Aspose.Email.Attachment>;
                 if( __result__== null)
                     return 0;
-                 *argOut_1 = I.FromObjInstance(__result__).ToPointer();
+                 *argOut_1 = Marshaler.FromObjInstance(__result__).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -304,7 +304,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                object __i_1__ = I.ToVarNotNullInstance( arg_0);
+                object __i_1__ = Marshaler.ToVarNotNullInstance( arg_0);
                 return __i_1__ is  ICollection<Aspose.Email.Attachment>? 1: 0;
             }
             catch (PyInterruptContextException)
@@ -325,7 +325,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                 *argOut_0 = I.FromObjInstance(typeof(ICollection<Aspose.Email.Attachment>)).ToPointer();
+                 *argOut_0 = Marshaler.FromObjInstance(typeof(ICollection<Aspose.Email.Attachment>)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

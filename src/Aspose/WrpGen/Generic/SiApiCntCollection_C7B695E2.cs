@@ -6,7 +6,7 @@ using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 
 using Handle = System.IntPtr;
-using I = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
@@ -46,7 +46,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Aspose.Email.PersonalInfo.AssociatedPerson> __target__ = (ICollection<Aspose.Email.PersonalInfo.AssociatedPerson>)handle.Target;
 
-                __target__.Add(((Aspose.Email.PersonalInfo.AssociatedPerson)I.ToObjInstance(arg_0)));
+                __target__.Add(((Aspose.Email.PersonalInfo.AssociatedPerson)Marshaler.ToObjInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<Aspose.Email.PersonalInfo.AssociatedPerson> __target__ = (ICollection<Aspose.Email.PersonalInfo.AssociatedPerson>)handle.Target;
                 // The before and after Count decide the result, not the bool returned by Remove.
                 int count = __target__.Count;
-                __target__.Remove(((Aspose.Email.PersonalInfo.AssociatedPerson)I.ToObjInstance(arg_0)));
+                __target__.Remove(((Aspose.Email.PersonalInfo.AssociatedPerson)Marshaler.ToObjInstance(arg_0)));
                 return __target__.Count < count ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -199,7 +199,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ICollection<Aspose.Email.PersonalInfo.AssociatedPerson> __target__ = (ICollection<Aspose.Email.PersonalInfo.AssociatedPerson>)handle.Target;
-                return __target__.Contains((Aspose.Email.PersonalInfo.AssociatedPerson)I.ToObjInstance(arg_0)) ? 1 : 0;
+                return __target__.Contains((Aspose.Email.PersonalInfo.AssociatedPerson)Marshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -222,7 +222,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IEnumerable<Aspose.Email.PersonalInfo.AssociatedPerson> __target__ = (IEnumerable<Aspose.Email.PersonalInfo.AssociatedPerson>)handle.Target;
 
-                Aspose.Email.PersonalInfo.AssociatedPerson val = (Aspose.Email.PersonalInfo.AssociatedPerson)I.ToObjInstance(arg_0);
+                Aspose.Email.PersonalInfo.AssociatedPerson val = (Aspose.Email.PersonalInfo.AssociatedPerson)Marshaler.ToObjInstance(arg_0);
                 int result = 0;
                 foreach (Aspose.Email.PersonalInfo.AssociatedPerson it in __target__)
                     if (EqualityComparer<Aspose.Email.PersonalInfo.AssociatedPerson>.Default.Equals(it, val))

@@ -165,20 +165,20 @@ try{
 var it =GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.ICollection<Aspose.Email.Mapi.MapiProperty>;
 if(it != null) { *argOut_1 = GenericMarshaler.FromObjInstance(it).ToPointer(); return 1; }
 return 0;
-}catch(PyInterruptContextException) { return -1; } catch(Exception pmm) { ExchangeHost.ReportException(pmm); return -1; }
+}catch(PyInterruptContextException) { return -1; } catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 }
 public static unsafe System.Int32 btp_IsAssignable(VariantArg* arg_0)
 {
 try{
 // Exceptions are reported to the host and return -1.
 return (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.ICollection<Aspose.Email.Mapi.MapiProperty> != null) ? 1 : 0;
-}catch(PyInterruptContextException) { return -1; } catch(Exception pia) { ExchangeHost.ReportException(pia); return -1; }
+}catch(PyInterruptContextException) { return -1; } catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 }
 public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
 {
 try{
 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.ICollection<Aspose.Email.Mapi.MapiProperty>)).ToPointer(); return 1;
-} catch(PyInterruptContextException) { return 0; } catch(Exception svu) { ExchangeHost.ReportException(svu); return 0; }
+} catch(PyInterruptContextException) { return 0; } catch(Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 }
 }
 }

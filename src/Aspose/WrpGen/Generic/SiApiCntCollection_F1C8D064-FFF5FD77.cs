@@ -9,7 +9,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Runtime.Versioning;
 using System.Diagnostics.CodeAnalysis;
 
-using Plugin = Aspose.WrpGen.Interop.ExchangeHost;
+using Exchange = Aspose.WrpGen.Interop.ExchangeHost;
 
 
 using instanceGetter = System.Action<nint, nint, nint>;
@@ -43,7 +43,7 @@ namespace Aspose.WrpGen.Generic
 /// <summary>
 /// Host-facing sequence operations over a pinned ICollection of InstantMessengerAddress. Each entry
 /// point receives a GCHandle pointer to the collection. Int results use -1 for failure, and every
-/// other exception is passed to Plugin.ReportException before returning.
+/// other exception is passed to Exchange.ReportException before returning.
 /// </summary>
 public static class SiApiCntCollection_F1C8D064
 {
@@ -68,7 +68,7 @@ public static class SiApiCntCollection_F1C8D064
         {
             // Other exceptions are reported to the host, and -1 tells the host to look for that
             // report.
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -92,7 +92,7 @@ public static class SiApiCntCollection_F1C8D064
         {
             // Add has no result, so a failure is visible to the host only through the reported
             // exception.
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
         }
     }
 
@@ -124,7 +124,7 @@ public static class SiApiCntCollection_F1C8D064
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -144,7 +144,7 @@ public static class SiApiCntCollection_F1C8D064
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
         }
     }
 
@@ -248,7 +248,7 @@ public static class SiApiCntCollection_F1C8D064
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
         finally
@@ -278,7 +278,7 @@ public static class SiApiCntCollection_F1C8D064
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
         }
     }
 
@@ -303,7 +303,7 @@ public static class SiApiCntCollection_F1C8D064
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -339,7 +339,7 @@ public static class SiApiCntCollection_F1C8D064
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -373,7 +373,7 @@ public static class SiApiCntCollection_F60E919C
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -395,7 +395,7 @@ public static class SiApiCntCollection_F60E919C
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
         }
     }
 
@@ -425,7 +425,7 @@ public static class SiApiCntCollection_F60E919C
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -445,7 +445,7 @@ public static class SiApiCntCollection_F60E919C
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
         }
     }
 
@@ -541,7 +541,7 @@ public static class SiApiCntCollection_F60E919C
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
         finally
@@ -569,7 +569,7 @@ public static class SiApiCntCollection_F60E919C
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
         }
     }
 
@@ -593,7 +593,7 @@ public static class SiApiCntCollection_F60E919C
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -625,7 +625,7 @@ public static class SiApiCntCollection_F60E919C
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -659,7 +659,7 @@ public static class SiApiCntCollection_FFF5FD77
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -681,7 +681,7 @@ public static class SiApiCntCollection_FFF5FD77
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
         }
     }
 
@@ -712,7 +712,7 @@ public static class SiApiCntCollection_FFF5FD77
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -732,7 +732,7 @@ public static class SiApiCntCollection_FFF5FD77
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
         }
     }
 
@@ -826,7 +826,7 @@ public static class SiApiCntCollection_FFF5FD77
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
         finally
@@ -853,7 +853,7 @@ public static class SiApiCntCollection_FFF5FD77
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
         }
     }
 
@@ -877,7 +877,7 @@ public static class SiApiCntCollection_FFF5FD77
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }
@@ -909,7 +909,7 @@ public static class SiApiCntCollection_FFF5FD77
         }
         catch (Exception ex)
         {
-            Plugin.ReportException(ex);
+            Exchange.ReportException(ex);
             return -1;
         }
     }

@@ -23,8 +23,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 if (index < 0 || index >= list.Count)
                     return CntApiResult.IndexError;
@@ -51,8 +51,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
@@ -71,8 +71,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 if (index < 0 || index >= list.Count)
                     return CntApiResult.IndexError;
@@ -100,8 +100,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 ImapMessageInfo vobj_0 = (ImapMessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 list[index] = vobj_0;
@@ -119,8 +119,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 // A negative index counts from the end and is clamped to 0, and an index past the
                 // end is clamped to Count. For example, with Count 3, -5 becomes 0 and 10 becomes
@@ -151,8 +151,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 if (index < 0 || index >= list.Count)
                     return CntApiResult.IndexError;
@@ -175,8 +175,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 // An empty list gets its own result code, kept separate from an index error, so
                 // the host can report each case with a different message.
@@ -240,8 +240,8 @@ namespace Aspose.WrpGen.Generic
             IEnumerator<ImapMessageInfo> inumator = null;
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
                 object obj;
                 // A Kind of 0 carries the source object directly; any other kind wraps it, and the
                 // list is reached through Target.
@@ -308,8 +308,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 InplaceRepeat(list, value);
             }
@@ -407,8 +407,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 // After each removal the later items have already shifted down by one, so a
                 // positive step advances the index by step-1, while a negative step moves to lower
@@ -433,8 +433,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 ReverseFromSrc(list);
             }
@@ -451,8 +451,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 // The two sorters are created once as static instances and shared across calls;
                 // only the reverse flag decides which one is used.
@@ -474,8 +474,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 if (start < 0)
                 {
@@ -524,8 +524,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle vphandle = GCHandle.FromIntPtr(listPtr);
-                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)vphandle.Target;
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ImapMessageInfo> list = (IList<ImapMessageInfo>)handle.Target;
 
                 ImapMessageInfo vobj_0 = (ImapMessageInfo)GenericMarshaler.ToObjInstance(iarg_0);
                 int vcount = 0;

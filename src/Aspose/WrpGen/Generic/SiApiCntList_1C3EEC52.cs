@@ -185,9 +185,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 // The item is read before RemoveAt so it can still be returned after the list
                 // shrinks.
-                var pr0e = list[index];
+                var item = list[index];
                 list.RemoveAt(index);
-                *oarg_0 = GenericMarshaler.FromObjInstance(pr0e);
+                *oarg_0 = GenericMarshaler.FromObjInstance(item);
                 return 0;
             }
             catch (PyInterruptContextException)

@@ -19,14 +19,14 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> o_0_0 = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
+                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> list = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
                 // The bounds check keeps an out-of-range index as result code 2 rather than
                 // letting the indexer throw and turning it into code 3.
-                if (index < 0 || index >= o_0_0.Count)
+                if (index < 0 || index >= list.Count)
                 {
                     return 2;
                 }
-                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(o_0_0[index]);
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(list[index]);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -71,12 +71,12 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> o_0_0 = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
-                if (index < 0 || index >= o_0_0.Count)
+                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> list = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
+                if (index < 0 || index >= list.Count)
                 {
                     return 2;
                 }
-                o_0_0[index] = (Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
+                list[index] = (Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -120,23 +120,23 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> o_0_0 = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
+                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> list = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
                 // Insert follows Python list.insert. A negative index counts from the end, and
                 // anything still out of range is clamped to 0 or Count rather than rejected.
                 // Example: Count 3 and index -1 inserts at 2, and index 10 appends.
                 if (index < 0)
                 {
-                    index += o_0_0.Count;
+                    index += list.Count;
                 }
                 if (index < 0)
                 {
                     index = 0;
                 }
-                if (index > o_0_0.Count)
+                if (index > list.Count)
                 {
-                    index = o_0_0.Count;
+                    index = list.Count;
                 }
-                o_0_0.Insert(index, (Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
+                list.Insert(index, (Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
                 return;
             }
             catch (PyInterruptContextException)
@@ -156,12 +156,12 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> o_0_0 = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
-                if (index < 0 || index >= o_0_0.Count)
+                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> list = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
+                if (index < 0 || index >= list.Count)
                 {
                     return 2;
                 }
-                o_0_0.RemoveAt(index);
+                list.RemoveAt(index);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -181,10 +181,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> o_0_0 = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
+                System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> list = (System.Collections.Generic.IList<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>)handle.Target;
                 // Popping from an empty list returns 1, which is distinct from 2 for an index out
                 // of range and 3 for an exception.
-                if (o_0_0.Count == 0)
+                if (list.Count == 0)
                 {
                     return 1;
                 }
@@ -192,21 +192,21 @@ namespace Aspose.WrpGen.Generic
                 // so -1 on a list of 4 pops index 3.
                 if (hasIndex == 0)
                 {
-                    index = o_0_0.Count - 1;
+                    index = list.Count - 1;
                 }
                 if (index < 0)
                 {
-                    index += o_0_0.Count;
+                    index += list.Count;
                 }
-                if (index < 0 || index >= o_0_0.Count)
+                if (index < 0 || index >= list.Count)
                 {
                     return 2;
                 }
                 // The item is read before removal so it can still be handed back after RemoveAt
                 // shifts the list.
-                Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity o_3_2 = o_0_0[index];
-                o_0_0.RemoveAt(index);
-                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(o_3_2);
+                Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity item = list[index];
+                list.RemoveAt(index);
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(item);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -269,7 +269,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 // An enumerable source has its enumerator taken. Otherwise the source is accepted
                 // if it is already an enumerator.
-                if (src is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> o_227_12) o_desc = o_227_12.GetEnumerator();
+                if (src is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> enumerable) o_desc = enumerable.GetEnumerator();
                 else o_desc = src as IEnumerator<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>;
                 if (o_desc == null)
                 {
@@ -340,7 +340,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     src = new System.Collections.Generic.List<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity>(list);
                 }
-                if (src is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> o_119_12) o_desc = o_119_12.GetEnumerator();
+                if (src is System.Collections.Generic.IEnumerable<Aspose.Email.Mapi.Msg.MessageObjectAttachmentEntity> enumerable) o_desc = enumerable.GetEnumerator();
                 // A source that is not an enumerable of this item type is reported as 0
                 // without changing the list.
                 if (o_desc == null) return 0;

@@ -255,10 +255,10 @@ namespace Aspose.WrpGen.Generic
                     InplaceRepeat(list, 2);
                     return 1;
                 }
-                global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender> gice = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender>;
+                global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender> enumerable = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender>;
                 // A bare enumerator is also accepted as a source, and it is disposed in the
                 // finally block just like one obtained from an enumerable.
-                enumer = gice != null ? gice.GetEnumerator() : src as global::System.Collections.Generic.IEnumerator<global::Aspose.Email.Tools.Logging.IAppender>;
+                enumer = enumerable != null ? enumerable.GetEnumerator() : src as global::System.Collections.Generic.IEnumerator<global::Aspose.Email.Tools.Logging.IAppender>;
                 if (enumer == null)
                     return 0;
                 while (enumer.MoveNext())
@@ -339,8 +339,8 @@ namespace Aspose.WrpGen.Generic
                     src = new global::System.Collections.Generic.List<global::Aspose.Email.Tools.Logging.IAppender>(list);
                 }
 
-                global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender> gice = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender>;
-                enumer = gice != null ? gice.GetEnumerator() : null;
+                global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender> enumerable = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Tools.Logging.IAppender>;
+                enumer = enumerable != null ? enumerable.GetEnumerator() : null;
                 if (enumer == null)
                     return 0;
                 // Each target index is start + i*step. For example, start 1, step 2 and length 3

@@ -241,10 +241,10 @@ namespace Aspose.WrpGen.Generic
                     InplaceRepeat(list, 2);
                     return 1;
                 }
-                global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask> gice = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask>;
+                global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask> enumerable = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask>;
                 // Accepts either an enumerable or a bare enumerator; whichever is obtained is
                 // disposed in the finally block.
-                enumer = gice != null ? gice.GetEnumerator() : src as global::System.Collections.Generic.IEnumerator<global::Aspose.Email.Mapi.MapiTask>;
+                enumer = enumerable != null ? enumerable.GetEnumerator() : src as global::System.Collections.Generic.IEnumerator<global::Aspose.Email.Mapi.MapiTask>;
                 if (enumer == null)
                     return 0;
                 while (enumer.MoveNext())
@@ -322,8 +322,8 @@ namespace Aspose.WrpGen.Generic
                     src = new global::System.Collections.Generic.List<global::Aspose.Email.Mapi.MapiTask>(list);
                 }
 
-                global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask> gice = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask>;
-                enumer = gice != null ? gice.GetEnumerator() : null;
+                global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask> enumerable = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Email.Mapi.MapiTask>;
+                enumer = enumerable != null ? enumerable.GetEnumerator() : null;
                 if (enumer == null)
                     return 0;
                 for (int i = 0, j = start; i < length; i++)

@@ -349,9 +349,9 @@ namespace Aspose.WrpGen.Generic
                     // IEnumerator of this element type, and -1 after an exception.
                     return 1;
                 }
-                if (src is IEnumerable<Aspose.Email.Clients.Graph.CalendarInfo> dyElementateValue)
+                if (src is IEnumerable<Aspose.Email.Clients.Graph.CalendarInfo> enumerable)
                 {
-                    iterator = dyElementateValue.GetEnumerator();
+                    iterator = enumerable.GetEnumerator();
                 }
                 else
                 {
@@ -456,9 +456,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     src = new List<Aspose.Email.Clients.Graph.CalendarInfo>(dstList);
                 }
-                if (src is IEnumerable<Aspose.Email.Clients.Graph.CalendarInfo> dyElementateValue)
+                if (src is IEnumerable<Aspose.Email.Clients.Graph.CalendarInfo> enumerable)
                 {
-                    iterator = dyElementateValue.GetEnumerator();
+                    iterator = enumerable.GetEnumerator();
                 }
                 else
                 {

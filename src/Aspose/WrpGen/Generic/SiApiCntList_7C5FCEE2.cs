@@ -349,9 +349,9 @@ namespace Aspose.WrpGen.Generic
                     // IEnumerator of this element type, and -1 after an exception.
                     return 1;
                 }
-                if (src is IEnumerable<Aspose.Email.Mapi.MapiTask> dyElementateValue)
+                if (src is IEnumerable<Aspose.Email.Mapi.MapiTask> enumerable)
                 {
-                    iterator = dyElementateValue.GetEnumerator();
+                    iterator = enumerable.GetEnumerator();
                 }
                 else
                 {
@@ -456,9 +456,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     src = new List<Aspose.Email.Mapi.MapiTask>(dstList);
                 }
-                if (src is IEnumerable<Aspose.Email.Mapi.MapiTask> dyElementateValue)
+                if (src is IEnumerable<Aspose.Email.Mapi.MapiTask> enumerable)
                 {
-                    iterator = dyElementateValue.GetEnumerator();
+                    iterator = enumerable.GetEnumerator();
                 }
                 else
                 {

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ExportToPy = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
@@ -31,7 +31,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0 || index >= list.Count)
                     return 2;
 
-                *argOut_0 = ExportToPy.FromObjInstance(list[index]).ToPointer();
+                *argOut_0 = Marshaler.FromObjInstance(list[index]).ToPointer();
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -58,7 +58,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiAttachment>)handle.Target;
-                return ExportToPy.FromObjInstance(list[index]);
+                return Marshaler.FromObjInstance(list[index]);
             }
             catch (PyInterruptContextException)
             {
@@ -82,7 +82,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0 || index >= list.Count)
                     return 2;
 
-                var arg_0_ = (MapiAttachment)ExportToPy.ToObjInstance(arg_0);
+                var arg_0_ = (MapiAttachment)Marshaler.ToObjInstance(arg_0);
                 list[index] = arg_0_;
                 return 0;
             }
@@ -109,7 +109,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiAttachment>)handle.Target;
 
-                var arg_0_ = (MapiAttachment)ExportToPy.ToObjInstance(arg_0);
+                var arg_0_ = (MapiAttachment)Marshaler.ToObjInstance(arg_0);
                 list[index] = arg_0_;
             }
             catch (PyInterruptContextException)
@@ -144,7 +144,7 @@ namespace Aspose.WrpGen.Generic
                     index = list.Count;
                 }
 
-                var arg_0_ = (MapiAttachment)ExportToPy.ToObjInstance(arg_0);
+                var arg_0_ = (MapiAttachment)Marshaler.ToObjInstance(arg_0);
                 list.Insert(index, arg_0_);
             }
             catch (PyInterruptContextException)
@@ -217,7 +217,7 @@ namespace Aspose.WrpGen.Generic
                 // different element into this slot.
                 var result_0 = list[index];
                 list.RemoveAt(index);
-                *argOut_0 = ExportToPy.FromObjInstance(result_0).ToPointer();
+                *argOut_0 = Marshaler.FromObjInstance(result_0).ToPointer();
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -536,7 +536,7 @@ namespace Aspose.WrpGen.Generic
                 if (end > list.Count)
                     end = list.Count;
 
-                var refObj = (MapiAttachment)ExportToPy.ToObjInstance(arg_0);
+                var refObj = (MapiAttachment)Marshaler.ToObjInstance(arg_0);
 
                 // When the range covers the whole list, the search goes through the list's own
                 // IndexOf.
@@ -574,7 +574,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiAttachment>)handle.Target;
 
-                var refObj = (MapiAttachment)ExportToPy.ToObjInstance(arg_0);
+                var refObj = (MapiAttachment)Marshaler.ToObjInstance(arg_0);
                 var count = 0;
 
                 // Counting uses default equality for the element type, and -1 always means an

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ExportToPy = Aspose.WrpGen.Interop.GenericMarshaler;
+using Marshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
@@ -30,7 +30,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0 || index >= list.Count)
                     return 2;
 
-                *argOut_0 = ExportToPy.FromObjInstance(list[index]).ToPointer();
+                *argOut_0 = Marshaler.FromObjInstance(list[index]).ToPointer();
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -55,7 +55,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiRecipient>)handle.Target;
-                return ExportToPy.FromObjInstance(list[index]);
+                return Marshaler.FromObjInstance(list[index]);
             }
             catch (PyInterruptContextException)
             {
@@ -79,7 +79,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0 || index >= list.Count)
                     return 2;
 
-                var arg_0_ = (MapiRecipient)ExportToPy.ToObjInstance(arg_0);
+                var arg_0_ = (MapiRecipient)Marshaler.ToObjInstance(arg_0);
                 list[index] = arg_0_;
                 return 0;
             }
@@ -102,7 +102,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiRecipient>)handle.Target;
 
-                var arg_0_ = (MapiRecipient)ExportToPy.ToObjInstance(arg_0);
+                var arg_0_ = (MapiRecipient)Marshaler.ToObjInstance(arg_0);
                 list[index] = arg_0_;
             }
             catch (PyInterruptContextException)
@@ -136,7 +136,7 @@ namespace Aspose.WrpGen.Generic
                     index = list.Count;
                 }
 
-                var arg_0_ = (MapiRecipient)ExportToPy.ToObjInstance(arg_0);
+                var arg_0_ = (MapiRecipient)Marshaler.ToObjInstance(arg_0);
                 list.Insert(index, arg_0_);
             }
             catch (PyInterruptContextException)
@@ -209,7 +209,7 @@ namespace Aspose.WrpGen.Generic
                 // this slot.
                 var result_0 = list[index];
                 list.RemoveAt(index);
-                *argOut_0 = ExportToPy.FromObjInstance(result_0).ToPointer();
+                *argOut_0 = Marshaler.FromObjInstance(result_0).ToPointer();
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -507,7 +507,7 @@ namespace Aspose.WrpGen.Generic
                 if (end > list.Count)
                     end = list.Count;
 
-                var refObj = (MapiRecipient)ExportToPy.ToObjInstance(arg_0);
+                var refObj = (MapiRecipient)Marshaler.ToObjInstance(arg_0);
 
                 if (start == 0 && end == list.Count)
                 {
@@ -542,7 +542,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<MapiRecipient>)handle.Target;
 
-                var refObj = (MapiRecipient)ExportToPy.ToObjInstance(arg_0);
+                var refObj = (MapiRecipient)Marshaler.ToObjInstance(arg_0);
                 var count = 0;
 
                 for (var i = 0; i < list.Count; i++)

@@ -44,8 +44,8 @@ namespace Aspose.WrpGen.Generic
 			// returned.
 			try
 			{
-				var gsl = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
-				return GenericMarshaler.FromObjInstance(gsl[index]);
+				var list = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
+				return GenericMarshaler.FromObjInstance(list[index]);
 			}
 			catch(PyInterruptContextException)
 			{
@@ -91,8 +91,8 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var gsl = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
-				gsl[index]=(Aspose.Email.PersonalInfo.InstantMessengerAddress)GenericMarshaler.ToObjInstance(iarg_0);
+				var list = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
+				list[index]=(Aspose.Email.PersonalInfo.InstantMessengerAddress)GenericMarshaler.ToObjInstance(iarg_0);
 			}
 			catch(PyInterruptContextException)
 			{
@@ -110,18 +110,18 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var gsl = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
+				var list = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
 				// Insert clamps instead of failing, as Python does. With 4 items, -10 becomes 0
 				// and 99 becomes 4.
 				if (index < 0)
 				{ 
-					index += gsl.Count;
+					index += list.Count;
 				}
 				if (index < 0)
 					index = 0;
-				if (index > gsl.Count)
-					index = gsl.Count;
-				gsl.Insert(index, (Aspose.Email.PersonalInfo.InstantMessengerAddress)GenericMarshaler.ToObjInstance(iarg_0));
+				if (index > list.Count)
+					index = list.Count;
+				list.Insert(index, (Aspose.Email.PersonalInfo.InstantMessengerAddress)GenericMarshaler.ToObjInstance(iarg_0));
 			}
 			catch(PyInterruptContextException)
 			{
@@ -410,8 +410,8 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var gsl = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
-				ReverseFromSrc(gsl);
+				var list = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
+				ReverseFromSrc(list);
 			}
 			catch(PyInterruptContextException)
 			{
@@ -433,15 +433,15 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var gsl = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
+				var list = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
 				// Only the value 1 selects descending order; any other value sorts ascending.
 				if(reverse == 1)
 				{
-					btp_mHiToLoSort.Sort(gsl);
+					btp_mHiToLoSort.Sort(list);
 				}
 				else
 				{
-					btp_mLoToHiSort.Sort(gsl);
+					btp_mLoToHiSort.Sort(list);
 				}
 			}
 			catch(PyInterruptContextException)
@@ -461,39 +461,39 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-				var gsl = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)gch.Target);
+				var list = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)gch.Target);
 				// Start is only clamped from below. A start at or past the end gives an empty
 				// search range and returns -1.
 				if (start < 0)
 				{ 
-					start += gsl.Count;
+					start += list.Count;
 					if (start < 0)
 						start = 0;
 				}
 				if(hasEnd == 0)
 				{
-					end = gsl.Count;
+					end = list.Count;
 				}
 				if (end < 0)
 				{ 
 					// A negative end is shifted by Count, so for a list of 5 an end of -1 becomes 4.
-					end += gsl.Count;
+					end += list.Count;
 				}
-				if (end > gsl.Count)
-					end = gsl.Count;
+				if (end > list.Count)
+					end = list.Count;
 				
 
 				var obj = (Aspose.Email.PersonalInfo.InstantMessengerAddress)GenericMarshaler.ToObjInstance(iarg_0);
 				// When the range is the whole list, the search goes through the list's own
 				// IndexOf; otherwise it compares with the default equality comparer.
-				if(start == 0 && end == gsl.Count)
+				if(start == 0 && end == list.Count)
 				{
-					return (Int32)gsl.IndexOf(obj);
+					return (Int32)list.IndexOf(obj);
 				}
 
 				for(Int32 i = start; i < end; ++i)
 				{
-					if(System.Collections.Generic.EqualityComparer<Aspose.Email.PersonalInfo.InstantMessengerAddress>.Default.Equals(gsl[i], obj))
+					if(System.Collections.Generic.EqualityComparer<Aspose.Email.PersonalInfo.InstantMessengerAddress>.Default.Equals(list[i], obj))
 					{
 						return i;
 					}
@@ -519,14 +519,14 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var gsl = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
+				var list = ((System.Collections.Generic.IList<Aspose.Email.PersonalInfo.InstantMessengerAddress>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
 				var obj = (Aspose.Email.PersonalInfo.InstantMessengerAddress)GenericMarshaler.ToObjInstance(iarg_0);
 
 				// The result is never negative on success, so -1 signals an error to the host.
 				Int32 count = 0;	
-				for(Int32 i = 0; i < gsl.Count; ++i)
+				for(Int32 i = 0; i < list.Count; ++i)
 				{
-					if(System.Collections.Generic.EqualityComparer<Aspose.Email.PersonalInfo.InstantMessengerAddress>.Default.Equals(gsl[i], obj))
+					if(System.Collections.Generic.EqualityComparer<Aspose.Email.PersonalInfo.InstantMessengerAddress>.Default.Equals(list[i], obj))
 					{
 						++count;
 					}
