@@ -19,7 +19,7 @@ namespace Aspose.WrpGen.Generic
         bool r;
         if (pi.MoveNext())
         {
-          IPv i = GenericMarshaler.FromObjInstance(pi.Current);
+          IntPtr i = GenericMarshaler.FromObjInstance(pi.Current);
           *argOut_0 = i.ToPointer();
           r = false;
         }
@@ -42,7 +42,7 @@ namespace Aspose.WrpGen.Generic
         object pi = GenericMarshaler.ToVarInstance(arg_0);
         if (pi == null)
         {
-          IPv i = GenericMarshaler.FromObjInstance(pi);
+          IntPtr i = GenericMarshaler.FromObjInstance(pi);
           *argOut_1 = i.ToPointer();
           return 1;
         }
@@ -50,7 +50,7 @@ namespace Aspose.WrpGen.Generic
         IEnumerator<ItemNamespace::VCardDeliveryAddress> pr = pi as IEnumerator<ItemNamespace::VCardDeliveryAddress>;
         if (pr != null)
         {
-          IPv i = GenericMarshaler.FromObjInstance(pr);
+          IntPtr i = GenericMarshaler.FromObjInstance(pr);
           *argOut_1 = i.ToPointer();
           return 1;
         }
@@ -72,7 +72,7 @@ namespace Aspose.WrpGen.Generic
         IEnumerator<ItemNamespace::VCardDeliveryAddress> pr = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<ItemNamespace::VCardDeliveryAddress>;
         if (pr != null)
         {
-          IPv i = GenericMarshaler.FromObjInstance(pr);
+          IntPtr i = GenericMarshaler.FromObjInstance(pr);
           *argOut_1 = i.ToPointer();
           return 1;
         }
@@ -109,7 +109,7 @@ namespace Aspose.WrpGen.Generic
       try
       {
         Type pr = typeof(IEnumerator<ItemNamespace::VCardDeliveryAddress>);
-        IPv i = GenericMarshaler.FromObjInstance(pr);
+        IntPtr i = GenericMarshaler.FromObjInstance(pr);
         *argOut_0 = i.ToPointer();
         return 1;
       }
