@@ -1589,8 +1589,7 @@ namespace GarvaLin.WrpNs_Email
         try
         {
         MailMessage a0_0x = (MailMessage)GM.ToObjInstance(arg_self);
-        Bl a0_1x = a0_0x.IsBodyHtml;
-        return a0_1x;
+        return a0_0x.IsBodyHtml;
         }
         catch (PyInterruptContextException)
         {
@@ -1626,8 +1625,7 @@ namespace GarvaLin.WrpNs_Email
         try
         {
         MailMessage a0_0x = (MailMessage)GM.ToObjInstance(arg_self);
-        Bl a0_1x = a0_0x.IsSigned;
-        return a0_1x;
+        return a0_0x.IsSigned;
         }
         catch (PyInterruptContextException)
         {
@@ -1646,8 +1644,7 @@ namespace GarvaLin.WrpNs_Email
         try
         {
         MailMessage a0_0x = (MailMessage)GM.ToObjInstance(arg_self);
-        Bl a0_1x = a0_0x.IsEncrypted;
-        return a0_1x;
+        return a0_0x.IsEncrypted;
         }
         catch (PyInterruptContextException)
         {
@@ -1666,8 +1663,7 @@ namespace GarvaLin.WrpNs_Email
         try
         {
         MailMessage a0_0x = (MailMessage)GM.ToObjInstance(arg_self);
-        Bl a0_1x = a0_0x.IsReadOnly;
-        return a0_1x;
+        return a0_0x.IsReadOnly;
         }
         catch (PyInterruptContextException)
         {
@@ -1706,8 +1702,7 @@ namespace GarvaLin.WrpNs_Email
         try
         {
         MailMessage a0_0x = (MailMessage)GM.ToObjInstance(arg_self);
-        Bl a0_1x = a0_0x.IsDraft;
-        return a0_1x;
+        return a0_0x.IsDraft;
         }
         catch (PyInterruptContextException)
         {
@@ -1819,8 +1814,7 @@ namespace GarvaLin.WrpNs_Email
         try
         {
         MailMessage a0_0x = (MailMessage)GM.ToObjInstance(arg_self);
-        Bl a0_1x = a0_0x.OriginalIsTnef;
-        return a0_1x;
+        return a0_0x.OriginalIsTnef;
         }
         catch (PyInterruptContextException)
         {

@@ -19,8 +19,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : CTOR
       try
       {
-        var resInstPack = N_Marshaler.FromNotNullInstance(new global::Aspose.Email.MailMessageCollection());
-        return resInstPack;
+        return N_Marshaler.FromNotNullInstance(new global::Aspose.Email.MailMessageCollection());
       }
       catch (PyInterruptContextException)
       {

@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.EmlFormat);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.EmlFormat);
       }
       catch (PyInterruptContextException)
       {
@@ -40,8 +39,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.EmlxFormat);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.EmlxFormat);
       }
       catch (PyInterruptContextException)
       {
@@ -57,8 +55,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.MHtmlFormat);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.MHtmlFormat);
       }
       catch (PyInterruptContextException)
       {
@@ -74,8 +71,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.OutlookMessageFormat);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.OutlookMessageFormat);
       }
       catch (PyInterruptContextException)
       {
@@ -91,8 +87,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.OutlookMessageFormatUnicode);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.OutlookMessageFormatUnicode);
       }
       catch (PyInterruptContextException)
       {
@@ -108,8 +103,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.OutlookTemplateFormat);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.OutlookTemplateFormat);
       }
       catch (PyInterruptContextException)
       {
@@ -125,8 +119,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.HtmlFormat);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MailMessageSaveType.HtmlFormat);
       }
       catch (PyInterruptContextException)
       {

@@ -22,8 +22,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Tnef);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Tnef);
       }
       catch (PyInterruptContextException)
       {
@@ -39,8 +38,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Html);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Html);
       }
       catch (PyInterruptContextException)
       {
@@ -56,8 +54,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Eml);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Eml);
       }
       catch (PyInterruptContextException)
       {
@@ -73,8 +70,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Emlx);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Emlx);
       }
       catch (PyInterruptContextException)
       {
@@ -90,8 +86,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Mht);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Mht);
       }
       catch (PyInterruptContextException)
       {
@@ -107,8 +102,7 @@ namespace GarvaLin.WrpNs_Email
     { //INTEROP : GETTER
       try
       {
-        var resInstPack = N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Msg);
-        return resInstPack;
+        return N_Marshaler.FromObjInstance(global::Aspose.Email.MessageFormat.Msg);
       }
       catch (PyInterruptContextException)
       {

@@ -20,8 +20,7 @@ namespace GarvaLin.WrpNs_Email
 				String retVal = Aspose.Email.BuildVersionInfo.AssemblyVersion;
 				// The string is returned as a new host object; if the conversion fails, the
 				// interrupt path returns a zero pointer.
-				IntPtr argRes = GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
-				return argRes;
+				return GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -32,8 +31,7 @@ namespace GarvaLin.WrpNs_Email
 			try
 			{
 				String retVal = Aspose.Email.BuildVersionInfo.FileVersion;
-				IntPtr argRes = GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
-				return argRes;
+				return GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -44,8 +42,7 @@ namespace GarvaLin.WrpNs_Email
 			try
 			{
 				String retVal = Aspose.Email.BuildVersionInfo.Product;
-				IntPtr argRes = GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
-				return argRes;
+				return GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -55,8 +52,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				Int32 retVal = Aspose.Email.BuildVersionInfo.ProductMajor;
-				return retVal;
+				return Aspose.Email.BuildVersionInfo.ProductMajor;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -66,8 +62,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				Int32 retVal = Aspose.Email.BuildVersionInfo.ProductMinor;
-				return retVal;
+				return Aspose.Email.BuildVersionInfo.ProductMinor;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -102,8 +97,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				// Hard-coded and not read from the library, so these numbers must be kept in step
 				// with Aspose.Email's AttachmentPermissionType by hand.
-				Int32 retVal = 0;
-				return retVal;
+				return 0;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -113,8 +107,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				Int32 retVal = 1;
-				return retVal;
+				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -124,8 +117,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				Int32 retVal = 2;
-				return retVal;
+				return 2;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -135,8 +127,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				Int32 retVal = 3;
-				return retVal;
+				return 3;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -146,8 +137,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				Int32 retVal = 4;
-				return retVal;
+				return 4;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -157,8 +147,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				Int32 retVal = 5;
-				return retVal;
+				return 5;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -168,8 +157,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				Int32 retVal = 6;
-				return retVal;
+				return 6;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -187,8 +175,7 @@ namespace GarvaLin.WrpNs_Email
 			try
 			{
 				Aspose.Email.AsposeInvalidOperationException retVal = new Aspose.Email.AsposeInvalidOperationException();
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -200,8 +187,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				String cs_arg0 = GenericMarshaler.ToString(arg_0);
 				Aspose.Email.AsposeInvalidOperationException retVal = new Aspose.Email.AsposeInvalidOperationException(cs_arg0);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -214,8 +200,7 @@ namespace GarvaLin.WrpNs_Email
 				String cs_arg0 = GenericMarshaler.ToString(arg_0);
 				String cs_arg1 = GenericMarshaler.ToString(arg_1);
 				Aspose.Email.AsposeInvalidOperationException retVal = new Aspose.Email.AsposeInvalidOperationException(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -230,8 +215,7 @@ namespace GarvaLin.WrpNs_Email
 				// returns that array to the host as a variant.
 				Object[] cs_arg1 = Aspose.WrpGen.Generic.SiApiArray_F372CE9B.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt);
 				Aspose.Email.AsposeInvalidOperationException retVal = new Aspose.Email.AsposeInvalidOperationException(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -247,8 +231,7 @@ namespace GarvaLin.WrpNs_Email
 				Object[] retVal = cs_self.ErrorDetails;
 				// The array is boxed to Object so VariantMarshaler picks the host type from the
 				// runtime value.
-				IntPtr argRes = Aspose.WrpGen.Interop.VariantMarshaler.FromVariant((Object)retVal, PyExceptionOrigin.PyInterrupt);
-				return argRes;
+				return Aspose.WrpGen.Interop.VariantMarshaler.FromVariant((Object)retVal, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -265,8 +248,7 @@ namespace GarvaLin.WrpNs_Email
 			try
 			{
 				Aspose.Email.AsposeNotSupportedException retVal = new Aspose.Email.AsposeNotSupportedException();
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -278,8 +260,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				String cs_arg0 = GenericMarshaler.ToString(arg_0);
 				Aspose.Email.AsposeNotSupportedException retVal = new Aspose.Email.AsposeNotSupportedException(cs_arg0);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -292,8 +273,7 @@ namespace GarvaLin.WrpNs_Email
 				String cs_arg0 = GenericMarshaler.ToString(arg_0);
 				String cs_arg1 = GenericMarshaler.ToString(arg_1);
 				Aspose.Email.AsposeNotSupportedException retVal = new Aspose.Email.AsposeNotSupportedException(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -306,8 +286,7 @@ namespace GarvaLin.WrpNs_Email
 				String cs_arg0 = GenericMarshaler.ToString(arg_0);
 				Object[] cs_arg1 = Aspose.WrpGen.Generic.SiApiArray_F372CE9B.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt);
 				Aspose.Email.AsposeNotSupportedException retVal = new Aspose.Email.AsposeNotSupportedException(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -319,8 +298,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				Aspose.Email.AsposeNotSupportedException cs_self = (Aspose.Email.AsposeNotSupportedException)GenericMarshaler.ToObjInstance(arg_self);
 				Object[] retVal = cs_self.ErrorDetails;
-				IntPtr argRes = Aspose.WrpGen.Interop.VariantMarshaler.FromVariant((Object)retVal, PyExceptionOrigin.PyInterrupt);
-				return argRes;
+				return Aspose.WrpGen.Interop.VariantMarshaler.FromVariant((Object)retVal, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -343,8 +321,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				String cs_arg0 = GenericMarshaler.ToString(arg_0);
 				Aspose.Email.Attachment retVal = new Aspose.Email.Attachment(cs_arg0);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -357,8 +334,7 @@ namespace GarvaLin.WrpNs_Email
 				String cs_arg0 = GenericMarshaler.ToString(arg_0);
 				String cs_arg1 = GenericMarshaler.ToString(arg_1);
 				Aspose.Email.Attachment retVal = new Aspose.Email.Attachment(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -373,8 +349,7 @@ namespace GarvaLin.WrpNs_Email
 				// general catch reports it to the host and returns a zero handle.
 				Aspose.Email.Mime.ContentType cs_arg1 = (Aspose.Email.Mime.ContentType)GenericMarshaler.ToObjInstance(arg_1);
 				Aspose.Email.Attachment retVal = new Aspose.Email.Attachment(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -390,8 +365,7 @@ namespace GarvaLin.WrpNs_Email
 				Stream cs_arg0 = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null);
 				String cs_arg1 = GenericMarshaler.ToString(arg_1);
 				Aspose.Email.Attachment retVal = new Aspose.Email.Attachment(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -405,8 +379,7 @@ namespace GarvaLin.WrpNs_Email
 				String cs_arg1 = GenericMarshaler.ToString(arg_1);
 				String cs_arg2 = GenericMarshaler.ToString(arg_2);
 				Aspose.Email.Attachment retVal = new Aspose.Email.Attachment(cs_arg0, cs_arg1, cs_arg2);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -419,8 +392,7 @@ namespace GarvaLin.WrpNs_Email
 				Stream cs_arg0 = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null);
 				Aspose.Email.Mime.ContentType cs_arg1 = (Aspose.Email.Mime.ContentType)GenericMarshaler.ToObjInstance(arg_1);
 				Aspose.Email.Attachment retVal = new Aspose.Email.Attachment(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -436,8 +408,7 @@ namespace GarvaLin.WrpNs_Email
 				String cs_arg0 = GenericMarshaler.ToString(arg_0);
 				String cs_arg1 = GenericMarshaler.ToString(arg_1);
 				Aspose.Email.Attachment retVal = Aspose.Email.Attachment.CreateAttachmentFromString(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -454,8 +425,7 @@ namespace GarvaLin.WrpNs_Email
 				Encoding cs_arg2 = StrCodeWrapper.ToEncoding(arg_2);
 				String cs_arg3 = GenericMarshaler.ToString(arg_3);
 				Aspose.Email.Attachment retVal = Aspose.Email.Attachment.CreateAttachmentFromString(cs_arg0, cs_arg1, cs_arg2, cs_arg3);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -468,8 +438,7 @@ namespace GarvaLin.WrpNs_Email
 				String cs_arg0 = GenericMarshaler.ToString(arg_0);
 				Aspose.Email.Mime.ContentType cs_arg1 = (Aspose.Email.Mime.ContentType)GenericMarshaler.ToObjInstance(arg_1);
 				Aspose.Email.Attachment retVal = Aspose.Email.Attachment.CreateAttachmentFromString(cs_arg0, cs_arg1);
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -485,8 +454,7 @@ namespace GarvaLin.WrpNs_Email
 			try
 			{
 				Aspose.Email.Attachment cs_self = (Aspose.Email.Attachment)GenericMarshaler.ToObjInstance(arg_self);
-				Boolean retVal = cs_self.IsEmbeddedMessage;
-				return retVal;
+				return cs_self.IsEmbeddedMessage;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Boolean); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Boolean); }
@@ -498,8 +466,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				Aspose.Email.Attachment cs_self = (Aspose.Email.Attachment)GenericMarshaler.ToObjInstance(arg_self);
 				String retVal = cs_self.Name;
-				IntPtr argRes = GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
-				return argRes;
+				return GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -523,8 +490,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				Aspose.Email.Attachment cs_self = (Aspose.Email.Attachment)GenericMarshaler.ToObjInstance(arg_self);
 				Encoding retVal = cs_self.NameEncoding;
-				IntPtr argRes = StrCodeWrapper.FromEncoding(retVal, PyExceptionOrigin.PyInterrupt);
-				return argRes;
+				return StrCodeWrapper.FromEncoding(retVal, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -550,8 +516,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				Aspose.Email.Attachment cs_self = (Aspose.Email.Attachment)GenericMarshaler.ToObjInstance(arg_self);
 				Aspose.Email.Mime.ContentDisposition retVal = cs_self.ContentDisposition;
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -566,8 +531,7 @@ namespace GarvaLin.WrpNs_Email
 			try
 			{
 				Aspose.Email.Attachment cs_self = (Aspose.Email.Attachment)GenericMarshaler.ToObjInstance(arg_self);
-				Boolean retVal = cs_self.IsUri;
-				return retVal;
+				return cs_self.IsUri;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Boolean); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Boolean); }
@@ -579,8 +543,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				Aspose.Email.Attachment cs_self = (Aspose.Email.Attachment)GenericMarshaler.ToObjInstance(arg_self);
 				Encoding retVal = cs_self.PreferredTextEncoding;
-				IntPtr argRes = StrCodeWrapper.FromEncoding(retVal, PyExceptionOrigin.PyInterrupt);
-				return argRes;
+				return StrCodeWrapper.FromEncoding(retVal, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -693,8 +656,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				Aspose.Email.AttachmentBase cs_self = (Aspose.Email.AttachmentBase)GenericMarshaler.ToObjInstance(arg_self);
 				String retVal = cs_self.ContentId;
-				IntPtr argRes = GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
-				return argRes;
+				return GenericMarshaler.FromString(retVal, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -722,8 +684,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				Aspose.Email.AttachmentBase cs_self = (Aspose.Email.AttachmentBase)GenericMarshaler.ToObjInstance(arg_self);
 				Object retVal = cs_self.Headers;
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -735,8 +696,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				Aspose.Email.AttachmentBase cs_self = (Aspose.Email.AttachmentBase)GenericMarshaler.ToObjInstance(arg_self);
 				Aspose.Email.Mime.ContentType retVal = cs_self.ContentType;
-				IntPtr argRes = GenericMarshaler.FromObjInstance(retVal);
-				return argRes;
+				return GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(IntPtr); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(IntPtr); }
@@ -762,8 +722,7 @@ namespace GarvaLin.WrpNs_Email
 				Aspose.Email.Mime.TransferEncoding retVal = cs_self.TransferEncoding;
 				// The enum travels as its underlying integer, so the host must use the same
 				// numbering as Aspose.Email.Mime.TransferEncoding.
-				Int32 argRes = (Int32)retVal;
-				return argRes;
+				return (Int32)retVal;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -821,8 +780,7 @@ namespace GarvaLin.WrpNs_Email
 			{
 				// Literal value, kept in step with the library enum by hand, like the permission
 				// constants.
-				Int32 retVal = 0;
-				return retVal;
+				return 0;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }
@@ -832,8 +790,7 @@ namespace GarvaLin.WrpNs_Email
 		{
 			try
 			{
-				Int32 retVal = 1;
-				return retVal;
+				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(Int32); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(Int32); }

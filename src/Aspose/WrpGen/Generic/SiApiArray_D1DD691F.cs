@@ -26,8 +26,7 @@ namespace Aspose.WrpGen.Generic
       {
         GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
         ExtendedCalendar[] list = (ExtendedCalendar[])listHandle.Target;
-        var res = list.Length;
-        return res;
+        return list.Length;
       }
       catch (PyInterruptContextException)
       {

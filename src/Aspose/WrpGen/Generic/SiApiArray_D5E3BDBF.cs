@@ -25,8 +25,7 @@ namespace Aspose.WrpGen.Generic
       {
         GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
         ImapQuotaRoot[] list = (ImapQuotaRoot[])listHandle.Target;
-        var res = list.Length;
-        return res;
+        return list.Length;
       }
       catch (PyInterruptContextException)
       {

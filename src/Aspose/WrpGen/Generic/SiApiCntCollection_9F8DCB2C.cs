@@ -20,8 +20,7 @@ public static class SiApiCntCollection_9F8DCB2C {
     public static int SqLength(IntPtr listPtr) {
         try {
             var obj1 = GCHandle.FromIntPtr(listPtr);
-            var result = (((SiApiCntCollection_9F8DCB2C_T)obj1.Target)).Count;
-            return result;
+            return (((SiApiCntCollection_9F8DCB2C_T)obj1.Target)).Count;
         } catch (PyInterruptContextException) {
             // An interrupt from the host is not reported again, and the caller only sees -1.
             return -1;
@@ -167,8 +166,7 @@ public static class SiApiCntCollection_9F8DCB2C {
         try {
             var obj1 = GCHandle.FromIntPtr(listPtr);
             bool obj2 = (((SiApiCntCollection_9F8DCB2C_T)obj1.Target)).Contains(GenericMarshaler.ToDateTime(arg_0));
-            var result = obj2 ? 1 : 0;
-            return result;
+            return obj2 ? 1 : 0;
         } catch (PyInterruptContextException) {
             return -1;
         } catch (Exception ex) {

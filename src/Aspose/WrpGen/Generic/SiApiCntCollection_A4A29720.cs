@@ -20,8 +20,7 @@ public static class SiApiCntCollection_A4A29720 {
     public static int SqLength(IntPtr listPtr) {
         try {
             var obj1 = GCHandle.FromIntPtr(listPtr);
-            var result = (((SiApiCntCollection_A4A29720_T)obj1.Target)).Count;
-            return result;
+            return (((SiApiCntCollection_A4A29720_T)obj1.Target)).Count;
         } catch (PyInterruptContextException) {
             // An interrupt from the host is not reported again here, and the caller only sees -1.
             return -1;
@@ -169,8 +168,7 @@ public static class SiApiCntCollection_A4A29720 {
         try {
             var obj1 = GCHandle.FromIntPtr(listPtr);
             bool obj2 = (((SiApiCntCollection_A4A29720_T)obj1.Target)).Contains(arg_0);
-            var result = obj2 ? 1 : 0;
-            return result;
+            return obj2 ? 1 : 0;
         } catch (PyInterruptContextException) {
             return -1;
         } catch (Exception ex) {

@@ -21,8 +21,7 @@ public static class SiApiCntCollection_A6A83014 {
     public static int SqLength(IntPtr listPtr) {
         try {
             var obj1 = GCHandle.FromIntPtr(listPtr);
-            var result = (((SiApiCntCollection_A6A83014_T)obj1.Target)).Count;
-            return result;
+            return (((SiApiCntCollection_A6A83014_T)obj1.Target)).Count;
         } catch (PyInterruptContextException) {
             // An interrupt from the host is not reported again, and the caller only sees -1.
             return -1;
@@ -168,8 +167,7 @@ public static class SiApiCntCollection_A6A83014 {
         try {
             var obj1 = GCHandle.FromIntPtr(listPtr);
             bool obj2 = (((SiApiCntCollection_A6A83014_T)obj1.Target)).Contains((Aspose.Email.Calendar.ReminderAttendee)GenericMarshaler.ToObjInstance(arg_0));
-            var result = obj2 ? 1 : 0;
-            return result;
+            return obj2 ? 1 : 0;
         } catch (PyInterruptContextException) {
             return -1;
         } catch (Exception ex) {

@@ -47,8 +47,7 @@ namespace Aspose.WrpGen.Generic {
 
       try {
         var listHandle = GCHandle.FromIntPtr(listPtr);
-        var result = GenericMarshaler.FromString(((IList<string>)listHandle.Target!)[index], PyExceptionOrigin.PyInterrupt);
-        return result;
+        return GenericMarshaler.FromString(((IList<string>)listHandle.Target!)[index], PyExceptionOrigin.PyInterrupt);
       }
       catch (PyInterruptContextException) {
         return 0;

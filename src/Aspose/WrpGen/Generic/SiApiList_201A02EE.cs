@@ -24,8 +24,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var _list_ = (GCHandle)listPtr;
-                var result = ((System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor>)_list_.Target).Count;
-                return result;
+                return ((System.Collections.Generic.List<Aspose.Email.Mapi.PropertyDescriptor>)_list_.Target).Count;
             }
             catch (PyInterruptContextException)
             {

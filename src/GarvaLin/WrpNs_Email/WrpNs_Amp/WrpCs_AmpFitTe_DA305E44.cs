@@ -38,8 +38,7 @@ public static unsafe class WrpCs_AmpFitTe_DA305E44
             // The string result goes through FromString with the interrupt origin. A failure
             // during that conversion is therefore tagged like a host interrupt, and the catch
             // below handles it that way.
-            IntPtr res = GenericMarshaler.FromString(((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).ToAmpHtml(), PyExceptionOrigin.PyInterrupt);
-            return res;
+            return GenericMarshaler.FromString(((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).ToAmpHtml(), PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException) { return IntPtr.Zero; }
         catch (Exception exc) { ExchangeHost.ReportException(exc); return IntPtr.Zero; }
@@ -50,8 +49,7 @@ public static unsafe class WrpCs_AmpFitTe_DA305E44
     {
         try
         {
-            IntPtr res = GenericMarshaler.FromString(((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).ToHtml(), PyExceptionOrigin.PyInterrupt);
-            return res;
+            return GenericMarshaler.FromString(((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).ToHtml(), PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException) { return IntPtr.Zero; }
         catch (Exception exc) { ExchangeHost.ReportException(exc); return IntPtr.Zero; }
@@ -86,8 +84,7 @@ public static unsafe class WrpCs_AmpFitTe_DA305E44
         {
             // The int getter returns 0 on failure. The host can tell a real 0 from an error only
             // by the exception that was reported.
-            System.Int32 res = ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).MinFontSize;
-            return res;
+            return ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).MinFontSize;
         }
         catch (PyInterruptContextException) { return default; }
         catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }
@@ -112,8 +109,7 @@ public static unsafe class WrpCs_AmpFitTe_DA305E44
     {
         try
         {
-            System.Int32 res = ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).MaxFontSize;
-            return res;
+            return ((Aspose.Email.Amp.AmpFitText)GenericMarshaler.ToObjInstance(arg_self)).MaxFontSize;
         }
         catch (PyInterruptContextException) { return default; }
         catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }

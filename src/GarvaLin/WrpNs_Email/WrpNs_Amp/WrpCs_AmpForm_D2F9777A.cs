@@ -34,8 +34,7 @@ public static unsafe class WrpCs_AmpForm_D2F9777A
     {
         try
         {
-            IntPtr res = GenericMarshaler.FromString(((Aspose.Email.Amp.AmpForm)GenericMarshaler.ToObjInstance(arg_self)).ToAmpHtml(), PyExceptionOrigin.PyInterrupt);
-            return res;
+            return GenericMarshaler.FromString(((Aspose.Email.Amp.AmpForm)GenericMarshaler.ToObjInstance(arg_self)).ToAmpHtml(), PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException) { return IntPtr.Zero; }
         catch (Exception exc) { ExchangeHost.ReportException(exc); return IntPtr.Zero; }
@@ -46,8 +45,7 @@ public static unsafe class WrpCs_AmpForm_D2F9777A
     {
         try
         {
-            IntPtr res = GenericMarshaler.FromString(((Aspose.Email.Amp.AmpForm)GenericMarshaler.ToObjInstance(arg_self)).ToHtml(), PyExceptionOrigin.PyInterrupt);
-            return res;
+            return GenericMarshaler.FromString(((Aspose.Email.Amp.AmpForm)GenericMarshaler.ToObjInstance(arg_self)).ToHtml(), PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException) { return IntPtr.Zero; }
         catch (Exception exc) { ExchangeHost.ReportException(exc); return IntPtr.Zero; }

@@ -35,8 +35,7 @@ public static unsafe class WrpCs_AmpImage_4B61A1AE
         {
             // Rendering exceptions from the library are reported and give a zero handle instead of
             // a string.
-            IntPtr res = GenericMarshaler.FromString(((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).ToAmpHtml(), PyExceptionOrigin.PyInterrupt);
-            return res;
+            return GenericMarshaler.FromString(((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).ToAmpHtml(), PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException) { return IntPtr.Zero; }
         catch (Exception exc) { ExchangeHost.ReportException(exc); return IntPtr.Zero; }
@@ -47,8 +46,7 @@ public static unsafe class WrpCs_AmpImage_4B61A1AE
     {
         try
         {
-            IntPtr res = GenericMarshaler.FromString(((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).ToHtml(), PyExceptionOrigin.PyInterrupt);
-            return res;
+            return GenericMarshaler.FromString(((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).ToHtml(), PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException) { return IntPtr.Zero; }
         catch (Exception exc) { ExchangeHost.ReportException(exc); return IntPtr.Zero; }
@@ -109,8 +107,7 @@ public static unsafe class WrpCs_AmpImage_4B61A1AE
         // sees the same as an invalid image, apart from the reported exception.
         try
         {
-            System.Boolean res = ((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).IsValid;
-            return res;
+            return ((Aspose.Email.Amp.AmpImage)GenericMarshaler.ToObjInstance(arg_self)).IsValid;
         }
         catch (PyInterruptContextException) { return default; }
         catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }

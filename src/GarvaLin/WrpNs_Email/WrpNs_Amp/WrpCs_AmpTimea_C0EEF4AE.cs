@@ -132,8 +132,7 @@ public static class WrpCs_AmpTimea_C0EEF4AE
     public static int get_Cutoff( IntPtr arg_self)
     {
         try { 
-            var retVal = ((AmpTimeago)GenericMarshaler.ToObjInstance( arg_self )).Cutoff;
-            return retVal;
+            return ((AmpTimeago)GenericMarshaler.ToObjInstance( arg_self )).Cutoff;
         } 
         catch( PyInterruptContextException )
         { return 0; }

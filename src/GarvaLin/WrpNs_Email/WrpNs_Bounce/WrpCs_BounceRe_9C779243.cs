@@ -20,8 +20,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
             try
             {
                 BounceResult r = new BounceResult();
-                nint handle = GenericMarshaler.FromNotNullInstance(r);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(r);
             }
             catch (PyInterruptContextException)
             {
@@ -44,8 +43,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
             {
                 BounceResult bounceResult = (BounceResult)GenericMarshaler.ToObjInstance(self);
                 bool v = bounceResult.IsBounced;
-                int oV = Convert.ToInt32(v);
-                return oV;
+                return Convert.ToInt32(v);
             }
             catch (PyInterruptContextException)
             {
@@ -158,8 +156,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Bounce
             {
                 BounceResult bounceResult = (BounceResult)GenericMarshaler.ToObjInstance(self);
                 var v = bounceResult.OriginalMessage;
-                nint gen_v = GenericMarshaler.FromObjInstance(v);
-                return gen_v;
+                return GenericMarshaler.FromObjInstance(v);
             }
             catch (PyInterruptContextException)
             {

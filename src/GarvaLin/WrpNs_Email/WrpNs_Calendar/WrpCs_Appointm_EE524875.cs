@@ -343,8 +343,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
         {
             try
             {
-                var retVal = ((Aspose.Email.Calendar.AppointmentFormattingOptions)GenericMarshaler.ToObjInstance(arg_self)).IsTextFormat;
-                return retVal;
+                return ((Aspose.Email.Calendar.AppointmentFormattingOptions)GenericMarshaler.ToObjInstance(arg_self)).IsTextFormat;
             }
             catch (PyInterruptContextException)
             {

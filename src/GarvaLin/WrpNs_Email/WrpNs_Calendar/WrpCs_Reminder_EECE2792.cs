@@ -17,8 +17,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
             {   // [ 0 ] Main body
                 var inst_0 = new ReminderDuration(new TimeSpan(arg_0));
                 // Gen val
-                var ret = GenericMarshaler.FromNotNullInstance(inst_0);
-                return ret;
+                return GenericMarshaler.FromNotNullInstance(inst_0);
             }
             catch (PyInterruptContextException)
             {

@@ -16,8 +16,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
             {   // [ 0 ] Main body
                 var inst_0 = new ReminderTrigger(GenericMarshaler.ToDateTime(arg_0));
                 // Gen val
-                var ret = GenericMarshaler.FromNotNullInstance(inst_0);
-                return ret;
+                return GenericMarshaler.FromNotNullInstance(inst_0);
             }
             catch (PyInterruptContextException)
             {
@@ -42,8 +41,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
                 ReminderDuration arg_0_2 = (ReminderDuration)GenericMarshaler.ToObjInstance(arg_0);
                 var inst_0 = new ReminderTrigger(arg_0_2, (ReminderRelated)arg_1);
                 // Gen val
-                var ret = GenericMarshaler.FromNotNullInstance(inst_0);
-                return ret;
+                return GenericMarshaler.FromNotNullInstance(inst_0);
             }
             catch (PyInterruptContextException)
             {

@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar
             {   // [ 0 ] Main body
                 var inst_0 = new TaskCollection();
                 // Gen val
-                var ret = GenericMarshaler.FromNotNullInstance(inst_0);
-                return ret;
+                return GenericMarshaler.FromNotNullInstance(inst_0);
             }
             catch (PyInterruptContextException)
             {

@@ -22,8 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 // The port comes from Python as a 32-bit int unchanged; any range check is left to
                 // the constructor, whose exception is reported and yields 0.
                 Aspose.Email.Clients.HttpProxy __T4 = new Aspose.Email.Clients.HttpProxy(__T9, iarg_1);
-                IntPtr __T7 = GenericMarshaler.FromNotNullInstance(__T4);
-                return __T7;
+                return GenericMarshaler.FromNotNullInstance(__T4);
             }
             catch (PyInterruptContextException ex)
             {
@@ -50,8 +49,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 // The two extra strings go to the constructor in the order the host passes them,
                 // after host and port.
                 Aspose.Email.Clients.HttpProxy __T7 = new Aspose.Email.Clients.HttpProxy(__T10, iarg_1, __T12, __T14);
-                IntPtr __T8 = GenericMarshaler.FromNotNullInstance(__T7);
-                return __T8;
+                return GenericMarshaler.FromNotNullInstance(__T7);
             }
             catch (PyInterruptContextException ex)
             {
@@ -135,8 +133,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 System.Uri __T5 = __tmpT13.GetProxy(__T29);
                 // The interrupt origin lets a conversion failure surface as an interrupt that the
                 // catch below turns into a zero handle.
-                IntPtr __T6 = StrCodeWrapper.FromUri(__T5, PyExceptionOrigin.PyInterrupt);
-                return __T6;
+                return StrCodeWrapper.FromUri(__T5, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -161,8 +158,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 __tmpT14 = (Aspose.Email.Clients.HttpProxy)GenericMarshaler.ToObjInstance(self);
                 // The flags travel as one byte, so this narrowing assumes the enum's values fit in
                 // 0..255.
-                System.Byte __T30 = (System.Byte)__tmpT14.SupportedAuthenticationMethods;
-                return __T30;
+                return (System.Byte)__tmpT14.SupportedAuthenticationMethods;
             }
             catch (PyInterruptContextException ex)
             {

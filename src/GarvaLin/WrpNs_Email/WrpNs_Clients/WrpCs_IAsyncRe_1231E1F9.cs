@@ -73,8 +73,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 System.Object __T26 = __tmpT12.AsyncState;
                 // AsyncState may be any object or null, so it is marshalled as a variant rather
                 // than a typed handle.
-                IntPtr __T27 = VariantMarshaler.FromVariant(__T26, PyExceptionOrigin.PyInterrupt);
-                return __T27;
+                return VariantMarshaler.FromVariant(__T26, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {

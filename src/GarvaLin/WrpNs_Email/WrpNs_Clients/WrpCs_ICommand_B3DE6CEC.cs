@@ -22,8 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 // The Task is handed back unawaited; completion and any failure in it are seen
                 // only when the host awaits it, not by the catch blocks here.
                 System.Threading.Tasks.Task<System.Object> __T3 = __tmpT10.Execute();
-                IntPtr __T4 = GenericMarshaler.FromObjInstance(__T3);
-                return __T4;
+                return GenericMarshaler.FromObjInstance(__T3);
             }
             catch (PyInterruptContextException ex)
             {

@@ -22,8 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
                 __tmpT10 = (Aspose.Email.Clients.IConnection)GenericMarshaler.ToObjInstance(self);
                 // A real id of 0 cannot be told from a failed read without checking for a reported
                 // error.
-                System.Int32 __T3 = __tmpT10.ConnectionId;
-                return __T3;
+                return __tmpT10.ConnectionId;
             }
             catch (PyInterruptContextException ex)
             {

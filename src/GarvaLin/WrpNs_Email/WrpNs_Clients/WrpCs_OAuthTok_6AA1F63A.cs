@@ -53,8 +53,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static int get_TokenType(nint arg_self) {
             try {
                 var argCsSelf = (global::Aspose.Email.Clients.OAuthToken)GenericMarshaler.ToObjInstance(arg_self);
-                var result__gen = argCsSelf.TokenType;
-                return result__gen;
+                return argCsSelf.TokenType;
             } catch (PyInterruptContextException) { return 0;} catch (Exception exc__gen) { ExchangeHost.ReportException(exc__gen); return 0; }
         }
         public static nint get_Token(nint arg_self) {
@@ -82,8 +81,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static bool get_Expired(nint arg_self) {
             try {
                 var argCsSelf = (global::Aspose.Email.Clients.OAuthToken)GenericMarshaler.ToObjInstance(arg_self);
-                var result__gen = argCsSelf.Expired;
-                return result__gen;
+                return argCsSelf.Expired;
             } catch (PyInterruptContextException) { return false;} catch (Exception exc__gen) { ExchangeHost.ReportException(exc__gen); return false; }
         }
         #endregion impl OAuthToken

@@ -67,8 +67,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static int get_PageOffset(nint arg_self) {
             try {
                 var argCsSelf = (global::Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self);
-                var result__gen = argCsSelf.PageOffset;
-                return result__gen;
+                return argCsSelf.PageOffset;
             } catch (PyInterruptContextException) { return 0;} catch (Exception exc__gen) { ExchangeHost.ReportException(exc__gen); return 0; }
         }
         /// <summary>
@@ -87,8 +86,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static int get_AbsoluteOffset(nint arg_self) {
             try {
                 var argCsSelf = (global::Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self);
-                var result__gen = argCsSelf.AbsoluteOffset;
-                return result__gen;
+                return argCsSelf.AbsoluteOffset;
             } catch (PyInterruptContextException) { return 0;} catch (Exception exc__gen) { ExchangeHost.ReportException(exc__gen); return 0; }
         }
         public static void set_AbsoluteOffset(nint arg_self, int arg_0) {
@@ -105,8 +103,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static bool get_LastPage(nint arg_self) {
             try {
                 var argCsSelf = (global::Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self);
-                var result__gen = argCsSelf.LastPage;
-                return result__gen;
+                return argCsSelf.LastPage;
             } catch (PyInterruptContextException) { return false;} catch (Exception exc__gen) { ExchangeHost.ReportException(exc__gen); return false; }
         }
         public static void set_LastPage(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
@@ -122,8 +119,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static int get_TotalCount(nint arg_self) {
             try {
                 var argCsSelf = (global::Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self);
-                var result__gen = argCsSelf.TotalCount;
-                return result__gen;
+                return argCsSelf.TotalCount;
             } catch (PyInterruptContextException) { return 0;} catch (Exception exc__gen) { ExchangeHost.ReportException(exc__gen); return 0; }
         }
         public static void set_TotalCount(nint arg_self, int arg_0) {
@@ -139,8 +135,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
         public static int get_ItemsPerPage(nint arg_self) {
             try {
                 var argCsSelf = (global::Aspose.Email.Clients.PageInfo)GenericMarshaler.ToObjInstance(arg_self);
-                var result__gen = argCsSelf.ItemsPerPage;
-                return result__gen;
+                return argCsSelf.ItemsPerPage;
             } catch (PyInterruptContextException) { return 0;} catch (Exception exc__gen) { ExchangeHost.ReportException(exc__gen); return 0; }
         }
         public static void set_ItemsPerPage(nint arg_self, int arg_0) {

@@ -158,8 +158,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static int get_Height(nint self) {
             try {
-                var ret_value = ((Aspose.Email.Mapi.MapiNote)GenericMarshaler.ToObjInstance(self)).Height;
-                return ret_value;
+                return ((Aspose.Email.Mapi.MapiNote)GenericMarshaler.ToObjInstance(self)).Height;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e_) {
@@ -181,8 +180,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static int get_XPosition(nint self) {
             try {
-                var ret_value = ((Aspose.Email.Mapi.MapiNote)GenericMarshaler.ToObjInstance(self)).XPosition;
-                return ret_value;
+                return ((Aspose.Email.Mapi.MapiNote)GenericMarshaler.ToObjInstance(self)).XPosition;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e_) {
@@ -204,8 +202,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static int get_YPosition(nint self) {
             try {
-                var ret_value = ((Aspose.Email.Mapi.MapiNote)GenericMarshaler.ToObjInstance(self)).YPosition;
-                return ret_value;
+                return ((Aspose.Email.Mapi.MapiNote)GenericMarshaler.ToObjInstance(self)).YPosition;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e_) {

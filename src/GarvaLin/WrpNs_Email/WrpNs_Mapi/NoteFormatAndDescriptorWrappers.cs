@@ -813,8 +813,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 // Both handles are cast to the base PropertyDescriptor, so the Equals overload
                 // taking that type is called. A self handle of the wrong type throws and is
                 // reported.
-                var rVal0 = ((PropertyDescriptor) (PidLidPropertyDescriptor) GenericMarshaler.ToObjInstance(arg_self)).Equals((PropertyDescriptor) GenericMarshaler.ToObjInstance(arg_0));
-                return rVal0;
+                return ((PropertyDescriptor) (PidLidPropertyDescriptor) GenericMarshaler.ToObjInstance(arg_self)).Equals((PropertyDescriptor) GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -833,8 +832,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var rVal0 = ((PidLidPropertyDescriptor) GenericMarshaler.ToObjInstance(arg_self)).LongId;
-                return rVal0;
+                return ((PidLidPropertyDescriptor) GenericMarshaler.ToObjInstance(arg_self)).LongId;
             }
             catch (PyInterruptContextException)
             {

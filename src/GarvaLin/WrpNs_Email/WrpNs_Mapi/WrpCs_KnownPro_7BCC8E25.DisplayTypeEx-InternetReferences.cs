@@ -21,8 +21,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // This method keeps no reference to the handle and never frees it. Whatever
                 // lifetime the handle has is set by GenericMarshaler and the caller, not here.
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DisplayTypeEx);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DisplayTypeEx);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -53,8 +52,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmailAddress);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EmailAddress);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -75,8 +73,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndDate);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndDate);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -97,8 +94,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EntryId);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EntryId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -119,8 +115,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExceptionEndTime);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExceptionEndTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -141,8 +136,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TagExceptionReplaceTime);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TagExceptionReplaceTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -163,8 +157,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExceptionStartTime);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExceptionStartTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -184,8 +177,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExchangeNTSecurityDescriptor);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExchangeNTSecurityDescriptor);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -205,8 +197,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExpiryNumber);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExpiryNumber);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -227,8 +218,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExpiryTime);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExpiryTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -248,8 +238,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExpiryUnits);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExpiryUnits);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -269,8 +258,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExtendedFolderFlags);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExtendedFolderFlags);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -291,8 +279,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExtendedRuleMessageActions);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExtendedRuleMessageActions);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -312,8 +299,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExtendedRuleMessageCondition);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExtendedRuleMessageCondition);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -334,8 +320,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExtendedRuleSizeLimit);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExtendedRuleSizeLimit);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -355,8 +340,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FaxNumberOfPages);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FaxNumberOfPages);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -377,8 +361,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlagCompleteTime);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlagCompleteTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -398,8 +381,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlagStatus);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlagStatus);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -420,8 +402,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlatUrlName);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlatUrlName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -441,8 +422,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FolderAssociatedContents);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FolderAssociatedContents);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -462,8 +442,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FolderId);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FolderId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -483,8 +462,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FolderFlags);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FolderFlags);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -504,8 +482,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FolderType);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FolderType);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -525,8 +502,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FollowupIcon);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FollowupIcon);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -546,8 +522,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyCountMonths);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyCountMonths);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -568,8 +543,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyEntryIds);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyEntryIds);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -589,8 +563,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyMessageEmailAddress);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyMessageEmailAddress);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -611,8 +584,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyPublishEnd);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyPublishEnd);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -633,8 +605,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyPublishStart);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyPublishStart);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -655,8 +626,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyRangeTimestamp);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyRangeTimestamp);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -676,8 +646,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FtpSite);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FtpSite);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -697,8 +666,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.GatewayNeedsToRefresh);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.GatewayNeedsToRefresh);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -718,8 +686,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Gender);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Gender);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -739,8 +706,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Generation);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Generation);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -760,8 +726,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.GivenName);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.GivenName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -781,8 +746,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.GovernmentIdNumber);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.GovernmentIdNumber);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -803,8 +767,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasAttachments);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasAttachments);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -824,8 +787,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasDeferredActionMessages);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasDeferredActionMessages);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -846,8 +808,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasNamedProperties);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasNamedProperties);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -868,8 +829,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasRules);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasRules);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -889,8 +849,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HierarchyChangeNumber);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HierarchyChangeNumber);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -911,8 +870,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HierRev);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HierRev);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -932,8 +890,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Hobbies);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Hobbies);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -954,8 +911,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Home2TelephoneNumber);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Home2TelephoneNumber);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -976,8 +932,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Home2TelephoneNumbers);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Home2TelephoneNumbers);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -998,8 +953,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressCity);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressCity);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1019,8 +973,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressCountry);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressCountry);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1041,8 +994,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressPostalCode);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressPostalCode);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1062,8 +1014,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressPostOfficeBox);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressPostOfficeBox);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1084,8 +1035,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressStateOrProvince);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressStateOrProvince);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1105,8 +1055,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressStreet);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressStreet);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1126,8 +1075,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeFaxNumber);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeFaxNumber);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1148,8 +1096,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeTelephoneNumber);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeTelephoneNumber);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1169,8 +1116,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TagHtml);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.TagHtml);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1191,8 +1137,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ICalendarEndTime);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ICalendarEndTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1213,8 +1158,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ICalendarReminderNextTime);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ICalendarReminderNextTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1234,8 +1178,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ICalendarStartTime);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ICalendarStartTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1255,8 +1198,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IconIndex);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IconIndex);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1276,8 +1218,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Importance);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Importance);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1298,8 +1239,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InConflict);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InConflict);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1320,8 +1260,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InitialDetailsPane);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InitialDetailsPane);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1341,8 +1280,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Initials);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Initials);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1362,8 +1300,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InReplyToId);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InReplyToId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1383,8 +1320,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InstanceKey);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InstanceKey);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1405,8 +1341,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InstanceNum);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InstanceNum);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1427,8 +1362,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InstID);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InstID);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1448,8 +1382,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetCodepage);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetCodepage);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1470,8 +1403,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetMailOverrideFormat);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetMailOverrideFormat);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1491,8 +1423,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetMessageId);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetMessageId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1513,8 +1444,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                System.IntPtr result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetReferences);
-                return result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetReferences);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

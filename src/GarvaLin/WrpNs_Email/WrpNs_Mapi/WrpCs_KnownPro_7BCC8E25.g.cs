@@ -9,8 +9,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2OriginalEntryId);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2OriginalEntryId);
             }
             catch (PyInterruptContextException)
             {
@@ -27,8 +26,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3AddressType);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3AddressType);
             }
             catch (PyInterruptContextException)
             {
@@ -45,8 +43,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3DisplayName);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3DisplayName);
             }
             catch (PyInterruptContextException)
             {
@@ -63,8 +60,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3EmailAddress);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3EmailAddress);
             }
             catch (PyInterruptContextException)
             {
@@ -81,8 +77,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3OriginalDisplayName);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3OriginalDisplayName);
             }
             catch (PyInterruptContextException)
             {
@@ -99,8 +94,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3OriginalEntryId);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3OriginalEntryId);
             }
             catch (PyInterruptContextException)
             {
@@ -117,8 +111,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndRecurrenceDate);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndRecurrenceDate);
             }
             catch (PyInterruptContextException)
             {
@@ -135,8 +128,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndRecurrenceTime);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndRecurrenceTime);
             }
             catch (PyInterruptContextException)
             {
@@ -153,8 +145,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExceptionReplaceTime);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExceptionReplaceTime);
             }
             catch (PyInterruptContextException)
             {
@@ -171,8 +162,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1AddressType);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1AddressType);
             }
             catch (PyInterruptContextException)
             {
@@ -189,8 +179,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1EmailAddress);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1EmailAddress);
             }
             catch (PyInterruptContextException)
             {
@@ -207,8 +196,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1OriginalDisplayName);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1OriginalDisplayName);
             }
             catch (PyInterruptContextException)
             {
@@ -225,8 +213,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1OriginalEntryId);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1OriginalEntryId);
             }
             catch (PyInterruptContextException)
             {
@@ -243,8 +230,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2AddressType);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2AddressType);
             }
             catch (PyInterruptContextException)
             {
@@ -261,8 +247,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2EmailAddress);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2EmailAddress);
             }
             catch (PyInterruptContextException)
             {
@@ -279,8 +264,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2OriginalDisplayName);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2OriginalDisplayName);
             }
             catch (PyInterruptContextException)
             {
@@ -297,8 +281,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2OriginalEntryId);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2OriginalEntryId);
             }
             catch (PyInterruptContextException)
             {
@@ -315,8 +298,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax3AddressType);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax3AddressType);
             }
             catch (PyInterruptContextException)
             {
@@ -333,8 +315,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax3EmailAddress);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax3EmailAddress);
             }
             catch (PyInterruptContextException)
             {
@@ -351,8 +332,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax3OriginalDisplayName);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax3OriginalDisplayName);
             }
             catch (PyInterruptContextException)
             {
@@ -369,8 +349,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax3OriginalEntryId);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax3OriginalEntryId);
             }
             catch (PyInterruptContextException)
             {
@@ -387,8 +366,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FExceptionalAttendees);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FExceptionalAttendees);
             }
             catch (PyInterruptContextException)
             {
@@ -405,8 +383,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FExceptionalBody);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FExceptionalBody);
             }
             catch (PyInterruptContextException)
             {
@@ -423,8 +400,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FileUnder);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FileUnder);
             }
             catch (PyInterruptContextException)
             {
@@ -441,8 +417,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FileUnderId);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FileUnderId);
             }
             catch (PyInterruptContextException)
             {
@@ -459,8 +434,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FileUnderList);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FileUnderList);
             }
             catch (PyInterruptContextException)
             {
@@ -477,8 +451,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FInvited);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FInvited);
             }
             catch (PyInterruptContextException)
             {
@@ -495,8 +468,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlagRequest);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlagRequest);
             }
             catch (PyInterruptContextException)
             {
@@ -513,8 +485,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlagString);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FlagString);
             }
             catch (PyInterruptContextException)
             {
@@ -531,8 +502,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ForwardInstance);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ForwardInstance);
             }
             catch (PyInterruptContextException)
             {
@@ -549,8 +519,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ForwardNotificationRecipients);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ForwardNotificationRecipients);
             }
             catch (PyInterruptContextException)
             {
@@ -567,8 +536,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FOthersAppointment);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FOthersAppointment);
             }
             catch (PyInterruptContextException)
             {
@@ -585,8 +553,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyLocation);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.FreeBusyLocation);
             }
             catch (PyInterruptContextException)
             {
@@ -603,8 +570,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.GlobalObjectId);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.GlobalObjectId);
             }
             catch (PyInterruptContextException)
             {
@@ -621,8 +587,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasPicture);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HasPicture);
             }
             catch (PyInterruptContextException)
             {
@@ -639,8 +604,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddress);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddress);
             }
             catch (PyInterruptContextException)
             {
@@ -657,8 +621,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressCountryCode);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.HomeAddressCountryCode);
             }
             catch (PyInterruptContextException)
             {
@@ -675,8 +638,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Html);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Html);
             }
             catch (PyInterruptContextException)
             {
@@ -693,8 +655,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ICalendarDayOfWeekMask);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ICalendarDayOfWeekMask);
             }
             catch (PyInterruptContextException)
             {
@@ -711,8 +672,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InboundICalStream);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InboundICalStream);
             }
             catch (PyInterruptContextException)
             {
@@ -729,8 +689,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InfoPathFormName);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InfoPathFormName);
             }
             catch (PyInterruptContextException)
             {
@@ -747,8 +706,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InstantMessagingAddress);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InstantMessagingAddress);
             }
             catch (PyInterruptContextException)
             {
@@ -765,8 +723,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IntendedBusyStatus);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IntendedBusyStatus);
             }
             catch (PyInterruptContextException)
             {
@@ -783,8 +740,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetAccountName);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetAccountName);
             }
             catch (PyInterruptContextException)
             {
@@ -801,8 +757,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetAccountStamp);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.InternetAccountStamp);
             }
             catch (PyInterruptContextException)
             {
@@ -819,8 +774,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IsContactLinked);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IsContactLinked);
             }
             catch (PyInterruptContextException)
             {
@@ -837,8 +791,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IsException);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IsException);
             }
             catch (PyInterruptContextException)
             {
@@ -855,8 +808,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IsRecurring);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IsRecurring);
             }
             catch (PyInterruptContextException)
             {
@@ -873,8 +825,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IsSilent);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.IsSilent);
             }
             catch (PyInterruptContextException)
             {
@@ -891,8 +842,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LinkedTaskItems);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LinkedTaskItems);
             }
             catch (PyInterruptContextException)
             {
@@ -909,8 +859,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Location);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Location);
             }
             catch (PyInterruptContextException)
             {
@@ -927,8 +876,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDocumentPosted);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDocumentPosted);
             }
             catch (PyInterruptContextException)
             {
@@ -945,8 +893,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDocumentPrinted);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDocumentPrinted);
             }
             catch (PyInterruptContextException)
             {
@@ -963,8 +910,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDocumentRouted);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDocumentRouted);
             }
             catch (PyInterruptContextException)
             {
@@ -981,8 +927,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDocumentSaved);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDocumentSaved);
             }
             catch (PyInterruptContextException)
             {
@@ -999,8 +944,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDuration);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogDuration);
             }
             catch (PyInterruptContextException)
             {
@@ -1017,8 +961,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogEnd);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogEnd);
             }
             catch (PyInterruptContextException)
             {
@@ -1035,8 +978,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogFlags);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogFlags);
             }
             catch (PyInterruptContextException)
             {
@@ -1053,8 +995,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogStart);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogStart);
             }
             catch (PyInterruptContextException)
             {
@@ -1071,8 +1012,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogType);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogType);
             }
             catch (PyInterruptContextException)
             {
@@ -1089,8 +1029,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogTypeDesc);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.LogTypeDesc);
             }
             catch (PyInterruptContextException)
             {
@@ -1107,8 +1046,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MeetingType);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MeetingType);
             }
             catch (PyInterruptContextException)
             {
@@ -1125,8 +1063,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MeetingWorkspaceUrl);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MeetingWorkspaceUrl);
             }
             catch (PyInterruptContextException)
             {
@@ -1143,8 +1080,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MonthInterval);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MonthInterval);
             }
             catch (PyInterruptContextException)
             {
@@ -1161,8 +1097,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MonthOfYear);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MonthOfYear);
             }
             catch (PyInterruptContextException)
             {
@@ -1179,8 +1114,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MonthOfYearMask);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.MonthOfYearMask);
             }
             catch (PyInterruptContextException)
             {
@@ -1197,8 +1131,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NetShowUrl);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NetShowUrl);
             }
             catch (PyInterruptContextException)
             {
@@ -1215,8 +1148,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NoEndDateFlag);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NoEndDateFlag);
             }
             catch (PyInterruptContextException)
             {
@@ -1233,8 +1165,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NonSendableBcc);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NonSendableBcc);
             }
             catch (PyInterruptContextException)
             {
@@ -1251,8 +1182,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NonSendableCc);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NonSendableCc);
             }
             catch (PyInterruptContextException)
             {
@@ -1269,8 +1199,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __ret__ = GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NonSendableTo);
-                return __ret__;
+                return GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.NonSendableTo);
             }
             catch (PyInterruptContextException)
             {

@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             {
                 // FromObjInstance turns the managed property object into the handle the host
                 // receives. Its result is returned as is, with no further checks.
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Classification);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Classification);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -44,8 +43,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClassificationDescription);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClassificationDescription);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -65,8 +63,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClassificationGuid);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClassificationGuid);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -86,8 +83,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClassificationKeep);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClassificationKeep);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -107,8 +103,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Classified);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Classified);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -128,8 +123,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CleanGlobalObjectId);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CleanGlobalObjectId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -148,8 +142,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClientIntent);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClientIntent);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -169,8 +162,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClipEnd);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClipEnd);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -189,8 +181,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClipStart);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ClipStart);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -209,8 +200,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CollaborateDoc);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CollaborateDoc);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -229,8 +219,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CommonEnd);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CommonEnd);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -250,8 +239,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CommonStart);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CommonStart);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -270,8 +258,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Companies);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Companies);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -291,8 +278,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConferencingCheck);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConferencingCheck);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -311,8 +297,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConferencingType);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConferencingType);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -331,8 +316,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactCharacterSet);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactCharacterSet);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -352,8 +336,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactItemData);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactItemData);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -373,8 +356,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkedGlobalAddressListEntryId);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkedGlobalAddressListEntryId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -393,8 +375,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkEntry);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkEntry);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -414,8 +395,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkGlobalAddressListLinkId);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkGlobalAddressListLinkId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -435,8 +415,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkGlobalAddressListLinkState);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkGlobalAddressListLinkState);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -456,8 +435,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkLinkRejectHistory);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkLinkRejectHistory);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -477,8 +455,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -497,8 +474,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkSearchKey);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkSearchKey);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -517,8 +493,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkSMTPAddressCache);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactLinkSMTPAddressCache);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -538,8 +513,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Contacts);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Contacts);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -559,8 +533,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactUserField1);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactUserField1);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -579,8 +552,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactUserField2);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactUserField2);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -599,8 +571,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactUserField3);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactUserField3);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -619,8 +590,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactUserField4);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ContactUserField4);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -640,8 +610,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionLastAppliedTime);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionLastAppliedTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -661,8 +630,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionMaxDeliveryTime);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionMaxDeliveryTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -681,8 +649,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionMoveFolderEid);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionMoveFolderEid);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -702,8 +669,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionMoveStoreEid);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionMoveStoreEid);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -723,8 +689,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionVersion);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationActionVersion);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -743,8 +708,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationProcessed);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ConversationProcessed);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -763,8 +727,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CurrentVersion);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CurrentVersion);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -783,8 +746,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CurrentVersionName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.CurrentVersionName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -803,8 +765,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DayInterval);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DayInterval);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -824,8 +785,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DayOfMonth);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DayOfMonth);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -844,8 +804,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DelegateMail);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DelegateMail);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -864,8 +823,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Department);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Department);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -884,8 +842,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Directory);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Directory);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -904,8 +861,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListChecksum);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListChecksum);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -925,8 +881,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListMembers);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListMembers);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -946,8 +901,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -966,8 +920,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListOneOffMembers);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListOneOffMembers);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -987,8 +940,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListStream);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.DistributionListStream);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1009,8 +961,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1AddressType);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1AddressType);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1029,8 +980,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1DisplayName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1DisplayName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1049,8 +999,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1EmailAddress);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1EmailAddress);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1069,8 +1018,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1OriginalDisplayName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1OriginalDisplayName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1089,8 +1037,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1OriginalEntryId);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email1OriginalEntryId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1110,8 +1057,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2AddressType);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2AddressType);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1130,8 +1076,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2DisplayName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2DisplayName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1150,8 +1095,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2EmailAddress);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2EmailAddress);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1170,8 +1114,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2OriginalDisplayName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2OriginalDisplayName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1190,8 +1133,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2OriginalEntryId);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email2OriginalEntryId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1211,8 +1153,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3AddressType);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3AddressType);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1231,8 +1172,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3DisplayName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3DisplayName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1251,8 +1191,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3EmailAddress);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3EmailAddress);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1271,8 +1210,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3OriginalDisplayName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3OriginalDisplayName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1291,8 +1229,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3OriginalEntryId);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Email3OriginalEntryId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1311,8 +1248,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndRecurrenceDate);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndRecurrenceDate);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1331,8 +1267,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndRecurrenceTime);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.EndRecurrenceTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1351,8 +1286,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExceptionReplaceTime);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.ExceptionReplaceTime);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1373,8 +1307,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1AddressType);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1AddressType);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1393,8 +1326,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1EmailAddress);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1EmailAddress);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1413,8 +1345,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1OriginalDisplayName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1OriginalDisplayName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1433,8 +1364,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1OriginalEntryId);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax1OriginalEntryId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1454,8 +1384,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2AddressType);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2AddressType);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1474,8 +1403,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2EmailAddress);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2EmailAddress);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1494,8 +1422,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2OriginalDisplayName);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2OriginalDisplayName);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1514,8 +1441,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var __result = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2OriginalEntryId);
-                return __result;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(Aspose.Email.Mapi.KnownPropertyList.Fax2OriginalEntryId);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -32,8 +32,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool get_Private(nint arg_self) {
             try {
-                bool res = ((Aspose.Email.Mapi.MapiContactOtherPropertySet)(GenericMarshaler.ToObjInstance(arg_self))).Private;
-                return res;
+                return ((Aspose.Email.Mapi.MapiContactOtherPropertySet)(GenericMarshaler.ToObjInstance(arg_self))).Private;
             }
             catch (PyInterruptContextException) {
                 // false is also what a real unset flag returns, so the host tells a failure from a
@@ -63,8 +62,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool get_Journal(nint arg_self) {
             try {
-                bool res = ((Aspose.Email.Mapi.MapiContactOtherPropertySet)(GenericMarshaler.ToObjInstance(arg_self))).Journal;
-                return res;
+                return ((Aspose.Email.Mapi.MapiContactOtherPropertySet)(GenericMarshaler.ToObjInstance(arg_self))).Journal;
             }
             catch (PyInterruptContextException) {
                 return false;

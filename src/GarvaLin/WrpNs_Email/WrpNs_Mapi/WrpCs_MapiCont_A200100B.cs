@@ -394,8 +394,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try
             {
                 var o = (Aspose.Email.Mapi.MapiContactNamePropertySet)GenericMarshaler.ToObjInstance(self);
-                var r = o.FileUnderID;
-                return r;
+                return o.FileUnderID;
             }
             catch (PyInterruptContextException)
             {

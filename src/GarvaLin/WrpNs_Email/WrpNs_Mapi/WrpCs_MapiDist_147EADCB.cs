@@ -127,8 +127,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
             try {
                 // PyInterrupt is given as the exception origin for string conversion, so a failure
                 // while building the host string surfaces as an interrupt caught just below.
-                var varRes_0 = GenericMarshaler.FromString(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).DisplayName, PyExceptionOrigin.PyInterrupt);
-                return varRes_0;
+                return GenericMarshaler.FromString(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).DisplayName, PyExceptionOrigin.PyInterrupt);
             } catch ( PyInterruptContextException) {
                 return 0;
             }catch ( System.Exception e) {
@@ -139,8 +138,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static nint get_EmailAddress(nint arg_self) {
             try {
-                var varRes_0 = GenericMarshaler.FromString(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EmailAddress, PyExceptionOrigin.PyInterrupt);
-                return varRes_0;
+                return GenericMarshaler.FromString(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EmailAddress, PyExceptionOrigin.PyInterrupt);
             } catch ( PyInterruptContextException) {
                 return 0;
             }catch ( System.Exception e) {
@@ -151,8 +149,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static nint get_AddressType(nint arg_self) {
             try {
-                var varRes_0 = GenericMarshaler.FromString(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).AddressType, PyExceptionOrigin.PyInterrupt);
-                return varRes_0;
+                return GenericMarshaler.FromString(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).AddressType, PyExceptionOrigin.PyInterrupt);
             } catch ( PyInterruptContextException) {
                 return 0;
             }catch ( System.Exception e) {
@@ -166,8 +163,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static nint get_EntryId(nint arg_self) {
             try {
-                var varRes_0 = GenericMarshaler.FromBytes(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EntryId);
-                return varRes_0;
+                return GenericMarshaler.FromBytes(((Mapi.MapiDistributionListMember)GenericMarshaler.ToObjInstance(arg_self)).EntryId);
             } catch ( PyInterruptContextException) {
                 return 0;
             }catch ( System.Exception e) {

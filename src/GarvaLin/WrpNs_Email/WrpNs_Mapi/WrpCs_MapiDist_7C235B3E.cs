@@ -91,8 +91,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
         public static nint ctor_000_MapiDistributionList() {
             try {
-                var varRes_0 = GenericMarshaler.FromNotNullInstance(new Mapi.MapiDistributionList());
-                return varRes_0;
+                return GenericMarshaler.FromNotNullInstance(new Mapi.MapiDistributionList());
             } catch ( PyInterruptContextException) {
                 return 0;
             }catch ( System.Exception e) {

@@ -103,8 +103,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
         /// </summary>
         public static nint ctor_000_MapiDistributionListMemberCollection() {
             try {
-                var varRes_0 = GenericMarshaler.FromNotNullInstance(new Mapi.MapiDistributionListMemberCollection());
-                return varRes_0;
+                return GenericMarshaler.FromNotNullInstance(new Mapi.MapiDistributionListMemberCollection());
             } catch ( PyInterruptContextException) {
                 return 0;
             }catch ( System.Exception e) {

@@ -172,8 +172,7 @@ public static class WrpCs_MapiName_74FD263D
 		try
 		{
 			var x0 = (SelfType)GenericMarshaler.ToObjInstance(self);
-			int rvo = x0.Kind;
-			return rvo;
+			return x0.Kind;
 		}
 		catch (PyInterruptContextException)
 		{

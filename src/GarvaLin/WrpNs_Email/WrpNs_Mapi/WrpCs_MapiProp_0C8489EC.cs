@@ -52,8 +52,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				string result = obj.TryGetPropertyString(arg_0, arg_1);
-				IntPtr result_c = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-				return result_c;
+				return GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -73,8 +72,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				string result = obj.TryGetPropertyString(arg_0);
-				IntPtr result_c = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-				return result_c;
+				return GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -142,8 +140,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				string result = obj.GetPropertyString(arg_0, arg_1);
-				IntPtr result_c = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-				return result_c;
+				return GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -163,8 +160,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				string result = obj.GetPropertyString(arg_0);
-				IntPtr result_c = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-				return result_c;
+				return GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -185,8 +181,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				var arg_0_m = (Aspose.Email.Mapi.PropertyDescriptor)GenericMarshaler.ToObjInstance(arg_0);
 				object result = obj.GetProperty(arg_0_m);
-				IntPtr result_c = GenericMarshaler.FromObjInstance(result);
-				return result_c;
+				return GenericMarshaler.FromObjInstance(result);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -206,8 +201,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				byte[] result = obj.TryGetPropertyData(arg_0);
-				IntPtr result_c = GenericMarshaler.FromBytes(result);
-				return result_c;
+				return GenericMarshaler.FromBytes(result);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -227,8 +221,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				byte[] result = obj.GetPropertyBytes(arg_0);
-				IntPtr result_c = GenericMarshaler.FromBytes(result);
-				return result_c;
+				return GenericMarshaler.FromBytes(result);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -249,8 +242,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				Int32? result = obj.GetPropertyInt32(arg_0);
 				*argResHasValue = result.HasValue ? 1 : 0;
-				Int32 result_c = result.GetValueOrDefault();
-				return result_c;
+				return result.GetValueOrDefault();
 			}
 			catch (PyInterruptContextException)
 			{
@@ -271,8 +263,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				Int64? result = obj.GetPropertyLong(arg_0);
 				*argResHasValue = result.HasValue ? 1 : 0;
-				Int64 result_c = result.GetValueOrDefault();
-				return result_c;
+				return result.GetValueOrDefault();
 			}
 			catch (PyInterruptContextException)
 			{
@@ -293,8 +284,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				Int16? result = obj.GetPropertyShort(arg_0);
 				*argResHasValue = result.HasValue ? 1 : 0;
-				Int16 result_c = result.GetValueOrDefault();
-				return result_c;
+				return result.GetValueOrDefault();
 			}
 			catch (PyInterruptContextException)
 			{
@@ -316,8 +306,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				bool? result = obj.GetPropertyBoolean(arg_0);
 				*argResHasValue = result.HasValue ? 1 : 0;
-				bool result_c = result.GetValueOrDefault();
-				return result_c;
+				return result.GetValueOrDefault();
 			}
 			catch (PyInterruptContextException)
 			{
@@ -359,8 +348,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
-				bool result = obj.IsStoreUnicodeOk();
-				return result;
+				return obj.IsStoreUnicodeOk();
 			}
 			catch (PyInterruptContextException)
 			{
@@ -454,8 +442,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			{
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
 				var result = obj.Properties;
-				IntPtr result_c = GenericMarshaler.FromObjInstance(result);
-				return result_c;
+				return GenericMarshaler.FromObjInstance(result);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -474,8 +461,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
 			try
 			{
 				var obj = (Aspose.Email.Mapi.MapiPropertyContainer)GenericMarshaler.ToObjInstance(arg_self);
-				Int32 result = obj.CodePage;
-				return result;
+				return obj.CodePage;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -67,8 +67,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RECIPIENTS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RECIPIENTS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -88,8 +87,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RECIPIENTS_NDR;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RECIPIENTS_NDR;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -109,8 +107,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RECIPIENTS_NDR_O;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RECIPIENTS_NDR_O;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -130,8 +127,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RECIPIENTS_O;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RECIPIENTS_O;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -151,8 +147,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RPC_UPDATE_INTERVAL;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RPC_UPDATE_INTERVAL;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -172,8 +167,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RPC_UPDATE_UNITS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_RPC_UPDATE_UNITS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -193,8 +187,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_WARNING_DELAY;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_WARNING_DELAY;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -214,8 +207,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_WARNING_UNITS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MONITORING_WARNING_UNITS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -235,8 +227,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_CRED;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_CRED;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -261,8 +252,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_CRED_A;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_CRED_A;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -282,8 +272,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_CRED_W;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_CRED_W;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -303,8 +292,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_DESIG;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_DESIG;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -324,8 +312,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_DESIG_A;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_DESIG_A;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -345,8 +332,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_DESIG_W;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_MTA_LOCAL_DESIG_W;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -366,8 +352,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_N_ADDRESS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_N_ADDRESS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -387,8 +372,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_N_ADDRESS_TYPE;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_N_ADDRESS_TYPE;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -408,8 +392,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NETWORK_ADDRESS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NETWORK_ADDRESS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -429,8 +412,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSFEED_TYPE;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSFEED_TYPE;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -450,8 +432,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSGROUP;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSGROUP;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -471,8 +452,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSGROUP_A;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSGROUP_A;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -492,8 +472,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSGROUP_W;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSGROUP_W;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -513,8 +492,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSGROUP_LIST;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NEWSGROUP_LIST;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -534,8 +512,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CHARACTER_SET;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CHARACTER_SET;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -555,8 +532,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CHARACTER_SET_A;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CHARACTER_SET_A;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -576,8 +552,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CHARACTER_SET_W;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CHARACTER_SET_W;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -597,8 +572,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CONTENT_FORMAT;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CONTENT_FORMAT;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -618,8 +592,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CONTENT_FORMAT_A;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CONTENT_FORMAT_A;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -639,8 +612,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CONTENT_FORMAT_W;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_CONTENT_FORMAT_W;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -660,8 +632,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_DISTRIBUTIONS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_DISTRIBUTIONS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -681,8 +652,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_DISTRIBUTIONS_FLAG;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_DISTRIBUTIONS_FLAG;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -702,8 +672,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_NEWSFEEDS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_NEWSFEEDS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -723,8 +692,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_NEWSFEEDS_O;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NNTP_NEWSFEEDS_O;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -744,8 +712,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NT_MACHINE_NAME;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NT_MACHINE_NAME;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -765,8 +732,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NT_MACHINE_NAME_A;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NT_MACHINE_NAME_A;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -786,8 +752,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NT_MACHINE_NAME_W;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NT_MACHINE_NAME_W;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -807,8 +772,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NT_SECURITY_DESCRIPTOR;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NT_SECURITY_DESCRIPTOR;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -828,8 +792,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NUM_OF_OPEN_RETRIES;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NUM_OF_OPEN_RETRIES;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -849,8 +812,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NUM_OF_TRANSFER_RETRIES;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_NUM_OF_TRANSFER_RETRIES;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -870,8 +832,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_DIST_NAME;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_DIST_NAME;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -891,8 +852,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_DIST_NAME_A;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_DIST_NAME_A;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -912,8 +872,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_DIST_NAME_W;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_DIST_NAME_W;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -937,8 +896,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_DIST_NAME_O;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_DIST_NAME_O;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -958,8 +916,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_VIEW_CONTAINERS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_VIEW_CONTAINERS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -979,8 +936,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_VIEW_CONTAINERS_O;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJ_VIEW_CONTAINERS_O;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1000,8 +956,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJECT_CLASS_CATEGORY;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJECT_CLASS_CATEGORY;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1021,8 +976,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJECT_OID;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJECT_OID;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1042,8 +996,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJECT_VERSION;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OBJECT_VERSION;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1063,8 +1016,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_CONTAINERS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_CONTAINERS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1084,8 +1036,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_CONTAINERS_O;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_CONTAINERS_O;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1105,8 +1056,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SCHEDULE;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SCHEDULE;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1126,8 +1076,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SERVER;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SERVER;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1147,8 +1096,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SERVER_A;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SERVER_A;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1168,8 +1116,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SERVER_W;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SERVER_W;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1189,8 +1136,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SERVER_O;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_SERVER_O;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1210,8 +1156,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_STYLE;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OFF_LINE_AB_STYLE;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1231,8 +1176,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OID_TYPE;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OID_TYPE;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1252,8 +1196,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OM_OBJECT_CLASS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OM_OBJECT_CLASS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1273,8 +1216,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OM_SYNTAX;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OM_SYNTAX;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1294,8 +1236,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OOF_REPLY_TO_ORIGINATOR;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OOF_REPLY_TO_ORIGINATOR;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1315,8 +1256,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OPEN_RETRY_INTERVAL;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OPEN_RETRY_INTERVAL;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1336,8 +1276,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_ORGANIZATION_NAME;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_ORGANIZATION_NAME;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1357,8 +1296,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_ORGANIZATIONAL_UNIT_NAME;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_ORGANIZATIONAL_UNIT_NAME;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1378,8 +1316,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_ORIGINAL_DISPLAY_TABLE;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_ORIGINAL_DISPLAY_TABLE;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1403,8 +1340,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_ORIGINAL_DISPLAY_TABLE_MSDOS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_ORIGINAL_DISPLAY_TABLE_MSDOS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1424,8 +1360,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OTHER_RECIPS;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OTHER_RECIPS;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1445,8 +1380,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_HOST;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_HOST;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1466,8 +1400,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_HOST_TYPE;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_HOST_TYPE;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1487,8 +1420,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_NEWSFEED;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_NEWSFEED;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1508,8 +1440,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_NEWSFEED_A;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_NEWSFEED_A;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1529,8 +1460,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_NEWSFEED_W;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_NEWSFEED_W;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1550,8 +1480,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_SITES;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_SITES;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1571,8 +1500,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                var result = Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_SITES_O;
-                return result;
+                return Aspose.Email.Mapi.MapiPropertyTag.PR_EMS_AB_OUTBOUND_SITES_O;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -30,19 +30,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_NAME;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_NAME;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -57,19 +54,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_NAME_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_NAME_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -84,19 +78,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_NAME_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_NAME_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -111,19 +102,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_SERVER;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_SERVER;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -138,19 +126,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_SERVER_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_SERVER_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -165,19 +150,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_SERVER_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_UNRESOLVED_SERVER_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -192,19 +174,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_USER;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_USER;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -219,19 +198,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_USER_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_USER_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -246,19 +222,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_USER_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_USER_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -273,19 +246,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROFILE_VERSION;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROFILE_VERSION;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_PROFILE' property wrappers.
@@ -304,19 +274,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PROMOTE_PROP_ID_LIST;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PROMOTE_PROP_ID_LIST;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_PROMOTE' property wrappers.
@@ -335,19 +302,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_ENCRYPTION;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_ENCRYPTION;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -362,19 +326,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_PATH;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_PATH;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -389,19 +350,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_PATH_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_PATH_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -416,19 +374,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_PATH_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_PATH_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -443,19 +398,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_PW_SZ_NEW;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_PW_SZ_NEW;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -470,19 +422,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_PW_SZ_NEW_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_PW_SZ_NEW_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -497,19 +446,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_PW_SZ_NEW_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_PW_SZ_NEW_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -524,19 +470,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_PW_SZ_OLD;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_PW_SZ_OLD;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -551,19 +494,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_PW_SZ_OLD_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_PW_SZ_OLD_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -578,19 +518,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_PW_SZ_OLD_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_PW_SZ_OLD_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -605,19 +542,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PST_REMEMBER_PW;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PST_REMEMBER_PW;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_PST' property wrappers.
@@ -636,19 +570,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PUBLIC_FOLDER_ENTRYID;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PUBLIC_FOLDER_ENTRYID;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -663,19 +594,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_PUBLISH_IN_ADDRESS_BOOK;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_PUBLISH_IN_ADDRESS_BOOK;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_PUBLIC' property wrappers.
@@ -694,19 +622,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RECIPIENT_NUMBER;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RECIPIENT_NUMBER;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -721,19 +646,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RECIPIENT_ON_ASSOC_MSG_COUNT;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RECIPIENT_ON_ASSOC_MSG_COUNT;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -748,19 +670,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RECIPIENT_ON_NORMAL_MSG_COUNT;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RECIPIENT_ON_NORMAL_MSG_COUNT;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_RECIPIENT' property wrappers.
@@ -779,19 +698,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICA_LIST;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICA_LIST;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -806,19 +722,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICA_SERVER;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICA_SERVER;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -833,19 +746,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICA_SERVER_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICA_SERVER_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -860,19 +770,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICA_SERVER_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICA_SERVER_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -887,19 +794,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICA_VERSION;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICA_VERSION;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -914,19 +818,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICATION_ALWAYS_INTERVAL;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICATION_ALWAYS_INTERVAL;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -941,19 +842,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICATION_MESSAGE_PRIORITY;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICATION_MESSAGE_PRIORITY;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -968,19 +866,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICATION_MSG_SIZE;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICATION_MSG_SIZE;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -995,19 +890,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICATION_SCHEDULE;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICATION_SCHEDULE;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1022,19 +914,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLICATION_STYLE;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLICATION_STYLE;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_REPLICA' property wrappers.
@@ -1053,19 +942,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLY_RECIPIENT_SMTP_PROXIES;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLY_RECIPIENT_SMTP_PROXIES;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1080,19 +966,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLY_RECIPIENT_SMTP_PROXIES_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLY_RECIPIENT_SMTP_PROXIES_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1107,19 +990,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPLY_RECIPIENT_SMTP_PROXIES_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPLY_RECIPIENT_SMTP_PROXIES_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_REPLY' property wrappers.
@@ -1138,19 +1018,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPORT_DESTINATION_ENTRYID;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPORT_DESTINATION_ENTRYID;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1165,19 +1042,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPORT_DESTINATION_NAME;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPORT_DESTINATION_NAME;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1192,19 +1066,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPORT_DESTINATION_NAME_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPORT_DESTINATION_NAME_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1219,19 +1090,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_REPORT_DESTINATION_NAME_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_REPORT_DESTINATION_NAME_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_REPORT' property wrappers.
@@ -1250,19 +1118,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RESOLVE_METHOD;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RESOLVE_METHOD;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_RESOLVE' property wrappers.
@@ -1281,19 +1146,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RESTRICTION_COUNT;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RESTRICTION_COUNT;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1308,19 +1170,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RETENTION_AGE_LIMIT;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RETENTION_AGE_LIMIT;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1335,19 +1194,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RIGHTS;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RIGHTS;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_RESTRICTION' property wrappers.
@@ -1366,19 +1222,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_ACTION_NUMBER;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_ACTION_NUMBER;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1393,19 +1246,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_ACTION_TYPE;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_ACTION_TYPE;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1420,19 +1270,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_ACTIONS;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_ACTIONS;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1447,19 +1294,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_CONDITION;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_CONDITION;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1474,19 +1318,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_ERROR;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_ERROR;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1501,19 +1342,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_FOLDER_ENTRYID;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_FOLDER_ENTRYID;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1528,19 +1366,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_ID;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_ID;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1555,19 +1390,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_IDS;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_IDS;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1582,19 +1414,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_LEVEL;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_LEVEL;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1609,19 +1438,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_NAME;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_NAME;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1636,19 +1462,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_NAME_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_NAME_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1663,19 +1486,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_NAME_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_NAME_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1690,19 +1510,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_PROVIDER;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_PROVIDER;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1717,19 +1534,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_PROVIDER_A;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_PROVIDER_A;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1744,19 +1558,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_PROVIDER_W;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_PROVIDER_W;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1771,19 +1582,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_PROVIDER_DATA;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_PROVIDER_DATA;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1798,19 +1606,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_SEQUENCE;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_SEQUENCE;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1825,19 +1630,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_STATE;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_STATE;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1852,19 +1654,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_TRIGGER_HISTORY;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_TRIGGER_HISTORY;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1879,19 +1678,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULE_USER_FLAGS;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULE_USER_FLAGS;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1906,19 +1702,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULES_DATA;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULES_DATA;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -1933,19 +1726,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_RULES_TABLE;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_RULES_TABLE;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_RULE' property wrappers.
@@ -1964,19 +1754,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_SCHEDULE_FOLDER_ENTRYID;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_SCHEDULE_FOLDER_ENTRYID;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_SCHEDULE' property wrappers.
@@ -1995,19 +1782,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_SECURE_IN_SITE;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_SECURE_IN_SITE;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -2022,19 +1806,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_SECURE_ORIGINATION;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_SECURE_ORIGINATION;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_SECURE' property wrappers.
@@ -2053,19 +1834,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_SORT_LOCALE_ID;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_SORT_LOCALE_ID;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_SORT' property wrappers.
@@ -2084,19 +1862,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_SOURCE_KEY;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_SOURCE_KEY;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_SOURCE' property wrappers.
@@ -2115,19 +1890,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_SPLUS_FREE_BUSY_ENTRYID;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_SPLUS_FREE_BUSY_ENTRYID;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_SPLUS' property wrappers.
@@ -2146,19 +1918,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_STORAGE_LIMIT_INFORMATION;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_STORAGE_LIMIT_INFORMATION;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -2173,19 +1942,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_STORAGE_QUOTA_LIMIT;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_STORAGE_QUOTA_LIMIT;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_STORAGE' property wrappers.
@@ -2204,19 +1970,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_STORE_OFFLINE;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_STORE_OFFLINE;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         /***************************************************************************/
@@ -2231,19 +1994,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_STORE_SLOWLINK;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_STORE_SLOWLINK;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_STORE' property wrappers.
@@ -2262,19 +2022,16 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
         {
             try
             {
-                long vr_object = AsNs.MapiPropertyTag.PR_SUBJECT_TRACE_INFO;
-                return vr_object;
+                return AsNs.MapiPropertyTag.PR_SUBJECT_TRACE_INFO;
             }
             catch (PyInterruptContextException vx_ex_pye)
             {
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
             catch (Exception vx_ex)
             {
                 ExchangeHost.ReportException(vx_ex);
-                long vr_result = 0L;
-                return vr_result;
+                return 0L;
             }
         }
         #endregion 'PR_SUBJECT' property wrappers.

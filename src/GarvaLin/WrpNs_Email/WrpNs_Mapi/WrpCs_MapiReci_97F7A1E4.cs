@@ -143,8 +143,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
     {
       try
       {
-        var _prop_ = ((Aspose.Email.Mapi.MapiRecipient)GenericMarshaler.ToObjInstance(arg_self)).RecipientClass;
-        return _prop_;
+        return ((Aspose.Email.Mapi.MapiRecipient)GenericMarshaler.ToObjInstance(arg_self)).RecipientClass;
       }
       catch (PyInterruptContextException)
       {

@@ -168,8 +168,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static int get_PercentComplete(nint arg_self) {
 			try {
-				int accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).PercentComplete;
-				return accdRetVal;
+				return ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).PercentComplete;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -192,8 +191,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_ActualEffort(nint arg_self) {
 			try {
-				int accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ActualEffort;
-				return accdRetVal;
+				return ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ActualEffort;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -213,8 +211,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_EstimatedEffort(nint arg_self) {
 			try {
-				int accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).EstimatedEffort;
-				return accdRetVal;
+				return ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).EstimatedEffort;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -347,8 +344,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static int get_History(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).History;
-				return accdRetVal;
+				return (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).History;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -393,8 +389,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_Status(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Status;
-				return accdRetVal;
+				return (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Status;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -414,8 +409,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_Mode(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Mode;
-				return accdRetVal;
+				return (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Mode;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -435,8 +429,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_State(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).State;
-				return accdRetVal;
+				return (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).State;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -456,8 +449,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_Priority(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Priority;
-				return accdRetVal;
+				return (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Priority;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -477,8 +469,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 
 		public static int get_AcceptanceState(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).AcceptanceState;
-				return accdRetVal;
+				return (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).AcceptanceState;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -501,8 +492,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		/// </summary>
 		public static int get_Flags(nint arg_self) {
 			try {
-				System.Int32 accdRetVal = (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Flags;
-				return accdRetVal;
+				return (Int32)((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).Flags;
 			} catch (PyInterruptContextException) {
 				return default(int);
 			} catch (Exception e) {
@@ -536,8 +526,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi {
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool get_ReminderSet(nint arg_self) {
 			try {
-				System.Boolean accdRetVal = ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderSet;
-				return accdRetVal;
+				return ((Mapi.MapiTask)GenericMarshaler.ToObjInstance(arg_self)).ReminderSet;
 			} catch (PyInterruptContextException) {
 				return default(bool);
 			} catch (Exception e) {

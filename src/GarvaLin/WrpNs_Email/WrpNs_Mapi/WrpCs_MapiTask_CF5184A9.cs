@@ -22,8 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // an error and must not use it as an object.
             try {
                 object instance = new SdkType();
-                IntPtr result = GenericMarshaler.FromNotNullInstance(instance);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(instance);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {
@@ -42,8 +41,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 IEnumerable<MapiTask> var_0 = ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<MapiTask>, WrpEnumerable_611BF77C>(arg_0, null);
         
                 object instance = new SdkType(var_0);
-                IntPtr result = GenericMarshaler.FromNotNullInstance(instance);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(instance);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {

@@ -21,8 +21,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             // before using the handle.
             try {
                 object instance = new SdkType();
-                IntPtr result = GenericMarshaler.FromNotNullInstance(instance);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(instance);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {
@@ -40,8 +39,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
                 var prop    = obj.Assigner;
-                var result  = GenericMarshaler.FromObjInstance(prop);
-                return result;
+                return GenericMarshaler.FromObjInstance(prop);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {
@@ -74,8 +72,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
                 var prop    = obj.Attendees;
-                var result  = GenericMarshaler.FromObjInstance(prop);
-                return result;
+                return GenericMarshaler.FromObjInstance(prop);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {
@@ -95,8 +92,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
                 var prop    = obj.LastAssigner;
                 // A null string and a failed call can both give back a zero handle, so the caller
                 // cannot tell them apart from the result alone.
-                var result  = GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
-                return result;
+                return GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {
@@ -127,8 +123,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
                 var prop    = obj.Delegator;
-                var result  = GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
-                return result;
+                return GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {
@@ -159,8 +154,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
                 var prop    = obj.LastUser;
-                var result  = GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
-                return result;
+                return GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {
@@ -191,8 +185,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
                 var prop    = obj.LastDelegate;
-                var result  = GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
-                return result;
+                return GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {
@@ -223,8 +216,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
                 var prop    = obj.Owner;
-                var result  = GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
-                return result;
+                return GenericMarshaler.FromString(prop, PyExceptionOrigin.PyInterrupt);
             } catch(PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch(Exception ex) {
@@ -257,8 +249,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
             try {
                 var obj   = (SdkType) GenericMarshaler.ToObjInstance(arg_self);
                 var prop    = obj.Ownership;
-                var result  = (int)prop;
-                return result;
+                return (int)prop;
             } catch(PyInterruptContextException) {
                 return 0;
             } catch(Exception ex) {

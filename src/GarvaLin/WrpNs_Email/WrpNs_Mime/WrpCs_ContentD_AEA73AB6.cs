@@ -18,8 +18,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime {
             // Each wrapper is created through FromNotNullInstance, so the handle returned on
             // success is never a null-object handle.
             try {
-                System.IntPtr va_result_ctor_000_ContentDisposition = GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mime.ContentDisposition());
-                return va_result_ctor_000_ContentDisposition;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mime.ContentDisposition());
 
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException e__) {
                 // An interrupt raised by the host is not reported again. The zero handle alone
@@ -43,8 +42,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime {
             try {
                 // The string argument is converted before the constructor runs, so a bad argument
                 // fails inside the try and is reported like a parse failure.
-                System.IntPtr va_result_ctor_001_ContentDisposition = GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mime.ContentDisposition(GenericMarshaler.ToString(arg_0)));
-                return va_result_ctor_001_ContentDisposition;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mime.ContentDisposition(GenericMarshaler.ToString(arg_0)));
 
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException e__) {
                 return default(System.IntPtr);

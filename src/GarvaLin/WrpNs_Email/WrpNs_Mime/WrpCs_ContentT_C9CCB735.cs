@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime {
             )  {
 
             try {
-                System.IntPtr va_result_ctor_000_ContentType = GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mime.ContentType());
-                return va_result_ctor_000_ContentType;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mime.ContentType());
 
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException e__) {
                 return default(System.IntPtr);
@@ -36,8 +35,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Mime {
             try {
                 // A malformed header string makes the constructor throw. The error is reported and
                 // a zero handle is returned instead of a partly built object.
-                System.IntPtr va_result_ctor_001_ContentType = GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mime.ContentType(GenericMarshaler.ToString(arg_0)));
-                return va_result_ctor_001_ContentType;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Email.Mime.ContentType(GenericMarshaler.ToString(arg_0)));
 
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException e__) {
                 return default(System.IntPtr);

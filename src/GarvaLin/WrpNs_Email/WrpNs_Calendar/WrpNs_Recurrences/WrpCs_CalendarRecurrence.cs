@@ -48,8 +48,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 String p0 = GenericMarshaler.ToString(arg_0);
                 CalendarRecurrence obj = new CalendarRecurrence(p0);
-                IntPtr retVal = GenericMarshaler.FromObjInstance(obj);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(obj);
             }
             catch (PyInterruptContextException)
             {
@@ -238,8 +237,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                 // The argument may be null or may fail the cast. A handle to a different type
                 // throws and is reported; it does not compare as unequal.
                 CalendarRecurrence? p0 = (CalendarRecurrence?)GenericMarshaler.ToObjInstance(arg_0);
-                Boolean retVal = myself.Equals(p0);
-                return retVal;
+                return myself.Equals(p0);
             }
             catch (PyInterruptContextException)
             {

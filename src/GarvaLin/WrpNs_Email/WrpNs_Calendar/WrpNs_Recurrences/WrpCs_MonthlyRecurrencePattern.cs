@@ -130,8 +130,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             try
             {
                 MonthlyRecurrencePattern myself = (MonthlyRecurrencePattern)GenericMarshaler.ToObjInstance(arg_self);
-                int retVal = myself.StartOffset;
-                return retVal;
+                return myself.StartOffset;
             }
             catch (PyInterruptContextException)
             {

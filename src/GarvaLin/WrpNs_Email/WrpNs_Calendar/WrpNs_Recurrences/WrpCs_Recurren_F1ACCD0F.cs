@@ -22,8 +22,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 RecurrenceRuleCollection rules = (RecurrenceRuleCollection)GenericMarshaler.ToObjInstance(self);
                 RecurrenceRule r = rules.Add();
-                nint gen_r = GenericMarshaler.FromObjInstance(r);
-                return gen_r;
+                return GenericMarshaler.FromObjInstance(r);
             }
             catch (PyInterruptContextException)
             {
@@ -50,8 +49,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 RecurrenceRuleCollection rules = (RecurrenceRuleCollection)GenericMarshaler.ToObjInstance(self);
                 RecurrenceRule rule = (RecurrenceRule)(GenericMarshaler.ToObjInstance(iarg_0));
-                int r = rules.Add(rule);
-                return r;
+                return rules.Add(rule);
             }
             catch (PyInterruptContextException)
             {

@@ -18,8 +18,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             try
             {
                 RecurrencePattern myself = (RecurrencePattern)GenericMarshaler.ToObjInstance(arg_self);
-                int retVal = myself.Interval;
-                return retVal;
+                return myself.Interval;
             }
             catch (PyInterruptContextException)
             {
@@ -58,8 +57,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             try
             {
                 RecurrencePattern myself = (RecurrencePattern)GenericMarshaler.ToObjInstance(arg_self);
-                int retVal = myself.Occurs;
-                return retVal;
+                return myself.Occurs;
             }
             catch (PyInterruptContextException)
             {

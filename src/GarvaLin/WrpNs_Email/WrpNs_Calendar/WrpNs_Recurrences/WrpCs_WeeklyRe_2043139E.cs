@@ -24,8 +24,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     (System.DateTime)(GenericMarshaler.ToDateTime(iarg_0)));
                 // FromNotNullInstance is used because a constructor result cannot be null.
-                nint handle = GenericMarshaler.FromNotNullInstance(r);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(r);
             }
             catch (PyInterruptContextException)
             {
@@ -48,8 +47,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     iarg_0);
-                nint handle = GenericMarshaler.FromNotNullInstance(r);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(r);
             }
             catch (PyInterruptContextException)
             {
@@ -72,8 +70,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     (System.DateTime)(GenericMarshaler.ToDateTime(iarg_0)), 
                     iarg_1);
-                nint handle = GenericMarshaler.FromNotNullInstance(r);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(r);
             }
             catch (PyInterruptContextException)
             {
@@ -93,8 +90,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                 WeeklyRecurrencePattern r = new WeeklyRecurrencePattern(
                     (int)iarg_0, 
                     iarg_1);
-                nint handle = GenericMarshaler.FromNotNullInstance(r);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(r);
             }
             catch (PyInterruptContextException)
             {
@@ -116,8 +112,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             {
                 WeeklyRecurrencePattern pattern = (WeeklyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
                 var v = pattern.StartDays;
-                nint gen_v = GenericMarshaler.FromObjInstance(v);
-                return gen_v;
+                return GenericMarshaler.FromObjInstance(v);
             }
             catch (PyInterruptContextException)
             {

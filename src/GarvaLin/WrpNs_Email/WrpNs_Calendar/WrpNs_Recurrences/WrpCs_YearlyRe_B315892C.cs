@@ -20,8 +20,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             try
             {
                 YearlyRecurrencePattern r = new YearlyRecurrencePattern();
-                nint handle = GenericMarshaler.FromNotNullInstance(r);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(r);
             }
             catch (PyInterruptContextException)
             {
@@ -45,8 +44,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                 YearlyRecurrencePattern r = new YearlyRecurrencePattern(
                     iarg_0, 
                     (CalendarMonth)iarg_1);
-                nint handle = GenericMarshaler.FromNotNullInstance(r);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(r);
             }
             catch (PyInterruptContextException)
             {
@@ -70,8 +68,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
                     (CalendarDay)iarg_0, 
                     (CalendarMonth)iarg_1,
                     (DayPosition)iarg_2);
-                nint handle = GenericMarshaler.FromNotNullInstance(r);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(r);
             }
             catch (PyInterruptContextException)
             {
@@ -130,8 +127,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Calendar.WrpNs_Recurrences
             try
             {
                 YearlyRecurrencePattern pattern = (YearlyRecurrencePattern)GenericMarshaler.ToObjInstance(self);
-                int v = pattern.StartOffset;
-                return v;
+                return pattern.StartOffset;
             }
             catch (PyInterruptContextException)
             {

@@ -353,8 +353,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
             try
             {
                 var __inst = (global::Aspose.Email.Clients.Activity.ExchangeMetadata)GenericMarshaler.ToObjInstance(self);
-                var __res = __inst.RecipientCount;
-                return __res;
+                return __inst.RecipientCount;
             }
             catch (PyInterruptContextException)
             {

@@ -74,8 +74,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 var _self = (a.ExchangeMailboxActivity)GenericMarshaler.ToObjInstance(__self);
                 //ExchangeMailboxActivity#InternalLogonType_get
                 
-                var ret = (int)_self.InternalLogonType;
-                return ret;
+                return (int)_self.InternalLogonType;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (System.Exception ex) {
@@ -274,8 +273,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity
                 var _self = (a.ExchangeMailboxActivity)GenericMarshaler.ToObjInstance(__self);
                 //ExchangeMailboxActivity#ExternalAccess_get
                 
-                var ret = (bool)_self.ExternalAccess;
-                return ret;
+                return (bool)_self.ExternalAccess;
             } catch (PyInterruptContextException) {
                 return false;
             } catch (System.Exception ex) {

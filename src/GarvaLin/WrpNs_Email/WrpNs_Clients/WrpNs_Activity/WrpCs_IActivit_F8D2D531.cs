@@ -232,8 +232,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Activity {
         public static int get_Timeout(IntPtr arg_self) {
             try {
                 var boxed_1 = (IActivityClient)GenericMarshaler.ToObjInstance(arg_self);
-                var result_unmarshalled = boxed_1.Timeout;
-                return result_unmarshalled;
+                return boxed_1.Timeout;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception ex) {

@@ -296,8 +296,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		{
 			try
 			{
-				var retVal = (bool) (((ExtendedCalendar) GenericMarshaler.ToObjInstance(arg_self)).Hidden);
-				return retVal;
+				return (bool) (((ExtendedCalendar) GenericMarshaler.ToObjInstance(arg_self)).Hidden);
 			}
 			catch (PyInterruptContextException pyIrq001)
 			{
@@ -336,8 +335,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		{
 			try
 			{
-				var retVal = (bool) (((ExtendedCalendar) GenericMarshaler.ToObjInstance(arg_self)).Selected);
-				return retVal;
+				return (bool) (((ExtendedCalendar) GenericMarshaler.ToObjInstance(arg_self)).Selected);
 			}
 			catch (PyInterruptContextException pyIrq001)
 			{
@@ -395,8 +393,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
 		{
 			try
 			{
-				var retVal = (bool) (((ExtendedCalendar) GenericMarshaler.ToObjInstance(arg_self)).Primary);
-				return retVal;
+				return (bool) (((ExtendedCalendar) GenericMarshaler.ToObjInstance(arg_self)).Primary);
 			}
 			catch (PyInterruptContextException pyIrq001)
 			{

@@ -528,8 +528,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Google
             {
                 Object g_oBareValue = GenericMarshaler.ToNotNullInstance(iarg_0);
                 FreebusyQuery g_oReference = g_oBareValue as FreebusyQuery;
-                int g_iRvo = g_oReference != null ? 1 : 0;
-                return g_iRvo;
+                return g_oReference != null ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {

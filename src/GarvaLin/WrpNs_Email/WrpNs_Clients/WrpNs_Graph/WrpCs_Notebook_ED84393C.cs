@@ -80,8 +80,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 			try
 			{
 				Aspose.Email.Clients.Graph.Notebook argself_0 = (Aspose.Email.Clients.Graph.Notebook)GenericMarshaler.ToObjInstance(arg_self);
-				bool argres_0 = argself_0.IsCreatedDateTimeSpecified;
-				return argres_0;
+				return argself_0.IsCreatedDateTimeSpecified;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -137,8 +136,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 			try
 			{
 				Aspose.Email.Clients.Graph.Notebook argself_0 = (Aspose.Email.Clients.Graph.Notebook)GenericMarshaler.ToObjInstance(arg_self);
-				bool argres_0 = argself_0.IsDefault;
-				return argres_0;
+				return argself_0.IsDefault;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -157,8 +155,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 			try
 			{
 				Aspose.Email.Clients.Graph.Notebook argself_0 = (Aspose.Email.Clients.Graph.Notebook)GenericMarshaler.ToObjInstance(arg_self);
-				bool argres_0 = argself_0.IsDefaultSpecified;
-				return argres_0;
+				return argself_0.IsDefaultSpecified;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -220,8 +217,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 			try
 			{
 				Aspose.Email.Clients.Graph.Notebook argself_0 = (Aspose.Email.Clients.Graph.Notebook)GenericMarshaler.ToObjInstance(arg_self);
-				bool argres_0 = argself_0.IsSharedSpecified;
-				return argres_0;
+				return argself_0.IsSharedSpecified;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -292,8 +288,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 			try
 			{
 				Aspose.Email.Clients.Graph.Notebook argself_0 = (Aspose.Email.Clients.Graph.Notebook)GenericMarshaler.ToObjInstance(arg_self);
-				bool argres_0 = argself_0.IsLastModifiedDateTimeSpecified;
-				return argres_0;
+				return argself_0.IsLastModifiedDateTimeSpecified;
 			}
 			catch (PyInterruptContextException)
 			{

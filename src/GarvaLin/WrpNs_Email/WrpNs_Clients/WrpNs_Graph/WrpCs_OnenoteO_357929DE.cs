@@ -73,8 +73,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 			try
 			{
 				Aspose.Email.Clients.Graph.OnenoteOperation argself_0 = (Aspose.Email.Clients.Graph.OnenoteOperation)GenericMarshaler.ToObjInstance(arg_self);
-				bool argres_0 = argself_0.IsLastActionDateTimeSpecified;
-				return argres_0;
+				return argself_0.IsLastActionDateTimeSpecified;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -110,8 +109,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Graph
 			try
 			{
 				Aspose.Email.Clients.Graph.OnenoteOperation argself_0 = (Aspose.Email.Clients.Graph.OnenoteOperation)GenericMarshaler.ToObjInstance(arg_self);
-				bool argres_0 = argself_0.IsCreatedDateTimeSpecified;
-				return argres_0;
+				return argself_0.IsCreatedDateTimeSpecified;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 string result = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), Convert.ToInt32(iarg_1), GenericMarshaler.ToString(iarg_2));
                 // The conversion back to a Python string is also inside the try. If it throws, the
                 // 0 path below handles it like a failure of the move itself.
-                nint retVal = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-                return retVal;
+                return GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -51,8 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // The connection is converted from a variant argument before the library call. A
                 // conversion failure throws here and is caught below.
                 string result = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), GenericMarshaler.ToString(iarg_2));
-                nint retVal = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-                return retVal;
+                return GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -76,8 +74,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // The self handle is cast to ImapClient. A handle of another type throws
                 // InvalidCastException, which the general catch reports.
                 string result = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(iarg_0, GenericMarshaler.ToString(iarg_1));
-                nint retVal = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-                return retVal;
+                return GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -98,8 +95,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             try
             {
                 string result = ((ImapClient)GenericMarshaler.ToObjInstance(self_0040)).MoveMessage(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToString(iarg_1));
-                nint retVal = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-                return retVal;
+                return GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -52,8 +52,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // The IConnection is unwrapped from a variant argument, so the host may pass
                 // either kind of wrapped object it accepts for a connection. The library result is
                 // wrapped as a host object handle before it is returned.
-                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SetQuota(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), GenericMarshaler.ToString(iarg_2), iarg_3));
-                return result;
+                return GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SetQuota(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), GenericMarshaler.ToString(iarg_1), GenericMarshaler.ToString(iarg_2), iarg_3));
             }
             catch (PyInterruptContextException)
             {
@@ -77,8 +76,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SetQuota(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToString(iarg_1), iarg_2));
-                return result;
+                return GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SetQuota(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToString(iarg_1), iarg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -99,8 +97,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortMessageThreads((SortConditions)(GenericMarshaler.ToObjInstance(iarg_0))));
-                return result;
+                return GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortMessageThreads((SortConditions)(GenericMarshaler.ToObjInstance(iarg_0))));
             }
             catch (PyInterruptContextException)
             {
@@ -120,8 +117,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortMessageThreads(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), (SortConditions)(GenericMarshaler.ToObjInstance(iarg_1))));
-                return result;
+                return GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortMessageThreads(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0), (SortConditions)(GenericMarshaler.ToObjInstance(iarg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -483,8 +479,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // The bool result crosses the boundary as an int: true becomes 1 and false becomes
                 // 0. A failure also returns 0, so the host cannot tell "invalid credentials" from
                 // "call failed" by the value alone. It has to check for a reported exception.
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ValidateCredentials(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0)));
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ValidateCredentials(GenericMarshaler.ToDualGensInstance<IConnection>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -506,8 +501,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
                 // The extra cast to EmailClient makes the compiler bind the no-argument
                 // ValidateCredentials declared on the base client type, not an ImapClient
                 // overload. Removing it can change which method is called.
-                int result = Convert.ToInt32(((EmailClient)(ImapClient)GenericMarshaler.ToObjInstance(self)).ValidateCredentials());
-                return result;
+                return Convert.ToInt32(((EmailClient)(ImapClient)GenericMarshaler.ToObjInstance(self)).ValidateCredentials());
             }
             catch (PyInterruptContextException)
             {
@@ -528,8 +522,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).ListAttachments(iarg_0));
-                return result;
+                return GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).ListAttachments(iarg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -574,8 +567,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
             {
                 // The string result is converted to a host string. Unlike the other getters, this
                 // call also receives the interrupt origin tag.
-                IntPtr result = GenericMarshaler.FromString(((ImapClient)GenericMarshaler.ToObjInstance(self)).Delimiter, PyExceptionOrigin.PyInterrupt);
-                return result;
+                return GenericMarshaler.FromString(((ImapClient)GenericMarshaler.ToObjInstance(self)).Delimiter, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -619,8 +611,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).AutoCommit);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).AutoCommit);
             }
             catch (PyInterruptContextException)
             {
@@ -658,8 +649,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SupportOldServer);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SupportOldServer);
             }
             catch (PyInterruptContextException)
             {
@@ -694,8 +684,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ReadOnly);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ReadOnly);
             }
             catch (PyInterruptContextException)
             {
@@ -734,8 +723,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).GmExt1Supported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).GmExt1Supported);
             }
             catch (PyInterruptContextException)
             {
@@ -774,8 +762,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                IntPtr result = GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).ThreadAlgorithms);
-                return result;
+                return GenericMarshaler.FromObjInstance(((ImapClient)GenericMarshaler.ToObjInstance(self)).ThreadAlgorithms);
             }
             catch (PyInterruptContextException)
             {
@@ -795,8 +782,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ThreadSupported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ThreadSupported);
             }
             catch (PyInterruptContextException)
             {
@@ -834,8 +820,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortSupported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SortSupported);
             }
             catch (PyInterruptContextException)
             {
@@ -873,8 +858,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).QuotaSupported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).QuotaSupported);
             }
             catch (PyInterruptContextException)
             {
@@ -912,8 +896,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ExtendedListSupported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).ExtendedListSupported);
             }
             catch (PyInterruptContextException)
             {
@@ -951,8 +934,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SpecialUseSupported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SpecialUseSupported);
             }
             catch (PyInterruptContextException)
             {
@@ -990,8 +972,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).IdSupported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).IdSupported);
             }
             catch (PyInterruptContextException)
             {
@@ -1029,8 +1010,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).NamespaceSupported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).NamespaceSupported);
             }
             catch (PyInterruptContextException)
             {
@@ -1068,8 +1048,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).UnselectSupported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).UnselectSupported);
             }
             catch (PyInterruptContextException)
             {
@@ -1107,8 +1086,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap
         {
             try
             {
-                int result = Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SaslIrSupported);
-                return result;
+                return Convert.ToInt32(((ImapClient)GenericMarshaler.ToObjInstance(self)).SaslIrSupported);
             }
             catch (PyInterruptContextException)
             {

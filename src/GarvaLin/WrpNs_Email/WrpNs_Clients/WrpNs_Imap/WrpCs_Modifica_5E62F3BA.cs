@@ -41,8 +41,7 @@ try {
 ModificationSequenceField selfVal = (ModificationSequenceField)GenericMarshaler.ToObjInstance(self);
 // The value comes back as a plain 64-bit integer, so 0 here is ambiguous between a real zero and a
 // reported failure.
-System.Int64 retVal = (System.Int64)selfVal.ModificationSequence;
-return retVal;
+return (System.Int64)selfVal.ModificationSequence;
 } catch (PyInterruptContextException) {
   return 0L;
 } catch (System.Exception pyEx) {

@@ -518,8 +518,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     public static int get_Used(nint arg_self) {
       try {
         global::Aspose.Email.Clients.Imap.ImapQuota @this = (global::Aspose.Email.Clients.Imap.ImapQuota)wrp::GenericMarshaler.ToObjInstance(arg_self);
-        var res = @this.Used;
-        return res;
+        return @this.Used;
       } catch (wrp::PyInterruptContextException) {
         return 0;
       } catch (Exception exc) {
@@ -530,8 +529,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Imap {
     public static int get_Limit(nint arg_self) {
       try {
         global::Aspose.Email.Clients.Imap.ImapQuota @this = (global::Aspose.Email.Clients.Imap.ImapQuota)wrp::GenericMarshaler.ToObjInstance(arg_self);
-        var res = @this.Limit;
-        return res;
+        return @this.Limit;
       } catch (wrp::PyInterruptContextException) {
         return 0;
       } catch (Exception exc) {

@@ -41,8 +41,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
                 // A hard cast is used, so a handle of the wrong type throws and ends up in the
                 // reported path.
                 var prop_0 = ((global::Aspose.Email.Clients.Pop3.Pop3MailboxInfo)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
-                var result = prop_0.MessageCount;
-                return result;
+                return prop_0.MessageCount;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -63,8 +62,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
             try
             {
                 var prop_0 = ((global::Aspose.Email.Clients.Pop3.Pop3MailboxInfo)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
-                var result = prop_0.OccupiedSize;
-                return result;
+                return prop_0.OccupiedSize;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

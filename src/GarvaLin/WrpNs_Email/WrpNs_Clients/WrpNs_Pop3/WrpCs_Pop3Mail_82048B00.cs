@@ -23,8 +23,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
             try
             {
                 // FromNotNullInstance fits here because a constructor never yields null.
-                IntPtr ret0 = GenericMarshaler.FromNotNullInstance(new Pop3MailboxInfo(arg_0, arg_1));
-                return ret0;
+                return GenericMarshaler.FromNotNullInstance(new Pop3MailboxInfo(arg_0, arg_1));
             }
             catch (PyInterruptContextException)
             {

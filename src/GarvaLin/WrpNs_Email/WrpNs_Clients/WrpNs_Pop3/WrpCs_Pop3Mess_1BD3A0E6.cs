@@ -20,8 +20,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
         {
             try
             {
-                IntPtr ret0 = GenericMarshaler.FromNotNullInstance(new Pop3MessageInfoCollection());
-                return ret0;
+                return GenericMarshaler.FromNotNullInstance(new Pop3MessageInfoCollection());
             }
             catch (PyInterruptContextException)
             {
@@ -46,8 +45,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
                 string obj0 = GenericMarshaler.ToString(arg_0);
                 // FromObjInstance is used because GetMessage may return null. In that case the
                 // result is IntPtr.Zero, the same value used for an exception.
-                IntPtr ret0 = GenericMarshaler.FromObjInstance(((Pop3MessageInfoCollection)GenericMarshaler.ToObjInstance(arg_self)).GetMessage(obj0));
-                return ret0;
+                return GenericMarshaler.FromObjInstance(((Pop3MessageInfoCollection)GenericMarshaler.ToObjInstance(arg_self)).GetMessage(obj0));
             }
             catch (PyInterruptContextException)
             {
@@ -71,8 +69,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
             {
                 // As with the string overload, a zero handle may mean "not found" or "error", so
                 // callers must check the host error state.
-                IntPtr ret0 = GenericMarshaler.FromObjInstance(((Pop3MessageInfoCollection)GenericMarshaler.ToObjInstance(arg_self)).GetMessage(arg_0));
-                return ret0;
+                return GenericMarshaler.FromObjInstance(((Pop3MessageInfoCollection)GenericMarshaler.ToObjInstance(arg_self)).GetMessage(arg_0));
             }
             catch (PyInterruptContextException)
             {

@@ -45,8 +45,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
                 // PyInterrupt as the origin means a host interrupt raised during string conversion
                 // arrives as PyInterruptContextException and is returned as Zero without being
                 // reported.
-                IntPtr ret0 = GenericMarshaler.FromString(str0, PyExceptionOrigin.PyInterrupt);
-                return ret0;
+                return GenericMarshaler.FromString(str0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

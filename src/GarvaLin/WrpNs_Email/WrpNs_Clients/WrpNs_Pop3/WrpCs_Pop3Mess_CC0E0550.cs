@@ -16,8 +16,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3
                 // A hard cast is used, so a handle of another type throws and the error is
                 // reported.
                 var prop_0 = ((global::Aspose.Email.Clients.Pop3.Pop3MessageInfo)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
-                var result = prop_0.SequenceNumber;
-                return result;
+                return prop_0.SequenceNumber;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -27,8 +27,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
             try
             {
                 var value = new global::Aspose.Email.Clients.Smtp.SmtpClient();
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -43,8 +42,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 
                 var value = new global::Aspose.Email.Clients.Smtp.SmtpClient(arg0);
 
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -63,8 +61,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                 var value = new global::Aspose.Email.Clients.Smtp.SmtpClient(
                     GenericMarshaler.ToString(arg_0),
                     (global::Aspose.Email.Clients.SecurityOptions)arg_1);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -83,8 +80,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                 var value = new global::Aspose.Email.Clients.Smtp.SmtpClient(
                     GenericMarshaler.ToString(arg_0),
                     arg_1);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -101,8 +97,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_0),
                     arg_1,
                     (global::Aspose.Email.Clients.SecurityOptions)arg_2);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -128,8 +123,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     arg1,
                     arg2);
 
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -148,8 +142,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_1),
                     GenericMarshaler.ToString(arg_2),
                     (global::Aspose.Email.Clients.SecurityOptions)arg_3);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -168,8 +161,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     arg_1,
                     GenericMarshaler.ToString(arg_2),
                     GenericMarshaler.ToString(arg_3));
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -190,8 +182,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_2),
                     GenericMarshaler.ToString(arg_3),
                     (global::Aspose.Email.Clients.SecurityOptions)arg_4);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -214,8 +205,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_1),
                     GenericMarshaler.ToString(arg_2),
                     arg_3);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -236,8 +226,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_2),
                     arg_3,
                     (global::Aspose.Email.Clients.SecurityOptions)arg_4);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -258,8 +247,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_2),
                     GenericMarshaler.ToString(arg_3),
                     arg_4);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -282,8 +270,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_3),
                     arg_4,
                     (global::Aspose.Email.Clients.SecurityOptions)arg_5);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -304,8 +291,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_0),
                     GenericMarshaler.ToString(arg_1),
                     (global::Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToVarInstance(arg_2));
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -324,8 +310,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_1),
                     (global::Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToVarInstance(arg_2),
                     (global::Aspose.Email.Clients.SecurityOptions)arg_3);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -344,8 +329,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     arg_1,
                     GenericMarshaler.ToString(arg_2),
                     (global::Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToVarInstance(arg_3));
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }
@@ -366,8 +350,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
                     GenericMarshaler.ToString(arg_2),
                     (global::Aspose.Email.Clients.ITokenProvider)GenericMarshaler.ToVarInstance(arg_3),
                     (global::Aspose.Email.Clients.SecurityOptions)arg_4);
-                var result = GenericMarshaler.FromNotNullInstance(value);
-                return result;
+                return GenericMarshaler.FromNotNullInstance(value);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception error) { ExchangeHost.ReportException(error); return default; }

@@ -24,8 +24,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 			{
 				res_cs = new SmtpClient();
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -48,8 +47,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 				res_cs = new SmtpClient(
 					server : GenericMarshaler.ToString(iarg_0));
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -73,8 +71,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					server : GenericMarshaler.ToString(iarg_0),
 					securityOptions : (SecurityOptions)iarg_1);
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -98,8 +95,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					server : GenericMarshaler.ToString(iarg_0),
 					port : iarg_1);
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -124,8 +120,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					port : iarg_1,
 					securityOptions : (SecurityOptions)iarg_2);
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -150,8 +145,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					username : GenericMarshaler.ToString(iarg_1),
 					password : GenericMarshaler.ToString(iarg_2));
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -177,8 +171,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					password : GenericMarshaler.ToString(iarg_2),
 					securityOptions : (SecurityOptions)iarg_3);
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -204,8 +197,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					username : GenericMarshaler.ToString(iarg_2),
 					password : GenericMarshaler.ToString(iarg_3));
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -232,8 +224,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					password : GenericMarshaler.ToString(iarg_3),
 					securityOptions : (SecurityOptions)iarg_4);
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -259,8 +250,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					password : GenericMarshaler.ToString(iarg_2),
 					useSsl : Convert.ToBoolean(iarg_3));
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -287,8 +277,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					useSsl : Convert.ToBoolean(iarg_3),
 					securityOptions : (SecurityOptions)iarg_4);
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -315,8 +304,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					password : GenericMarshaler.ToString(iarg_3),
 					useSsl : Convert.ToBoolean(iarg_4));
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -344,8 +332,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					useSsl : Convert.ToBoolean(iarg_4),
 					securityOptions : (SecurityOptions)iarg_5);
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -370,8 +357,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					username : GenericMarshaler.ToString(iarg_1),
 					tokenProvider : GenericMarshaler.ToDualGensInstance<ITokenProvider>(iarg_2));
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -397,8 +383,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					tokenProvider : GenericMarshaler.ToDualGensInstance<ITokenProvider>(iarg_2),
 					securityOptions : (SecurityOptions)iarg_3);
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -424,8 +409,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					username : GenericMarshaler.ToString(iarg_2),
 					tokenProvider : GenericMarshaler.ToDualGensInstance<ITokenProvider>(iarg_3));
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -452,8 +436,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					tokenProvider : GenericMarshaler.ToDualGensInstance<ITokenProvider>(iarg_3),
 					securityOptions : (SecurityOptions)iarg_4);
 
-				nint res_py = GenericMarshaler.FromNotNullInstance(res_cs);
-				return res_py;
+				return GenericMarshaler.FromNotNullInstance(res_cs);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -956,8 +939,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					ValidateCredentials(
 					connection : c_iarg_0);
 
-				int py_res_ = Convert.ToInt32(c_res);
-				return py_res_;
+				return Convert.ToInt32(c_res);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -983,8 +965,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 					ValidateCredentials(
 					);
 
-				int py_res_ = Convert.ToInt32(c_res);
-				return py_res_;
+				return Convert.ToInt32(c_res);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -1032,8 +1013,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 				c_res = ((EmailClient)cs_instance0).
 					DefaultPort;
 
-				int py_res_ = c_res;
-				return py_res_;
+				return c_res;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -1104,8 +1084,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 				c_res = cs_instance0.
 					DeliveryMethod;
 
-				int py_res_ = (int)c_res;
-				return py_res_;
+				return (int)c_res;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -1245,8 +1224,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 				c_res = ((EmailClient)cs_instance0).
 					UseDefaultCredentials;
 
-				int py_res_ = Convert.ToInt32(c_res);
-				return py_res_;
+				return Convert.ToInt32(c_res);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -1292,8 +1270,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 				c_res = cs_instance0.
 					UseTnef;
 
-				int py_res_ = Convert.ToInt32(c_res);
-				return py_res_;
+				return Convert.ToInt32(c_res);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -1339,8 +1316,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 				c_res = cs_instance0.
 					AllowedAuthentication;
 
-				long py_res_ = (long)c_res;
-				return py_res_;
+				return (long)c_res;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -1386,8 +1362,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Smtp
 				c_res = cs_instance0.
 					SupportedAuthentication;
 
-				long py_res_ = (long)c_res;
-				return py_res_;
+				return (long)c_res;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -1062,8 +1062,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 			try
 			{
 				FolderInfo wself = (FolderInfo)GenericMarshaler.ToObjInstance(arg_self);
-				System.Int32 wrapReturn = wself.ContentCount;
-				return wrapReturn;
+				return wself.ContentCount;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -1084,8 +1083,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 			try
 			{
 				FolderInfo wself = (FolderInfo)GenericMarshaler.ToObjInstance(arg_self);
-				System.Int32 wrapReturn = wself.ContentUnreadCount;
-				return wrapReturn;
+				return wself.ContentUnreadCount;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -1108,8 +1106,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Storage.WrpNs_Pst
 			try
 			{
 				FolderInfo wself = (FolderInfo)GenericMarshaler.ToObjInstance(arg_self);
-				System.Boolean wrapReturn = wself.HasSubFolders;
-				return wrapReturn;
+				return wself.HasSubFolders;
 			}
 			catch (PyInterruptContextException)
 			{

@@ -28,8 +28,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3.WrpNs_Models
                 IConnection obj0 = (IConnection)GenericMarshaler.ToVarInstance(arg_0);
                 // The returned handle wraps whatever SetConnection returns. A null return is
                 // indistinguishable from the error value IntPtr.Zero.
-                IntPtr ret0 = GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).SetConnection(obj0));
-                return ret0;
+                return GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).SetConnection(obj0));
             }
             catch (PyInterruptContextException)
             {
@@ -51,8 +50,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3.WrpNs_Models
         {
             try
             {
-                IntPtr ret0 = GenericMarshaler.FromObjInstance(Pop3LoadMessageInfoList.Create());
-                return ret0;
+                return GenericMarshaler.FromObjInstance(Pop3LoadMessageInfoList.Create());
             }
             catch (PyInterruptContextException)
             {
@@ -74,8 +72,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3.WrpNs_Models
         {
             try
             {
-                IntPtr ret0 = GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).AddSequenceNumber(arg_0));
-                return ret0;
+                return GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).AddSequenceNumber(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -100,8 +97,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3.WrpNs_Models
                 // The enumerable may be lazy, so host-side iteration errors can surface inside
                 // AddSequenceNumbers and still be caught below.
                 IEnumerable<int> obj0 = ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<int>, WrpEnumerable_A4A29720>(arg_0, null);
-                IntPtr ret0 = GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).AddSequenceNumbers(obj0));
-                return ret0;
+                return GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).AddSequenceNumbers(obj0));
             }
             catch (PyInterruptContextException)
             {
@@ -125,8 +121,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3.WrpNs_Models
             {
                 // The null second argument matches the other enumerable conversion in this file.
                 IEnumerable<Pop3MessageInfo> obj0 = ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<Pop3MessageInfo>, WrpEnumerable_9526DD05>(arg_0, null);
-                IntPtr ret0 = GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).AddMessageInfoList(obj0));
-                return ret0;
+                return GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).AddMessageInfoList(obj0));
             }
             catch (PyInterruptContextException)
             {
@@ -152,8 +147,7 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients.WrpNs_Pop3.WrpNs_Models
                 // A null handle gives a null message, and AddMessageInfo decides what to do with
                 // it.
                 obj0 = (Pop3MessageInfo)GenericMarshaler.ToObjInstance(arg_0);
-                IntPtr ret0 = GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).AddMessageInfo(obj0));
-                return ret0;
+                return GenericMarshaler.FromObjInstance(((Pop3LoadMessageInfoList)GenericMarshaler.ToObjInstance(arg_self)).AddMessageInfo(obj0));
             }
             catch (PyInterruptContextException)
             {
