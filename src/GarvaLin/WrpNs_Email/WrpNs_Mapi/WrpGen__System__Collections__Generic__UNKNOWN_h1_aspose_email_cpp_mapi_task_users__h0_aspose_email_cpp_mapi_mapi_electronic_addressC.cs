@@ -1,5 +1,0 @@
-using Aspose.WrpGen.Interop;
-
-namespace GarvaLin.WrpNs_Email.WrpNs_Mapi
-{
-}
