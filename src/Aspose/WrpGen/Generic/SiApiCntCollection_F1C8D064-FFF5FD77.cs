@@ -199,12 +199,10 @@ public static class SiApiCntCollection_F1C8D064
             var otherIterableIListsSelf = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantValueKind.Native
                 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            
-            var otherSharpObj = otherIterableIListsSelf;
 
             // Concatenating the collection with itself would enumerate it while adding to it.
             // Doubling through InplaceRepeat avoids that and gives the same result.
-            if (ReferenceEquals(handleIList, otherSharpObj))
+            if (ReferenceEquals(handleIList, otherIterableIListsSelf))
             {
                 InplaceRepeat(handleIList, 2);
                 
@@ -495,12 +493,10 @@ public static class SiApiCntCollection_F60E919C
             var otherIterableIListsSelf = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantValueKind.Native
                 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            
-            var otherSharpObj = otherIterableIListsSelf;
 
             // Self-concatenation is routed to doubling so that the collection is never enumerated
             // while it is being added to.
-            if (ReferenceEquals(handleIList, otherSharpObj))
+            if (ReferenceEquals(handleIList, otherIterableIListsSelf))
             {
                 InplaceRepeat(handleIList, 2);
                 
@@ -782,12 +778,10 @@ public static class SiApiCntCollection_FFF5FD77
             var otherIterableIListsSelf = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantValueKind.Native
                 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            
-            var otherSharpObj = otherIterableIListsSelf;
 
             // A collection concatenated with itself is doubled instead of being enumerated during
             // its own growth.
-            if (ReferenceEquals(handleIList, otherSharpObj))
+            if (ReferenceEquals(handleIList, otherIterableIListsSelf))
             {
                 InplaceRepeat(handleIList, 2);
                 
