@@ -188,6 +188,10 @@ namespace Bridge.Tests
             var url = WrpCs_Url_8E6E4478.ctor_000_Url();
             WrpCs_Url_8E6E4478.set_Href(url, &href);
             Assert.Equal("https://example.org/ada", Host.TakeString(WrpCs_Url_8E6E4478.get_Href(url)));
+            delegate* unmanaged<IntPtr, byte, void> setPreferred = &WrpCs_Url_99E1F27F.set_Prefered;
+            delegate* unmanaged<IntPtr, byte> isPreferred = &WrpCs_Url_99E1F27F.get_Prefered;
+            setPreferred(url, 1);
+            Assert.Equal(1, isPreferred(url));
             var urls = WrpCs_Contact_FA34FE0D.get_Urls(contact);
             WrpCs_UrlList_141DF00B.set_HomePage(urls, &href);
             Assert.Equal("https://example.org/ada", Host.TakeString(WrpCs_UrlList_141DF00B.get_HomePage(urls)));

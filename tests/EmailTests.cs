@@ -163,6 +163,14 @@ namespace Bridge.Tests
             Assert.Equal(-1, WrpCs_Attachme_8C161BC5.btp_IsAssignable(IntPtr.Zero));
             Assert.Equal(nameof(ArgumentNullException), Assert.Single(Host.Reported).Type);
 
+            // the exported type checks answer one byte through the host's function pointer
+            delegate* unmanaged[Cdecl]<IntPtr, byte> isAddress = &WrpCs_MailAddress.btp_IsAssignableTo;
+            delegate* unmanaged[Cdecl]<IntPtr, byte> isCollection = &WrpCs_MailAddressCollection.btp_IsAssignableTo;
+            delegate* unmanaged[Cdecl]<IntPtr, byte> isLinkedResource = &WrpCs_LinkedResource.btp_IsAssignableTo;
+            Assert.Equal(1, isAddress(a));
+            Assert.Equal(0, isCollection(a));
+            Assert.Equal(0, isLinkedResource(a));
+
             // a freed handle's object is released
             var weak = WeakOf(b);
             ExchangeHost.FreeInstance(b);

@@ -335,22 +335,21 @@ namespace GarvaLin.WrpNs_Email
         /// Type check used by the host. A failure is reported and returns false.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_LinkedResource_btp_IsAssignableTo")]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(IntPtr obj)
+        public static byte btp_IsAssignableTo(IntPtr obj)
         {
             try
             {
                 // This is true for LinkedResource and for any subclass of it.
-                return GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET;
+                return (byte)(GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET ? 1 : 0);
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception e___)
             {
                 ExchangeHost.ReportException(e___);
-                return false;
+                return 0;
             }
         }
 

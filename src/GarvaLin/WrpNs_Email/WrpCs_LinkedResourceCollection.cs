@@ -15,14 +15,14 @@ namespace GarvaLin.WrpNs_Email
     public static class WrpCs_LinkedResourceCollection
     {
         /// <summary>
-        /// The bool is marshalled as a single byte to match the host's one-byte boolean. The int
+        /// The bool crosses as a single byte to match the host's one-byte boolean. The int
         /// index is forwarded as it is.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_LinkedResourceCollection_call_000_RemoveAt")]
         public static void call_000_RemoveAt(
             IntPtr arg_self,
             System.Int32 arg_0,
-            [MarshalAs(UnmanagedType.I1)] System.Boolean arg_1)
+            byte arg_1)
         {
             // A failure, such as an index out of range, is reported, and nothing is removed.
             try
@@ -30,7 +30,7 @@ namespace GarvaLin.WrpNs_Email
                 ((TP_SUB_TARGET)GenericMarshaler.ToObjInstance(arg_self))
                     .RemoveAt(
                         arg_0,
-                        arg_1);
+                        arg_1 != 0);
             }
             catch (PyInterruptContextException)
             {

@@ -88,43 +88,42 @@ namespace GarvaLin.WrpNs_Email
         }
 
         /// <summary>
-        /// The bool is marshalled as one byte in both directions.
+        /// The bool crosses as one byte (0 or 1) in both directions.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_LoadOptions_get_PreserveEmbeddedMessageFormat")]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static unsafe bool get_PreserveEmbeddedMessageFormat(
+        public static unsafe byte get_PreserveEmbeddedMessageFormat(
             IntPtr arg_self)
         {
-            // On failure this returns false, which looks the same as a real false value. The
+            // On failure this returns 0 (false), which looks the same as a real false value. The
             // reported error is the only thing that tells them apart.
             try
             {
-                return ((TP_SUB_TARGET)GenericMarshaler.ToObjInstance(arg_self))
-                        .PreserveEmbeddedMessageFormat;
+                return (byte)(((TP_SUB_TARGET)GenericMarshaler.ToObjInstance(arg_self))
+                        .PreserveEmbeddedMessageFormat ? 1 : 0);
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception e___)
             {
                 ExchangeHost.ReportException(e___);
-                return false;
+                return 0;
             }
         }
 
         /// <summary>
-        /// The one-byte bool is assigned as it is. Failure only comes from an invalid self handle.
+        /// Any byte but 0 is assigned as true. Failure only comes from an invalid self handle.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_LoadOptions_set_PreserveEmbeddedMessageFormat")]
         public static unsafe void set_PreserveEmbeddedMessageFormat(
             IntPtr arg_self,
-            [MarshalAs(UnmanagedType.I1)] bool arg_0)
+            byte arg_0)
         {
             try
             {
                 ((TP_SUB_TARGET)GenericMarshaler.ToObjInstance(arg_self))
-                    .PreserveEmbeddedMessageFormat = arg_0;
+                    .PreserveEmbeddedMessageFormat = arg_0 != 0;
             }
             catch (PyInterruptContextException)
             {
@@ -139,21 +138,20 @@ namespace GarvaLin.WrpNs_Email
         /// A failure is reported and returns false.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_LoadOptions_btp_IsAssignableTo")]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(IntPtr obj)
+        public static byte btp_IsAssignableTo(IntPtr obj)
         {
             try
             {
-                return GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET;
+                return (byte)(GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET ? 1 : 0);
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception e___)
             {
                 ExchangeHost.ReportException(e___);
-                return false;
+                return 0;
             }
         }
 

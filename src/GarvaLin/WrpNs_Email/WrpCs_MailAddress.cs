@@ -19,7 +19,7 @@ namespace GarvaLin.WrpNs_Email
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_MailAddress_ctor_000_MailAddress")]
         public static unsafe IntPtr ctor_000_MailAddress(
             PyStringArg* arg_0,
-            [MarshalAs(UnmanagedType.I1)] System.Boolean arg_1)
+            byte arg_1)
         {
             // Errors thrown by the constructor, such as malformed input, are reported, and the
             // result is zero.
@@ -27,7 +27,7 @@ namespace GarvaLin.WrpNs_Email
             {
                 return GenericMarshaler.FromObjInstance(new TP_SUB_TARGET(
                         GenericMarshaler.ToString(arg_0),
-                        arg_1));
+                        arg_1 != 0));
             }
             catch (PyInterruptContextException)
             {
@@ -47,14 +47,14 @@ namespace GarvaLin.WrpNs_Email
         public static unsafe IntPtr ctor_001_MailAddress(
             PyStringArg* arg_0,
             PyStringArg* arg_1,
-            [MarshalAs(UnmanagedType.I1)] System.Boolean arg_2)
+            byte arg_2)
         {
             try
             {
                 return GenericMarshaler.FromObjInstance(new TP_SUB_TARGET(
                         GenericMarshaler.ToString(arg_0),
                         GenericMarshaler.ToString(arg_1),
-                        arg_2));
+                        arg_2 != 0));
             }
             catch (PyInterruptContextException)
             {
@@ -102,7 +102,7 @@ namespace GarvaLin.WrpNs_Email
             PyStringArg* arg_0,
             PyStringArg* arg_1,
             PyStringArg* arg_2,
-            [MarshalAs(UnmanagedType.I1)] System.Boolean arg_3)
+            byte arg_3)
         {
             try
             {
@@ -110,7 +110,7 @@ namespace GarvaLin.WrpNs_Email
                         GenericMarshaler.ToString(arg_0),
                         GenericMarshaler.ToString(arg_1),
                         StrCodeWrapper.ToEncoding(arg_2),
-                        arg_3));
+                        arg_3 != 0));
             }
             catch (PyInterruptContextException)
             {
@@ -476,21 +476,20 @@ namespace GarvaLin.WrpNs_Email
         /// A failure is reported and returns false.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_MailAddress_btp_IsAssignableTo")]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(IntPtr obj)
+        public static byte btp_IsAssignableTo(IntPtr obj)
         {
             try
             {
-                return GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET;
+                return (byte)(GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET ? 1 : 0);
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception e___)
             {
                 ExchangeHost.ReportException(e___);
-                return false;
+                return 0;
             }
         }
 

@@ -113,21 +113,20 @@ namespace GarvaLin.WrpNs_Email
         /// A failure is reported and returns false.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) }, EntryPoint = "Aspose_WrpNs_Email_WrpCs_MailAddressCollection_btp_IsAssignableTo")]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool btp_IsAssignableTo(IntPtr obj)
+        public static byte btp_IsAssignableTo(IntPtr obj)
         {
             try
             {
-                return GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET;
+                return (byte)(GCHandle.FromIntPtr(obj).Target is TP_SUB_TARGET ? 1 : 0);
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception e___)
             {
                 ExchangeHost.ReportException(e___);
-                return false;
+                return 0;
             }
         }
 

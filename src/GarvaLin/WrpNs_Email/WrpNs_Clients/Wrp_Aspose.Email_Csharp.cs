@@ -314,14 +314,14 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
         /// <summary>
-        /// The bool crosses as a single byte (I1), matching the host's one-byte flag. A wider host
+        /// The bool crosses as a single byte, matching the host's one-byte flag. A wider host
         /// type would misread neighbouring arguments.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "TokenProvider_call_001_GetAccessToken")]
-        public static nint call_001_GetAccessToken(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
+        public static nint call_001_GetAccessToken(nint arg_self, byte arg_0)
         {
             try
-            { return GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).GetAccessToken(arg_0)); }
+            { return GenericMarshaler.FromObjInstance(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).GetAccessToken(arg_0 != 0)); }
             catch(PyInterruptContextException) { return 0; }
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
@@ -338,23 +338,22 @@ namespace GarvaLin.WrpNs_Email.WrpNs_Clients
             catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
         /// <summary>
-        /// The return is marshalled as one byte. On failure false is returned, which cannot be told
+        /// The return crosses as one byte. On failure 0 (false) is returned, which cannot be told
         /// apart from a real false without the error report.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = "TokenProvider_get_UseBasicAuthorization")]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool get_UseBasicAuthorization(nint arg_self)
+        public static byte get_UseBasicAuthorization(nint arg_self)
         {
             try
-            { return ((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).UseBasicAuthorization; }
-            catch(PyInterruptContextException) { return false; }
-            catch(Exception e1) { ExchangeHost.ReportException(e1); return false; }
+            { return (byte)(((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).UseBasicAuthorization ? 1 : 0); }
+            catch(PyInterruptContextException) { return 0; }
+            catch(Exception e1) { ExchangeHost.ReportException(e1); return 0; }
         }
         [UnmanagedCallersOnly(EntryPoint = "TokenProvider_set_UseBasicAuthorization")]
-        public static void set_UseBasicAuthorization(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
+        public static void set_UseBasicAuthorization(nint arg_self, byte arg_0)
         {
             try
-            { ((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).UseBasicAuthorization = arg_0; }
+            { ((global::Aspose.Email.Clients.TokenProvider)GenericMarshaler.ToObjInstance(arg_self)).UseBasicAuthorization = arg_0 != 0; }
             catch(PyInterruptContextException) {            }
             catch(Exception e1) { ExchangeHost.ReportException(e1); }
         }

@@ -38,41 +38,39 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 
         /// <summary>Wrapper `Equals` method.  Wraps `Aspose.Email::Aspose.Email.PersonalInfo.Url.Equals(Aspose.Email.PersonalInfo.Url)` method (ID: M:6:0:2:13).</summary>
         [UnmanagedCallersOnly]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool call_000_Equals(IntPtr arg_self, IntPtr arg_0)
+        public static byte call_000_Equals(IntPtr arg_self, IntPtr arg_0)
         {
             try
             {
-                return ((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_self)).Equals((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_0));
+                return (byte)(((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_self)).Equals((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0);
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return false;
+                return 0;
             }
         }
 
         /// <summary>Wrapper `Equals` method.  Wraps `Aspose.Email::Aspose.Email.PersonalInfo.Url.Equals(Aspose.Email.PersonalInfo.Url,Aspose.Email.PersonalInfo.Url)` method (ID: M:1:0:1:4).</summary>
         [UnmanagedCallersOnly]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool call_001_Equals(IntPtr arg_self, IntPtr arg_0, IntPtr arg_1)
+        public static byte call_001_Equals(IntPtr arg_self, IntPtr arg_0, IntPtr arg_1)
         {
             try
             {
-                return ((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_self)).Equals((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_1));
+                return (byte)(((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_self)).Equals((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_1)) ? 1 : 0);
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return false;
+                return 0;
             }
         }
 
@@ -116,31 +114,30 @@ namespace GarvaLin.WrpNs_Email.WrpNs_PersonalInfo
 
         /// <summary>Wrapped getter for `Aspose.Email::Aspose.Email.PersonalInfo.Url.Prefered` property (ID: P:6:0:2:6).</summary>
         [UnmanagedCallersOnly]
-        [return: MarshalAs(UnmanagedType.I1)]
-        public static bool get_Prefered(IntPtr arg_self)
+        public static byte get_Prefered(IntPtr arg_self)
         {
             try
             {
-                return ((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_self)).Prefered;
+                return (byte)(((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_self)).Prefered ? 1 : 0);
             }
             catch (PyInterruptContextException)
             {
-                return false;
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return false;
+                return 0;
             }
         }
 
         /// <summary>Wrapped setter for `Aspose.Email::Aspose.Email.PersonalInfo.Url.Prefered` property (ID: P:6:0:2:6).</summary>
         [UnmanagedCallersOnly]
-        public static void set_Prefered(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
+        public static void set_Prefered(IntPtr arg_self, byte arg_0)
         {
             try
             {
-                ((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_self)).Prefered = arg_0;
+                ((global::Aspose.Email.PersonalInfo.Url)GenericMarshaler.ToObjInstance(arg_self)).Prefered = arg_0 != 0;
             }
             catch (PyInterruptContextException)
             {

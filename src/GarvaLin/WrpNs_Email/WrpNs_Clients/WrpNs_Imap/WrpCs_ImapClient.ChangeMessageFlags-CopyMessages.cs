@@ -882,11 +882,11 @@ public static unsafe void call_003_CopyMessages(IntPtr arg_self, PyStringArg* ar
 }
 
 /// <summary>
-/// The bool is marshalled as a single byte (I1). The host must pass exactly one byte for it; a
+/// The bool crosses as a single byte. The host must pass exactly one byte for it; a
 /// wider native bool would shift or misread the argument.
 /// </summary>
 [UnmanagedCallersOnly(EntryPoint = "wrpinterop_aspose.wrpns_email.wrpns_clients.wrpns_imap.wrpcs_imapclient_m_copymessages_004")]
-public static unsafe void call_004_CopyMessages(IntPtr arg_self, VariantArg* arg_0, PyStringArg* arg_1, [MarshalAs(UnmanagedType.I1)] bool arg_2)
+public static unsafe void call_004_CopyMessages(IntPtr arg_self, VariantArg* arg_0, PyStringArg* arg_1, byte arg_2)
 {
     // Only this CopyMessages form takes a sequence. It uses the Int32 wrapper with origin null, so
     // it accepts identifiers as numbers only.
@@ -895,7 +895,7 @@ public static unsafe void call_004_CopyMessages(IntPtr arg_self, VariantArg* arg
         ((global::Aspose.Email.Clients.Imap.ImapClient)GenericMarshaler.ToObjInstance(arg_self)).CopyMessages(
             ProtoObjectMarshaler.ToProtoInstance<IEnumerable<System.Int32>, WrpEnumerable_A4A29720>( arg_0, origin: null ),
             GenericMarshaler.ToString(arg_1),
-            arg_2
+            arg_2 != 0
         );
     }
     catch (PyInterruptContextException)
